@@ -1,0 +1,7 @@
+using ZenleRex.Graphics;
+
+using TaxEngine;
+
+namespace ZenleRex.Forms
+{
+}

@@ -1,0 +1,10 @@
+namespace ZenleRex
+{
+    /// <summary>
+    /// Progress callback for the pension optimizer.
+    /// </summary>
+    public interface IPensionOptimizerManager
+    {
+        void UpdateProgress(int progress);
+    }
+}

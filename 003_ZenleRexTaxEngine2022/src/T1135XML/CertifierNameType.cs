@@ -1,0 +1,26 @@
+namespace ZenleRex.TaxEngine2022.T1135XML {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.cra-arc.gc.ca/xmlns/t1135/2021/1-0-0")]
+    [System.Xml.Serialization.XmlRootAttribute("CertifierName", Namespace="http://www.cra-arc.gc.ca/xmlns/t1135/2021/1-0-0", IsNullable=false)]
+    public class CertifierNameType {
+        
+        private CompleteIndividualNameType1 taxpayerNameField;
+        
+        /// <remarks/>
+        public CompleteIndividualNameType1 TaxpayerName {
+            get {
+                return this.taxpayerNameField;
+            }
+            set {
+                this.taxpayerNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace ZenleRex.TaxEngine2022.T1135XML {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.cra-arc.gc.ca/xmlns/t1135/2021/1-0-0")]
+    [System.Xml.Serialization.XmlRootAttribute("ForeignPropertyCountryCodes", Namespace="http://www.cra-arc.gc.ca/xmlns/t1135/2021/1-0-0", IsNullable=false)]
+    public class ForeignPropertyCountryCodesType {
+        
+        private string[] maximumCostForeignCountryCodeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("MaximumCostForeignCountryCode", DataType="token")]
+        public string[] MaximumCostForeignCountryCode {
+            get {
+                return this.maximumCostForeignCountryCodeField;
+            }
+            set {
+                this.maximumCostForeignCountryCodeField = value;
+            }
+        }
+    }
+}

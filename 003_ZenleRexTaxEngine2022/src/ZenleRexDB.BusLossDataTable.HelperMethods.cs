@@ -1,0 +1,9 @@
+namespace ZenleRex.TaxEngine2022
+{
+    public partial class ZenleRexDB
+    {
+        public partial class BusLossDataTable
+        {
+        }
+    }
+}

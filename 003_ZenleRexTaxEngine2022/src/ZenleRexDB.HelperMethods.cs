@@ -1,0 +1,6 @@
+namespace ZenleRex.TaxEngine2022
+{
+    public partial class ZenleRexDB
+    {
+    }
+}

@@ -2,11 +2,11 @@ using ZenleRex.TaxEngine;
 using Library.Utilities;
 using Library.BusinessLogic;
 using System.Data;
-using ZenleRex.TaxEngine2022.Properties;
+using ZenleRex.TaxEngine.Properties;
 using TaxDataRep;
 using Library.Data;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public class AlbertaTaxProcessor : ProvincialTaxProcessor
 	{

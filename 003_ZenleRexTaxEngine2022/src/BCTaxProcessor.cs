@@ -7,7 +7,7 @@ using NativeDatabase;
 using TaxAccessAccessLibrary.MsWord;
 using TaxAccessAccessLibrary.TaxTools;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public class BCTaxProcessor : ProvincialTaxProcessor
 	{

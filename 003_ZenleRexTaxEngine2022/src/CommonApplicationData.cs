@@ -3,7 +3,7 @@ using System.IO;
 using System.Security.AccessControl;
 using System.Security.Principal;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     /// Utility class to manage folders in a public place. CompanyFolderPath and ApplicationFolderPath 

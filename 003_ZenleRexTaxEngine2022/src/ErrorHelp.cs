@@ -11,7 +11,7 @@ using System.Globalization;
 using System.IO;
 using System.IO.IsolatedStorage;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public class ErrorHelp
 	{

@@ -10,7 +10,7 @@ using System.Diagnostics;
 using System.CodeDom.Compiler;
 using System.Threading;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public partial class ZenleRexDB : DataSet
     {

@@ -10,7 +10,7 @@ using System.Runtime.Serialization;
 using System.Diagnostics;
 using System.CodeDom.Compiler;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public partial class ZenleRexDB : DataSet
     {

@@ -5,7 +5,7 @@ using System.Data;
 using System.Xml.Schema;
 using System.Diagnostics;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
 	public partial class TaxDataRep : DataSet
 	{
 		/// <summary>

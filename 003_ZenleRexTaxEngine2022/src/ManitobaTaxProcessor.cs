@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Specialized;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	/// <summary>
 	/// Summary description for ManitobaTaxProcessor.
@@ -1852,14 +1852,14 @@ namespace ZenleRex.TaxEngine2022
 		{
 			switch(tableName)
 			{
-				case TaxEngine2022.TableName.P479:	// MB
-				case TaxEngine2022.TableName.MB479A: 
-				case TaxEngine2022.TableName.MB479_MB:
+				case TaxEngine.TableName.P479:	// MB
+				case TaxEngine.TableName.MB479A: 
+				case TaxEngine.TableName.MB479_MB:
 					ProcessP479();
 					break;
-				case TaxEngine2022.TableName.P428:	// MB
-				case TaxEngine2022.TableName.MB428A:
-				case TaxEngine2022.TableName.MB428_MB:
+				case TaxEngine.TableName.P428:	// MB
+				case TaxEngine.TableName.MB428A:
+				case TaxEngine.TableName.MB428_MB:
 					ProcessP428();
 					// P428 processing covers P428 and its MB schedules; P479 handles P479 and
 					// MB479A. Other tables go to the base class.

@@ -3,7 +3,7 @@ using System.Data;
 using A;
 using ZenleRex;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     /// Territorial processor: fills the territorial tax form and the cost-of-living credit form

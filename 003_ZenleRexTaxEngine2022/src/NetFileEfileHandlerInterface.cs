@@ -1,13 +1,13 @@
 using System;
 using System.Collections;
 using System.Collections.Specialized;
-using ZenleRex.TaxEngine2022;
-using ZenleRex.TaxEngine2022.TaxDataRepTableAdapters;
+using ZenleRex.TaxEngine;
+using ZenleRex.TaxEngine.TaxDataRepTableAdapters;
 using System.Xml;
-using TaxDataRep = ZenleRex.TaxEngine2022.TaxDataRep;
+using TaxDataRep = ZenleRex.TaxEngine.TaxDataRep;
 
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     /// Raised with only the sender, so a listener must query the sender itself for the result of

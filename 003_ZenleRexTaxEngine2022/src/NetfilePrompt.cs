@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022;
+namespace ZenleRex.TaxEngine;
 
 /// <summary>
 /// One e-filing question, either a yes/no check on a table column or an info message picked by

@@ -5,7 +5,7 @@ using System.Data;
 using TaxDataRep;
 using A;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public class NewBrunswickTaxProcessor : ProvincialTaxProcessor
 	{

@@ -4,7 +4,7 @@ using ZenleRex;
 using TaxDataRep;
 using System.Data;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     /// Provincial tax processor for Nova Scotia

@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
 	public class NunavutTaxProcessor : ProvincialTaxProcessor {
 		public NunavutTaxProcessor(TaxEngineManager currentEngineMgr, int rowNumber) : base(currentEngineMgr, rowNumber) {
 			// Worksheet thresholds are filled here, before any process routine runs, because
@@ -117,7 +117,7 @@ namespace ZenleRex.TaxEngine2022 {
 				if (HasYoungChildren) {
 					if (P428.Line14_1 == 0) {
 						// Number of Eligible Children Under 7 cannot be 0.
-						msgs.Add(TaxEngineNLS.ErrorMessage2(MSGID.YoungChildrenAmount, safetyNetName, ZenleRex.TaxEngine2022.T691.title));
+						msgs.Add(TaxEngineNLS.ErrorMessage2(MSGID.YoungChildrenAmount, safetyNetName, ZenleRex.TaxEngine.T691.title));
 					}
 				}
 				return msgs;

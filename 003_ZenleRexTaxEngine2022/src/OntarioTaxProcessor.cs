@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.Data;
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public class OntarioTaxProcessor : ProvincialTaxProcessor
 	{

@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	using System;
 	using System.Data;
@@ -884,4 +884,4 @@ namespace ZenleRex.TaxEngine2022
 			return base.HandleProvincialTax( tableName );
 		}
 	} // class PEITaxProcessor
-} // namespace ZenleRex.TaxEngine2022
+} // namespace ZenleRex.TaxEngine

@@ -1,11 +1,11 @@
-using ZenleRex.TaxEngine2022;
+using ZenleRex.TaxEngine;
 using System;
 using System.Collections.Specialized;
 using System.Data;
 using TaxBusinessObjects;
 using TaxDataRep;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
   public abstract class ProvincialTaxProcessor : TaxProcessor
   {

@@ -10,7 +10,7 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     public partial class QCNetfileDS : DataSet {
         
         public partial class TP1029_BFDataTable : TypedTableBase<TP1029_BFRow> {

@@ -6,7 +6,7 @@ using System.Text;
 using System.Xml.Xsl;
 #endregion
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
      public partial class QuebecTaxProcessor : ProvincialTaxProcessor
     {

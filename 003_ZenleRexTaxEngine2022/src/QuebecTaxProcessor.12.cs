@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using ZenleRex.NativeDatabase;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     public partial class QuebecTaxProcessor : ProvincialTaxProcessor {
         // Copy Data from T4A to RL1O
         protected override void InitReLeve1FromT4A() {

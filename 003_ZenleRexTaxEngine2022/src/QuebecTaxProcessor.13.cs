@@ -5,7 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using ZenleRex;
 using ZenleRex.Lists;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public partial class QuebecTaxProcessor : ProvincialTaxProcessor
     {

@@ -4,7 +4,7 @@ using AppDataAccess;
 using NativeDatabase;
 using ZenleRex.Core.Data;
 using ZenleRex.Core.Constants;
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public partial class QuebecTaxProcessor : ProvincialTaxProcessor
     {

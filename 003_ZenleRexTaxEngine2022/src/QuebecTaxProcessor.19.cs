@@ -2,7 +2,7 @@ using ZenleRex.Util;
 using System;
 using System.Collections.Specialized;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public partial class QuebecTaxProcessor : ProvincialTaxProcessor
     {

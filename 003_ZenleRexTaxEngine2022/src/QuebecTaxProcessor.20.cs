@@ -12,7 +12,7 @@ using Common.Lib.Date;
 
 
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public partial class QuebecTaxProcessor : ProvincialTaxProcessor
 	{

@@ -5,7 +5,7 @@ using System.Xml;
 using ZenleRex.Utility;
 using ZenleRex.EngineInterface;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public partial class QuebecTaxProcessor : ProvincialTaxProcessor
 	{

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using ZenleRex.TaxData2022;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
 	public partial class QuebecTaxProcessor : ProvincialTaxProcessor {
 
 		#region XBA

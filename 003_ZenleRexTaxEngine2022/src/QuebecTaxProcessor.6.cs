@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using A;
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 public partial class QuebecTaxProcessor : ProvincialTaxProcessor
 {

@@ -3,10 +3,10 @@ using System.Data;
 using System.IO;
 using System.Xml;
 using A;
-using ZenleRex.TaxEngine2022.MRQXML;
+using ZenleRex.TaxEngine.MRQXML;
 using System.Reflection;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public partial class QuebecTaxProcessor : ProvincialTaxProcessor
 	{

@@ -4,7 +4,7 @@ using System.Data;
 using System.Xml.Serialization;
 using NativeDB;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     // QEC Tax Processor
     public partial class QuebecTaxProcessor : ProvincialTaxProcessor

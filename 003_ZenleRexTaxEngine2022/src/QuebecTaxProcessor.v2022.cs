@@ -5,7 +5,7 @@ using System.Collections.Specialized;
 using ZenleRex.Application.Framework ;
 
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
     {
     public partial class QuebecTaxProcessor : ProvincialTaxProcessor
        {

@@ -3,9 +3,9 @@ using System.IO;
 using System.Data.SQLite;
 using System.Collections.Generic;
 using System.Data;
-using ZenleRex.TaxEngine2022;
+using ZenleRex.TaxEngine;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public class SQLiteDbDriver : DbDriverInterface
     {

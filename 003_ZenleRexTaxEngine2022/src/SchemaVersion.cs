@@ -1,6 +1,6 @@
 using System;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	/// <summary>
 	/// This class provides support for MajorVersion and MinorVersion

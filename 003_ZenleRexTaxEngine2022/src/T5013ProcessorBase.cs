@@ -1,15 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using ZenleRex.TaxEngine2022.CRAXML;
+using ZenleRex.TaxEngine.CRAXML;
  
-using c = ZenleRex.TaxEngine2022.TaxDataRep.TaxDataRepConst;
+using c = ZenleRex.TaxEngine.TaxDataRep.TaxDataRepConst;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public abstract class T5013ProcessorBase : TaxFormProcessor
 	{
-		private ZenleRex.TaxEngine2022.TaxDataRep.T5013DataTable  JV;
+		private ZenleRex.TaxEngine.TaxDataRep.T5013DataTable  JV;
 		protected bool _useT1163;
 		protected bool _useT2043;
 

@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 using System.IO;
 using System.Reflection;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     /// Summary description for TP80Processor.

@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     
     
     /// <summary>
@@ -29,7 +29,7 @@ namespace ZenleRex.TaxEngine2022 {
                 // the new instance's cached column fields are not set by that copy. InitVars
                 // rebinds them by name. Without it, every typed accessor on the clone would read a
                 // null column field.
-                ZenleRex.TaxEngine2022.TaxDataRep.T5013DataTable cln = ((ZenleRex.TaxEngine2022.TaxDataRep.T5013DataTable)(base.Clone()));
+                ZenleRex.TaxEngine.TaxDataRep.T5013DataTable cln = ((ZenleRex.TaxEngine.TaxDataRep.T5013DataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }

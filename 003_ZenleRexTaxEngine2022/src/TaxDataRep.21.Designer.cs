@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.

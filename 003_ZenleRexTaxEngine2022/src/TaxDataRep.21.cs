@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Data;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public partial class TaxDataRep : DataSet
 	{

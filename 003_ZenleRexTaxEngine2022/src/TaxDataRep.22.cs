@@ -4,7 +4,7 @@ using System.ComponentModel.Design;
 using System.Data;
 using System.Xml.Serialization;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     using System.Data;
     using System;
     using System.Diagnostics;

@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using System;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.

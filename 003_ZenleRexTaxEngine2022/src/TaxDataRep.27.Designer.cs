@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     [global::System.Serializable()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]

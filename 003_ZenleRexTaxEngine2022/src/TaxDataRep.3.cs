@@ -2,7 +2,7 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Diagnostics;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>

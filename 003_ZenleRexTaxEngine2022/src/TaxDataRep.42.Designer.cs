@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>

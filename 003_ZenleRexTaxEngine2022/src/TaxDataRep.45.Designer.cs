@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     public partial class TaxDataRep : global::System.Data.DataSet {
         public partial class T657P2DataTable : global::System.Data.TypedTableBase<T657P2Row> {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

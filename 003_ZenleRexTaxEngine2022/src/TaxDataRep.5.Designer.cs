@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     using global::System;
     
     
@@ -214,7 +214,7 @@ namespace ZenleRex.TaxEngine2022 {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public override global::System.Data.DataTable Clone() {
-                global::ZenleRex.TaxEngine2022.TaxDataRep.FS6DataTable cln = ((global::ZenleRex.TaxEngine2022.TaxDataRep.FS6DataTable)(base.Clone()));
+                global::ZenleRex.TaxEngine.TaxDataRep.FS6DataTable cln = ((global::ZenleRex.TaxEngine.TaxDataRep.FS6DataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }

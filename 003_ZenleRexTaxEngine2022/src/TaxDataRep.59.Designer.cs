@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     public partial class TaxDataRep : global::System.Data.DataSet {
         public partial class UserSchedule2DataTable : global::System.Data.TypedTableBase<UserSchedule2Row> {
 

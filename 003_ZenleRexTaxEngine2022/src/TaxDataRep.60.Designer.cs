@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using ZenleRex;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public partial class TaxDataRep {
 		

@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.CodeDom.Compiler;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public partial class TaxDataRep : DataSet
 	{

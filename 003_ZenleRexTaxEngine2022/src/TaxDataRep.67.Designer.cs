@@ -4,7 +4,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     [Serializable()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.ComponentModel.ToolboxItem(true)]

@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     
     
     /// <summary>
@@ -22,7 +22,7 @@ namespace ZenleRex.TaxEngine2022 {
             public override global::System.Data.DataTable Clone() {
                 // Base Clone builds the copy through CreateInstance and copies the columns. The
                 // typed column fields of the copy are still unset at that point.
-                ZenleRex.TaxEngine2022.TaxDataRep.T2042P1DataTable cln = ((ZenleRex.TaxEngine2022.TaxDataRep.T2042P1DataTable)(base.Clone()));
+                ZenleRex.TaxEngine.TaxDataRep.T2042P1DataTable cln = ((ZenleRex.TaxEngine.TaxDataRep.T2042P1DataTable)(base.Clone()));
                 // Rebinds the column fields to the clone's own columns. Without this, the clone's
                 // typed accessors would not point at its columns.
                 cln.InitVars();

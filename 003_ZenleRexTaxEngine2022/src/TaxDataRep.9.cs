@@ -9,7 +9,7 @@ using System.IO;
 
 #pragma warning disable 1591
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>

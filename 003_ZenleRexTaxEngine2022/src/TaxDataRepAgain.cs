@@ -6,7 +6,7 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
 	/// <summary>
 	///Represents a strongly typed in-memory cache of data.
 	///</summary>

@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
@@ -29,7 +29,7 @@ namespace ZenleRex.TaxEngine2022 {
                         // returns becomes the value of L9_6. Exceptions of other types from the
                         // indexer are not caught here, such as reading a row that has been
                         // deleted.
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -57,7 +57,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L9_7Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -80,7 +80,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L9_8Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -101,7 +101,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line6Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -122,7 +122,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line7Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -143,7 +143,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line8_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -164,7 +164,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line8_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -185,7 +185,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line8Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -206,7 +206,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line9_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -227,7 +227,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line9_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -248,7 +248,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line9Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -269,7 +269,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line10Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -290,7 +290,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line10_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -311,7 +311,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line10_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -332,7 +332,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line10_3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -353,7 +353,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line11_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -374,7 +374,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line11Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -395,7 +395,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line12Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -416,7 +416,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line13Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -440,7 +440,7 @@ namespace ZenleRex.TaxEngine2022 {
                         // An int cast of a boxed object needs a boxed int exactly. A long, short
                         // or double in the cell throws just as DBNull does and reaches the int
                         // helper.
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbIntNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbIntNullExp(e);
                     }
                 }
                 set {
@@ -461,7 +461,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((string)(this[this.K.L5820OverColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbStrNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbStrNullExp(e);
                     }
                 }
                 set {
@@ -478,7 +478,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((string)(this[this.K.L5840OverColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbStrNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbStrNullExp(e);
                     }
                 }
                 set {
@@ -494,7 +494,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((string)(this[this.K.L5848OverColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbStrNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbStrNullExp(e);
                     }
                 }
                 set {
@@ -512,7 +512,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L5848TotColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -531,7 +531,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L5838Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 // L5838 holds the number and L5838Over holds text. Each is read and written on its
@@ -554,7 +554,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((string)(this[this.K.L5838OverColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbStrNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbStrNullExp(e);
                     }
                 }
                 set {
@@ -570,7 +570,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L58365Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 // Writes to L58365 skip an equal value. Writes to L58365Over, just below, do not.
@@ -590,7 +590,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((string)(this[this.K.L58365OverColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbStrNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbStrNullExp(e);
                     }
                 }
                 set {
@@ -606,7 +606,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L5833Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 // L5833 is written only on change, while L5833Over is written on every assignment.
@@ -626,7 +626,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((string)(this[this.K.L5833OverColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbStrNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbStrNullExp(e);
                     }
                 }
                 set {
@@ -642,7 +642,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L5839Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 // For L5839 the same change-only rule applies. A stored 0 set to 0 leaves the row
@@ -663,7 +663,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((string)(this[this.K.L5839OverColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbStrNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbStrNullExp(e);
                     }
                 }
                 set {
@@ -679,7 +679,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L58340Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 // L58340 has no text partner in this row's properties. It follows the same
@@ -700,7 +700,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L5841Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 // L5841 keeps the compare step, and L5841Over below assigns directly.
@@ -720,7 +720,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((string)(this[this.K.L5841OverColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbStrNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbStrNullExp(e);
                     }
                 }
                 set {
@@ -736,7 +736,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L5842Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -756,7 +756,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L5843Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 // L5843 is compared before writing, and L5843Over is stored unconditionally.
@@ -776,7 +776,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((string)(this[this.K.L5843OverColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbStrNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbStrNullExp(e);
                     }
                 }
                 set {
@@ -792,7 +792,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L6147Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 // L6147 reads and writes like the other number columns. An empty cell reads
@@ -813,7 +813,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L5860_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -834,7 +834,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.L5860Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -853,7 +853,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line14Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -874,7 +874,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line15Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -894,7 +894,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line16Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -915,7 +915,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line17Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -936,7 +936,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line18Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -956,7 +956,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line18_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -976,7 +976,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line19Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -996,7 +996,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line19_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -1016,7 +1016,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line20Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -1036,7 +1036,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line20_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -1056,7 +1056,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line21Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {
@@ -1077,7 +1077,7 @@ namespace ZenleRex.TaxEngine2022 {
                         return ((double)(this[this.K.Line22Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        return global::ZenleRex.TaxEngine2022.TaxDatabase.ThrowDbDblNullExp(e);
+                        return global::ZenleRex.TaxEngine.TaxDatabase.ThrowDbDblNullExp(e);
                     }
                 }
                 set {

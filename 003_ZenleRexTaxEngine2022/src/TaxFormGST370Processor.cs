@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using A;
 
-namespace ZenleRex.TaxEngine2022;
+namespace ZenleRex.TaxEngine;
 
 /// <summary>
 /// Fills the employee GST/HST rebate form from the row at rowId and passes the rebate total on to

@@ -4,9 +4,9 @@ using System.Text;
 
 using System.Xml.Serialization;
 
-using ZenleRex.TaxEngine2022.CRAXML;
+using ZenleRex.TaxEngine.CRAXML;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface {
 
         public TaxDataRep.FilingsTabDataTable FilingsTab { get { return RA; } }
@@ -672,28 +672,28 @@ namespace ZenleRex.TaxEngine2022 {
             }
         }
 
-        protected ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType RTLineN(String code, int val) {
-            ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType A = new ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType();
+        protected ZenleRex.TaxEngine.CRAXML.GenericReturnLineType RTLineN(String code, int val) {
+            ZenleRex.TaxEngine.CRAXML.GenericReturnLineType A = new ZenleRex.TaxEngine.CRAXML.GenericReturnLineType();
             A.FieldCode = code;
             A.FieldValue = System.Convert.ToString(val);
             return A;
         }
 
 
-        protected ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType RTLineTR(String code, double val, string tab, long idx) {
+        protected ZenleRex.TaxEngine.CRAXML.GenericReturnLineType RTLineTR(String code, double val, string tab, long idx) {
             FilingsForNetFile(code, val, tab, idx);
             // The cast truncates, so 12.9 is written as "12". RTLine with a double rounds to two
             // decimals first, then truncates as well.
             return RTLineN(code, (int)val);
         }
-        protected ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType RTLine(String code, int val, string tab, long idx) {
-            ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType A = new ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType();
+        protected ZenleRex.TaxEngine.CRAXML.GenericReturnLineType RTLine(String code, int val, string tab, long idx) {
+            ZenleRex.TaxEngine.CRAXML.GenericReturnLineType A = new ZenleRex.TaxEngine.CRAXML.GenericReturnLineType();
             A.FieldCode = code;
             A.FieldValue = System.Convert.ToString(val);
             return A;
         }
 
-        protected ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType RTLine100(String code, double val, string tab, long idx) {
+        protected ZenleRex.TaxEngine.CRAXML.GenericReturnLineType RTLine100(String code, double val, string tab, long idx) {
 
             // The recorded value is divided by 100, while the emitted line keeps the full value.
             // For example, 1234 is stored as 12.34 and written as "1234".
@@ -701,30 +701,30 @@ namespace ZenleRex.TaxEngine2022 {
 
             return conv(code, val);
         }
-        protected ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType RTLine1(String code, double val, string tab, long idx) {
+        protected ZenleRex.TaxEngine.CRAXML.GenericReturnLineType RTLine1(String code, double val, string tab, long idx) {
             // A value of exactly 1 is emitted but not recorded in the snapshot.
             if (val != 1) {
                 FilingsForNetFile(code, val, tab, idx);
             }
             return conv(code, val);
         }
-        protected ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType RTLine(String code, double val, string tab, long idx) {
+        protected ZenleRex.TaxEngine.CRAXML.GenericReturnLineType RTLine(String code, double val, string tab, long idx) {
 
             FilingsForNetFile(code, val, tab, idx);
 
-            ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType A = new ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType();
+            ZenleRex.TaxEngine.CRAXML.GenericReturnLineType A = new ZenleRex.TaxEngine.CRAXML.GenericReturnLineType();
             A.FieldCode = code;
             A.FieldValue = System.Convert.ToString((int)System.Math.Round(val, 2));
             return A;
         }
-        ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType conv(String code, double val) {
-            ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType A = new ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType();
+        ZenleRex.TaxEngine.CRAXML.GenericReturnLineType conv(String code, double val) {
+            ZenleRex.TaxEngine.CRAXML.GenericReturnLineType A = new ZenleRex.TaxEngine.CRAXML.GenericReturnLineType();
             A.FieldCode = code;
             A.FieldValue = System.Convert.ToString((int)System.Math.Round(val, 2));
             return A;
         }
-        protected ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType RTLine(String code, String val) {
-            ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType A = new ZenleRex.TaxEngine2022.CRAXML.GenericReturnLineType();
+        protected ZenleRex.TaxEngine.CRAXML.GenericReturnLineType RTLine(String code, String val) {
+            ZenleRex.TaxEngine.CRAXML.GenericReturnLineType A = new ZenleRex.TaxEngine.CRAXML.GenericReturnLineType();
             // Commas and points are stripped, so "1,234.56" becomes "123456". If what remains is
             // not a valid long, an exception is thrown with the code and the original text.
             String paddedString = val.Replace(",", "");

@@ -3,12 +3,12 @@ using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 
-using ZenleRex.TaxEngine2022.CRAXML;
-using ZenleRex.TaxEngine2022.MRQXML;
+using ZenleRex.TaxEngine.CRAXML;
+using ZenleRex.TaxEngine.MRQXML;
 
 using System.Text;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface
     {

@@ -3,11 +3,11 @@ using System.CodeDom;
 using System.Data;
 using System.Text;
 using System.Xml.XPath;
-using ZenleRex.TaxEngine2022.Forms;
-using ZenleRex.TaxEngine2022.ReturnFiling;
-using ZenleRex.TaxEngine2022.T1135XML;
+using ZenleRex.TaxEngine.Forms;
+using ZenleRex.TaxEngine.ReturnFiling;
+using ZenleRex.TaxEngine.T1135XML;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface
     {

@@ -8,7 +8,7 @@ using System.Xml.Schema;
 using ZenleRex.TaxEngine;
 using TaxDataRep;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface
     {

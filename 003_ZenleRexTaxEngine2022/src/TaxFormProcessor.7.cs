@@ -17,12 +17,12 @@ using ZenleRex.TaxEngine2021;
 using System.Xml;
 using System.Data;
 using System.Linq;
-using ZenleRex.TaxEngine2022;
+using ZenleRex.TaxEngine;
 
 
 using Convert = System.Convert;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface
     {

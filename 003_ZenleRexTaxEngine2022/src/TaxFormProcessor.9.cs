@@ -8,11 +8,11 @@ using System.Data;
 using ZenleRex.Common;
 using TaxDataRep;
 
-using ZenleRex.TaxEngine2022.CRAXML;
+using ZenleRex.TaxEngine.CRAXML;
 using ZenleRex.CRAXML;
 
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface
 	{

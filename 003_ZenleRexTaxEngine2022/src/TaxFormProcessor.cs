@@ -3,7 +3,7 @@ using ZenleRex;
 using System.Data;
 using System.Text;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface
     {

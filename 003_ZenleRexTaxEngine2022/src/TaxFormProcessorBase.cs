@@ -5,9 +5,9 @@ using System.Collections.Specialized;
 using System.Reflection;
 
 using ZenleRex.TaxDataRep;
-using ZenleRex.TaxEngine2022;
+using ZenleRex.TaxEngine;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public abstract partial class TaxFormProcessor: NetfileEfileHandlerInterface
 	{

@@ -3,7 +3,7 @@ using System.IO.IsolatedStorage;
 using System.Text;
 using System.Data;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface
     {

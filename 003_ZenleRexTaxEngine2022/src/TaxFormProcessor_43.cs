@@ -3,7 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Text;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
 	public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface {
 		/// <summary>
 		/// Builds the whole individual return for the 2022 tax year as one XML document, validates

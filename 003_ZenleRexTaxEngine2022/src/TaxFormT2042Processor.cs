@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Xml;
 using System.Xml.Serialization;
-using ZenleRex.TaxEngine2022.CRAXML;
-using ZenleRex.TaxEngine2022.MRQXML;
+using ZenleRex.TaxEngine.CRAXML;
+using ZenleRex.TaxEngine.MRQXML;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     /// The Processor for Form T2042

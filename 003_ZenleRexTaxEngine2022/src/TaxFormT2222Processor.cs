@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	/// <summary>
 	//This class represents a Northern Residents Deductions worksheet for federal tax calculation.

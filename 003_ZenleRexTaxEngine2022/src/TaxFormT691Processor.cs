@@ -1,7 +1,7 @@
 using System;
 using A;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
 	/// <summary> 
 	/// Provides methods for processing T691 Line 95 data
 	/// </summary> 

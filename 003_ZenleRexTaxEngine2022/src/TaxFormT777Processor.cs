@@ -3,10 +3,10 @@ using System.Data;
 
 using System.Linq;
 using ZenleRex;
-using ZenleRex.TaxEngine2022;
-using ZenleRex.TaxEngine2022.CRAXML;
+using ZenleRex.TaxEngine;
+using ZenleRex.TaxEngine.CRAXML;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     /// Processor for one T777 schedule row; ProcessForm derives the calculated fields, and the

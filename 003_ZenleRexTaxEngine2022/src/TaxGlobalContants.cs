@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     /// All members are static, so nothing here depends on an instance. Every value is a public

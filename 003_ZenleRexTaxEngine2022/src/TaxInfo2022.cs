@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using ZenleRex.TaxDataRows;
 using System.Xml.Serialization;
-using ZenleRex.TaxEngine2022.T1135XML;
+using ZenleRex.TaxEngine.T1135XML;
 
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     /// Column data type codes; the explicit values 1 to 3 may be stored or compared as integers, so
@@ -61,7 +61,7 @@ namespace ZenleRex.TaxEngine2022
 
 
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     /// Read-only settings for electronic filing, with separate number and password for QC filing.

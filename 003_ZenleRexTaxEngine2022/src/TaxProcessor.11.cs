@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     public abstract partial class TaxProcessor : T5013ProcessorBase
     {
         protected void ProcessT1206()

@@ -7,7 +7,7 @@ using global::System.Xml;
 using global::System.Text;
 using global::System.Text.RegularExpressions;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     /// TaxProcessor class contains

@@ -3,7 +3,7 @@ using System.Data;
 using System.Xml.Schema;
 using ZenleRex;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
    public abstract partial class TaxProcessor : T5013ProcessorBase
     {

@@ -3,7 +3,7 @@ using System.Data;
 using NativeDatabaseLibrary;
 using ZenleRex.TaxMath;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxProcessor : T5013ProcessorBase
     {

@@ -1,6 +1,6 @@
 	using System;
 
-	namespace ZenleRex.TaxEngine2022
+	namespace ZenleRex.TaxEngine
 	{
 
 		public abstract partial class TaxProcessor : T5013ProcessorBase

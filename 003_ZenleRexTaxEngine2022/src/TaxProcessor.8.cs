@@ -2,7 +2,7 @@ using System;
 using System.Collections.Specialized;
 using NativeDatabase;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxProcessor : T5013ProcessorBase
     {

@@ -8,7 +8,7 @@ using ZenleRex.Resource;
 using ZenleRex.Error;
 
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxProcessor : T5013ProcessorBase
     {

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Xml.Serialization;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxProcessor : T5013ProcessorBase
     {

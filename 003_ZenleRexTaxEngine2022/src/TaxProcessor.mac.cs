@@ -5,7 +5,7 @@ using NativeDatabaseMac;
 using DecryptCode;
 using StringTable = global::A.QH;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxProcessor : T5013ProcessorBase
     {

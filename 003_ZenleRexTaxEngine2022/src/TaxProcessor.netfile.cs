@@ -4,10 +4,10 @@ using NativeDatabaseLib;
 using Microsoft.Win32;
 using System.Resources;
 using System.Xml.XPath;
-using ZenleRex.TaxEngine2022.TaxDataRep;
+using ZenleRex.TaxEngine.TaxDataRep;
 using System.Data.SqlTypes;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	/// <summary>
 	/// TaxEngine

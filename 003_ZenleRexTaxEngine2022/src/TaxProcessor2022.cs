@@ -10,7 +10,7 @@ using NetFileAssessment2021;
 
 using A;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     public abstract partial class TaxProcessor : T5013ProcessorBase
     {
 

@@ -1,7 +1,7 @@
 using System.Runtime;
 using TaxExceptions;
 
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     /// <summary>
     /// Listed from least to most severe, so the ordinal values rise with severity.
     /// </summary>

@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     public partial class TaxDataRep : global::System.Data.DataSet {
         
         public partial class T657P2_1DataTable : global::System.Data.TypedTableBase<T657P2_1Row> {

@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
     /// <summary>
     /// Subclass of QuebecTaxProcessor whose income step does nothing, so other tax data can be

@@ -1,6 +1,6 @@
 using System.Data.SqlClient;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	/// <summary>
 	/// This class identifies each taxpayer within 

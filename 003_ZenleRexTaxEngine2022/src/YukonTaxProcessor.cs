@@ -2,9 +2,9 @@ using System;
 using System.Data;
 using System.Collections.Specialized;
 using ZenleRex.Data;
-using ZenleRex.TaxEngine2022.Resource;
+using ZenleRex.TaxEngine.Resource;
 
-namespace ZenleRex.TaxEngine2022 
+namespace ZenleRex.TaxEngine 
 {
     public class YukonTaxProcessor : ProvincialTaxProcessor 
 	{

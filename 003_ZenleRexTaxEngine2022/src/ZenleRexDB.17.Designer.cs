@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022 {
+namespace ZenleRex.TaxEngine {
     using System;
     
     
@@ -397,8 +397,8 @@ namespace ZenleRex.TaxEngine2022 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public ZenleRex.TaxEngine2022.ZenleRexDB.T1163P3Row NewT1163P3Row() {
-                return ((ZenleRex.TaxEngine2022.ZenleRexDB.T1163P3Row)(this.NewRow()));
+            public ZenleRex.TaxEngine.ZenleRexDB.T1163P3Row NewT1163P3Row() {
+                return ((ZenleRex.TaxEngine.ZenleRexDB.T1163P3Row)(this.NewRow()));
             }
         }
     }

@@ -8,7 +8,7 @@ using System.Threading;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace ZenleRex.TaxEngine2022
+namespace ZenleRex.TaxEngine
 {
 	public partial class ZenleRexDB : DataSet
 	{

@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022.CRAXML {
+namespace ZenleRex.TaxEngine.CRAXML {
     using System.Xml.Serialization;
 
     /// <remarks/>

@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022.CRAXML {
+namespace ZenleRex.TaxEngine.CRAXML {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("FarmingOperationData", Namespace="http://www.cra-arc.gc.ca/xmlns/sfd/2023/1-0-0", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.cra-arc.gc.ca/xmlns/sfd/2023/1-0-0")]
@@ -28,8 +28,8 @@ namespace ZenleRex.TaxEngine2022.CRAXML {
         private AccountsPayableDataType[] accountsPayableDataField;
         
         public FarmingOperationDataType() {
-            this.cropDisasterIndicatorField = ZenleRex.TaxEngine2022.CRAXML.CropDisasterIndicator.Item2;
-            this.livestockDisasterIndicatorField = ZenleRex.TaxEngine2022.CRAXML.LivestockDisasterIndicator.Item2;
+            this.cropDisasterIndicatorField = ZenleRex.TaxEngine.CRAXML.CropDisasterIndicator.Item2;
+            this.livestockDisasterIndicatorField = ZenleRex.TaxEngine.CRAXML.LivestockDisasterIndicator.Item2;
         }
         
         public CropDisasterIndicator CropDisasterIndicator {

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace ZenleRex.TaxEngine2022.CRAXML {
+namespace ZenleRex.TaxEngine.CRAXML {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]

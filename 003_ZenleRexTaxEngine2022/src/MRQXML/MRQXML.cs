@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace ZenleRex.TaxEngine2022.MRQXML {
+namespace ZenleRex.TaxEngine.MRQXML {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022.MRQXML {
+namespace ZenleRex.TaxEngine.MRQXML {
     using System.Xml.Serialization;
     
     

@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022.MRQXML {
+namespace ZenleRex.TaxEngine.MRQXML {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace ZenleRex.TaxEngine2022.MRQXML {
+namespace ZenleRex.TaxEngine.MRQXML {
 
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

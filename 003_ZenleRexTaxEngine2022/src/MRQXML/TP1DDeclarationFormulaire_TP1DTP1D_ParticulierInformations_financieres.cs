@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022.MRQXML {
+namespace ZenleRex.TaxEngine.MRQXML {
     using System.Xml.Serialization;
 
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres

@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022.MRQXML{
+namespace ZenleRex.TaxEngine.MRQXML{
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.revenuquebec.ca/T3")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -3,10 +3,10 @@ using System.Collections;
 using System.Collections.Specialized;
 using System.Data;
 using System.Collections.Generic;
-using ZenleRex.TaxEngine2022;
+using ZenleRex.TaxEngine;
 using QH=eH.QL;
 
-namespace ZenleRex.TaxEngine2022.Storage
+namespace ZenleRex.TaxEngine.Storage
 {
 	internal class ReturnDataStore
 	{

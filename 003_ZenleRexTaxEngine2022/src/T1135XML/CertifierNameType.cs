@@ -1,4 +1,4 @@
-namespace ZenleRex.TaxEngine2022.T1135XML {
+namespace ZenleRex.TaxEngine.T1135XML {
     using System.Xml.Serialization;
     
     

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace ZenleRex.TaxEngine2022.T1135XML {
+namespace ZenleRex.TaxEngine.T1135XML {
     using System.Xml.Serialization;
     
     

@@ -6,7 +6,7 @@ using A;
 
 namespace ZenleRex
 { 
-    namespace TaxEngine2022
+    namespace TaxEngine
     {
         public partial class QuebecTaxProcessor : ProvincialTaxProcessor
         {

@@ -7,6 +7,7 @@ namespace ZenleRex.Forms
 //-----------------------------------------------
 public class ZenleRexBusinessForm : ZenleRexForm
 {
+  public ZenleRexBusinessForm(int id, string name, int row, string enDesc, string frDesc) : base(id, name, row, formFilesE, enDesc, frDesc, true) {}
 
   static string[] formFilesE = { 
 	ZenleRexForms.fedFrmPath + "T2125MFA.pdf",

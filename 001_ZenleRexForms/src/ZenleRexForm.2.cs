@@ -1,6 +1,5 @@
 using ZenleRex.Graphics;
 
-using TaxEngine;
 
 namespace ZenleRex.Forms
 {

@@ -6,11 +6,8 @@ using System.Collections.Specialized;
 
 using CoreGraphics;
 
-using ZenleRex.Tables;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
-using ZenleRex.Commands;
-using ZenleRex.BarCode;
 using Foundation;
 
 namespace ZenleRex.Forms

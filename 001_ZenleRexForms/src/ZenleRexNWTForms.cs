@@ -2,11 +2,9 @@ using System;
 using ZenleRex;
 using ZenleRex.TaxEngine;
 using ZenleRex.Types;
-using ZenleRex.FedForms;
 using System.IO;
 using ZenleRex.Graphics;
 using System.Collections.Specialized;
-using Language;
 namespace ZenleRex.Forms
 {
     /// <summary>

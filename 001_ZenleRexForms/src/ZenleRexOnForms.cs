@@ -4,10 +4,8 @@ using ZenleRex.TaxEngine;
 using ZenleRex.Types;
 using System.IO;
 using ZenleRex.Graphics;
-using ZenleRex.FedForms;
 using System.Collections.Specialized;
 using System.Data;
-using Language;
 namespace ZenleRex.Forms
 {
 	/// <summary>
@@ -171,7 +169,7 @@ namespace ZenleRex.Forms
             // Picks the T2032S rows, sorted by record and then line, so AddRows copies them in
             // form order.
             DataRow[] row = 
-                tab.Select(TaxFormDynamicUtil.FORM_ID + "=" + ZenleRexProvForms.T2032S, 
+                tab.Select(TaxFormDynamicUtil.FORM_ID + "='" + ZenleRexProvForms.T2032S + "'", 
                     TaxFormDynamicUtil.FORM_RECORD_ID + "," + TaxFormDynamicUtil.FORM_LINE_ID);
             // When PrintIt rejects the rows, the method returns false and no form is added to frm.
             if (PrintIt(row))

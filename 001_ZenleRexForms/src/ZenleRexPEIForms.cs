@@ -4,7 +4,6 @@ using System.Collections.Specialized;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
 using ZenleRex.Types;
-using ZenleRex.FedForms;
 
 namespace ZenleRex.Forms
 {

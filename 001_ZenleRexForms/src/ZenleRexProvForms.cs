@@ -16,7 +16,7 @@ namespace ZenleRex.Forms
 	/// federal page files for provincial ones and builds the condensed provincial printout.
 	/// Subclasses override AllForms, PrintForms and the virtual hooks below.
 	/// </summary>
-	public abstract class ZenleRexProvForms : ZenleRexForms
+	public abstract partial class ZenleRexProvForms : ZenleRexForms
 	{
 		/// <summary>
 		/// Shared schedule and worksheet labels, resolved once when the type initializes, so a
@@ -108,7 +108,9 @@ namespace ZenleRex.Forms
 		}
 
 
-        public override string T1P2
+        public virtual string T1RCP2 { get { return ""; } }
+
+        public virtual string T1P2
         {
             get
             {
@@ -188,11 +190,11 @@ namespace ZenleRex.Forms
                     {
                         if (barCodeOffsetP1[i].Delete)
                         {
-                            pt.DeleteWhithin(barCodeOffsetP1[i].pt1, barCodeOffsetP1[i].pt2);
+                            pt.DeleteWhithin(barCodeOffsetP1[i].StartPoint, barCodeOffsetP1[i].EndPoint);
                         }
                         else
                         {
-                            pt.ShiftY(barCodeOffsetP1[i].pt1, barCodeOffsetP1[i].pt2, barCodeOffsetP1[i].y_off);
+                            pt.ShiftY(barCodeOffsetP1[i].StartPoint, barCodeOffsetP1[i].EndPoint, barCodeOffsetP1[i].y_off);
                         }
                     }
                     pt.AppendList(ZenleRex.TaxEngine.ApplicationStorage.InstallDir + TaxApplication.ResString(TaxResID.F1T1_BARCODES));

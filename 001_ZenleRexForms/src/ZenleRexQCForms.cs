@@ -12,7 +12,7 @@ namespace ZenleRex.Forms
 	/// <summary>
 	/// This class contains the list of forms for Quebec specifically.
 	/// </summary>
-	public class ZenleRexQCForms : ZenleRexProvForms
+	public partial class ZenleRexQCForms : ZenleRexProvForms
 	{
 		#region Member Variables
 

@@ -1,6 +1,5 @@
 using System.Collections.Specialized;
 
-using TaxEngine;
 
 namespace ZenleRex.Forms
 {

@@ -69,12 +69,12 @@ namespace ZenleRex.Forms
 		public override BarCodeSpace[] BarCodeOffsetP1 {
 			get {
 				BarCodeSpace [] bcs=new BarCodeSpace[4];
-				STPoint start0= new STPoint((float)50, (float)970);
-				STPoint end0= new STPoint((float)1260, (float)1530);
+				STPoint start0= new STPoint(50, 970);
+				STPoint end0= new STPoint(1260, 1530);
 				bcs[0]=new BarCodeSpace(start0,end0);
-				bcs[1]=new BarCodeSpace(new STPoint((float)56, (float)35),new STPoint((float)1223, (float)137));
-                bcs[2] = new BarCodeSpace(new STPoint((float)51, (float)592), new STPoint((float)675, (float)967));
-                bcs[3]=new BarCodeSpace(new STPoint((float)51, (float)498),new STPoint((float)675, (float)914));
+				bcs[1]=new BarCodeSpace(new STPoint(56, 35),new STPoint(1223, 137));
+                bcs[2] = new BarCodeSpace(new STPoint(51, 592), new STPoint(675, 967));
+                bcs[3]=new BarCodeSpace(new STPoint(51, 498),new STPoint(675, 914));
 				return bcs;
 			}
 		}

@@ -1,0 +1,184 @@
+namespace ZenleRex.Forms
+{
+    /// <summary>
+    /// Names used by the provincial form sets. Resource keys are looked up through
+    /// TaxApplication.ResString; form and field names are passed to the engine as they are; the
+    /// TableCol_ names are the columns of the provincial NETFILE table (GetProvNetFileTable).
+    /// Each value is its own name (the column names drop the TableCol_ prefix).
+    /// </summary>
+    public static class TaxResID
+    {
+        // Resource keys (TaxApplication.ResString)
+        public const string CHB_CHECKED = "CHB_CHECKED";
+        public const string CHB_GRT_ZERO = "CHB_GRT_ZERO";
+        public const string CHB_NZERO = "CHB_NZERO";
+        public const string CHB_STR = "CHB_STR";
+        public const string F1228AB = "F1228AB";
+        public const string F1228AB1 = "F1228AB1";
+        public const string F1228AB2 = "F1228AB2";
+        public const string F1RCT2AB = "F1RCT2AB";
+        public const string F1RCT2BC = "F1RCT2BC";
+        public const string F1S12 = "F1S12";
+        public const string F1S12BCCR = "F1S12BCCR";
+        public const string F1S12NB = "F1S12NB";
+        public const string F1S12NF = "F1S12NF";
+        public const string F1T1 = "F1T1";
+        public const string F1T1_BARCODES = "F1T1_BARCODES";
+        public const string F1T2 = "F1T2";
+        public const string F1T2AB = "F1T2AB";
+        public const string F1T2BC = "F1T2BC";
+        public const string F1T3 = "F1T3";
+        public const string F1T3A = "F1T3A";
+        public const string F1T4 = "F1T4";
+        public const string F1T5 = "F1T5";
+        public const string F1T6 = "F1T6";
+        public const string F1T7 = "F1T7";
+        public const string F1T8 = "F1T8";
+        public const string F2027 = "F2027";
+        public const string F334BC = "F334BC";
+        public const string F428AB = "F428AB";
+        public const string F428ABS11 = "F428ABS11";
+        public const string F428ABS2 = "F428ABS2";
+        public const string F428ABWK = "F428ABWK";
+        public const string F428BC = "F428BC";
+        public const string F428BC1 = "F428BC1";
+        public const string F428BCPT = "F428BCPT";
+        public const string F428BCPT2 = "F428BCPT2";
+        public const string F428BCS11 = "F428BCS11";
+        public const string F428BCS1131 = "F428BCS1131";
+        public const string F428BCS12DEP = "F428BCS12DEP";
+        public const string F428BCS2 = "F428BCS2";
+        public const string F428BCS5013 = "F428BCS5013";
+        public const string F428BCWK1 = "F428BCWK1";
+        public const string F428BCWK2 = "F428BCWK2";
+        public const string F428BCWK3 = "F428BCWK3";
+        public const string F428BCWK4 = "F428BCWK4";
+        public const string F428BCWK5 = "F428BCWK5";
+        public const string F428BCWK6 = "F428BCWK6";
+        public const string F428T = "F428T";
+        public const string F5006ATP = "F5006ATP";
+        public const string FORM_1228 = "FORM_1228";
+        public const string FORM_2007 = "FORM_2007";
+        public const string FORM_428 = "FORM_428";
+        public const string FORM_428BC = "FORM_428BC";
+        public const string FORM_T1 = "FORM_T1";
+        public const string F_AB = "F_AB";
+        public const string NB_SCHEDULE_11_TAX_DEDUCT = "NB_SCHEDULE_11_TAX_DEDUCT";
+        public const string NB_SCHEDULE_2_DISABILITY = "NB_SCHEDULE_2_DISABILITY";
+        public const string NB_WORKSHEET = "NB_WORKSHEET";
+        public const string NS_SCHEDULE_11_TAX_DEDUCT = "NS_SCHEDULE_11_TAX_DEDUCT";
+        public const string NS_SCHEDULE_2_DISABILITY = "NS_SCHEDULE_2_DISABILITY";
+        public const string NS_WORKSHEET = "NS_WORKSHEET";
+        public const string PDFTITLE_428AB = "PDFTITLE_428AB";
+        public const string PDFTITLE_428BC = "PDFTITLE_428BC";
+        public const string PDFTITLE_428BCS1131 = "PDFTITLE_428BCS1131";
+        public const string PDFTITLE_428BCWK1 = "PDFTITLE_428BCWK1";
+        public const string PDFTITLE_BCS12DEP = "PDFTITLE_BCS12DEP";
+        public const string PDFTITLE_BCS13DEP = "PDFTITLE_BCS13DEP";
+        public const string PDFTITLE_BCS5013 = "PDFTITLE_BCS5013";
+        public const string PDFTITLE_BCS5013SP = "PDFTITLE_BCS5013SP";
+        public const string PDFTITLE_F428BCWK1 = "PDFTITLE_F428BCWK1";
+        public const string PDFTITLE_T183 = "PDFTITLE_T183";
+        public const string PDFTITLE_T1S12 = "PDFTITLE_T1S12";
+        public const string PDFTITLE_T1S12BCCR = "PDFTITLE_T1S12BCCR";
+        public const string PDFTITLE_T1S12NB = "PDFTITLE_T1S12NB";
+        public const string PDFTITLE_T1S12NF = "PDFTITLE_T1S12NF";
+        public const string PDFTITLE_T1T3A = "PDFTITLE_T1T3A";
+        public const string PDFTITLE_T334BC = "PDFTITLE_T334BC";
+        public const string S1228ABPT = "S1228ABPT";
+        public const string S1228ABPT2 = "S1228ABPT2";
+        public const string S334BCS = "S334BCS";
+        public const string S428ABPT = "S428ABPT";
+        public const string S428ABPT2 = "S428ABPT2";
+        public const string S428ABWK2 = "S428ABWK2";
+        public const string S428ABWK3 = "S428ABWK3";
+        public const string S428BCS11X = "S428BCS11X";
+        public const string S428BCS12DEP = "S428BCS12DEP";
+        public const string S5006D13 = "S5006D13";
+        public const string STR_Attachment_To_T3 = "STR_Attachment_To_T3";
+        public const string STR_BCGENID = "STR_BCGENID";
+        public const string STR_BCGENIDFR = "STR_BCGENIDFR";
+        public const string STR_BCGENIDPROV = "STR_BCGENIDPROV";
+        public const string STR_FORM_428BC = "STR_FORM_428BC";
+        public const string STR_FORM_428BCS1131X = "STR_FORM_428BCS1131X";
+        public const string STR_Form_T1 = "STR_Form_T1";
+        public const string STR_PROV_Form_Printed_Cond = "STR_PROV_Form_Printed_Cond";
+        public const string STR_PROV_Form_Printed_Cond_FR = "STR_PROV_Form_Printed_Cond_FR";
+        public const string STR_PROV_Sch_Printed_Cond = "STR_PROV_Sch_Printed_Cond";
+        public const string STR_PROV_Sch_Printed_Cond_FR = "STR_PROV_Sch_Printed_Cond_FR";
+        public const string STR_PequranteFrancoOntarienIOPF = "STR_PequranteFrancoOntarienIOPF";
+        public const string STR_PequranteFrancoOntarienPequrante = "STR_PequranteFrancoOntarienPequrante";
+        public const string STR_Sch12BCPSTTransferedSummary = "STR_Sch12BCPSTTransferedSummary";
+        public const string STR_Sch12TransferedIncome = "STR_Sch12TransferedIncome";
+        public const string STR_Sch12TransferedIncome_NB = "STR_Sch12TransferedIncome_NB";
+        public const string STR_Sch12TransferedIncome_NF = "STR_Sch12TransferedIncome_NF";
+        public const string STR_T334BC = "STR_T334BC";
+        public const string STR_T428AB = "STR_T428AB";
+        public const string SYMBOL_BCBNUS = "SYMBOL_BCBNUS";
+        public const string T1S12_NF = "T1S12_NF";
+        public const string TAX_FORM_DIR = "TAX_FORM_DIR";
+
+        // Form and field names
+        public const string F428BC_CR1_R160C3 = "F428BC_CR1_R160C3";
+        public const string F428BC_CR2_RI790 = "F428BC_CR2_RI790";
+        public const string F428_BCCR = "F428_BCCR";
+        public const string F428_CR = "F428_CR";
+        public const string F428_R38 = "F428_R38";
+        public const string F428_R40 = "F428_R40";
+        public const string F428_R41 = "F428_R41";
+        public const string F428_R42 = "F428_R42";
+        public const string F428_R43 = "F428_R43";
+        public const string F428_R44 = "F428_R44";
+        public const string F428_R461 = "F428_R461";
+        public const string F_PROV = "F_PROV";
+        public const string F_PROV_FR = "F_PROV_FR";
+        public const string F_PROV_WRKS = "F_PROV_WRKS";
+        public const string F_PROV_WRKS_FR = "F_PROV_WRKS_FR";
+        public const string Form_334 = "Form_334";
+        public const string Form_428 = "Form_428";
+        public const string Form_428WK = "Form_428WK";
+        public const string Form_428_dep_credit = "Form_428_dep_credit";
+        public const string Form_S11 = "Form_S11";
+        public const string Form_S12 = "Form_S12";
+        public const string Form_S12DEP = "Form_S12DEP";
+        public const string Form_S12NF = "Form_S12NF";
+        public const string Form_S13 = "Form_S13";
+        public const string Form_S2 = "Form_S2";
+        public const string Form_S2_2011 = "Form_S2_2011";
+        public const string Form_S5013 = "Form_S5013";
+        public const string Form_T2202 = "Form_T2202";
+        public const string Form_T3A = "Form_T3A";
+        public const string Form_T4A = "Form_T4A";
+        public const string S11_R205C1 = "S11_R205C1";
+        public const string S11_R205C3 = "S11_R205C3";
+        public const string S11_R211 = "S11_R211";
+        public const string S11_R212C1 = "S11_R212C1";
+        public const string S11_R212C3 = "S11_R212C3";
+        public const string S11_R213 = "S11_R213";
+        public const string S11_R218C3 = "S11_R218C3";
+        public const string S12DEP_AftC_R452A = "S12DEP_AftC_R452A";
+        public const string S12DEP_OpC_R050C1 = "S12DEP_OpC_R050C1";
+        public const string S12DEP_OpC_R050C1A = "S12DEP_OpC_R050C1A";
+        public const string S12DEP_OpC_R050C2A = "S12DEP_OpC_R050C2A";
+        public const string S13_R048C1A = "S13_R048C1A";
+        public const string S2_R022C3 = "S2_R022C3";
+        public const string S2_R026C1 = "S2_R026C1";
+        public const string S2_R048C1 = "S2_R048C1";
+        public const string S2_R048C1A = "S2_R048C1A";
+        public const string S2_R254 = "S2_R254";
+        public const string S2_R355A = "S2_R355A";
+        public const string S5013_R254 = "S5013_R254";
+        public const string T1131 = "T1131";
+        public const string T1S12 = "T1S12";
+        public const string gridT1S3_FROM = "gridT1S3_FROM";
+
+        // Columns of the provincial NETFILE table
+        public const string TableCol_CheckBox = "CheckBox";
+        public const string TableCol_ColumnName = "ColumnName";
+        public const string TableCol_FormFileName = "FormFileName";
+        public const string TableCol_IsPrintsCond = "IsPrintsCond";
+        public const string TableCol_RowName = "RowName";
+        public const string TableCol_SequenceNo = "SequenceNo";
+        public const string TableCol_SortOrder = "SortOrder";
+    }
+}

@@ -73,12 +73,12 @@ namespace ZenleRex.Forms
 			// the template's world and border size.
 			if (fordisplay)
 			{
-				this.comp.Initialize(text + "\\fedt1disp.frm", this.engMgr, 0);
+				this.comp.Initialize(text + "fedt1disp.frm", this.engMgr, 0);
 				this.taxCompFirstPageCol = new Graphics.TaxComponentWinCollection();
 			}
 			else
 			{
-				this.comp.Initialize(text + "\\fedt1pfdf.frm", this.engMgr, 0);
+				this.comp.Initialize(text + "fedt1pfdf.frm", this.engMgr, 0);
 				this.taxCompFirstPageCol = new Graphics.TaxComponentWinCollection(this.comp.IsFed, this.comp.WorldWidth, this.comp.WorldHeight);
 				this.taxCompFirstPageCol.BorderWidth = this.comp.BorderWidth;
 				this.taxCompFirstPageCol.BorderHeight = this.comp.BorderHeight;
@@ -957,7 +957,7 @@ namespace ZenleRex.Forms
 						ZenleRexForms.fedFrmPath
 					});
 					Graphics.TaxComponentCollection taxComponentCollection2 = new Graphics.TaxComponentWinCollection();
-					taxComponentCollection2.Initialize(text + "\\fedt1cph.frm", this.engMgr, 0);
+					taxComponentCollection2.Initialize(text + "fedt1cph.frm", this.engMgr, 0);
 					foreach (object obj in taxComponentCollection2)
 					{
 						Graphics.TaxFormComponent taxFormComponent = (Graphics.TaxFormComponent)obj;

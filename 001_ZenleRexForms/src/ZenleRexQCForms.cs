@@ -43,6 +43,7 @@ namespace ZenleRex.Forms
 			//
 			// Identifing number should always start at 500.
 			//
+			DefaultFormId = 500;
 			m_allForms = new ZenleRexForm[]
 			{
 				new ZenleRexForm(DefaultFormId++, QR_MAIN_LETTER, 

@@ -1,0 +1,327 @@
+// Stand-in for the Mac framework (AppKit): the application object and its run loop.
+// Events are lines on standard input, each an action selector and an optional tag
+// ("MenuFile: 0"), sent to the first of the modal window's controller (or the modal window),
+// the main window (and its controller) and the application delegate that has a method
+// marked [Action]/[Export] with that selector. Panels and alerts read their answers from the
+// same input, so that a run can be scripted.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using Foundation;
+
+namespace AppKit
+{
+    public enum NSApplicationTerminateReply : ulong
+    {
+        Cancel = 0,
+        Now = 1,
+        Later = 2
+    }
+
+    public enum NSRunResponse : long
+    {
+        Stopped = -1000,
+        Aborted = -1001,
+        Continues = -1002
+    }
+
+    public class NSApplicationDelegate : NSObject
+    {
+        public NSApplicationDelegate() { }
+        public NSApplicationDelegate(IntPtr handle) : base(handle) { }
+
+        public virtual void DidFinishLaunching(NSNotification notification) { }
+        public virtual void WillTerminate(NSNotification notification) { }
+
+        public virtual NSApplicationTerminateReply ApplicationShouldTerminate(NSApplication sender)
+        {
+            return NSApplicationTerminateReply.Now;
+        }
+
+        public virtual bool OpenFile(NSApplication sender, string filename)
+        {
+            return false;
+        }
+
+        public virtual void OpenFiles(NSApplication sender, string[] filenames)
+        {
+            foreach (string f in filenames)
+                OpenFile(sender, f);
+        }
+    }
+
+    /// <summary>The one reader of standard input shared by the run loop and the panels.</summary>
+    internal static class ScriptInput
+    {
+        public static bool Ended { get; private set; }
+
+        public static string ReadLine()
+        {
+            if (Ended)
+                return null;
+            string line = Console.In.ReadLine();
+            if (line == null)
+                Ended = true;
+            return line;
+        }
+    }
+
+    public class NSApplication : NSResponder
+    {
+        static NSApplication shared;
+        readonly List<NSWindow> windows = new List<NSWindow>();
+        readonly Stack<ModalSession> modals = new Stack<ModalSession>();
+        bool terminated;
+
+        class ModalSession
+        {
+            public NSWindow Window;
+            public nint? Code;
+        }
+
+        public static void Init()
+        {
+            if (shared == null)
+                shared = new NSApplication();
+        }
+
+        public static NSApplication SharedApplication
+        {
+            get
+            {
+                Init();
+                return shared;
+            }
+        }
+
+        public NSApplicationDelegate Delegate { get; set; }
+        public NSMenu MainMenu { get; set; } = new NSMenu();
+        public NSWindow MainWindow { get; internal set; }
+        public NSWindow KeyWindow { get; internal set; }
+        public NSWindow ModalWindow => modals.Count > 0 ? modals.Peek().Window : null;
+        public NSWindow[] Windows => windows.ToArray();
+
+        internal void WindowShown(NSWindow window)
+        {
+            if (!windows.Contains(window))
+                windows.Add(window);
+            KeyWindow = window;
+            if (window.CanBecomeMainWindow)
+                MainWindow = window;
+        }
+
+        internal void WindowClosed(NSWindow window)
+        {
+            windows.Remove(window);
+            if (KeyWindow == window)
+                KeyWindow = windows.LastOrDefault();
+            if (MainWindow == window)
+                MainWindow = windows.LastOrDefault(w => w.CanBecomeMainWindow);
+        }
+
+        /// <summary>Creates the application's delegate (the class deriving from
+        /// NSApplicationDelegate), lets it finish launching, opens the files named on the
+        /// command line, runs the loop over standard input and, at its end, asks the delegate
+        /// whether to terminate.</summary>
+        public static void Main(string[] args)
+        {
+            NSApplication app = SharedApplication;
+            if (app.Delegate == null)
+            {
+                Type type = DelegateType();
+                if (type == null)
+                    throw new InvalidOperationException("No NSApplicationDelegate subclass is loaded.");
+                app.Delegate = (NSApplicationDelegate)Nib.Create(type);
+                // The delegate comes from the main menu NIB: its outlets are filled from it.
+                Nib.FillOutlets(app.Delegate);
+                app.Delegate.AwakeFromNib();
+            }
+            app.Delegate.DidFinishLaunching(new NSNotification("NSApplicationDidFinishLaunchingNotification", app));
+            foreach (string file in args ?? new string[0])
+                app.Delegate.OpenFile(app, file);
+            app.RunLoop(null);
+            if (!app.terminated)
+                app.Delegate.ApplicationShouldTerminate(app);
+        }
+
+        static Type DelegateType()
+        {
+            var found = new List<Type>();
+            Assembly entry = Assembly.GetEntryAssembly();
+            IEnumerable<Assembly> assemblies = new[] { entry }.Concat(AppDomain.CurrentDomain.GetAssemblies())
+                .Where(a => a != null && !a.IsDynamic && a != typeof(NSApplication).Assembly).Distinct();
+            foreach (Assembly a in assemblies)
+            {
+                Type[] types;
+                try { types = a.GetTypes(); }
+                catch (ReflectionTypeLoadException e) { types = e.Types.Where(x => x != null).ToArray(); }
+                found.AddRange(types.Where(t => !t.IsAbstract && typeof(NSApplicationDelegate).IsAssignableFrom(t)));
+                if (found.Count > 0)
+                    break;
+            }
+            return found.FirstOrDefault(t => t.GetCustomAttribute<RegisterAttribute>(false) != null) ?? found.FirstOrDefault();
+        }
+
+        /// <summary>Reads action lines until the input ends, the application terminates or the
+        /// given modal session is stopped.</summary>
+        void RunLoop(ModalSession session)
+        {
+            while (!terminated && (session == null || session.Code == null))
+            {
+                string line = ScriptInput.ReadLine();
+                if (line == null)
+                    return;
+                line = line.Trim();
+                if (line.Length == 0)
+                    continue;
+                string[] parts = line.Split(new[] { ' ', '\t' }, 2, StringSplitOptions.RemoveEmptyEntries);
+                string selector = parts[0].EndsWith(":") ? parts[0] : parts[0] + ":";
+                int tag = 0;
+                if (parts.Length > 1)
+                    int.TryParse(parts[1].Trim(), out tag);
+                if (!SendAction(selector, tag))
+                    Console.Error.WriteLine("No target for action " + selector);
+            }
+        }
+
+        /// <summary>Sends an action to the first target that has it; false if none has.</summary>
+        public bool SendAction(string selector, int tag)
+        {
+            foreach (object target in Targets())
+            {
+                MethodInfo m = FindAction(target.GetType(), selector);
+                if (m == null)
+                    continue;
+                ParameterInfo[] ps = m.GetParameters();
+                object[] args = new object[ps.Length];
+                if (ps.Length > 0)
+                    args[0] = Sender(ps[0].ParameterType, tag, target == Delegate);
+                try
+                {
+                    m.Invoke(target, args);
+                }
+                catch (TargetInvocationException e) when (e.InnerException != null)
+                {
+                    ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                }
+                return true;
+            }
+            return false;
+        }
+
+        IEnumerable<object> Targets()
+        {
+            NSWindow modal = ModalWindow;
+            if (modal != null)
+            {
+                if (modal.WindowController != null)
+                    yield return modal.WindowController;
+                yield return modal;
+            }
+            if (MainWindow != null)
+            {
+                yield return MainWindow;
+                if (MainWindow.WindowController != null)
+                    yield return MainWindow.WindowController;
+            }
+            if (Delegate != null)
+                yield return Delegate;
+        }
+
+        static MethodInfo FindAction(Type type, string selector)
+        {
+            for (Type t = type; t != null && t != typeof(NSObject); t = t.BaseType)
+            {
+                foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    foreach (ExportAttribute a in m.GetCustomAttributes<ExportAttribute>())
+                        if (a.Selector == selector)
+                            return m;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>The sender of an action: a menu item when it goes to the delegate (the menus'
+        /// target), else a button of the window, unless the method asks for another kind.</summary>
+        static object Sender(Type type, int tag, bool fromMenu)
+        {
+            NSObject sender;
+            if (type.IsAssignableFrom(typeof(NSMenuItem)) && (fromMenu || !type.IsAssignableFrom(typeof(NSButton))))
+                sender = new NSMenuItem { Tag = tag };
+            else if (type.IsAssignableFrom(typeof(NSButton)))
+                sender = new NSButton { Tag = tag };
+            else
+            {
+                sender = Nib.Create(type) as NSObject;
+                if (sender is NSControl control)
+                    control.Tag = tag;
+                else if (sender is NSMenuItem item)
+                    item.Tag = tag;
+            }
+            return sender;
+        }
+
+        public nint RunModalForWindow(NSWindow window)
+        {
+            var session = new ModalSession { Window = window };
+            modals.Push(session);
+            window.MakeKeyAndOrderFront(this);
+            try
+            {
+                RunLoop(session);
+            }
+            finally
+            {
+                modals.Pop();
+            }
+            return session.Code ?? (nint)(long)NSRunResponse.Aborted;
+        }
+
+        public void StopModal()
+        {
+            StopModalWithCode((nint)(long)NSRunResponse.Stopped);
+        }
+
+        public void StopModalWithCode(nint code)
+        {
+            if (modals.Count > 0)
+                modals.Peek().Code = code;
+        }
+
+        public void AbortModal()
+        {
+            StopModalWithCode((nint)(long)NSRunResponse.Aborted);
+        }
+
+        public void BeginSheet(NSWindow sheet, NSWindow docWindow)
+        {
+            sheet.SheetParent = docWindow;
+            sheet.MakeKeyAndOrderFront(this);
+        }
+
+        public void BeginSheet(NSWindow sheet, NSWindow docWindow, NSObject modalDelegate, ObjCRuntime.Selector didEndSelector, IntPtr contextInfo)
+        {
+            BeginSheet(sheet, docWindow);
+        }
+
+        public void EndSheet(NSWindow sheet)
+        {
+            sheet.SheetParent = null;
+        }
+
+        public void EndSheet(NSWindow sheet, nint returnCode)
+        {
+            EndSheet(sheet);
+        }
+
+        /// <summary>Asks the delegate; when it agrees, the run loop ends.</summary>
+        public void Terminate(NSObject sender)
+        {
+            if (Delegate == null || Delegate.ApplicationShouldTerminate(this) == NSApplicationTerminateReply.Now)
+                terminated = true;
+        }
+    }
+}

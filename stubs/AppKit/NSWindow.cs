@@ -1,0 +1,188 @@
+// Stand-in for the Mac framework (AppKit): windows and window controllers. A window keeps
+// its state (title, frame, content view, visibility) and draws nothing. A controller made
+// from a NIB name loads its window on first use, as a NIB would: the window is an instance
+// of the class registered under the NIB's name (else a plain NSWindow), and the outlets of
+// window and controller are filled.
+using System;
+using CoreGraphics;
+using Foundation;
+
+namespace AppKit
+{
+    public class NSResponder : NSObject
+    {
+        public NSResponder() { }
+        public NSResponder(IntPtr handle) : base(handle) { }
+        public NSResponder(NSCoder coder) : base(coder) { }
+
+        public virtual NSResponder NextResponder { get; set; }
+    }
+
+    public class NSWindow : NSResponder
+    {
+        NSView contentView;
+
+        public NSWindow() { }
+        public NSWindow(IntPtr handle) : base(handle) { }
+        public NSWindow(NSCoder coder) : base(coder) { }
+
+        public NSWindow(CGRect contentRect, NSWindowStyle aStyle, NSBackingStore bufferingType, bool deferCreation)
+        {
+            Frame = contentRect;
+            StyleMask = aStyle;
+        }
+
+        public virtual string Title { get; set; } = "";
+        public virtual CGRect Frame { get; set; }
+        public NSWindowStyle StyleMask { get; set; }
+        public NSWindowController WindowController { get; set; }
+        public NSObject Delegate { get; set; }
+        public bool IsVisible { get; private set; }
+        public bool IsKeyWindow => NSApplication.SharedApplication.KeyWindow == this;
+        public bool IsMainWindow => NSApplication.SharedApplication.MainWindow == this;
+        public NSWindow SheetParent { get; internal set; }
+        public virtual bool CanBecomeMainWindow => true;
+
+        public NSView ContentView
+        {
+            get
+            {
+                if (contentView == null)
+                    contentView = new NSView(new CGRect(CGPoint.Empty, Frame.Size));
+                return contentView;
+            }
+            set
+            {
+                contentView = value;
+                if (value != null)
+                    value.Window = this;
+            }
+        }
+
+        public virtual void MakeKeyAndOrderFront(NSObject sender)
+        {
+            IsVisible = true;
+            NSApplication.SharedApplication.WindowShown(this);
+        }
+
+        public virtual void OrderFront(NSObject sender)
+        {
+            IsVisible = true;
+            NSApplication.SharedApplication.WindowShown(this);
+        }
+
+        public virtual void OrderOut(NSObject sender)
+        {
+            IsVisible = false;
+            NSApplication.SharedApplication.WindowClosed(this);
+        }
+
+        public virtual void Close()
+        {
+            IsVisible = false;
+            NSApplication.SharedApplication.WindowClosed(this);
+        }
+
+        public virtual void PerformClose(NSObject sender)
+        {
+            Close();
+        }
+
+        public void Center() { }
+    }
+
+    [Flags]
+    public enum NSWindowStyle : ulong
+    {
+        Borderless = 0,
+        Titled = 1,
+        Closable = 2,
+        Miniaturizable = 4,
+        Resizable = 8
+    }
+
+    public enum NSBackingStore : ulong
+    {
+        Retained = 0,
+        Nonretained = 1,
+        Buffered = 2
+    }
+
+    public class NSPanel : NSWindow
+    {
+        public NSPanel() { }
+        public NSPanel(IntPtr handle) : base(handle) { }
+        public NSPanel(NSCoder coder) : base(coder) { }
+        public override bool CanBecomeMainWindow => false;
+    }
+
+    public class NSWindowController : NSResponder
+    {
+        NSWindow window;
+        readonly string nibName;
+
+        public NSWindowController() { }
+        public NSWindowController(IntPtr handle) : base(handle) { }
+        public NSWindowController(NSCoder coder) : base(coder) { }
+
+        public NSWindowController(string windowNibName)
+        {
+            nibName = windowNibName;
+        }
+
+        public NSWindowController(string windowNibName, NSObject owner)
+        {
+            nibName = windowNibName;
+        }
+
+        public NSWindowController(NSWindow window)
+        {
+            Window = window;
+        }
+
+        public string WindowNibName => nibName;
+        public bool IsWindowLoaded => window != null;
+
+        public virtual NSWindow Window
+        {
+            get
+            {
+                if (window == null && nibName != null)
+                    LoadWindow();
+                return window;
+            }
+            set
+            {
+                window = value;
+                if (value != null)
+                    value.WindowController = this;
+            }
+        }
+
+        /// <summary>Loads the window from the NIB name, as NIB loading would.</summary>
+        void LoadWindow()
+        {
+            WindowWillLoad();
+            NSWindow w = (NSWindow)Nib.Create(Nib.RegisteredType(nibName, typeof(NSWindow)));
+            Window = w;
+            Nib.FillOutlets(w);
+            Nib.FillOutlets(this);
+            w.AwakeFromNib();
+            AwakeFromNib();
+            WindowDidLoad();
+        }
+
+        public virtual void WindowWillLoad() { }
+        public virtual void WindowDidLoad() { }
+
+        public virtual void ShowWindow(NSObject sender)
+        {
+            Window?.MakeKeyAndOrderFront(sender);
+        }
+
+        public virtual void Close()
+        {
+            window?.Close();
+        }
+    }
+}

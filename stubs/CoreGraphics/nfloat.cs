@@ -1,0 +1,73 @@
+// Stand-in for the Mac framework: the native floating-point type of Xamarin.Mac (nfloat) and
+// its math helpers (NMath), in the System namespace where the code finds them. 64-bit, as on
+// current Macs.
+using System.Globalization;
+
+namespace System
+{
+    public readonly struct nfloat : IComparable, IComparable<nfloat>, IEquatable<nfloat>, IFormattable
+    {
+        readonly double v;
+
+        public nfloat(double value) { v = value; }
+        public nfloat(float value) { v = value; }
+
+        public static readonly nfloat MaxValue = new nfloat(double.MaxValue);
+        public static readonly nfloat MinValue = new nfloat(double.MinValue);
+        public static readonly nfloat Epsilon = new nfloat(double.Epsilon);
+        public static readonly nfloat NaN = new nfloat(double.NaN);
+
+        public static implicit operator nfloat(float value) => new nfloat(value);
+        public static implicit operator nfloat(int value) => new nfloat(value);
+        public static implicit operator nfloat(long value) => new nfloat(value);
+        public static explicit operator nfloat(double value) => new nfloat(value);
+        public static explicit operator nfloat(decimal value) => new nfloat((double)value);
+        public static implicit operator double(nfloat value) => value.v;
+        public static explicit operator float(nfloat value) => (float)value.v;
+        public static explicit operator int(nfloat value) => (int)value.v;
+        public static explicit operator long(nfloat value) => (long)value.v;
+        public static explicit operator decimal(nfloat value) => (decimal)value.v;
+
+        public static nfloat operator +(nfloat a) => a;
+        public static nfloat operator -(nfloat a) => new nfloat(-a.v);
+        public static nfloat operator +(nfloat a, nfloat b) => new nfloat(a.v + b.v);
+        public static nfloat operator -(nfloat a, nfloat b) => new nfloat(a.v - b.v);
+        public static nfloat operator *(nfloat a, nfloat b) => new nfloat(a.v * b.v);
+        public static nfloat operator /(nfloat a, nfloat b) => new nfloat(a.v / b.v);
+        public static nfloat operator %(nfloat a, nfloat b) => new nfloat(a.v % b.v);
+        public static nfloat operator ++(nfloat a) => new nfloat(a.v + 1);
+        public static nfloat operator --(nfloat a) => new nfloat(a.v - 1);
+        public static bool operator ==(nfloat a, nfloat b) => a.v == b.v;
+        public static bool operator !=(nfloat a, nfloat b) => a.v != b.v;
+        public static bool operator <(nfloat a, nfloat b) => a.v < b.v;
+        public static bool operator >(nfloat a, nfloat b) => a.v > b.v;
+        public static bool operator <=(nfloat a, nfloat b) => a.v <= b.v;
+        public static bool operator >=(nfloat a, nfloat b) => a.v >= b.v;
+
+        public static bool IsNaN(nfloat f) => double.IsNaN(f.v);
+        public static bool IsInfinity(nfloat f) => double.IsInfinity(f.v);
+
+        public int CompareTo(object obj) => obj is nfloat f ? v.CompareTo(f.v) : 1;
+        public int CompareTo(nfloat other) => v.CompareTo(other.v);
+        public bool Equals(nfloat other) => v.Equals(other.v);
+        public override bool Equals(object obj) => obj is nfloat f && v.Equals(f.v);
+        public override int GetHashCode() => v.GetHashCode();
+        public override string ToString() => v.ToString(CultureInfo.CurrentCulture);
+        public string ToString(string format) => v.ToString(format, CultureInfo.CurrentCulture);
+        public string ToString(string format, IFormatProvider provider) => v.ToString(format, provider);
+    }
+
+    public static class NMath
+    {
+        public static readonly nfloat PI = (nfloat)Math.PI;
+        public static nfloat Abs(nfloat x) => (nfloat)Math.Abs((double)x);
+        public static nfloat Min(nfloat a, nfloat b) => (nfloat)Math.Min((double)a, (double)b);
+        public static nfloat Max(nfloat a, nfloat b) => (nfloat)Math.Max((double)a, (double)b);
+        public static nfloat Floor(nfloat x) => (nfloat)Math.Floor((double)x);
+        public static nfloat Ceiling(nfloat x) => (nfloat)Math.Ceiling((double)x);
+        public static nfloat Round(nfloat x) => (nfloat)Math.Round((double)x);
+        public static nfloat Sqrt(nfloat x) => (nfloat)Math.Sqrt((double)x);
+        public static nfloat Sin(nfloat x) => (nfloat)Math.Sin((double)x);
+        public static nfloat Cos(nfloat x) => (nfloat)Math.Cos((double)x);
+    }
+}

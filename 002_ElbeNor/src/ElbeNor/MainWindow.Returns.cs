@@ -1,0 +1,310 @@
+using System;
+using AppKit;
+using Foundation;
+using ZenleRex;
+using ZenleRex.Forms;
+using ZenleRex.Graphics;
+using ZenleRex.TaxEngine;
+
+namespace ElbeNor
+{
+    /// <summary>
+    /// The open returns: the explorers, the form tabs of the current return, and the
+    /// ITaxReturnsMgr through which TaxReturnsMgr opens, creates and reports on returns.
+    /// </summary>
+    public partial class MainWindow : NSWindow, ITaxReturnsMgr
+    {
+        // Form pages are laid out on a Letter page (8.5 x 11 in at 100 units an inch).
+        const int DeviceWidth = 850;
+        const int DeviceHeight = 1100;
+
+        // Federal and provincial form sets of the current return.
+        ZenleRexForms T;
+        ZenleRexProvForms W;
+        // Forms explorer (federal, provincial and slip groups).
+        FormsExplorer A;
+        // Tab page collections of the federal and provincial tab views.
+        TaxFormTabPageCollection Z;
+        TaxFormTabPageCollection P;
+
+        TaxExplorer taxExplorer;
+        TaxReturnsMgr returnsMgr;
+
+        partial void LoadExplorers()
+        {
+            this.A = new FormsExplorer(this.taxExplorerFormsTree);
+            this.taxExplorer = new TaxExplorer(this.taxExplorerRetTreeView);
+            this.Z = new TaxFormTabPageCollection(this._federalFormsTabGroup, this.A, true);
+            this.P = new TaxFormTabPageCollection(this._provincialTabGroup, this.A, false);
+            this.returnsMgr = new TaxReturnsMgr(this);
+            this.HookEvents();
+        }
+
+        // MainWindow.Commands.cs: the explorers' and the forms' events.
+        partial void HookEvents();
+
+        partial void OpenReturnFile(string fileName, ref bool opened)
+        {
+            opened = this.returnsMgr.OpenFile(fileName);
+        }
+
+        partial void ProcessNewReturn()
+        {
+            this.returnsMgr.FileName = null;
+            this.returnsMgr.NewReturn();
+        }
+
+        partial void ReturnSaved(string fileName)
+        {
+            this.returnsMgr.FileName = fileName;
+            if (this.returnsMgr.LoadedFiles == null)
+            {
+                this.returnsMgr.LoadedFiles = new System.Collections.Specialized.StringCollection();
+            }
+            if (!this.returnsMgr.LoadedFiles.Contains(fileName))
+            {
+                this.returnsMgr.LoadedFiles.Add(fileName);
+            }
+        }
+
+        /// <summary>
+        /// The return with that SIN was closed: it leaves the explorer and the loaded files, and
+        /// the next open return, if any, is shown.
+        /// </summary>
+        partial void ReturnClosed(int sin, string fileName)
+        {
+            this.taxExplorer.RemoveReturn(sin);
+            if (this.returnsMgr.LoadedFiles != null && fileName != null)
+            {
+                this.returnsMgr.LoadedFiles.Remove(fileName);
+            }
+            this.ClearReturnUI();
+            if (NG != null)
+            {
+                this.CreateReturnUI();
+                this.SetTitle(NG.ReturnName);
+            }
+        }
+
+        partial void RunZoom(int percent)
+        {
+            // The pages read the scale factor when they rescale; NeedsRefresh makes every open
+            // canvas rescale its pages.
+            TaxFormComponent.ScaleFactor = percent;
+            TaxFormScrollableCanves.NeedsRefresh();
+        }
+
+        /// <summary>
+        /// Builds the form tabs of the current return: the federal set, the set of its province
+        /// (which replaces the federal pages it overrides), then the explorer.
+        /// </summary>
+        public void CreateReturnUI()
+        {
+            this.ClearReturnUI();
+            this.T = new ZenleRexFedForms(NG, this.Z, DeviceWidth, DeviceHeight);
+            this.W = this.ProvincialForms(NG.ProvSymbol);
+            if (this.W != null)
+            {
+                this.W.ReplaceFedForms(this.T);
+            }
+            this.T.AddForms();
+            if (this.W != null)
+            {
+                this.W.AddForms();
+            }
+            this.A.Refresh();
+        }
+
+        ZenleRexProvForms ProvincialForms(string provSymbol)
+        {
+            switch (provSymbol)
+            {
+                case "AB": return new ZenleRexABForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "BC": return new ZenleRexBCForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "MB": return new ZenleRexMBForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "NB": return new ZenleRexNBForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "NF":
+                case "NL": return new ZenleRexNLForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "NS": return new ZenleRexNSForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "NU": return new ZenleRexNUForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "NT": return new ZenleRexNWTForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "ON": return new ZenleRexOnForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "PE": return new ZenleRexPEIForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "QC": return new ZenleRexQCForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "SK": return new ZenleRexSKForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "YT": return new ZenleRexYTForms(NG, this.P, DeviceWidth, DeviceHeight);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Empties the form tabs and the forms explorer.
+        /// </summary>
+        void ClearReturnUI()
+        {
+            this.Z = new TaxFormTabPageCollection(this._federalFormsTabGroup, this.A, true);
+            this.P = new TaxFormTabPageCollection(this._provincialTabGroup, this.A, false);
+            this.T = null;
+            this.W = null;
+            this.HB = "";
+            this.QB = 0;
+            this.A.Clear();
+        }
+
+        /// <summary>
+        /// Shows the return of the taxpayer picked in the returns explorer.
+        /// </summary>
+        void ShowCurrentTaxPayer(TaxPayer taxPayer)
+        {
+            if (taxPayer == null || taxPayer.SIN == 0 || (NG != null && NG.SIN == taxPayer.SIN))
+            {
+                return;
+            }
+            this.returnsMgr.CurrentReturnId = TaxApplication.Activate(taxPayer.SIN);
+            this.returnsMgr.taxProcessor = taxPayer.Processor;
+            this.CreateReturnUI();
+            this.SetTitle(NG.ReturnName);
+        }
+
+        /// <summary>
+        /// Writes a status message of the current form at the top of the messages pane.
+        /// </summary>
+        void UpdateCurrentFormStatus(object sender, string msg, TaxEngineSeverity severity)
+        {
+            this._messagesTextView.Value = severity.ToString() + ": " + msg + "\n" + this._messagesTextView.Value;
+        }
+
+        #region ITaxReturnsMgr
+
+        public ITaxExplorer TaxFileExplorer
+        {
+            get { return this.taxExplorer; }
+        }
+
+        // This is the personal product: not the enterprise one and no database services.
+        public bool Enterprise
+        {
+            get { return false; }
+        }
+
+        public bool DBServicesEnabled
+        {
+            get { return false; }
+        }
+
+        // The password sheet can ask for a password.
+        public bool SupportsGetPassword
+        {
+            get { return true; }
+        }
+
+        public string Password
+        {
+            get { return this.password; }
+        }
+
+        public bool OpeningBackupFile
+        {
+            get { return this.openingBackupFile; }
+            set { this.openingBackupFile = value; }
+        }
+
+        public void SetCursor(bool busy)
+        {
+            if (busy)
+            {
+                this._spinner.StartAnimation(this);
+            }
+            else
+            {
+                this._spinner.StopAnimation(this);
+            }
+        }
+
+        public void ReportError(string msgE, string msgF, TaxEngineSeverity sev)
+        {
+            string msg = TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH ? msgF : msgE;
+            MessageBoxIcon icon = sev == TaxEngineSeverity.INFO ? MessageBoxIcon.Information : (sev == TaxEngineSeverity.WARNING ? MessageBoxIcon.Warning : MessageBoxIcon.Error);
+            Utilities.ShowMessage(this, msg, global::A.WR.A(184752), MessageBoxButtons.OK, icon);
+        }
+
+        public bool ShowMessage(string title, string message)
+        {
+            return Utilities.ShowMessage(this, message, title, MessageBoxButtons.OKCancel, MessageBoxIcon.Information) == DialogResult.OK;
+        }
+
+        /// <summary>
+        /// Asks for the password of a return file on the password sheet. ret is 0 when cancelled,
+        /// 1 for OK and 2 when the user ticked to open the backup named by backupLink.
+        /// </summary>
+        public string GetPassword(string errMsg, string backupLink, out int ret)
+        {
+            this._passGetMsg.StringValue = errMsg ?? "";
+            this._passGetText.StringValue = "";
+            this._passCheckReset.State = NSCellStateValue.Off;
+            this._passCheckReset.Enabled = !string.IsNullOrEmpty(backupLink);
+            this.passwordReply = 0;
+            NSApplication.SharedApplication.BeginSheet(this._passwordGetPanel, this);
+            NSApplication.SharedApplication.RunModalForWindow(this._passwordGetPanel);
+            ret = this.passwordReply;
+            if (ret == 1 && this._passCheckReset.State == NSCellStateValue.On && !string.IsNullOrEmpty(backupLink))
+            {
+                ret = 2;
+            }
+            this.password = this._passGetText.StringValue;
+            return this.password;
+        }
+
+        public void SetTitle(string title)
+        {
+            this.Title = title ?? "";
+        }
+
+        /// <summary>
+        /// A return has been opened or created: the return menus are enabled and the federal tab
+        /// is shown.
+        /// </summary>
+        public void ReturnLoaded(bool isNewRet)
+        {
+            if (this.AppMenu != null)
+            {
+                this.AppMenu.ReturnOpen();
+            }
+            this._mainTabGroup.Select(this._fedTabView);
+            this.ShowRecentReturns();
+        }
+
+        /// <summary>
+        /// Shows the return with that SIN, already open, in the explorer.
+        /// </summary>
+        public void ReturnSelected(int sin, TaxProcessor proc)
+        {
+            TaxPayer tp = this.taxExplorer.TPforSIN(sin);
+            if (tp != null)
+            {
+                this.ShowCurrentTaxPayer(tp);
+            }
+        }
+
+        /// <summary>
+        /// Applies the stored refresh option of the T183 (e-file authorization) form and refreshes
+        /// it unless the Options dialog turned the refresh off.
+        /// </summary>
+        public void InitT183()
+        {
+            string forms = ApplicationStorage.GetProperty("DisableT183Refresh");
+            int refresh = 2;
+            if (!string.IsNullOrEmpty(forms) && !int.TryParse(forms, out refresh))
+            {
+                refresh = 1;
+            }
+            TaxFormPage.FormsRefreshOption = refresh;
+            if (refresh == 2 && NG != null)
+            {
+                NG.RefreshTable("T183");
+            }
+        }
+
+        #endregion
+    }
+}

@@ -25,7 +25,7 @@ namespace ZenleRex.TaxEngine
 			// of a version mismatch.
 			if (driver.MajorVersion == -1) {
 				throw new Exception (
-					(TaxApplication.taxFormLanguage == FormLanguage.English)
+					(TaxApplication.taxFormLanguage == TaxFormLanguage.English)
 					? "This tax form database does not have version data in it\n\nPlease use a database that was created for tax preparation with version 18 2021 Dec 24 tax form\n\n(Otherwise re-create the tax form database in iTax)"
 					: "この納税フォームデータベースにはバージョンデータがありません。\n\n2021年12月24日に18バージョンで作成された税務データベースを使ってください。\n\n(それ以外の場合は、戒τ铰itax中で税務データベースを作り直してください)");
 			}

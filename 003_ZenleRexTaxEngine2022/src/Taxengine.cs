@@ -1,5 +1,4 @@
 using System.Runtime;
-using TaxExceptions;
 
 namespace ZenleRex.TaxEngine {
     /// <summary>
@@ -9,7 +8,17 @@ namespace ZenleRex.TaxEngine {
         INFO,
         WARNING,
         ERROR,
-        SYSTEM_ERROR
+        SYSTEM_ERROR,
+
+        // Other spellings the parts use.
+        Info = INFO,
+        tsMessage = INFO,
+        Warning = WARNING,
+        warning = WARNING,
+        tsWarning = WARNING,
+        ERR = ERROR,
+        Error = ERROR,
+        tsError = ERROR
     }
 
     /// <summary>
@@ -1036,6 +1045,77 @@ namespace ZenleRex.TaxEngine {
         GTS_QST_ClmTooLarge,
         ExpensesNoBusInc,
         TP128NoPerExpPart,
+
+        // Codes the parts use that the list lacked, added in the order first met.
+        NoFormData,
+        TaxpayerCanBeStDependent,
+        QualFueledVehicleActingNow,
+        NeedAmountofLumpSum,
+        T1135_ERROR_CASH,
+        T1135_ERROR_CASH_FILTER,
+        BadSIN,
+        BadLinkedSIN1,
+        SameSIN,
+        EID_ERROR_PROFILE_READ,
+        EID_ERROR_IMPORT_FILE,
+        NO_OPTIMIZER,
+        ERROR_LINE63,
+        ERROR_LINE32,
+        MSD2751,
+        MsgOptimizeNoBest,
+        _NEGATIVEINPUT,
+        IDS_MSG_NO_ELIG_DEP_DISAB,
+        IDS_MSG_NO_ELIG_DEP_RELAT,
+        IDS_MSG_NO_ELIG_DEP_AGE,
+        IDS_MSG_NO_ELIG_DEP_INCOME,
+        IDS_MSG_NO_ELIG_DEP_ANOTH,
+        MSGChildInfoNotSaved,
+        MSG_DOSSIER,
+        TR_MSG_0542,
+        TR_MSG_0539,
+        TR_MSG_0541,
+        TR_MSG_0333,
+        TR_MSG_0332,
+        TR_MSG_0690,
+        TR_MSG_0691,
+        TR_MSG_0064,
+        T1135_AtBZ1_NotSet2,
+        T1135_AtAmoutAndCount_NotSet,
+        InvalidTotalAdoptExpenses,
+        InvalidAdoptExpenses,
+        SFDSchXengNagreement,
+        SFDSchXengAgreement,
+        SFDSchXprojet,
+        SFDSchXproprEC,
+        SFDSchX,
+        SFDSchXSuffix,
+        SFDSchXEntity1Suffix,
+        SFDSchXEntity2Suffix,
+        ErrSchXEntity1Suffix,
+        ErrSchXEntity2Suffix,
+        SFDBox10,
+        SFDBox14,
+        ErrSchEPartnerNeeded,
+        SFDSchXDate,
+        SFDErrDateErr,
+        SFDErrDateError2,
+        SFDErrDateErrorEnd,
+        SFDErrDateErrorEnd2,
+        SFDLine19458,
+        SFDLine19469,
+        SFDLine19486,
+        _1104OperatingIndianEmployment,
+        _146OperatingIndianPension,
+        _162OperatingIndianFTC,
+        _165OperatingIndianPatronageDividend,
+        _168OperatingIndianTrainingExp,
+        _180OperatingIndianActor,
+        _191OperatingIndianRehab,
+        _1129_6OperatingIndianBenefit,
+        _1129_7OperatingIndianTaxAllow,
+        _TaxPatronageInvestInc,
+        Empty,
+        FILENOTEXIST,
 
         /// <summary>
         /// Keep this member last. Because the pinned values match the implicit ones, it equals the

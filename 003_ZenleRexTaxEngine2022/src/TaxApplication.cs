@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+
+namespace ZenleRex.TaxEngine
+{
+	/// <summary>
+	/// The engine's application state: the open returns' managers by return id, the current one,
+	/// the language, the product and the platform, and the loading and processing events.
+	/// </summary>
+	public static partial class TaxApplication
+	{
+		public delegate void ProcessEndLoadingEventHandler(object sender);
+		public delegate void ProcessStartLoadingEventHandler(object sender, string schemaPath);
+		public delegate void ProcessEndProcessingEventHandler(object sender);
+		public delegate void ProcessRefreshLinkedReturnsToStartHandler(object sender);
+		public delegate void ProcessRefreshLinkedReturnsEndHandler(object sender);
+
+		public static event ProcessEndLoadingEventHandler ProcessEndLoading;
+		public static event ProcessStartLoadingEventHandler ProcessStartLoading;
+		public static event ProcessEndProcessingEventHandler ProcessEndProcessing;
+		public static event ProcessRefreshLinkedReturnsToStartHandler RefreshLinkedReturnsToStart;
+		public static event ProcessRefreshLinkedReturnsEndHandler RefreshLinkedReturnsEnd;
+
+		public const int TaxYear = 2022;
+
+		private static readonly Dictionary<int, TaxEngineManager> engines = new Dictionary<int, TaxEngineManager>();
+
+		public static TaxEngineManager CurrentEngineManager { get; set; }
+		public static TaxFormLanguage taxFormLanguage = TaxFormLanguage.ENGLISH;
+		public static string ProductType { get; set; }
+		public static Platform CurrentPlatform = Platform.Mac;
+		public static string SerialNumber { get; set; }
+		public static string eFilerNumber { get; set; }
+		public static int GS_ControlNumber { get; set; }
+		public static int ST_Count { get; set; }
+		public static string htmlDir { get; set; }
+		public static bool SuspendUI { get; set; }
+		/// <summary>
+		/// True while ProcessEndLoading is being raised.
+		/// </summary>
+		public static bool ProcessingEndLoadingEvent { get; private set; }
+		/// <summary>
+		/// True once a change has been made to an open return since it was loaded or saved.
+		/// </summary>
+		public static bool Modified { get; set; }
+
+		/// <summary>
+		/// The resource string of that key. The resources are not in the repository, so the key
+		/// stands for its own text.
+		/// </summary>
+		public static string ResString(string key)
+		{
+			return key;
+		}
+
+		/// <summary>
+		/// Registers an open return's manager under its return id (its SIN).
+		/// </summary>
+		public static void AddEngine(TaxEngineManager engine)
+		{
+			engines[engine.SIN] = engine;
+		}
+
+		public static void RemoveEngine(TaxEngineManager engine)
+		{
+			if (engines.ContainsKey(engine.SIN) && engines[engine.SIN] == engine)
+			{
+				engines.Remove(engine.SIN);
+			}
+			if (CurrentEngineManager == engine)
+			{
+				CurrentEngineManager = null;
+			}
+		}
+
+		/// <summary>
+		/// The manager of the open return with that id, or null.
+		/// </summary>
+		public static TaxEngineManager EngineForId(int returnId)
+		{
+			TaxEngineManager engine;
+			return engines.TryGetValue(returnId, out engine) ? engine : null;
+		}
+
+		public static TaxEngineManager Engine(int sin)
+		{
+			return EngineForId(sin);
+		}
+
+		/// <summary>
+		/// Makes the return of that SIN current and gives back its id, or -1 when it is not open.
+		/// </summary>
+		public static int Activate(int sin)
+		{
+			TaxEngineManager engine = EngineForId(sin);
+			if (engine == null)
+			{
+				return -1;
+			}
+			CurrentEngineManager = engine;
+			return engine.SIN;
+		}
+
+		public static void MarkModified()
+		{
+			Modified = true;
+		}
+
+		public static void OnStartLoading(object sender, string schemaPath)
+		{
+			if (ProcessStartLoading != null) ProcessStartLoading(sender, schemaPath);
+		}
+
+		public static void OnEndLoading(object sender)
+		{
+			ProcessingEndLoadingEvent = true;
+			try
+			{
+				if (ProcessEndLoading != null) ProcessEndLoading(sender);
+			}
+			finally
+			{
+				ProcessingEndLoadingEvent = false;
+			}
+		}
+
+		public static void OnEndProcessing(object sender)
+		{
+			if (ProcessEndProcessing != null) ProcessEndProcessing(sender);
+		}
+
+		public static void OnRefreshLinkedReturnsToStart(object sender)
+		{
+			if (RefreshLinkedReturnsToStart != null) RefreshLinkedReturnsToStart(sender);
+		}
+
+		public static void OnRefreshLinkedReturnsEnd(object sender)
+		{
+			if (RefreshLinkedReturnsEnd != null) RefreshLinkedReturnsEnd(sender);
+		}
+	}
+}

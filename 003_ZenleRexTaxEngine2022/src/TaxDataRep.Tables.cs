@@ -1,0 +1,6 @@
+namespace ZenleRex.TaxEngine
+{
+	public partial class TaxDataRep : global::System.Data.DataSet
+	{
+	}
+}

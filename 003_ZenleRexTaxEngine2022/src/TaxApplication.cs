@@ -15,6 +15,17 @@ namespace ZenleRex.TaxEngine
 		public delegate void ProcessRefreshLinkedReturnsToStartHandler(object sender);
 		public delegate void ProcessRefreshLinkedReturnsEndHandler(object sender);
 
+		public delegate void ProcessGotoFormEventHandler(object sender, string formName);
+		public delegate void ProcessReportErrorEventHandler(object sender, string msg, TaxEngineSeverity severity);
+
+		/// <summary>
+		/// Raised when a return asks the UI to show a form.
+		/// </summary>
+		public static event ProcessGotoFormEventHandler ProcessGotoForm;
+		/// <summary>
+		/// Raised with the text of each error a return reports.
+		/// </summary>
+		public static event ProcessReportErrorEventHandler ProcessReportError;
 		public static event ProcessEndLoadingEventHandler ProcessEndLoading;
 		public static event ProcessStartLoadingEventHandler ProcessStartLoading;
 		public static event ProcessEndProcessingEventHandler ProcessEndProcessing;
@@ -23,7 +34,18 @@ namespace ZenleRex.TaxEngine
 
 		public const int TaxYear = 2022;
 
+		public const int MAX_RECENT_FILES = 4;
+
 		private static readonly Dictionary<int, TaxEngineManager> engines = new Dictionary<int, TaxEngineManager>();
+		private static readonly List<string> recentFiles = new List<string>();
+
+		/// <summary>
+		/// The files last opened or saved, the most recent first.
+		/// </summary>
+		public static List<string> RecentFiles
+		{
+			get { return recentFiles; }
+		}
 
 		public static TaxEngineManager CurrentEngineManager { get; set; }
 		public static TaxFormLanguage taxFormLanguage = TaxFormLanguage.ENGLISH;
@@ -39,10 +61,6 @@ namespace ZenleRex.TaxEngine
 		/// True while ProcessEndLoading is being raised.
 		/// </summary>
 		public static bool ProcessingEndLoadingEvent { get; private set; }
-		/// <summary>
-		/// True once a change has been made to an open return since it was loaded or saved.
-		/// </summary>
-		public static bool Modified { get; set; }
 
 		/// <summary>
 		/// The resource string of that key. The resources are not in the repository, so the key
@@ -61,16 +79,37 @@ namespace ZenleRex.TaxEngine
 			engines[engine.SIN] = engine;
 		}
 
-		public static void RemoveEngine(TaxEngineManager engine)
+		/// <summary>
+		/// Drops a return from the open returns. When it was current and closing, another open
+		/// return (or none) becomes current.
+		/// </summary>
+		public static void RemoveEngine(TaxEngineManager engine, bool closing)
 		{
 			if (engines.ContainsKey(engine.SIN) && engines[engine.SIN] == engine)
 			{
 				engines.Remove(engine.SIN);
 			}
-			if (CurrentEngineManager == engine)
+			if (closing && CurrentEngineManager == engine)
 			{
 				CurrentEngineManager = null;
+				foreach (TaxEngineManager other in engines.Values)
+				{
+					CurrentEngineManager = other;
+					break;
+				}
 			}
+		}
+
+		/// <summary>
+		/// A blank return, open and current.
+		/// </summary>
+		public static TaxEngineManager NewReturn()
+		{
+			TaxEngineManager engine = new TaxEngineManager();
+			engine.IsOpen = true;
+			AddEngine(engine);
+			CurrentEngineManager = engine;
+			return engine;
 		}
 
 		/// <summary>
@@ -103,7 +142,17 @@ namespace ZenleRex.TaxEngine
 
 		public static void MarkModified()
 		{
-			Modified = true;
+			if (CurrentEngineManager != null) CurrentEngineManager.Modified = true;
+		}
+
+		public static void OnGotoForm(object sender, string formName)
+		{
+			if (ProcessGotoForm != null) ProcessGotoForm(sender, formName);
+		}
+
+		public static void OnReportError(object sender, string msg, TaxEngineSeverity severity)
+		{
+			if (ProcessReportError != null) ProcessReportError(sender, msg, severity);
 		}
 
 		public static void OnStartLoading(object sender, string schemaPath)

@@ -88,7 +88,6 @@ namespace ZenleRex.TaxEngine
 		private readonly StringCollection excludedTables = new StringCollection();
 		private readonly List<string> fedForms = new List<string>();
 		private readonly List<string> provForms = new List<string>();
-		private readonly List<string> fileHistory = new List<string>();
 		private readonly StringCollection errors = new StringCollection();
 		private TaxEngineManager spouseEngineMgr;
 
@@ -127,11 +126,26 @@ namespace ZenleRex.TaxEngine
 			get { return dataCache; }
 		}
 
+		/// <summary>
+		/// The return's id. An open return stays registered under its new id when it changes.
+		/// </summary>
 		public int SIN
 		{
 			get { return sin; }
-			set { sin = value; }
+			set
+			{
+				if (sin == value) return;
+				bool registered = TaxApplication.EngineForId(sin) == this;
+				if (registered) TaxApplication.RemoveEngine(this, false);
+				sin = value;
+				if (registered) TaxApplication.AddEngine(this);
+			}
 		}
+
+		/// <summary>
+		/// True once a value has changed since the return was loaded or saved.
+		/// </summary>
+		public bool Modified { get; set; }
 
 		public string ReturnName { get; set; }
 		public string Password { get; set; }
@@ -749,6 +763,7 @@ namespace ZenleRex.TaxEngine
 			{
 				writing = wasWriting;
 			}
+			Modified = true;
 			ProcessColumnChangedEventArgs e = new ProcessColumnChangedEventArgs(table.TableName, column.ColumnName, row, newValue);
 			RaiseMemDbColumnChanged(e);
 			if (ProcessingOn)
@@ -863,45 +878,75 @@ namespace ZenleRex.TaxEngine
 
 		// ---- file history ----
 
+		/// <summary>
+		/// Puts the file first in the list of recent files.
+		/// </summary>
 		public void AddFileToHistory(string fileName)
 		{
-			fileHistory.Remove(fileName);
-			fileHistory.Insert(0, fileName);
+			List<string> recent = TaxApplication.RecentFiles;
+			recent.Remove(fileName);
+			recent.Insert(0, fileName);
+			while (recent.Count > TaxApplication.MAX_RECENT_FILES)
+			{
+				recent.RemoveAt(recent.Count - 1);
+			}
 		}
 
+		/// <summary>
+		/// Drops the most recent file from the list (the one that could not be opened).
+		/// </summary>
 		public void RemoveFileFromHistory()
 		{
-			if (fileHistory.Count > 0) fileHistory.RemoveAt(0);
+			if (TaxApplication.RecentFiles.Count > 0) TaxApplication.RecentFiles.RemoveAt(0);
 		}
 
-		public IList<string> FileHistory
+		/// <summary>
+		/// Ends the return: it leaves the list of open returns and its spouse link is dropped.
+		/// </summary>
+		public void Close()
 		{
-			get { return fileHistory; }
+			UnlinkReturns();
+			IsOpen = false;
+			TaxApplication.RemoveEngine(this, true);
 		}
 
 		// ---- errors ----
 
+		/// <summary>
+		/// Keeps the message in Errors and hands it to the UI through TaxApplication.ProcessReportError.
+		/// </summary>
 		public void ReportError(TaxEngineSeverity severity, MSGID msgId)
 		{
-			errors.Add(TaxEngineNLS.ErrorMessage(msgId));
+			Report(TaxEngineNLS.ErrorMessage(msgId), severity);
 		}
 
 		public void ReportError1(TaxEngineSeverity severity, MSGID msgId, string arg1)
 		{
-			errors.Add(TaxEngineNLS.ErrorMessage1(msgId, arg1));
+			Report(TaxEngineNLS.ErrorMessage1(msgId, arg1), severity);
 		}
 
 		public void ReportError2(TaxEngineSeverity severity, MSGID msgId, string arg1, string arg2)
 		{
-			errors.Add(TaxEngineNLS.ErrorMessage2(msgId, arg1, arg2));
+			Report(TaxEngineNLS.ErrorMessage2(msgId, arg1, arg2), severity);
 		}
 
 		/// <summary>
-		/// A message given in both languages; the one of the current language is kept.
+		/// A message given in both languages; the one of the current language is reported.
 		/// </summary>
 		public void ReportError(string msgEnglish, string msgFrench, TaxEngineSeverity severity)
 		{
-			errors.Add(TaxEngineNLS.IsFrensh ? msgFrench : msgEnglish);
+			Report(TaxEngineNLS.IsFrensh ? msgFrench : msgEnglish, severity);
+		}
+
+		private void Report(string message, TaxEngineSeverity severity)
+		{
+			errors.Add(message);
+			TaxApplication.OnReportError(this, message, severity);
+		}
+
+		public void GotoForm(object sender, string form)
+		{
+			TaxApplication.OnGotoForm(sender, form);
 		}
 
 		/// <summary>

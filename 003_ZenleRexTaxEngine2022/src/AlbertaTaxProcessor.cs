@@ -3,7 +3,7 @@ using Library.Utilities;
 using Library.BusinessLogic;
 using System.Data;
 using ZenleRex.TaxEngine.Properties;
-using TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 using Library.Data;
 
 namespace ZenleRex.TaxEngine

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Specialized;
 using System.Data;
 
-using TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 using A;
 
 namespace ZenleRex.TaxEngine

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using ZenleRex;
-using TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 using System.Data;
 
 namespace ZenleRex.TaxEngine

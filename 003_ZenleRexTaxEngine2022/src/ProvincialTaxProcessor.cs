@@ -3,7 +3,7 @@ using System;
 using System.Collections.Specialized;
 using System.Data;
 using TaxBusinessObjects;
-using TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ZenleRex.TaxEngine
 {

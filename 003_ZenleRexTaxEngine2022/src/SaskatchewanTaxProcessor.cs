@@ -1,7 +1,7 @@
 namespace ZenleRex.TaxEngine {
 	using System;
 	using System.Data;
-	using TaxDataRep;
+	using static ZenleRex.TaxEngine.TaxDataRep;
 	public class SaskatchewanTaxProcessor: ProvincialTaxProcessor
 	{
 		static double basicPersonalAmount = 16615.0d;

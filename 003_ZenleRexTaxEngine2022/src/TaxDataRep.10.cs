@@ -14,7 +14,7 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            private void InitVars() {
+            private void InitClass() {
                 // Columns are added in this order, which fixes their ordinal positions, the
                 // ItemArray layout and the XML element order. Inserting a column in the middle
                 // shifts the index of every later column. Each column maps to an XML element and

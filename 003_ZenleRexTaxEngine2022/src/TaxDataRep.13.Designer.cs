@@ -10,7 +10,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal void K() {
+            internal void InitVars() {
                 this.columnSIN = base.Columns["SIN"];
                 this.columnL9903 = base.Columns["L9903"];
                 this.columnL9905 = base.Columns["L9905"];

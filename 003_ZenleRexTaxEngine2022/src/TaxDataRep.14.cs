@@ -6,7 +6,6 @@ namespace ZenleRex.TaxEngine {
     [System.ComponentModel.ToolboxItem(true)]
     [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [System.Xml.Serialization.XmlRootAttribute("TaxDataRep")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TaxDataRep : global::System.Data.DataSet {
         [Serializable()]
         [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]

@@ -1,10 +1,4 @@
 namespace ZenleRex.TaxEngine {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlRootAttribute("TaxDataRep")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     public partial class TaxDataRep : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -437,8 +431,8 @@ namespace ZenleRex.TaxEngine {
                 base.OnRowChanged(e);
                 // The typed event is raised only while it has a subscriber. With none, the
                 // override does nothing beyond the base call.
-                if ((this.T776P2RowChanged != null)) {
-                    this.T776P2RowChanged(this, new T776P2RowChangeEvent(((T776P2Row)(e.Row)), e.Action));
+                if ((this.auh != null)) {
+                    this.auh(this, new T776P2RowChangeEvent(((T776P2Row)(e.Row)), e.Action));
                 }
             }
             
@@ -452,8 +446,8 @@ namespace ZenleRex.TaxEngine {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T776P2RowChanging != null)) {
-                    this.T776P2RowChanging(this, new T776P2RowChangeEvent(((T776P2Row)(e.Row)), e.Action));
+                if ((this.aug != null)) {
+                    this.aug(this, new T776P2RowChangeEvent(((T776P2Row)(e.Row)), e.Action));
                 }
             }
             
@@ -468,8 +462,8 @@ namespace ZenleRex.TaxEngine {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T776P2RowDeleted != null)) {
-                    this.T776P2RowDeleted(this, new T776P2RowChangeEvent(((T776P2Row)(e.Row)), e.Action));
+                if ((this.auj != null)) {
+                    this.auj(this, new T776P2RowChangeEvent(((T776P2Row)(e.Row)), e.Action));
                 }
             }
         }

@@ -631,13 +631,13 @@ namespace ZenleRex.TaxEngine {
             /// Typed row events are raised by the row change overrides. Each one is raised only
             /// when it has subscribers.
             /// </summary>
-            private T777RowChangeEventHandler T777RowChanging;
+            public event T777RowChangeEventHandler T777RowChanging;
             
-            private T777RowChangeEventHandler T777RowChanged;
+            public event T777RowChangeEventHandler T777RowChanged;
             
-            private T777RowChangeEventHandler T777RowDeleting;
+            public event T777RowChangeEventHandler T777RowDeleting;
             
-            private T777RowChangeEventHandler T777RowDeleted;
+            public event T777RowChangeEventHandler T777RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

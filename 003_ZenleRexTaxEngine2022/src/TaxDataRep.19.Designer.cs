@@ -2,12 +2,6 @@ namespace ZenleRex.TaxEngine {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TaxDataRep")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TaxDataRep : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -410,13 +404,13 @@ namespace ZenleRex.TaxEngine {
 
             private global::System.Data.DataColumn columnLine17;
 
-            private PWS_EXTRowChangeEventHandler PWS_EXTRowChanging;
+            public event PWS_EXTRowChangeEventHandler PWS_EXTRowChanging;
             
-            private PWS_EXTRowChangeEventHandler PWS_EXTRowChanged;
+            public event PWS_EXTRowChangeEventHandler PWS_EXTRowChanged;
             
-            private PWS_EXTRowChangeEventHandler PWS_EXTRowDeleting;
+            public event PWS_EXTRowChangeEventHandler PWS_EXTRowDeleting;
             
-            private PWS_EXTRowChangeEventHandler PWS_EXTRowDeleted;
+            public event PWS_EXTRowChangeEventHandler PWS_EXTRowDeleted;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

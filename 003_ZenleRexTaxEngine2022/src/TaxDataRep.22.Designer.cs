@@ -2,18 +2,10 @@ namespace ZenleRex.TaxEngine {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TaxDataRep")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TaxDataRep : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T1013BDataTable : global::System.Data.TypedTableBase<T1013BRow> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -595,13 +587,13 @@ namespace ZenleRex.TaxEngine {
                 }
             }
             
-            private T1032RowChangeEventHandler T1032RowChanging;
+            public event T1032RowChangeEventHandler T1032RowChanging;
             
-            private T1032RowChangeEventHandler T1032RowChanged;
+            public event T1032RowChangeEventHandler T1032RowChanged;
             
-            private T1032RowChangeEventHandler T1032RowDeleting;
+            public event T1032RowChangeEventHandler T1032RowDeleting;
             
-            private T1032RowChangeEventHandler T1032RowDeleted;
+            public event T1032RowChangeEventHandler T1032RowDeleted;
         }
     }
 }

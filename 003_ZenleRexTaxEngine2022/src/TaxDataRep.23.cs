@@ -1,4 +1,3 @@
-using ZenleRex.TaxMath;
 using System.CodeDom.Compiler;
 using System.Data;
 using System.Diagnostics;

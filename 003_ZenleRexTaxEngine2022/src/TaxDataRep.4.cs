@@ -2,12 +2,6 @@ namespace ZenleRex.TaxEngine {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TaxDataRep")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TaxDataRep : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -407,13 +401,13 @@ namespace ZenleRex.TaxEngine {
             /// follow the same pattern as the T1170 handlers, which are raised after the base
             /// notification.
             /// </summary>
-            private T1172RowChangeEventHandler T1172RowChanging;
+            public event T1172RowChangeEventHandler T1172RowChanging;
 
-            private T1172RowChangeEventHandler T1172RowChanged;
+            public event T1172RowChangeEventHandler T1172RowChanged;
 
-            private T1172RowChangeEventHandler T1172RowDeleting;
+            public event T1172RowChangeEventHandler T1172RowDeleting;
 
-            private T1172RowChangeEventHandler T1172RowDeleted;
+            public event T1172RowChangeEventHandler T1172RowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -3,37 +3,7 @@
 namespace ZenleRex.TaxEngine {
     public partial class TaxDataRep : global::System.Data.DataSet {
         public partial class T657P2DataTable : global::System.Data.TypedTableBase<T657P2Row> {
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public event T657P2RowChangeEventHandler T657P2RowChanged {
-                add {
-                    this.atm += value;
-                }
-                remove {
-                    this.atm -= value;
-                }
-            }
-            
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public event T657P2RowChangeEventHandler T657P2RowDeleting {
-                add {
-                    this.atn += value;
-                }
-                remove {
-                    this.atn -= value;
-                }
-            }
-            
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public event T657P2RowChangeEventHandler T657P2RowDeleted {
-                add {
-                    this.ato += value;
-                }
-                remove {
-                    this.ato -= value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void AddT657P2Row(T657P2Row row) {
                 this.Rows.Add(row);
@@ -147,7 +117,7 @@ namespace ZenleRex.TaxEngine {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public override global::System.Data.DataTable Clone() {
                 T657P2DataTable cln = ((T657P2DataTable)(base.Clone()));
-                cln.K();
+                cln.InitVars();
                 return cln;
             }
             
@@ -159,7 +129,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal void K() {
+            internal void InitVars() {
                 this.columnSIN = base.Columns[global::A.QH.A(3477)];
                 this.columnLine32 = base.Columns[global::A.QH.A(4218)];
                 this.columnLine33 = base.Columns[global::A.QH.A(3955)];

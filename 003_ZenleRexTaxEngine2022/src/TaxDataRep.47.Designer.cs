@@ -233,8 +233,8 @@ namespace ZenleRex.TaxEngine {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T657P2_1RowChanged != null)) {
-                    this.T657P2_1RowChanged(this, new T657P2_1RowChangeEvent(((T657P2_1Row)(e.Row)), e.Action));
+                if ((this.atq != null)) {
+                    this.atq(this, new T657P2_1RowChangeEvent(((T657P2_1Row)(e.Row)), e.Action));
                 }
             }
             
@@ -242,8 +242,8 @@ namespace ZenleRex.TaxEngine {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T657P2_1RowChanging != null)) {
-                    this.T657P2_1RowChanging(this, new T657P2_1RowChangeEvent(((T657P2_1Row)(e.Row)), e.Action));
+                if ((this.atp != null)) {
+                    this.atp(this, new T657P2_1RowChangeEvent(((T657P2_1Row)(e.Row)), e.Action));
                 }
             }
             
@@ -251,8 +251,8 @@ namespace ZenleRex.TaxEngine {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T657P2_1RowDeleted != null)) {
-                    this.T657P2_1RowDeleted(this, new T657P2_1RowChangeEvent(((T657P2_1Row)(e.Row)), e.Action));
+                if ((this.ats != null)) {
+                    this.ats(this, new T657P2_1RowChangeEvent(((T657P2_1Row)(e.Row)), e.Action));
                 }
             }
             
@@ -260,8 +260,8 @@ namespace ZenleRex.TaxEngine {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.T657P2_1RowDeleting != null)) {
-                    this.T657P2_1RowDeleting(this, new T657P2_1RowChangeEvent(((T657P2_1Row)(e.Row)), e.Action));
+                if ((this.atr != null)) {
+                    this.atr(this, new T657P2_1RowChangeEvent(((T657P2_1Row)(e.Row)), e.Action));
                 }
             }
             
@@ -536,13 +536,13 @@ namespace ZenleRex.TaxEngine {
             
             private global::System.Data.DataColumn columnLk;
             
-            private T657P3RowChangeEventHandler T657P3RowChanging;
+            private T657P3RowChangeEventHandler att;
             
-            private T657P3RowChangeEventHandler T657P3RowChanged;
+            private T657P3RowChangeEventHandler atu;
             
-            private T657P3RowChangeEventHandler T657P3RowDeleting;
+            private T657P3RowChangeEventHandler atv;
             
-            private T657P3RowChangeEventHandler T657P3RowDeleted;
+            private T657P3RowChangeEventHandler atw;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -12,7 +12,7 @@ namespace ZenleRex.TaxEngine {
         public partial class T1229DataTable : global::System.Data.TypedTableBase<T1229Row> {
 
             /// <summary>
-            /// Returns the column reference cached by SetupColumnReferences, not a fresh lookup, so
+            /// Returns the column reference cached by InitVars, not a fresh lookup, so
             /// it refers to the column this table held when that method last ran.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -333,7 +333,7 @@ namespace ZenleRex.TaxEngine {
                 // The clone's cached column fields must be rebound to its own columns; without
                 // this, accessors such as L51_1Column on the clone would not refer to the clone's
                 // columns.
-                cln.SetupColumnReferences();
+                cln.InitVars();
                 return cln;
             }
             
@@ -354,7 +354,7 @@ namespace ZenleRex.TaxEngine {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal void SetupColumnReferences() {
+            internal void InitVars() {
                 // Each assignment pairs one cached field with one column; the fields follow the
                 // same order as the parameters of AddT1229Row.
                 this.columnSIN = base.Columns[global::A.QH.A(3477)];

@@ -386,13 +386,13 @@ namespace ZenleRex.TaxEngine {
             
             private global::System.Data.DataColumn columnSnTime;
             
-            private TP1000RowChangeEventHandler TP1000RowChanging;
+            public event TP1000RowChangeEventHandler TP1000RowChanging;
             
-            private TP1000RowChangeEventHandler TP1000RowChanged;
+            public event TP1000RowChangeEventHandler TP1000RowChanged;
             
-            private TP1000RowChangeEventHandler TP1000RowDeleting;
+            public event TP1000RowChangeEventHandler TP1000RowDeleting;
             
-            private TP1000RowChangeEventHandler TP1000RowDeleted;
+            public event TP1000RowChangeEventHandler TP1000RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

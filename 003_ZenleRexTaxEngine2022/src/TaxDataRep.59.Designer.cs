@@ -66,7 +66,7 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 UserSchedule2DataTable cln = ((UserSchedule2DataTable)(base.Clone()));
-                cln.K();
+                cln.InitVars();
                 return cln;
             }
 
@@ -78,7 +78,7 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal void K() {
+            internal void InitVars() {
                 this.columnSIN = base.Columns[global::A.QH.A(3477)];
                 this.columnLine1 = base.Columns[global::A.QH.A(4960)];
                 this.columnLine2 = base.Columns[global::A.QH.A(5975)];
@@ -100,7 +100,7 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void A() {
+            private void InitClass() {
                 this.columnSIN = new global::System.Data.DataColumn(global::A.QH.A(3477), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnLine1 = new global::System.Data.DataColumn(global::A.QH.A(4960), typeof(double), null, global::System.Data.MappingType.Element);
@@ -615,7 +615,7 @@ namespace ZenleRex.TaxEngine {
             public UserSchedule3DataTable() {
                 this.TableName = global::A.QH.A(1426);
                 this.BeginInit();
-                this.A();
+                this.InitClass();
                 this.EndInit();
             }
             
@@ -640,7 +640,7 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected UserSchedule3DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
-                this.K();
+                this.InitVars();
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -6,12 +6,6 @@ namespace ZenleRex.TaxEngine {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TaxDataRep")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TaxDataRep : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -454,13 +448,13 @@ namespace ZenleRex.TaxEngine {
 
             private global::System.Data.DataColumn columnLine4_41;
 
-            private FS8QRowChangeEventHandler FS8QRowChanging;
+            public event FS8QRowChangeEventHandler FS8QRowChanging;
             
-            private FS8QRowChangeEventHandler FS8QRowChanged;
+            public event FS8QRowChangeEventHandler FS8QRowChanged;
             
-            private FS8QRowChangeEventHandler FS8QRowDeleting;
+            public event FS8QRowChangeEventHandler FS8QRowDeleting;
             
-            private FS8QRowChangeEventHandler FS8QRowDeleted;
+            public event FS8QRowChangeEventHandler FS8QRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

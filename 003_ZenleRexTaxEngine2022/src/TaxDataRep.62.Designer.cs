@@ -11,11 +11,9 @@ namespace ZenleRex.TaxEngine {
         public partial class UserSchedule4DataTable : global::System.Data.TypedTableBase<UserSchedule4Row>        {
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event UserSchedule4RowChangeEventHandler UserSchedule4RowDeleting;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event UserSchedule4RowChangeEventHandler UserSchedule4RowDeleted;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -475,18 +475,6 @@ namespace ZenleRex.TaxEngine {
             private global::System.Data.DataColumn columnLine260TOSI;
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public event UserTaxableIncomeRowChangeEventHandler UserTaxableIncomeRowChanging;
-            
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public event UserTaxableIncomeRowChangeEventHandler UserTaxableIncomeRowChanged;
-            
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public event UserTaxableIncomeRowChangeEventHandler UserTaxableIncomeRowDeleting;
-            
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public event UserTaxableIncomeRowChangeEventHandler UserTaxableIncomeRowDeleted;
-            
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserTaxableIncomeDataTable() {
                 this.TableName = "UserTaxableIncome";

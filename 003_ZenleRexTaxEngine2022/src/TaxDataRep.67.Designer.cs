@@ -5,11 +5,6 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 
 namespace ZenleRex.TaxEngine {
-    [Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRootAttribute("TaxDataRep")]
     [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TaxDataRep : DataSet {
         public partial class FS6Row : DataRow {

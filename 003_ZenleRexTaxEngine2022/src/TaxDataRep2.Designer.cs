@@ -332,8 +332,8 @@ namespace ZenleRex.TaxEngine {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T1229RowChanged != null)) {
-                    this.T1229RowChanged(this, new T1229RowChangeEvent(((T1229Row)(e.Row)), e.Action));
+                if ((this.ani != null)) {
+                    this.ani(this, new T1229RowChangeEvent(((T1229Row)(e.Row)), e.Action));
                 }
             }
             
@@ -341,8 +341,8 @@ namespace ZenleRex.TaxEngine {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T1229RowChanging != null)) {
-                    this.T1229RowChanging(this, new T1229RowChangeEvent(((T1229Row)(e.Row)), e.Action));
+                if ((this.anh != null)) {
+                    this.anh(this, new T1229RowChangeEvent(((T1229Row)(e.Row)), e.Action));
                 }
             }
             
@@ -350,8 +350,8 @@ namespace ZenleRex.TaxEngine {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T1229RowDeleted != null)) {
-                    this.T1229RowDeleted(this, new T1229RowChangeEvent(((T1229Row)(e.Row)), e.Action));
+                if ((this.ank != null)) {
+                    this.ank(this, new T1229RowChangeEvent(((T1229Row)(e.Row)), e.Action));
                 }
             }
             
@@ -359,8 +359,8 @@ namespace ZenleRex.TaxEngine {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.T1229RowDeleting != null)) {
-                    this.T1229RowDeleting(this, new T1229RowChangeEvent(((T1229Row)(e.Row)), e.Action));
+                if ((this.anj != null)) {
+                    this.anj(this, new T1229RowChangeEvent(((T1229Row)(e.Row)), e.Action));
                 }
             }
             

@@ -416,13 +416,13 @@ namespace ZenleRex.TaxEngine {
             
             private global::System.Data.DataColumn columnCol7;
 
-            private T2222AttRowChangeEventHandler T2222AttRowChanged;
+            public event T2222AttRowChangeEventHandler T2222AttRowChanged;
 
-            private T2222AttRowChangeEventHandler T2222AttRowChanging;
+            public event T2222AttRowChangeEventHandler T2222AttRowChanging;
 
-            private T2222AttRowChangeEventHandler T2222AttRowDeleted;
+            public event T2222AttRowChangeEventHandler T2222AttRowDeleted;
 
-            private T2222AttRowChangeEventHandler T2222AttRowDeleting;
+            public event T2222AttRowChangeEventHandler T2222AttRowDeleting;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -1,28 +1,28 @@
 using System;
-using System.Data;
 
 namespace ZenleRex.TaxEngine
 {
 	/// <summary>
-	/// What the typed rows do when a cell they read is null: the cast fails, and the failure is
-	/// raised as the typed DataSets' StrongTypingException. Each helper is typed like the
-	/// property that calls it so that the call can stand in its return statement.
+	/// What a typed row's property gives when its cell cannot be read as the column's type, which
+	/// is the case of an empty (DBNull) cell: the property returns whatever the helper returns. The
+	/// processors read amounts without checking IsXNull first, so an empty cell reads as the empty
+	/// value of its type: 0 for amounts and counts, "" for text.
 	/// </summary>
 	public static class TaxDatabase
 	{
 		public static double ThrowDbDblNullExp(InvalidCastException e)
 		{
-			throw new StrongTypingException("The value is DBNull.", e);
+			return 0.0;
 		}
 
 		public static string ThrowDbStrNullExp(InvalidCastException e)
 		{
-			throw new StrongTypingException("The value is DBNull.", e);
+			return "";
 		}
 
 		public static int ThrowDbIntNullExp(InvalidCastException e)
 		{
-			throw new StrongTypingException("The value is DBNull.", e);
+			return 0;
 		}
 	}
 }

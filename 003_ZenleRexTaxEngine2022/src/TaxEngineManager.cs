@@ -341,9 +341,10 @@ namespace ZenleRex.TaxEngine
 			{
 				if (row.RowState == DataRowState.Deleted) continue;
 				bool empty = true;
+				DataColumn sinColumn = SinColumn(table);
 				foreach (DataColumn col in table.Columns)
 				{
-					if (col.ColumnName == global::A.QH.A(3477)) continue;
+					if (col == sinColumn) continue;
 					if (!IsEmptyValue(row[col]))
 					{
 						empty = false;
@@ -641,16 +642,16 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>
-		/// The row's sequence number (its position in the table, counted from 1), or 0 when the row
-		/// does not exist.
+		/// The row's sequence number, which is its index (the storage keys the rows of a multi row
+		/// table by it), or -1 when the row does not exist.
 		/// </summary>
 		public int GetSeq(DataTable table, int row)
 		{
 			if (table == null || row < 0 || row >= table.Rows.Count)
 			{
-				return 0;
+				return -1;
 			}
-			return row + 1;
+			return row;
 		}
 
 		public double GetNumber(string tableName, string columnName)
@@ -1006,8 +1007,8 @@ namespace ZenleRex.TaxEngine
 		private DataRow AddRow(DataTable table)
 		{
 			DataRow row = table.NewRow();
-			string sinColumn = global::A.QH.A(3477);
-			if (table.Columns.Contains(sinColumn) && table.Columns[sinColumn].DataType == typeof(int))
+			DataColumn sinColumn = SinColumn(table);
+			if (sinColumn != null && sinColumn.DataType == typeof(int))
 			{
 				row[sinColumn] = sin;
 			}
@@ -1022,6 +1023,18 @@ namespace ZenleRex.TaxEngine
 				writing = wasWriting;
 			}
 			return row;
+		}
+
+		/// <summary>
+		/// The table's SIN column: the generated tables name it by the hidden string 3477 or
+		/// plainly.
+		/// </summary>
+		private static DataColumn SinColumn(DataTable table)
+		{
+			string hidden = global::A.QH.A(3477);
+			if (table.Columns.Contains(hidden)) return table.Columns[hidden];
+			if (table.Columns.Contains("SIN")) return table.Columns["SIN"];
+			return null;
 		}
 
 		private DataColumn FindColumn(string tableName, string columnName)

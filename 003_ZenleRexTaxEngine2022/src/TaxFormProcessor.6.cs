@@ -6,7 +6,7 @@ using System.Data;
 using System.Xml;
 using System.Xml.Schema;
 using ZenleRex.TaxEngine;
-using TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ZenleRex.TaxEngine
 {

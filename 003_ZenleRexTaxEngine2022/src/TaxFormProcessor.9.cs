@@ -6,7 +6,7 @@ using System.Collections.Specialized;
 using System.Reflection;
 using System.Data;
 using ZenleRex.Common;
-using TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 using ZenleRex.TaxEngine.CRAXML;
 using ZenleRex.CRAXML;

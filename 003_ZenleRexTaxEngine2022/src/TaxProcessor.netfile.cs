@@ -4,7 +4,7 @@ using NativeDatabaseLib;
 using Microsoft.Win32;
 using System.Resources;
 using System.Xml.XPath;
-using ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 using System.Data.SqlTypes;
 
 namespace ZenleRex.TaxEngine

@@ -32,3 +32,14 @@ namespace Resources
 		}
 	}
 }
+
+/// <summary>
+/// The same hidden string table again, under the name one generated file uses.
+/// </summary>
+public static class StringResources
+{
+	public static string Get(int index)
+	{
+		return global::A.QH.A(index);
+	}
+}

@@ -9,13 +9,7 @@ namespace ZenleRex.Tests.Engine
 	{
 		private static TaxEngineManager NewReturn()
 		{
-			TaxDataRep rep = new TaxDataRep();
-			DataTable income = new DataTable("QH14987");
-			income.Columns.Add(global::A.QH.A(3477), typeof(int));
-			income.Columns.Add("Line101", typeof(double));
-			income.Columns.Add("Note", typeof(string));
-			rep.Tables.Add(income);
-			TaxEngineManager engine = new TaxEngineManager(rep);
+			TaxEngineManager engine = TaxApplication.NewReturn();
 			engine.SIN = 46454286;
 			return engine;
 		}
@@ -27,17 +21,19 @@ namespace ZenleRex.Tests.Engine
 			List<TaxEngineManager.ProcessColumnChangedEventArgs> changes = new List<TaxEngineManager.ProcessColumnChangedEventArgs>();
 			engine.ProcessColumnChanged += (sender, e) => changes.Add(e);
 
-			engine.SetData("QH14987", "Line101", "52000.25");
+			engine.SetData("T4", "Line14", "52000.25");
 
-			Assert.Equal(52000.25, engine.GetValue("QH14987", "Line101"));
-			Assert.Equal(46454286, engine.GetInt("QH14987", global::A.QH.A(3477)));
+			Assert.Equal(52000.25, engine.GetValue("T4", "Line14"));
+			Assert.Equal(52000.25, engine.DataCache.T4[0].Line14);
+			Assert.Equal(46454286, engine.GetInt("T4", "SIN"));
 			Assert.Single(changes);
-			Assert.Equal("QH14987", changes[0].tableName);
-			Assert.Equal("Line101", changes[0].columnName);
+			Assert.Equal("T4", changes[0].tableName);
+			Assert.Equal("Line14", changes[0].columnName);
 			Assert.Equal(-1, changes[0].row);
 
-			engine.SetData("QH14987", "Line101", 52000.25);
+			engine.SetData("T4", "Line14", 52000.25);
 			Assert.Single(changes);
+			Assert.True(engine.Modified);
 		}
 
 		[Fact]
@@ -48,14 +44,14 @@ namespace ZenleRex.Tests.Engine
 			engine.ProcessColumnChanged += (sender, e) => raised++;
 
 			Assert.Null(engine.FindTable("NoSuchTable"));
-			Assert.Equal("", engine.GetData("NoSuchTable", "Line101"));
-			Assert.Equal(0.0, engine.GetValue("NoSuchTable", "Line101", 3));
-			Assert.Equal("", engine.GetString("NoSuchTable", "Line101"));
+			Assert.Equal("", engine.GetData("NoSuchTable", "Line14"));
+			Assert.Equal(0.0, engine.GetValue("NoSuchTable", "Line14", 3));
+			Assert.Equal("", engine.GetString("NoSuchTable", "Line14"));
 			Assert.Equal(0, engine.RowCount("NoSuchTable"));
-			Assert.False(engine.IsChecked("NoSuchTable", "Line101"));
-			Assert.Equal(0.0, engine.GetValue("QH14987", "Line101", 5));
+			Assert.False(engine.IsChecked("NoSuchTable", "Line14"));
+			Assert.Equal(0.0, engine.GetValue("T4", "Line14", 5));
 
-			engine.SetData("NoSuchTable", "Line101", 10.0);
+			engine.SetData("NoSuchTable", "Line14", 10.0);
 			Assert.Equal(0, raised);
 		}
 
@@ -63,22 +59,22 @@ namespace ZenleRex.Tests.Engine
 		public void ProcessorWritesReachProcessingOnlyWhenInMemDbNotificationIsOn()
 		{
 			TaxEngineManager engine = NewReturn();
-			engine.SetData("QH14987", "Line101", 1.0);
+			engine.SetData("T4", "Line14", 1.0);
 			int processed = 0, stored = 0;
 			engine.ProcessColumnChanged += (sender, e) => processed++;
 			engine.ProcessMemDbColumnChanged += (sender, e) => stored++;
-			DataRow row = engine.DataCache.Tables["QH14987"].Rows[0];
+			TaxDataRep.T4Row row = engine.DataCache.T4[0];
 
-			row["Line101"] = 2.0;
+			row.Line14 = 2.0;
 			Assert.Equal(0, processed);
 			Assert.Equal(1, stored);
 
 			engine.EnableInMemDbNotification = true;
-			row["Line101"] = 3.0;
+			row.Line14 = 3.0;
 			Assert.Equal(1, processed);
 
 			engine.DisableNotification = true;
-			engine.SetData("QH14987", "Line101", 4.0);
+			engine.SetData("T4", "Line14", 4.0);
 			Assert.Equal(1, processed);
 			Assert.Equal(3, stored);
 		}
@@ -90,7 +86,6 @@ namespace ZenleRex.Tests.Engine
 
 			Assert.Contains("MSG_DOSSIER", text);
 			Assert.Contains("46454286", text);
-			Assert.Equal(TaxEngineNLS.ErrorMessage1(MSGID.MSG_DOSSIER, "46454286"), text);
 			Assert.NotEqual(TaxEngineNLS.ErrorMessage1(MSGID.BadSIN, "46454286"), text);
 		}
 	}

@@ -1,0 +1,281 @@
+namespace ZenleRex.TaxEngine
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.Data;
+	using System.Diagnostics;
+
+	public partial class TaxDataRep : DataSet
+	{
+		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+		public delegate void MBT1241RowChangeEventHandler(object sender, MBT1241RowChangeEvent e);
+
+		/// <summary>
+		///Represents the strongly named DataTable class.
+		///</summary>
+		[Serializable()]
+		public partial class MBT1241DataTable : TypedTableBase<MBT1241Row>
+		{
+			private DataColumn columnSIN;
+			private DataColumn columnLine1;
+			private DataColumn columnLine10;
+			private DataColumn columnLine11;
+			private DataColumn columnLine2;
+			private DataColumn columnLine4;
+			private DataColumn columnLine5;
+			private DataColumn columnLine6;
+			private DataColumn columnLine7;
+			private DataColumn columnLine8;
+			private DataColumn columnLine9;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public MBT1241DataTable() {
+				this.TableName = "MBT1241";
+				this.BeginInit();
+				this.InitClass();
+				this.EndInit();
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal MBT1241DataTable(DataTable table) {
+				this.TableName = table.TableName;
+				if (table.CaseSensitive != table.DataSet.CaseSensitive) this.CaseSensitive = table.CaseSensitive;
+				if (table.Locale.ToString() != table.DataSet.Locale.ToString()) this.Locale = table.Locale;
+				if (table.Namespace != table.DataSet.Namespace) this.Namespace = table.Namespace;
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected MBT1241DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+				this.InitVars();
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line1Column { get { return this.columnLine1; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line10Column { get { return this.columnLine10; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line11Column { get { return this.columnLine11; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line2Column { get { return this.columnLine2; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line4Column { get { return this.columnLine4; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line5Column { get { return this.columnLine5; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line6Column { get { return this.columnLine6; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line7Column { get { return this.columnLine7; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line8Column { get { return this.columnLine8; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line9Column { get { return this.columnLine9; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			[System.ComponentModel.Browsable(false)]
+			public int Count { get { return this.Rows.Count; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public MBT1241Row this[int index] { get { return (MBT1241Row)this.Rows[index]; } }
+
+			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public event MBT1241RowChangeEventHandler MBT1241RowChanging;
+			public event MBT1241RowChangeEventHandler MBT1241RowChanged;
+			public event MBT1241RowChangeEventHandler MBT1241RowDeleting;
+			public event MBT1241RowChangeEventHandler MBT1241RowDeleted;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public void AddMBT1241Row(MBT1241Row row) { this.Rows.Add(row); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public override DataTable Clone() {
+				MBT1241DataTable cln = (MBT1241DataTable)base.Clone();
+				cln.InitVars();
+				return cln;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override DataTable CreateInstance() { return new MBT1241DataTable(); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal void InitVars() {
+				this.columnSIN = base.Columns["SIN"];
+				this.columnLine1 = base.Columns["Line1"];
+				this.columnLine10 = base.Columns["Line10"];
+				this.columnLine11 = base.Columns["Line11"];
+				this.columnLine2 = base.Columns["Line2"];
+				this.columnLine4 = base.Columns["Line4"];
+				this.columnLine5 = base.Columns["Line5"];
+				this.columnLine6 = base.Columns["Line6"];
+				this.columnLine7 = base.Columns["Line7"];
+				this.columnLine8 = base.Columns["Line8"];
+				this.columnLine9 = base.Columns["Line9"];
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			private void InitClass() {
+				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
+				base.Columns.Add(this.columnSIN);
+				this.columnLine1 = new DataColumn("Line1", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine1);
+				this.columnLine10 = new DataColumn("Line10", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine10);
+				this.columnLine11 = new DataColumn("Line11", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine11);
+				this.columnLine2 = new DataColumn("Line2", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine2);
+				this.columnLine4 = new DataColumn("Line4", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine4);
+				this.columnLine5 = new DataColumn("Line5", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine5);
+				this.columnLine6 = new DataColumn("Line6", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine6);
+				this.columnLine7 = new DataColumn("Line7", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine7);
+				this.columnLine8 = new DataColumn("Line8", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine8);
+				this.columnLine9 = new DataColumn("Line9", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine9);
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public MBT1241Row NewMBT1241Row() { return (MBT1241Row)this.NewRow(); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MBT1241Row(builder); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override Type GetRowType() { return typeof(MBT1241Row); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowChanged(DataRowChangeEventArgs e) {
+				base.OnRowChanged(e);
+				if (this.MBT1241RowChanged != null) this.MBT1241RowChanged(this, new MBT1241RowChangeEvent((MBT1241Row)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowChanging(DataRowChangeEventArgs e) {
+				base.OnRowChanging(e);
+				if (this.MBT1241RowChanging != null) this.MBT1241RowChanging(this, new MBT1241RowChangeEvent((MBT1241Row)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+				base.OnRowDeleted(e);
+				if (this.MBT1241RowDeleted != null) this.MBT1241RowDeleted(this, new MBT1241RowChangeEvent((MBT1241Row)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+				base.OnRowDeleting(e);
+				if (this.MBT1241RowDeleting != null) this.MBT1241RowDeleting(this, new MBT1241RowChangeEvent((MBT1241Row)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public void RemoveMBT1241Row(MBT1241Row row) { this.Rows.Remove(row); }
+		}
+
+		/// <summary>
+		///Represents strongly named DataRow class.
+		///</summary>
+		public partial class MBT1241Row : DataRow
+		{
+			private MBT1241DataTable K;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal MBT1241Row(DataRowBuilder rb) : base(rb) { this.K = (MBT1241DataTable)this.Table; }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line1 {
+				get { try { return (double)this[this.K.Line1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line1Column) && (double)this[this.K.Line1Column] == value) return; this[this.K.Line1Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line10 {
+				get { try { return (double)this[this.K.Line10Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line10Column) && (double)this[this.K.Line10Column] == value) return; this[this.K.Line10Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line11 {
+				get { try { return (double)this[this.K.Line11Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line11Column) && (double)this[this.K.Line11Column] == value) return; this[this.K.Line11Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line2 {
+				get { try { return (double)this[this.K.Line2Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line2Column) && (double)this[this.K.Line2Column] == value) return; this[this.K.Line2Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line4 {
+				get { try { return (double)this[this.K.Line4Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line4Column) && (double)this[this.K.Line4Column] == value) return; this[this.K.Line4Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line5 {
+				get { try { return (double)this[this.K.Line5Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line5Column) && (double)this[this.K.Line5Column] == value) return; this[this.K.Line5Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line6 {
+				get { try { return (double)this[this.K.Line6Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line6Column) && (double)this[this.K.Line6Column] == value) return; this[this.K.Line6Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line7 {
+				get { try { return (double)this[this.K.Line7Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line7Column) && (double)this[this.K.Line7Column] == value) return; this[this.K.Line7Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line8 {
+				get { try { return (double)this[this.K.Line8Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line8Column) && (double)this[this.K.Line8Column] == value) return; this[this.K.Line8Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line9 {
+				get { try { return (double)this[this.K.Line9Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line9Column) && (double)this[this.K.Line9Column] == value) return; this[this.K.Line9Column] = value; }
+			}
+		}
+
+		/// <summary>
+		///Row event argument class
+		///</summary>
+		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+		public class MBT1241RowChangeEvent : EventArgs
+		{
+			private MBT1241Row eventRow;
+			private DataRowAction eventAction;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public MBT1241RowChangeEvent(MBT1241Row row, DataRowAction action) {
+				this.eventRow = row;
+				this.eventAction = action;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public MBT1241Row Row { get { return this.eventRow; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataRowAction Action { get { return this.eventAction; } }
+		}
+	}
+}

@@ -1,0 +1,307 @@
+namespace ZenleRex.TaxEngine
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.Data;
+	using System.Diagnostics;
+
+	public partial class TaxDataRep : DataSet
+	{
+		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+		public delegate void MBT1256_2RowChangeEventHandler(object sender, MBT1256_2RowChangeEvent e);
+
+		/// <summary>
+		///Represents the strongly named DataTable class.
+		///</summary>
+		[Serializable()]
+		public partial class MBT1256_2DataTable : TypedTableBase<MBT1256_2Row>
+		{
+			private DataColumn columnSIN;
+			private DataColumn columnL6094;
+			private DataColumn columnLine1;
+			private DataColumn columnLine11;
+			private DataColumn columnLine12;
+			private DataColumn columnLine15;
+			private DataColumn columnLine2;
+			private DataColumn columnLine3;
+			private DataColumn columnLine4;
+			private DataColumn columnLine5;
+			private DataColumn columnLine6;
+			private DataColumn columnLine8;
+			private DataColumn columnLine9;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public MBT1256_2DataTable() {
+				this.TableName = "MBT1256_2";
+				this.BeginInit();
+				this.InitClass();
+				this.EndInit();
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal MBT1256_2DataTable(DataTable table) {
+				this.TableName = table.TableName;
+				if (table.CaseSensitive != table.DataSet.CaseSensitive) this.CaseSensitive = table.CaseSensitive;
+				if (table.Locale.ToString() != table.DataSet.Locale.ToString()) this.Locale = table.Locale;
+				if (table.Namespace != table.DataSet.Namespace) this.Namespace = table.Namespace;
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected MBT1256_2DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+				this.InitVars();
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn L6094Column { get { return this.columnL6094; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line1Column { get { return this.columnLine1; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line11Column { get { return this.columnLine11; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line12Column { get { return this.columnLine12; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line15Column { get { return this.columnLine15; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line2Column { get { return this.columnLine2; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line3Column { get { return this.columnLine3; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line4Column { get { return this.columnLine4; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line5Column { get { return this.columnLine5; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line6Column { get { return this.columnLine6; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line8Column { get { return this.columnLine8; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line9Column { get { return this.columnLine9; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			[System.ComponentModel.Browsable(false)]
+			public int Count { get { return this.Rows.Count; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public MBT1256_2Row this[int index] { get { return (MBT1256_2Row)this.Rows[index]; } }
+
+			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public event MBT1256_2RowChangeEventHandler MBT1256_2RowChanging;
+			public event MBT1256_2RowChangeEventHandler MBT1256_2RowChanged;
+			public event MBT1256_2RowChangeEventHandler MBT1256_2RowDeleting;
+			public event MBT1256_2RowChangeEventHandler MBT1256_2RowDeleted;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public void AddMBT1256_2Row(MBT1256_2Row row) { this.Rows.Add(row); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public override DataTable Clone() {
+				MBT1256_2DataTable cln = (MBT1256_2DataTable)base.Clone();
+				cln.InitVars();
+				return cln;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override DataTable CreateInstance() { return new MBT1256_2DataTable(); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal void InitVars() {
+				this.columnSIN = base.Columns["SIN"];
+				this.columnL6094 = base.Columns["L6094"];
+				this.columnLine1 = base.Columns["Line1"];
+				this.columnLine11 = base.Columns["Line11"];
+				this.columnLine12 = base.Columns["Line12"];
+				this.columnLine15 = base.Columns["Line15"];
+				this.columnLine2 = base.Columns["Line2"];
+				this.columnLine3 = base.Columns["Line3"];
+				this.columnLine4 = base.Columns["Line4"];
+				this.columnLine5 = base.Columns["Line5"];
+				this.columnLine6 = base.Columns["Line6"];
+				this.columnLine8 = base.Columns["Line8"];
+				this.columnLine9 = base.Columns["Line9"];
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			private void InitClass() {
+				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
+				base.Columns.Add(this.columnSIN);
+				this.columnL6094 = new DataColumn("L6094", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnL6094);
+				this.columnLine1 = new DataColumn("Line1", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine1);
+				this.columnLine11 = new DataColumn("Line11", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine11);
+				this.columnLine12 = new DataColumn("Line12", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine12);
+				this.columnLine15 = new DataColumn("Line15", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine15);
+				this.columnLine2 = new DataColumn("Line2", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine2);
+				this.columnLine3 = new DataColumn("Line3", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine3);
+				this.columnLine4 = new DataColumn("Line4", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine4);
+				this.columnLine5 = new DataColumn("Line5", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine5);
+				this.columnLine6 = new DataColumn("Line6", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine6);
+				this.columnLine8 = new DataColumn("Line8", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine8);
+				this.columnLine9 = new DataColumn("Line9", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine9);
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public MBT1256_2Row NewMBT1256_2Row() { return (MBT1256_2Row)this.NewRow(); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MBT1256_2Row(builder); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override Type GetRowType() { return typeof(MBT1256_2Row); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowChanged(DataRowChangeEventArgs e) {
+				base.OnRowChanged(e);
+				if (this.MBT1256_2RowChanged != null) this.MBT1256_2RowChanged(this, new MBT1256_2RowChangeEvent((MBT1256_2Row)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowChanging(DataRowChangeEventArgs e) {
+				base.OnRowChanging(e);
+				if (this.MBT1256_2RowChanging != null) this.MBT1256_2RowChanging(this, new MBT1256_2RowChangeEvent((MBT1256_2Row)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+				base.OnRowDeleted(e);
+				if (this.MBT1256_2RowDeleted != null) this.MBT1256_2RowDeleted(this, new MBT1256_2RowChangeEvent((MBT1256_2Row)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+				base.OnRowDeleting(e);
+				if (this.MBT1256_2RowDeleting != null) this.MBT1256_2RowDeleting(this, new MBT1256_2RowChangeEvent((MBT1256_2Row)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public void RemoveMBT1256_2Row(MBT1256_2Row row) { this.Rows.Remove(row); }
+		}
+
+		/// <summary>
+		///Represents strongly named DataRow class.
+		///</summary>
+		public partial class MBT1256_2Row : DataRow
+		{
+			private MBT1256_2DataTable K;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal MBT1256_2Row(DataRowBuilder rb) : base(rb) { this.K = (MBT1256_2DataTable)this.Table; }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double L6094 {
+				get { try { return (double)this[this.K.L6094Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.L6094Column) && (double)this[this.K.L6094Column] == value) return; this[this.K.L6094Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line1 {
+				get { try { return (double)this[this.K.Line1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line1Column) && (double)this[this.K.Line1Column] == value) return; this[this.K.Line1Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line11 {
+				get { try { return (double)this[this.K.Line11Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line11Column) && (double)this[this.K.Line11Column] == value) return; this[this.K.Line11Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line12 {
+				get { try { return (double)this[this.K.Line12Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line12Column) && (double)this[this.K.Line12Column] == value) return; this[this.K.Line12Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line15 {
+				get { try { return (double)this[this.K.Line15Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line15Column) && (double)this[this.K.Line15Column] == value) return; this[this.K.Line15Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line2 {
+				get { try { return (double)this[this.K.Line2Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line2Column) && (double)this[this.K.Line2Column] == value) return; this[this.K.Line2Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line3 {
+				get { try { return (double)this[this.K.Line3Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line3Column) && (double)this[this.K.Line3Column] == value) return; this[this.K.Line3Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line4 {
+				get { try { return (double)this[this.K.Line4Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line4Column) && (double)this[this.K.Line4Column] == value) return; this[this.K.Line4Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line5 {
+				get { try { return (double)this[this.K.Line5Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line5Column) && (double)this[this.K.Line5Column] == value) return; this[this.K.Line5Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line6 {
+				get { try { return (double)this[this.K.Line6Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line6Column) && (double)this[this.K.Line6Column] == value) return; this[this.K.Line6Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line8 {
+				get { try { return (double)this[this.K.Line8Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line8Column) && (double)this[this.K.Line8Column] == value) return; this[this.K.Line8Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line9 {
+				get { try { return (double)this[this.K.Line9Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line9Column) && (double)this[this.K.Line9Column] == value) return; this[this.K.Line9Column] = value; }
+			}
+		}
+
+		/// <summary>
+		///Row event argument class
+		///</summary>
+		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+		public class MBT1256_2RowChangeEvent : EventArgs
+		{
+			private MBT1256_2Row eventRow;
+			private DataRowAction eventAction;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public MBT1256_2RowChangeEvent(MBT1256_2Row row, DataRowAction action) {
+				this.eventRow = row;
+				this.eventAction = action;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public MBT1256_2Row Row { get { return this.eventRow; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataRowAction Action { get { return this.eventAction; } }
+		}
+	}
+}

@@ -1,0 +1,333 @@
+namespace ZenleRex.TaxEngine
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.Data;
+	using System.Diagnostics;
+
+	public partial class TaxDataRep : DataSet
+	{
+		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+		public delegate void NLT1297RowChangeEventHandler(object sender, NLT1297RowChangeEvent e);
+
+		/// <summary>
+		///Represents the strongly named DataTable class.
+		///</summary>
+		[Serializable()]
+		public partial class NLT1297DataTable : TypedTableBase<NLT1297Row>
+		{
+			private DataColumn columnSIN;
+			private DataColumn columnL6174;
+			private DataColumn columnL6183;
+			private DataColumn columnL6184;
+			private DataColumn columnL6185;
+			private DataColumn columnLine12;
+			private DataColumn columnLine13;
+			private DataColumn columnLine2;
+			private DataColumn columnLine3;
+			private DataColumn columnLine4;
+			private DataColumn columnLine5;
+			private DataColumn columnLine6;
+			private DataColumn columnLine7;
+			private DataColumn columnLine8;
+			private DataColumn columnLine9;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public NLT1297DataTable() {
+				this.TableName = "NLT1297";
+				this.BeginInit();
+				this.InitClass();
+				this.EndInit();
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal NLT1297DataTable(DataTable table) {
+				this.TableName = table.TableName;
+				if (table.CaseSensitive != table.DataSet.CaseSensitive) this.CaseSensitive = table.CaseSensitive;
+				if (table.Locale.ToString() != table.DataSet.Locale.ToString()) this.Locale = table.Locale;
+				if (table.Namespace != table.DataSet.Namespace) this.Namespace = table.Namespace;
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected NLT1297DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+				this.InitVars();
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn L6174Column { get { return this.columnL6174; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn L6183Column { get { return this.columnL6183; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn L6184Column { get { return this.columnL6184; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn L6185Column { get { return this.columnL6185; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line12Column { get { return this.columnLine12; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line13Column { get { return this.columnLine13; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line2Column { get { return this.columnLine2; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line3Column { get { return this.columnLine3; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line4Column { get { return this.columnLine4; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line5Column { get { return this.columnLine5; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line6Column { get { return this.columnLine6; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line7Column { get { return this.columnLine7; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line8Column { get { return this.columnLine8; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line9Column { get { return this.columnLine9; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			[System.ComponentModel.Browsable(false)]
+			public int Count { get { return this.Rows.Count; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public NLT1297Row this[int index] { get { return (NLT1297Row)this.Rows[index]; } }
+
+			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public event NLT1297RowChangeEventHandler NLT1297RowChanging;
+			public event NLT1297RowChangeEventHandler NLT1297RowChanged;
+			public event NLT1297RowChangeEventHandler NLT1297RowDeleting;
+			public event NLT1297RowChangeEventHandler NLT1297RowDeleted;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public void AddNLT1297Row(NLT1297Row row) { this.Rows.Add(row); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public override DataTable Clone() {
+				NLT1297DataTable cln = (NLT1297DataTable)base.Clone();
+				cln.InitVars();
+				return cln;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override DataTable CreateInstance() { return new NLT1297DataTable(); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal void InitVars() {
+				this.columnSIN = base.Columns["SIN"];
+				this.columnL6174 = base.Columns["L6174"];
+				this.columnL6183 = base.Columns["L6183"];
+				this.columnL6184 = base.Columns["L6184"];
+				this.columnL6185 = base.Columns["L6185"];
+				this.columnLine12 = base.Columns["Line12"];
+				this.columnLine13 = base.Columns["Line13"];
+				this.columnLine2 = base.Columns["Line2"];
+				this.columnLine3 = base.Columns["Line3"];
+				this.columnLine4 = base.Columns["Line4"];
+				this.columnLine5 = base.Columns["Line5"];
+				this.columnLine6 = base.Columns["Line6"];
+				this.columnLine7 = base.Columns["Line7"];
+				this.columnLine8 = base.Columns["Line8"];
+				this.columnLine9 = base.Columns["Line9"];
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			private void InitClass() {
+				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
+				base.Columns.Add(this.columnSIN);
+				this.columnL6174 = new DataColumn("L6174", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnL6174);
+				this.columnL6183 = new DataColumn("L6183", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnL6183);
+				this.columnL6184 = new DataColumn("L6184", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnL6184);
+				this.columnL6185 = new DataColumn("L6185", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnL6185);
+				this.columnLine12 = new DataColumn("Line12", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine12);
+				this.columnLine13 = new DataColumn("Line13", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine13);
+				this.columnLine2 = new DataColumn("Line2", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine2);
+				this.columnLine3 = new DataColumn("Line3", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine3);
+				this.columnLine4 = new DataColumn("Line4", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine4);
+				this.columnLine5 = new DataColumn("Line5", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine5);
+				this.columnLine6 = new DataColumn("Line6", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine6);
+				this.columnLine7 = new DataColumn("Line7", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine7);
+				this.columnLine8 = new DataColumn("Line8", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine8);
+				this.columnLine9 = new DataColumn("Line9", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine9);
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public NLT1297Row NewNLT1297Row() { return (NLT1297Row)this.NewRow(); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NLT1297Row(builder); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override Type GetRowType() { return typeof(NLT1297Row); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowChanged(DataRowChangeEventArgs e) {
+				base.OnRowChanged(e);
+				if (this.NLT1297RowChanged != null) this.NLT1297RowChanged(this, new NLT1297RowChangeEvent((NLT1297Row)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowChanging(DataRowChangeEventArgs e) {
+				base.OnRowChanging(e);
+				if (this.NLT1297RowChanging != null) this.NLT1297RowChanging(this, new NLT1297RowChangeEvent((NLT1297Row)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+				base.OnRowDeleted(e);
+				if (this.NLT1297RowDeleted != null) this.NLT1297RowDeleted(this, new NLT1297RowChangeEvent((NLT1297Row)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+				base.OnRowDeleting(e);
+				if (this.NLT1297RowDeleting != null) this.NLT1297RowDeleting(this, new NLT1297RowChangeEvent((NLT1297Row)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public void RemoveNLT1297Row(NLT1297Row row) { this.Rows.Remove(row); }
+		}
+
+		/// <summary>
+		///Represents strongly named DataRow class.
+		///</summary>
+		public partial class NLT1297Row : DataRow
+		{
+			private NLT1297DataTable K;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal NLT1297Row(DataRowBuilder rb) : base(rb) { this.K = (NLT1297DataTable)this.Table; }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double L6174 {
+				get { try { return (double)this[this.K.L6174Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.L6174Column) && (double)this[this.K.L6174Column] == value) return; this[this.K.L6174Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double L6183 {
+				get { try { return (double)this[this.K.L6183Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.L6183Column) && (double)this[this.K.L6183Column] == value) return; this[this.K.L6183Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double L6184 {
+				get { try { return (double)this[this.K.L6184Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.L6184Column) && (double)this[this.K.L6184Column] == value) return; this[this.K.L6184Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double L6185 {
+				get { try { return (double)this[this.K.L6185Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.L6185Column) && (double)this[this.K.L6185Column] == value) return; this[this.K.L6185Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line12 {
+				get { try { return (double)this[this.K.Line12Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line12Column) && (double)this[this.K.Line12Column] == value) return; this[this.K.Line12Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line13 {
+				get { try { return (double)this[this.K.Line13Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line13Column) && (double)this[this.K.Line13Column] == value) return; this[this.K.Line13Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line2 {
+				get { try { return (double)this[this.K.Line2Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line2Column) && (double)this[this.K.Line2Column] == value) return; this[this.K.Line2Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line3 {
+				get { try { return (double)this[this.K.Line3Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line3Column) && (double)this[this.K.Line3Column] == value) return; this[this.K.Line3Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line4 {
+				get { try { return (double)this[this.K.Line4Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line4Column) && (double)this[this.K.Line4Column] == value) return; this[this.K.Line4Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line5 {
+				get { try { return (double)this[this.K.Line5Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line5Column) && (double)this[this.K.Line5Column] == value) return; this[this.K.Line5Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line6 {
+				get { try { return (double)this[this.K.Line6Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line6Column) && (double)this[this.K.Line6Column] == value) return; this[this.K.Line6Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line7 {
+				get { try { return (double)this[this.K.Line7Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line7Column) && (double)this[this.K.Line7Column] == value) return; this[this.K.Line7Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line8 {
+				get { try { return (double)this[this.K.Line8Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line8Column) && (double)this[this.K.Line8Column] == value) return; this[this.K.Line8Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line9 {
+				get { try { return (double)this[this.K.Line9Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line9Column) && (double)this[this.K.Line9Column] == value) return; this[this.K.Line9Column] = value; }
+			}
+		}
+
+		/// <summary>
+		///Row event argument class
+		///</summary>
+		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+		public class NLT1297RowChangeEvent : EventArgs
+		{
+			private NLT1297Row eventRow;
+			private DataRowAction eventAction;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public NLT1297RowChangeEvent(NLT1297Row row, DataRowAction action) {
+				this.eventRow = row;
+				this.eventAction = action;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public NLT1297Row Row { get { return this.eventRow; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataRowAction Action { get { return this.eventAction; } }
+		}
+	}
+}

@@ -1,0 +1,255 @@
+namespace ZenleRex.TaxEngine
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.Data;
+	using System.Diagnostics;
+
+	public partial class TaxDataRep : DataSet
+	{
+		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+		public delegate void P479NLRowChangeEventHandler(object sender, P479NLRowChangeEvent e);
+
+		/// <summary>
+		///Represents the strongly named DataTable class.
+		///</summary>
+		[Serializable()]
+		public partial class P479NLDataTable : TypedTableBase<P479NLRow>
+		{
+			private DataColumn columnSIN;
+			private DataColumn columnLine1;
+			private DataColumn columnLine2;
+			private DataColumn columnLine3;
+			private DataColumn columnLine4;
+			private DataColumn columnLine5;
+			private DataColumn columnLine7;
+			private DataColumn columnLine8;
+			private DataColumn columnLine9;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public P479NLDataTable() {
+				this.TableName = "P479NL";
+				this.BeginInit();
+				this.InitClass();
+				this.EndInit();
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal P479NLDataTable(DataTable table) {
+				this.TableName = table.TableName;
+				if (table.CaseSensitive != table.DataSet.CaseSensitive) this.CaseSensitive = table.CaseSensitive;
+				if (table.Locale.ToString() != table.DataSet.Locale.ToString()) this.Locale = table.Locale;
+				if (table.Namespace != table.DataSet.Namespace) this.Namespace = table.Namespace;
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected P479NLDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+				this.InitVars();
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line1Column { get { return this.columnLine1; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line2Column { get { return this.columnLine2; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line3Column { get { return this.columnLine3; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line4Column { get { return this.columnLine4; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line5Column { get { return this.columnLine5; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line7Column { get { return this.columnLine7; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line8Column { get { return this.columnLine8; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line9Column { get { return this.columnLine9; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			[System.ComponentModel.Browsable(false)]
+			public int Count { get { return this.Rows.Count; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public P479NLRow this[int index] { get { return (P479NLRow)this.Rows[index]; } }
+
+			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public event P479NLRowChangeEventHandler P479NLRowChanging;
+			public event P479NLRowChangeEventHandler P479NLRowChanged;
+			public event P479NLRowChangeEventHandler P479NLRowDeleting;
+			public event P479NLRowChangeEventHandler P479NLRowDeleted;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public void AddP479NLRow(P479NLRow row) { this.Rows.Add(row); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public override DataTable Clone() {
+				P479NLDataTable cln = (P479NLDataTable)base.Clone();
+				cln.InitVars();
+				return cln;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override DataTable CreateInstance() { return new P479NLDataTable(); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal void InitVars() {
+				this.columnSIN = base.Columns["SIN"];
+				this.columnLine1 = base.Columns["Line1"];
+				this.columnLine2 = base.Columns["Line2"];
+				this.columnLine3 = base.Columns["Line3"];
+				this.columnLine4 = base.Columns["Line4"];
+				this.columnLine5 = base.Columns["Line5"];
+				this.columnLine7 = base.Columns["Line7"];
+				this.columnLine8 = base.Columns["Line8"];
+				this.columnLine9 = base.Columns["Line9"];
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			private void InitClass() {
+				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
+				base.Columns.Add(this.columnSIN);
+				this.columnLine1 = new DataColumn("Line1", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine1);
+				this.columnLine2 = new DataColumn("Line2", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine2);
+				this.columnLine3 = new DataColumn("Line3", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine3);
+				this.columnLine4 = new DataColumn("Line4", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine4);
+				this.columnLine5 = new DataColumn("Line5", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine5);
+				this.columnLine7 = new DataColumn("Line7", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine7);
+				this.columnLine8 = new DataColumn("Line8", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine8);
+				this.columnLine9 = new DataColumn("Line9", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine9);
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public P479NLRow NewP479NLRow() { return (P479NLRow)this.NewRow(); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P479NLRow(builder); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override Type GetRowType() { return typeof(P479NLRow); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowChanged(DataRowChangeEventArgs e) {
+				base.OnRowChanged(e);
+				if (this.P479NLRowChanged != null) this.P479NLRowChanged(this, new P479NLRowChangeEvent((P479NLRow)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowChanging(DataRowChangeEventArgs e) {
+				base.OnRowChanging(e);
+				if (this.P479NLRowChanging != null) this.P479NLRowChanging(this, new P479NLRowChangeEvent((P479NLRow)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+				base.OnRowDeleted(e);
+				if (this.P479NLRowDeleted != null) this.P479NLRowDeleted(this, new P479NLRowChangeEvent((P479NLRow)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+				base.OnRowDeleting(e);
+				if (this.P479NLRowDeleting != null) this.P479NLRowDeleting(this, new P479NLRowChangeEvent((P479NLRow)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public void RemoveP479NLRow(P479NLRow row) { this.Rows.Remove(row); }
+		}
+
+		/// <summary>
+		///Represents strongly named DataRow class.
+		///</summary>
+		public partial class P479NLRow : DataRow
+		{
+			private P479NLDataTable K;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal P479NLRow(DataRowBuilder rb) : base(rb) { this.K = (P479NLDataTable)this.Table; }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line1 {
+				get { try { return (double)this[this.K.Line1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line1Column) && (double)this[this.K.Line1Column] == value) return; this[this.K.Line1Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line2 {
+				get { try { return (double)this[this.K.Line2Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line2Column) && (double)this[this.K.Line2Column] == value) return; this[this.K.Line2Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line3 {
+				get { try { return (double)this[this.K.Line3Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line3Column) && (double)this[this.K.Line3Column] == value) return; this[this.K.Line3Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line4 {
+				get { try { return (double)this[this.K.Line4Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line4Column) && (double)this[this.K.Line4Column] == value) return; this[this.K.Line4Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line5 {
+				get { try { return (double)this[this.K.Line5Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line5Column) && (double)this[this.K.Line5Column] == value) return; this[this.K.Line5Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line7 {
+				get { try { return (double)this[this.K.Line7Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line7Column) && (double)this[this.K.Line7Column] == value) return; this[this.K.Line7Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line8 {
+				get { try { return (double)this[this.K.Line8Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line8Column) && (double)this[this.K.Line8Column] == value) return; this[this.K.Line8Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line9 {
+				get { try { return (double)this[this.K.Line9Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line9Column) && (double)this[this.K.Line9Column] == value) return; this[this.K.Line9Column] = value; }
+			}
+		}
+
+		/// <summary>
+		///Row event argument class
+		///</summary>
+		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+		public class P479NLRowChangeEvent : EventArgs
+		{
+			private P479NLRow eventRow;
+			private DataRowAction eventAction;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public P479NLRowChangeEvent(P479NLRow row, DataRowAction action) {
+				this.eventRow = row;
+				this.eventAction = action;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public P479NLRow Row { get { return this.eventRow; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataRowAction Action { get { return this.eventAction; } }
+		}
+	}
+}

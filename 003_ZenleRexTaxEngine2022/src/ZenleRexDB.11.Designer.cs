@@ -10,11 +10,9 @@ namespace ZenleRex.TaxEngine {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class RL1DataTable : global::System.Data.TypedTableBase<RL1Row> {
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event RL1RowChangeEventHandler RL1RowDeleting;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event RL1RowChangeEventHandler RL1RowDeleted;
             

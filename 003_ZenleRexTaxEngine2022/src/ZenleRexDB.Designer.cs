@@ -1,12 +1,6 @@
 namespace ZenleRex.TaxEngine {
     using System;
 
-    [Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRootAttribute("ZenleRexDB")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ZenleRexDB : System.Data.DataSet {
         private AB428DataTable tableAB428;
         private AB479DataTable tableAB479;

@@ -1,12 +1,6 @@
 namespace ZenleRex.TaxEngine {
     using System;
 
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ZenleRexDB")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ZenleRexDB : global::System.Data.DataSet {
 
         [global::System.Serializable()]
@@ -263,8 +257,8 @@ namespace ZenleRex.TaxEngine {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.GST370RowDeleted != null)) {
-                    this.GST370RowDeleted(this, new GST370RowChangeEvent(((GST370Row)(e.Row)), e.Action));
+                if ((this.bgn != null)) {
+                    this.bgn(this, new GST370RowChangeEvent(((GST370Row)(e.Row)), e.Action));
                 }
             }
 
@@ -272,8 +266,8 @@ namespace ZenleRex.TaxEngine {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.GST370RowDeleting != null)) {
-                    this.GST370RowDeleting(this, new GST370RowChangeEvent(((GST370Row)(e.Row)), e.Action));
+                if ((this.bgm != null)) {
+                    this.bgm(this, new GST370RowChangeEvent(((GST370Row)(e.Row)), e.Action));
                 }
             }
 

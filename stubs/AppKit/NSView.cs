@@ -4,6 +4,7 @@
 // under the NIB's name (else a plain NSView), and the controller's outlets are filled.
 using System;
 using System.Collections.Generic;
+using CoreAnimation;
 using CoreGraphics;
 using Foundation;
 
@@ -13,6 +14,7 @@ namespace AppKit
     {
         readonly List<NSView> subviews = new List<NSView>();
         NSWindow window;
+        CALayer layer;
 
         public NSView() { }
         public NSView(IntPtr handle) : base(handle) { }
@@ -39,11 +41,38 @@ namespace AppKit
         public nint Tag { get; set; }
         public string ToolTip { get; set; }
 
+        /// <summary>The point of the view shown at its superview's origin (set by ScrollPoint).</summary>
+        public CGPoint ScrolledPoint { get; private set; }
+
         public NSWindow Window
         {
             get { return window ?? Superview?.Window; }
             internal set { window = value; }
         }
+
+        public bool WantsLayer
+        {
+            get { return layer != null; }
+            set { layer = value ? (layer ?? new CALayer { Frame = Frame }) : null; }
+        }
+
+        public CALayer Layer
+        {
+            get { return layer; }
+            set { layer = value; }
+        }
+
+        public void SetFrameOrigin(CGPoint newOrigin)
+        {
+            Frame = new CGRect(newOrigin, Frame.Size);
+        }
+
+        public void SetFrameSize(CGSize newSize)
+        {
+            Frame = new CGRect(Frame.Location, newSize);
+        }
+
+        public virtual CGRect GetAlignmentRectForFrame(CGRect frame) => frame;
 
         public virtual void AddSubview(NSView aView)
         {
@@ -61,14 +90,22 @@ namespace AppKit
             }
         }
 
-        public virtual void DrawRect(CGRect dirtyRect) { }
-
-        public void SetNeedsDisplayInRect(CGRect invalidRect)
+        public void ScrollPoint(CGPoint aPoint)
         {
-            NeedsDisplay = true;
+            ScrolledPoint = aPoint;
         }
 
-        public void Display() { }
+        public virtual void ResetCursorRects() { }
+
+        public void AddCursorRect(CGRect aRect, NSCursor anObj) { }
+
+        public void AddTrackingArea(NSTrackingArea trackingArea) { }
+
+        public virtual void DrawRect(CGRect dirtyRect) { }
+
+        public virtual bool KnowsPageRange(ref NSRange aRange) => false;
+
+        public virtual CGRect RectForPage(nint pageNumber) => Bounds;
     }
 
     public class NSViewController : NSResponder
@@ -84,11 +121,6 @@ namespace AppKit
         {
             nibName = nibNameOrNull;
         }
-
-        public string NibName => nibName;
-        public virtual NSObject RepresentedObject { get; set; }
-        public virtual string Title { get; set; }
-        public bool IsViewLoaded => view != null;
 
         public virtual NSView View
         {
@@ -116,40 +148,25 @@ namespace AppKit
         public virtual void ViewDidLoad() { }
     }
 
-    public enum NSCellStateValue : long
+    public class NSCursor : NSObject
     {
-        Mixed = -1,
-        Off = 0,
-        On = 1
+        public static NSCursor PointingHandCursor { get; } = new NSCursor();
     }
 
-    public class NSControl : NSView
+    public class NSTrackingArea : NSObject
     {
-        public NSControl() { }
-        public NSControl(IntPtr handle) : base(handle) { }
-        public NSControl(NSCoder coder) : base(coder) { }
-        public NSControl(CGRect frameRect) : base(frameRect) { }
+    }
 
-        public virtual string StringValue { get; set; } = "";
-        public virtual bool Enabled { get; set; } = true;
+    public class NSShadow : NSObject
+    {
+        public NSColor ShadowColor { get; set; }
+        public CGSize ShadowOffset { get; set; }
+        public nfloat ShadowBlurRadius { get; set; }
 
-        public event EventHandler Activated;
-
-        /// <summary>Performs the control's action, as a click would.</summary>
-        public void PerformClick(NSObject sender)
+        /// <summary>Makes this the shadow of the drawing that follows.</summary>
+        public void Set()
         {
-            Activated?.Invoke(this, EventArgs.Empty);
+            NSGraphicsContext.Record("SetShadow", ShadowOffset, ShadowBlurRadius, ShadowColor);
         }
-    }
-
-    public class NSButton : NSControl
-    {
-        public NSButton() { }
-        public NSButton(IntPtr handle) : base(handle) { }
-        public NSButton(NSCoder coder) : base(coder) { }
-        public NSButton(CGRect frameRect) : base(frameRect) { }
-
-        public string Title { get; set; } = "";
-        public NSCellStateValue State { get; set; }
     }
 }

@@ -16,6 +16,8 @@ namespace AppKit
         public NSResponder(NSCoder coder) : base(coder) { }
 
         public virtual NSResponder NextResponder { get; set; }
+        public virtual bool BecomeFirstResponder() => true;
+        public virtual bool ResignFirstResponder() => true;
     }
 
     public class NSWindow : NSResponder
@@ -89,6 +91,16 @@ namespace AppKit
         }
 
         public void Center() { }
+
+        public bool ViewsNeedDisplay { get; set; }
+        public bool HidesOnDeactivate { get; set; }
+        public bool CanHide { get; set; } = true;
+
+        public void SetFrame(CGRect frameRect, bool display)
+        {
+            Frame = frameRect;
+        }
+
     }
 
     [Flags]

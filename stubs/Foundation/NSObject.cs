@@ -52,7 +52,7 @@ namespace Foundation
 
         public bool Equals(NSObject other)
         {
-            return ReferenceEquals(this, other);
+            return Equals((object)other);
         }
 
         public override string ToString()

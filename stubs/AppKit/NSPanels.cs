@@ -1,0 +1,86 @@
+// Stand-in for the Mac framework (AppKit): the open and save panels and alerts. No dialog is
+// shown: each one, when run, takes its answer from the next line of standard input (the
+// same reader the run loop uses), so that a run can be scripted. A panel takes a path (an
+// empty line or the end of input cancels); an alert writes its message to standard output
+// and takes a button number (1, 2, 3 for the first, second, third button, or the return
+// code 1000, 1001, 1002); an empty line or the end of input chooses the first button.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Foundation;
+
+namespace AppKit
+{
+    public class NSSavePanel : NSPanel
+    {
+        public static NSSavePanel SavePanel => new NSSavePanel();
+
+        public bool FloatingPanel { get; set; }
+        public string[] AllowedFileTypes { get; set; }
+        public NSUrl DirectoryUrl { get; set; }
+        public string NameFieldStringValue { get; set; } = "";
+        public NSUrl Url { get; protected set; }
+
+        /// <summary>Reads the chosen path; 1 for OK, 0 for Cancel.</summary>
+        public nint RunModal()
+        {
+            string line = ScriptInput.ReadLine();
+            if (string.IsNullOrWhiteSpace(line))
+                return 0;
+            string path = line.Trim();
+            if (!Path.IsPathRooted(path) && DirectoryUrl?.Path != null)
+                path = Path.Combine(DirectoryUrl.Path, path);
+            Chosen(path);
+            return 1;
+        }
+
+        protected virtual void Chosen(string path)
+        {
+            if (AllowedFileTypes != null && AllowedFileTypes.Length > 0 && Path.GetExtension(path).TrimStart('.') == "")
+                path += "." + AllowedFileTypes[0];
+            Url = NSUrl.FromFilename(path);
+            NameFieldStringValue = Path.GetFileName(path);
+        }
+    }
+
+    public class NSOpenPanel : NSSavePanel
+    {
+        public static NSOpenPanel OpenPanel => new NSOpenPanel();
+
+        public bool AllowsMultipleSelection { get; set; }
+
+        protected override void Chosen(string path)
+        {
+            Url = NSUrl.FromFilename(path);
+        }
+    }
+
+    public class NSAlert : NSObject
+    {
+        readonly List<NSButton> buttons = new List<NSButton>();
+
+        public string MessageText { get; set; } = "";
+        public NSImage Icon { get; set; }
+
+        public NSButton AddButton(string title)
+        {
+            var b = new NSButton { Title = title, Tag = 1000 + buttons.Count };
+            buttons.Add(b);
+            return b;
+        }
+
+        public nint RunModal()
+        {
+            Console.Out.WriteLine("[NSAlert] " + MessageText);
+            string line = ScriptInput.ReadLine();
+            int n;
+            if (line == null || !int.TryParse(line.Trim(), out n))
+                return 1000;
+            if (n >= 1000)
+                return n;
+            return n >= 1 ? 999 + n : 1000;
+        }
+
+        public nint RunSheetModal(NSWindow window) => RunModal();
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the Mac framework (WebKit): a web view that keeps the address it was given
+// and loads nothing.
+using System;
+using AppKit;
+using CoreGraphics;
+
+namespace WebKit
+{
+    public class WebView : NSView
+    {
+        public WebView() { }
+        public WebView(IntPtr handle) : base(handle) { }
+        public WebView(CGRect frame) : base(frame) { }
+    }
+}

@@ -12,7 +12,7 @@ namespace ZenleRex.Forms
 	/// <summary>
 	/// This class contains the list of forms for Quebec specifically.
 	/// </summary>
-	public class ZenleRexQCForms : ZenleRexProvForms
+	public partial class ZenleRexQCForms : ZenleRexProvForms
 	{
 		#region Member Variables
 
@@ -43,6 +43,7 @@ namespace ZenleRex.Forms
 			//
 			// Identifing number should always start at 500.
 			//
+			DefaultFormId = 500;
 			m_allForms = new ZenleRexForm[]
 			{
 				new ZenleRexForm(DefaultFormId++, QR_MAIN_LETTER, 

@@ -2,8 +2,11 @@
 // Events are lines on standard input, each an action selector and an optional tag
 // ("MenuFile: 0"), sent to the first of the modal window's controller (or the modal window),
 // the main window (and its controller) and the application delegate that has a method
-// marked [Action]/[Export] with that selector. Panels and alerts read their answers from the
-// same input, so that a run can be scripted.
+// marked [Action]/[Export] with that selector. A line "outlet = value" is what the user
+// enters into a control: the control in the outlet of that name (of the same targets, then
+// of the other objects loaded from a NIB, latest first) takes the value as typed, chosen or
+// clicked. Panels and alerts read their answers from the same input, so that a run can be
+// scripted.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -134,8 +137,10 @@ namespace AppKit
                 if (type == null)
                     throw new InvalidOperationException("No NSApplicationDelegate subclass is loaded.");
                 app.Delegate = (NSApplicationDelegate)Nib.Create(type);
-                // The delegate comes from the main menu NIB: its outlets are filled from it.
-                Nib.FillOutlets(app.Delegate);
+                // The delegate comes from the main menu NIB: its outlets are filled from it,
+                // and the menu items there hold their submenus.
+                foreach (NSMenuItem item in Nib.FillOutlets(app.Delegate).OfType<NSMenuItem>())
+                    item.Submenu = new NSMenu();
                 app.Delegate.AwakeFromNib();
             }
             app.Delegate.DidFinishLaunching(new NSNotification("NSApplicationDidFinishLaunchingNotification", app));
@@ -176,6 +181,14 @@ namespace AppKit
                 line = line.Trim();
                 if (line.Length == 0)
                     continue;
+                int eq = line.IndexOf('=');
+                if (eq > 0 && line.IndexOf(':') < 0 || eq > 0 && line.IndexOf(':') > eq)
+                {
+                    string outlet = line.Substring(0, eq).Trim();
+                    if (!EnterValue(outlet, line.Substring(eq + 1).Trim()))
+                        Console.Error.WriteLine("No control in outlet " + outlet);
+                    continue;
+                }
                 string[] parts = line.Split(new[] { ' ', '\t' }, 2, StringSplitOptions.RemoveEmptyEntries);
                 string selector = parts[0].EndsWith(":") ? parts[0] : parts[0] + ":";
                 int tag = 0;
@@ -209,6 +222,72 @@ namespace AppKit
                 return true;
             }
             return false;
+        }
+
+        /// <summary>Enters a value into the control held in the named outlet, as the user
+        /// would; false if no loaded object has such an outlet.</summary>
+        public bool EnterValue(string outlet, string value)
+        {
+            foreach (object owner in Targets().Concat(Nib.Owners()).Distinct())
+            {
+                MemberInfo m = Nib.Outlet(owner.GetType(), outlet);
+                object control = m is PropertyInfo p ? p.GetValue(owner) : (m as FieldInfo)?.GetValue(owner);
+                if (control == null)
+                    continue;
+                Enter(control, value);
+                return true;
+            }
+            return false;
+        }
+
+        static void Enter(object control, string value)
+        {
+            int n;
+            bool isNumber = int.TryParse(value, out n);
+            NSCellStateValue state = isNumber && n != 0 || value.Equals("on", StringComparison.OrdinalIgnoreCase) || value.Equals("true", StringComparison.OrdinalIgnoreCase) ? NSCellStateValue.On : NSCellStateValue.Off;
+            switch (control)
+            {
+                case NSTextField field:
+                    field.Edit(value);
+                    break;
+                case NSPopUpButton popUp:
+                    if (popUp.IndexOfItem(value) >= 0 || !isNumber)
+                        popUp.SelectItem(value);
+                    else
+                        popUp.SelectItem(n);
+                    popUp.RaiseActivated();
+                    break;
+                case NSButton button:
+                    button.State = state;
+                    button.RaiseActivated();
+                    break;
+                case NSActionCell cell:
+                    cell.State = state;
+                    cell.RaiseActivated();
+                    break;
+                case NSMatrix matrix:
+                    matrix.SelectCell(matrix.Cells.FirstOrDefault(c => c.Tag == n) ?? (n >= 0 && n < matrix.Cells.Length ? matrix.Cells[n] : null));
+                    matrix.RaiseActivated();
+                    break;
+                case NSDatePicker picker:
+                    picker.DateValue = (NSDate)DateTime.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
+                    picker.RaiseActivated();
+                    break;
+                case NSTextView text:
+                    text.Value = value;
+                    break;
+                case NSTabView tabs:
+                    tabs.SelectAt(n);
+                    break;
+                case NSTableView table:
+                    table.SelectRow(n, false);
+                    break;
+                case NSArrayController array:
+                    array.SelectionIndex = (ulong)n;
+                    break;
+                default:
+                    throw new InvalidOperationException("Cannot enter a value into " + control.GetType().Name);
+            }
         }
 
         IEnumerable<object> Targets()

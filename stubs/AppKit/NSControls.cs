@@ -101,12 +101,8 @@ namespace AppKit
 
         public event EventHandler Activated;
 
-        /// <summary>Performs the cell's action, as a click would; a button cell first turns
-        /// on.</summary>
-        public void PerformClick(NSObject sender)
+        internal void RaiseActivated()
         {
-            if (this is NSButtonCell)
-                State = NSCellStateValue.On;
             Activated?.Invoke(this, EventArgs.Empty);
         }
     }
@@ -151,8 +147,7 @@ namespace AppKit
 
         public event EventHandler Activated;
 
-        /// <summary>Performs the control's action, as a click would.</summary>
-        public virtual void PerformClick(NSObject sender)
+        internal void RaiseActivated()
         {
             Activated?.Invoke(this, EventArgs.Empty);
         }
@@ -179,6 +174,7 @@ namespace AppKit
 
         public event EventHandler Changed;
         public event EventHandler EditingEnded;
+        public event EventHandler<NSControlTextErrorEventArgs> DidFailToValidatePartialString;
 
         public virtual bool ShouldBeginEditing(NSText textObject) => Editable;
 
@@ -191,12 +187,30 @@ namespace AppKit
             var editor = new NSText { Value = StringValue };
             if (!ShouldBeginEditing(editor))
                 return;
+            double number;
+            if (Formatter is NSNumberFormatter && value.Length > 0 && !double.TryParse(value, out number))
+            {
+                DidFailToValidatePartialString?.Invoke(this, new NSControlTextErrorEventArgs(value, null));
+                return;
+            }
             CurrentEditor = editor;
             StringValue = value;
             Changed?.Invoke(this, EventArgs.Empty);
             CurrentEditor = null;
             EditingEnded?.Invoke(this, EventArgs.Empty);
         }
+    }
+
+    public class NSControlTextErrorEventArgs : EventArgs
+    {
+        public NSControlTextErrorEventArgs(string str, NSError error)
+        {
+            Str = str;
+            Error = error;
+        }
+
+        public string Str { get; private set; }
+        public NSError Error { get; private set; }
     }
 
     public class NSSearchField : NSTextField
@@ -226,15 +240,6 @@ namespace AppKit
             ButtonType = aType;
         }
 
-        /// <summary>A click: a check box or toggle changes its state, then the action runs.</summary>
-        public override void PerformClick(NSObject sender)
-        {
-            if (ButtonType == NSButtonType.Switch || ButtonType == NSButtonType.PushOnPushOff || ButtonType == NSButtonType.Toggle || ButtonType == NSButtonType.OnOff)
-                State = State == NSCellStateValue.On ? NSCellStateValue.Off : NSCellStateValue.On;
-            else if (ButtonType == NSButtonType.Radio)
-                State = NSCellStateValue.On;
-            base.PerformClick(sender);
-        }
     }
 
     public class NSPopUpButton : NSButton
@@ -333,11 +338,6 @@ namespace AppKit
             selectedRow = cells.IndexOf(cell);
         }
 
-        /// <summary>A double click on the selected cell.</summary>
-        public void PerformDoubleClick()
-        {
-            DoubleClick?.Invoke(this, EventArgs.Empty);
-        }
     }
 
     public class NSImageView : NSControl
@@ -405,6 +405,12 @@ namespace AppKit
                     contentView.AddSubview(value);
             }
         }
+    }
+
+    public class NSSplitView : NSView
+    {
+        public NSSplitView() { }
+        public NSSplitView(IntPtr handle) : base(handle) { }
     }
 
     public class NSText : NSView

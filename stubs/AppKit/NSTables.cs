@@ -34,11 +34,6 @@ namespace AppKit
             SelectedRow = row;
         }
 
-        /// <summary>A double click on the selected row.</summary>
-        public void PerformDoubleClick()
-        {
-            DoubleClick?.Invoke(this, EventArgs.Empty);
-        }
     }
 
     public class NSOutlineViewDataSource : NSObject

@@ -80,6 +80,10 @@ namespace Foundation
         public string OperatingSystemVersionString => "Version " + Environment.OSVersion.Version;
     }
 
+    public class NSError : NSObject
+    {
+    }
+
     public struct NSRange
     {
         public NSRange(nint start, nint len) { Location = start; Length = len; }

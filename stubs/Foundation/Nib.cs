@@ -2,6 +2,7 @@
 // fills each [Outlet] member of the owner (searched through its type hierarchy) with a new
 // instance of the member's declared type, as the NIB's objects would be, and wakes them.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 
@@ -11,9 +12,36 @@ namespace Foundation
     {
         const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 
-        /// <summary>Fills the owner's empty outlets; returns the objects created.</summary>
-        public static void FillOutlets(object owner)
+        static readonly List<WeakReference> owners = new List<WeakReference>();
+
+        /// <summary>The objects whose NIB was loaded, most recent first.</summary>
+        public static IEnumerable<object> Owners()
         {
+            lock (owners)
+            {
+                owners.RemoveAll(w => !w.IsAlive);
+                return owners.Select(w => w.Target).Where(o => o != null).Reverse().ToList();
+            }
+        }
+
+        /// <summary>The [Outlet] member of that name, searched through the type hierarchy.</summary>
+        public static MemberInfo Outlet(Type type, string name)
+        {
+            for (Type t = type; t != null && t != typeof(object); t = t.BaseType)
+            {
+                MemberInfo m = (MemberInfo)t.GetProperty(name, Members) ?? t.GetField(name, Members);
+                if (m != null && m.GetCustomAttribute<OutletAttribute>() != null)
+                    return m;
+            }
+            return null;
+        }
+
+        /// <summary>Fills the owner's empty outlets; returns the objects created.</summary>
+        public static List<object> FillOutlets(object owner)
+        {
+            var created = new List<object>();
+            lock (owners)
+                owners.Add(new WeakReference(owner));
             for (Type t = owner.GetType(); t != null && t != typeof(object); t = t.BaseType)
             {
                 foreach (PropertyInfo p in t.GetProperties(Members))
@@ -24,7 +52,10 @@ namespace Foundation
                         continue;
                     object value = Create(p.PropertyType);
                     if (value != null)
+                    {
                         p.SetValue(owner, value);
+                        created.Add(value);
+                    }
                 }
                 foreach (FieldInfo f in t.GetFields(Members))
                 {
@@ -32,9 +63,13 @@ namespace Foundation
                         continue;
                     object value = Create(f.FieldType);
                     if (value != null)
+                    {
                         f.SetValue(owner, value);
+                        created.Add(value);
+                    }
                 }
             }
+            return created;
         }
 
         /// <summary>Creates an object as the NIB would: through its (IntPtr) constructor if it

@@ -382,6 +382,11 @@ namespace AppKit
         public NSView DocumentView { get; set; }
     }
 
+    public class NSScroller : NSControl
+    {
+        public float FloatValue { get; set; }
+    }
+
     public class NSScrollView : NSView
     {
         readonly NSClipView contentView = new NSClipView();
@@ -391,6 +396,7 @@ namespace AppKit
         public NSScrollView(CGRect frameRect) : base(frameRect) { }
 
         public NSClipView ContentView => contentView;
+        public NSScroller VerticalScroller { get; set; } = new NSScroller();
         public CGSize ContentSize => Frame.Size;
         public bool HasVerticalScroller { get; set; }
         public bool HasHorizontalScroller { get; set; }

@@ -36,7 +36,6 @@ namespace AppKit
         public NSApplicationDelegate(IntPtr handle) : base(handle) { }
 
         public virtual void DidFinishLaunching(NSNotification notification) { }
-        public virtual void WillTerminate(NSNotification notification) { }
 
         public virtual NSApplicationTerminateReply ApplicationShouldTerminate(NSApplication sender)
         {
@@ -101,17 +100,18 @@ namespace AppKit
 
         public NSApplicationDelegate Delegate { get; set; }
         public NSMenu MainMenu { get; set; } = new NSMenu();
-        public NSWindow MainWindow { get; internal set; }
-        public NSWindow KeyWindow { get; internal set; }
+        public NSWindow MainWindow { get; private set; }
+        public NSWindow KeyWindow { get; private set; }
         public NSWindow ModalWindow => modals.Count > 0 ? modals.Peek().Window : null;
-        public NSWindow[] Windows => windows.ToArray();
 
-        internal void WindowShown(NSWindow window)
+        /// <summary>A window shown becomes the key window and, unless it is a sheet or a modal
+        /// window or a panel, the main window.</summary>
+        internal void WindowShown(NSWindow window, bool mayBecomeMain)
         {
             if (!windows.Contains(window))
                 windows.Add(window);
             KeyWindow = window;
-            if (window.CanBecomeMainWindow)
+            if (mayBecomeMain && window.CanBecomeMainWindow)
                 MainWindow = window;
         }
 
@@ -347,7 +347,7 @@ namespace AppKit
         {
             var session = new ModalSession { Window = window };
             modals.Push(session);
-            window.MakeKeyAndOrderFront(this);
+            window.Show(false);
             try
             {
                 RunLoop(session);
@@ -370,30 +370,15 @@ namespace AppKit
                 modals.Peek().Code = code;
         }
 
-        public void AbortModal()
-        {
-            StopModalWithCode((nint)(long)NSRunResponse.Aborted);
-        }
-
         public void BeginSheet(NSWindow sheet, NSWindow docWindow)
         {
             sheet.SheetParent = docWindow;
-            sheet.MakeKeyAndOrderFront(this);
-        }
-
-        public void BeginSheet(NSWindow sheet, NSWindow docWindow, NSObject modalDelegate, ObjCRuntime.Selector didEndSelector, IntPtr contextInfo)
-        {
-            BeginSheet(sheet, docWindow);
+            sheet.Show(false);
         }
 
         public void EndSheet(NSWindow sheet)
         {
             sheet.SheetParent = null;
-        }
-
-        public void EndSheet(NSWindow sheet, nint returnCode)
-        {
-            EndSheet(sheet);
         }
 
         /// <summary>Asks the delegate; when it agrees, the run loop ends.</summary>

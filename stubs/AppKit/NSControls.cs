@@ -276,8 +276,6 @@ namespace AppKit
             selected = -1;
         }
 
-        public NSMenuItem ItemAtIndex(nint index) => menu.ItemAt(index);
-        public string ItemTitle(nint index) => menu.ItemAt(index)?.Title;
         public nint IndexOfItem(string title) => menu.IndexOf(menu.ItemWithTitle(title));
 
         public void SelectItem(nint index)
@@ -354,7 +352,6 @@ namespace AppKit
         public NSProgressIndicator() { }
         public NSProgressIndicator(IntPtr handle) : base(handle) { }
 
-        public double DoubleValue { get; set; }
         public bool UsesThreadedAnimation { get; set; }
         public bool Indeterminate { get; set; } = true;
         public bool IsAnimating { get; private set; }

@@ -29,12 +29,6 @@ namespace AppKit
             newItem.Menu = this;
         }
 
-        public void InsertItem(NSMenuItem newItem, nint index)
-        {
-            items.Insert((int)index, newItem);
-            newItem.Menu = this;
-        }
-
         public void RemoveItemAt(nint index)
         {
             items[(int)index].Menu = null;
@@ -64,11 +58,6 @@ namespace AppKit
             return items.Find(i => i.Title == title);
         }
 
-        public NSMenuItem ItemWithTag(nint tag)
-        {
-            return items.Find(i => i.Tag == tag);
-        }
-
         public nint IndexOf(NSMenuItem item)
         {
             return items.IndexOf(item);
@@ -87,35 +76,12 @@ namespace AppKit
             Title = title;
         }
 
-        public NSMenuItem(string title, EventHandler handler)
-        {
-            Title = title;
-            Activated += handler;
-        }
-
-        public NSMenuItem(string title, string charCode)
-        {
-            Title = title;
-            KeyEquivalent = charCode;
-        }
-
-        public NSMenuItem(string title, string charCode, EventHandler handler) : this(title, handler)
-        {
-            KeyEquivalent = charCode;
-        }
-
-        public static NSMenuItem SeparatorItem => new NSMenuItem { IsSeparatorItem = true };
-
         public string Title { get; set; } = "";
-        public string KeyEquivalent { get; set; } = "";
         public nint Tag { get; set; }
         public bool Enabled { get; set; } = true;
         public bool Hidden { get; set; }
         public NSCellStateValue State { get; set; }
-        public bool IsSeparatorItem { get; private set; }
-        public NSObject RepresentedObject { get; set; }
         public NSMenu Menu { get; internal set; }
-        public bool HasSubmenu => submenu != null;
 
         public NSMenu Submenu
         {
@@ -124,11 +90,5 @@ namespace AppKit
         }
 
         public event EventHandler Activated;
-
-        /// <summary>Performs the item, as a click on it would.</summary>
-        public void PerformActivate()
-        {
-            Activated?.Invoke(this, EventArgs.Empty);
-        }
     }
 }

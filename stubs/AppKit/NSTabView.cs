@@ -14,7 +14,6 @@ namespace AppKit
 
         public string Label { get; set; } = "";
         public NSView View { get; set; }
-        public NSTabView TabView { get; internal set; }
     }
 
     public class NSTabView : NSView
@@ -31,7 +30,6 @@ namespace AppKit
         public void Add(NSTabViewItem tabViewItem)
         {
             items.Add(tabViewItem);
-            tabViewItem.TabView = this;
             if (Selected == null)
                 Selected = tabViewItem;
         }
@@ -42,7 +40,6 @@ namespace AppKit
             if (i < 0)
                 return;
             items.RemoveAt(i);
-            tabViewItem.TabView = null;
             if (Selected == tabViewItem)
                 Selected = items.Count > 0 ? items[Math.Min(i, items.Count - 1)] : null;
         }

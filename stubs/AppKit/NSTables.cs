@@ -112,11 +112,6 @@ namespace AppKit
             return row >= 0 && row < Rows.Count ? Rows[(int)row] : null;
         }
 
-        public nint RowForItem(NSObject item)
-        {
-            return Rows.IndexOf(item);
-        }
-
         public void ExpandItem(NSObject item)
         {
             if (item == null || expanded.Contains(item) || DataSource == null || !DataSource.ItemExpandable(this, item))

@@ -35,7 +35,6 @@ namespace AppKit
 
         public bool Hidden { get; set; }
         public bool NeedsDisplay { get; set; }
-        public virtual bool IsFlipped => false;
         public NSView Superview { get; private set; }
         public NSView[] Subviews => subviews.ToArray();
         public nint Tag { get; set; }

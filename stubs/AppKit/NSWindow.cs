@@ -15,7 +15,6 @@ namespace AppKit
         public NSResponder(IntPtr handle) : base(handle) { }
         public NSResponder(NSCoder coder) : base(coder) { }
 
-        public virtual NSResponder NextResponder { get; set; }
         public virtual bool BecomeFirstResponder() => true;
         public virtual bool ResignFirstResponder() => true;
     }
@@ -28,20 +27,11 @@ namespace AppKit
         public NSWindow(IntPtr handle) : base(handle) { }
         public NSWindow(NSCoder coder) : base(coder) { }
 
-        public NSWindow(CGRect contentRect, NSWindowStyle aStyle, NSBackingStore bufferingType, bool deferCreation)
-        {
-            Frame = contentRect;
-            StyleMask = aStyle;
-        }
-
         public virtual string Title { get; set; } = "";
         public virtual CGRect Frame { get; set; }
-        public NSWindowStyle StyleMask { get; set; }
         public NSWindowController WindowController { get; set; }
         public NSObject Delegate { get; set; }
         public bool IsVisible { get; private set; }
-        public bool IsKeyWindow => NSApplication.SharedApplication.KeyWindow == this;
-        public bool IsMainWindow => NSApplication.SharedApplication.MainWindow == this;
         public NSWindow SheetParent { get; internal set; }
         public virtual bool CanBecomeMainWindow => true;
 
@@ -63,14 +53,13 @@ namespace AppKit
 
         public virtual void MakeKeyAndOrderFront(NSObject sender)
         {
-            IsVisible = true;
-            NSApplication.SharedApplication.WindowShown(this);
+            Show(true);
         }
 
-        public virtual void OrderFront(NSObject sender)
+        internal void Show(bool mayBecomeMain)
         {
             IsVisible = true;
-            NSApplication.SharedApplication.WindowShown(this);
+            NSApplication.SharedApplication.WindowShown(this, mayBecomeMain);
         }
 
         public virtual void OrderOut(NSObject sender)
@@ -85,11 +74,6 @@ namespace AppKit
             NSApplication.SharedApplication.WindowClosed(this);
         }
 
-        public virtual void PerformClose(NSObject sender)
-        {
-            Close();
-        }
-
         public void Center() { }
 
         public bool ViewsNeedDisplay { get; set; }
@@ -101,23 +85,6 @@ namespace AppKit
             Frame = frameRect;
         }
 
-    }
-
-    [Flags]
-    public enum NSWindowStyle : ulong
-    {
-        Borderless = 0,
-        Titled = 1,
-        Closable = 2,
-        Miniaturizable = 4,
-        Resizable = 8
-    }
-
-    public enum NSBackingStore : ulong
-    {
-        Retained = 0,
-        Nonretained = 1,
-        Buffered = 2
     }
 
     public class NSPanel : NSWindow
@@ -151,9 +118,6 @@ namespace AppKit
         {
             Window = window;
         }
-
-        public string WindowNibName => nibName;
-        public bool IsWindowLoaded => window != null;
 
         public virtual NSWindow Window
         {

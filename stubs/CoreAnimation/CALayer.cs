@@ -54,7 +54,5 @@ namespace CoreAnimation
     {
         public static readonly string Forwards = "forwards";
         public static readonly string Backwards = "backwards";
-        public static readonly string Both = "both";
-        public static readonly string Removed = "removed";
     }
 }

@@ -59,7 +59,6 @@ namespace CoreGraphics
         }
 
         public nfloat[] Components { get; private set; }
-        public nfloat Alpha => Components[Components.Length - 1];
         public override string ToString() => "CGColor(" + string.Join(" ", Components) + ")";
     }
 

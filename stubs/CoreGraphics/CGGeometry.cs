@@ -59,30 +59,6 @@ namespace CoreGraphics
         public nfloat Y { get => Location.Y; set => Location = new CGPoint(X, value); }
         public nfloat Width { get => Size.Width; set => Size = new CGSize(value, Height); }
         public nfloat Height { get => Size.Height; set => Size = new CGSize(Width, value); }
-        public nfloat Left => X;
-        public nfloat Top => Y;
-        public nfloat Right => X + Width;
-        public nfloat Bottom => Y + Height;
-        public nfloat GetMinX() => X;
-        public nfloat GetMinY() => Y;
-        public nfloat GetMaxX() => X + Width;
-        public nfloat GetMaxY() => Y + Height;
-        public nfloat GetMidX() => X + Width / 2;
-        public nfloat GetMidY() => Y + Height / 2;
-        public bool IsEmpty => Width <= 0 || Height <= 0;
-
-        public bool Contains(CGPoint p) => p.X >= X && p.X < X + Width && p.Y >= Y && p.Y < Y + Height;
-
-        public bool IntersectsWith(CGRect r) => r.X < X + Width && X < r.X + r.Width && r.Y < Y + Height && Y < r.Y + r.Height;
-
-        public void Inflate(nfloat x, nfloat y)
-        {
-            Location = new CGPoint(X - x, Y - y);
-            Size = new CGSize(Width + 2 * x, Height + 2 * y);
-        }
-
-        public CGRect Inset(nfloat dx, nfloat dy) => new CGRect(X + dx, Y + dy, Width - 2 * dx, Height - 2 * dy);
-
         public static bool operator ==(CGRect a, CGRect b) => a.Location == b.Location && a.Size == b.Size;
         public static bool operator !=(CGRect a, CGRect b) => !(a == b);
         public bool Equals(CGRect other) => this == other;

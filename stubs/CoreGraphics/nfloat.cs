@@ -12,11 +12,6 @@ namespace System
         public nfloat(double value) { v = value; }
         public nfloat(float value) { v = value; }
 
-        public static readonly nfloat MaxValue = new nfloat(double.MaxValue);
-        public static readonly nfloat MinValue = new nfloat(double.MinValue);
-        public static readonly nfloat Epsilon = new nfloat(double.Epsilon);
-        public static readonly nfloat NaN = new nfloat(double.NaN);
-
         public static implicit operator nfloat(float value) => new nfloat(value);
         public static implicit operator nfloat(int value) => new nfloat(value);
         public static implicit operator nfloat(long value) => new nfloat(value);
@@ -44,9 +39,6 @@ namespace System
         public static bool operator <=(nfloat a, nfloat b) => a.v <= b.v;
         public static bool operator >=(nfloat a, nfloat b) => a.v >= b.v;
 
-        public static bool IsNaN(nfloat f) => double.IsNaN(f.v);
-        public static bool IsInfinity(nfloat f) => double.IsInfinity(f.v);
-
         public int CompareTo(object obj) => obj is nfloat f ? v.CompareTo(f.v) : 1;
         public int CompareTo(nfloat other) => v.CompareTo(other.v);
         public bool Equals(nfloat other) => v.Equals(other.v);
@@ -60,14 +52,5 @@ namespace System
     public static class NMath
     {
         public static readonly nfloat PI = (nfloat)Math.PI;
-        public static nfloat Abs(nfloat x) => (nfloat)Math.Abs((double)x);
-        public static nfloat Min(nfloat a, nfloat b) => (nfloat)Math.Min((double)a, (double)b);
-        public static nfloat Max(nfloat a, nfloat b) => (nfloat)Math.Max((double)a, (double)b);
-        public static nfloat Floor(nfloat x) => (nfloat)Math.Floor((double)x);
-        public static nfloat Ceiling(nfloat x) => (nfloat)Math.Ceiling((double)x);
-        public static nfloat Round(nfloat x) => (nfloat)Math.Round((double)x);
-        public static nfloat Sqrt(nfloat x) => (nfloat)Math.Sqrt((double)x);
-        public static nfloat Sin(nfloat x) => (nfloat)Math.Sin((double)x);
-        public static nfloat Cos(nfloat x) => (nfloat)Math.Cos((double)x);
     }
 }

@@ -35,29 +35,9 @@ namespace Foundation
         {
         }
 
-        public virtual string Description
-        {
-            get { return GetType().Name; }
-        }
-
-        public void InvokeOnMainThread(Action action)
-        {
-            action();
-        }
-
-        public void BeginInvokeOnMainThread(Action action)
-        {
-            action();
-        }
-
         public bool Equals(NSObject other)
         {
             return Equals((object)other);
-        }
-
-        public override string ToString()
-        {
-            return Description;
         }
 
         public void Dispose()
@@ -76,9 +56,7 @@ namespace Foundation
     {
         public RegisterAttribute() { }
         public RegisterAttribute(string name) { Name = name; }
-        public RegisterAttribute(string name, bool isWrapper) { Name = name; IsWrapper = isWrapper; }
         public string Name { get; set; }
-        public bool IsWrapper { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, AllowMultiple = true)]

@@ -30,10 +30,6 @@ namespace Foundation
         public static NSNumber FromFloat(float value) => new NSNumber(value);
         public static NSNumber FromInt32(int value) => new NSNumber(value);
 
-        public float FloatValue => (float)value;
-        public double DoubleValue => value;
-        public int Int32Value => (int)value;
-        public bool BoolValue => value != 0;
 
         public override string ToString() => value.ToString();
     }
@@ -110,12 +106,9 @@ namespace Foundation
         }
 
         public static NSUrl FromFilename(string path) => new NSUrl(path, true);
-        public static NSUrl CreateFileUrl(string path, bool isDir, NSUrl relativeToUrl) => new NSUrl(path, true);
 
         public string AbsoluteString { get; private set; }
         public string Path { get; private set; }
-        public bool IsFileUrl => Path != null;
-        public string LastPathComponent => Path != null ? System.IO.Path.GetFileName(Path) : AbsoluteString;
 
         public override string ToString() => AbsoluteString;
     }
@@ -127,21 +120,8 @@ namespace Foundation
         NSData(byte[] bytes) { this.bytes = bytes; }
 
         public static NSData FromString(string s) => new NSData(System.Text.Encoding.UTF8.GetBytes(s));
-        public static NSData FromFile(string path) => System.IO.File.Exists(path) ? new NSData(System.IO.File.ReadAllBytes(path)) : null;
-        public static NSData FromStream(System.IO.Stream stream)
-        {
-            var ms = new System.IO.MemoryStream();
-            stream.CopyTo(ms);
-            return new NSData(ms.ToArray());
-        }
 
         public nuint Length => (nuint)bytes.Length;
         public byte[] ToArray() => (byte[])bytes.Clone();
-        public System.IO.Stream AsStream() => new System.IO.MemoryStream(bytes, false);
-        public bool Save(string file, bool auxiliaryFile)
-        {
-            System.IO.File.WriteAllBytes(file, bytes);
-            return true;
-        }
     }
 }

@@ -3,7 +3,6 @@ using ZenleRex;
 using CoreGraphics;
 using BarCode;
 using ZenleRex.Graphics;
-using NativeDatabase;
 
 namespace A
 {

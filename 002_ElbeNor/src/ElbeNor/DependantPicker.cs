@@ -8,7 +8,6 @@ using Foundation;
 using CoreGraphics;
 
 using ZenleRex.TaxEngine;
-using TaxFormMacGraphics;
 
 namespace ElbeNor
 {

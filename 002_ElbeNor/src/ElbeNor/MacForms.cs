@@ -233,7 +233,7 @@ namespace ElbeNor {
 			{
 				EnableNext(this, !_isNewReturn);
 			}
-			var
+			string
 				string1 = EngineManager.GetString(global::A.WR.A(319), global::A.WR.A(224267)),
 				string2 = EngineManager.GetString(global::A.WR.A(1251), global::A.WR.A(27807)),
 				string3 = EngineManager.GetString(global::A.WR.A(1272), global::A.WR.A(224284)),

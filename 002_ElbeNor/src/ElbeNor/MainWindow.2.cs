@@ -1033,74 +1033,74 @@ namespace ElbeNor
 				// Index 0 is the first slip type in the list. The keys are not in step with the
 				// index: 0 uses a small key while 1 through 6 use a run of larger ones.
 				case 0:
-					ShowTslipForm(A.WR.A(1287));
+					ShowTslipForm(global::A.WR.A(1287));
 					break;
 				case 1:
-					ShowTslipForm(A.WR.A(8005));
+					ShowTslipForm(global::A.WR.A(8005));
 					break;
 				case 2:
-					ShowTslipForm(A.WR.A(8014));
+					ShowTslipForm(global::A.WR.A(8014));
 					break;
 				case 3:
-					ShowTslipForm(A.WR.A(8021));
+					ShowTslipForm(global::A.WR.A(8021));
 					break;
 				case 4:
-					ShowTslipForm(A.WR.A(8028));
+					ShowTslipForm(global::A.WR.A(8028));
 					break;
 				case 5:
-					ShowTslipForm(A.WR.A(8039));
+					ShowTslipForm(global::A.WR.A(8039));
 					break;
 				case 6:
-					ShowTslipForm(A.WR.A(8050));
+					ShowTslipForm(global::A.WR.A(8050));
 					break;
 				case 7:
 					// Indexes 7 to 9 use keys from a different range than the cases around them,
 					// so the key for a new slip cannot be inferred from its neighbours and has to
 					// be looked up where A.WR is defined.
-					ShowTslipForm(A.WR.A(27157));
+					ShowTslipForm(global::A.WR.A(27157));
 					break;
 				case 8:
-					ShowTslipForm(A.WR.A(27170));
+					ShowTslipForm(global::A.WR.A(27170));
 					break;
 				case 9:
-					ShowTslipForm(A.WR.A(26608));
+					ShowTslipForm(global::A.WR.A(26608));
 					break;
 				case 10:
 					// Index 10 goes back to a small key like index 0, and index 13 does the same;
 					// the key range tells nothing about where the slip sits in the list.
-					ShowTslipForm(A.WR.A(1305));
+					ShowTslipForm(global::A.WR.A(1305));
 					break;
 				case 11:
-					ShowTslipForm(A.WR.A(8104));
+					ShowTslipForm(global::A.WR.A(8104));
 					break;
 				case 12:
-					ShowTslipForm(A.WR.A(8115));
+					ShowTslipForm(global::A.WR.A(8115));
 					break;
 				case 13:
-					ShowTslipForm(A.WR.A(1323));
+					ShowTslipForm(global::A.WR.A(1323));
 					break;
 				case 14:
-					ShowTslipForm(A.WR.A(8126));
+					ShowTslipForm(global::A.WR.A(8126));
 					break;
 				case 15:
-					ShowTslipForm(A.WR.A(8131));
+					ShowTslipForm(global::A.WR.A(8131));
 					break;
 				case 16:
-					ShowTslipForm(A.WR.A(8142));
+					ShowTslipForm(global::A.WR.A(8142));
 					break;
 				// Case 18 is written before case 17. A C# switch matches by value and not by
 				// position, so index 18 still goes to its own key and index 17 still reaches the
 				// case below.
 				case 18:
-					ShowTslipForm(A.WR.A(8160));
+					ShowTslipForm(global::A.WR.A(8160));
 					break;
 				// Index 17 is handled here, after 18; moving these two cases around does not
 				// change which form either index opens.
 				case 17:
-					ShowTslipForm(A.WR.A(8149));
+					ShowTslipForm(global::A.WR.A(8149));
 					break;
 				case 19:
-					ShowTslipForm(A.WR.A(8171));
+					ShowTslipForm(global::A.WR.A(8171));
 					break;
 			}
 		}

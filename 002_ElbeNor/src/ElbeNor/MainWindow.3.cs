@@ -352,11 +352,11 @@ namespace ElbeNor
 			switch(frm.Type){
 				case FormType.FEDERAL:
 					_mainTabGroup.Select(_fedTabView);
-                    Z.SelectForm(frm.FormName);
+                    Z.SelectPage(frm.FormName);
                     break;
 				case FormType.PROVINCIAL:
 					_mainTabGroup.Select(_provTabView);
-					P.SelectForm(frm.FormName);
+					P.SelectPage(frm.FormName);
 					break;
 				case FormType.TSLIP:
 					_mainTabGroup.Select(_tslipTabView);

@@ -5,9 +5,7 @@ using ObjCRuntime;
 using ZenleRex;
 using ZenleRex.Forms;
 using ZenleRex.Graphics;
-using ZenleRex.Reports;
 using ZenleRex.TaxEngine;
-using ZenleRex.Utility;
 using static A.WR;
 
 namespace ElbeNor

@@ -104,11 +104,11 @@ namespace ElbeNor
 
 			// The date of death may fall anywhere from 2022 to 2024, while the change date is
 			// limited to 2023.
-			dateOfDeath.MinDate = TaxFormMacGraphics.Utilities.DateTimeToNSDate (2022, 1, 1);
-			dateOfDeath.MaxDate = TaxFormMacGraphics.Utilities.DateTimeToNSDate (2024, 12, 31);
+			dateOfDeath.MinDate = Utilities.DateTimeToNSDate (2022, 1, 1);
+			dateOfDeath.MaxDate = Utilities.DateTimeToNSDate (2024, 12, 31);
 
-			dateOfChange.MinDate = TaxFormMacGraphics.Utilities.DateTimeToNSDate (2023, 1, 1);
-			dateOfChange.MaxDate = TaxFormMacGraphics.Utilities.DateTimeToNSDate (2023, 12, 31);
+			dateOfChange.MinDate = Utilities.DateTimeToNSDate (2023, 1, 1);
+			dateOfChange.MaxDate = Utilities.DateTimeToNSDate (2023, 12, 31);
 
 			// MStatus must be set before the nib loads, because AwakeFromNib runs this method
 			// once; 'W' shows the widowed view, any other value shows the status change view.
@@ -129,7 +129,7 @@ namespace ElbeNor
 						m = Convert.ToInt32 (data.Substring (4, 2));
 						d = Convert.ToInt32 (data.Substring (6, 2));
 						y = Convert.ToInt32 (data.Substring (0, 4));
-						dateOfDeath.DateValue = (TaxFormMacGraphics.Utilities.DateTimeToNSDate (y, m, d));
+						dateOfDeath.DateValue = (Utilities.DateTimeToNSDate (y, m, d));
 
 						//set the check for childcare
 						if (HasChildCareExp) {
@@ -153,7 +153,7 @@ namespace ElbeNor
 					m = Convert.ToInt32 (data.Substring (4, 2));
 					d = Convert.ToInt32 (data.Substring (6, 2));
 					y = Convert.ToInt32 (data.Substring (0, 4));
-					dateConfirm.DateValue = (TaxFormMacGraphics.Utilities.DateTimeToNSDate (y, m, d));
+					dateConfirm.DateValue = (Utilities.DateTimeToNSDate (y, m, d));
 
 					//The marital status changed - on t1 form
 					checkBoxMaritalChanged.State = NSCellStateValue.On;
@@ -266,12 +266,12 @@ namespace ElbeNor
 				//deceased date if it is before the exception date
 				if (checkBoxWidow.State == NSCellStateValue.On) {
 					//Set the deceased date for the widow(ed)
-					DateTime deceasedDate = DateTime.SpecifyKind (TaxFormMacGraphics.Utilities.NsDateToDateTime (dateOfDeath.DateValue), DateTimeKind.Unspecified);  //We set the time and kind according to the property
+					DateTime deceasedDate = DateTime.SpecifyKind (Utilities.NsDateToDateTime (dateOfDeath.DateValue), DateTimeKind.Unspecified);  //We set the time and kind according to the property
 
 					//Be sure the event_date is set properly
 					tm.SetData (TaxConstants.ComputerInstructionsSegmentName,
 						TaxConstants.ElementChildCareException,
-						dateOfDeath.DateValue.Compare (TaxFormMacGraphics.Utilities.DateTimeToNSDate (2023, 6, 30)) == NSComparisonResult.Ascending ? TaxConstants.LogicalTrue : TaxConstants.LogicalFalse);
+						dateOfDeath.DateValue.Compare (Utilities.DateTimeToNSDate (2023, 6, 30)) == NSComparisonResult.Ascending ? TaxConstants.LogicalTrue : TaxConstants.LogicalFalse);
 
 					var fillIn = true;
 
@@ -304,7 +304,7 @@ namespace ElbeNor
 				if (checkBoxMaritalChanged.State == NSCellStateValue.On) {
 					// The kind is set to Unspecified so the stored date carries no time zone
 					// meaning.
-					DateTime dc = DateTime.SpecifyKind (TaxFormMacGraphics.Utilities.NsDateToDateTime (dateOfChange.DateValue), DateTimeKind.Unspecified);
+					DateTime dc = DateTime.SpecifyKind (Utilities.NsDateToDateTime (dateOfChange.DateValue), DateTimeKind.Unspecified);
 
 					if (_mStatus == 'M') {   //married
 						tm.SetData (TaxConstants.ComputerInstructionsSegmentName, TaxConstants.ElementMaritalChangedMismatch, TaxConstants.LogicalFalse);

@@ -4,7 +4,7 @@ using Foundation;
 using AppKit;
 
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ElbeNor
 {

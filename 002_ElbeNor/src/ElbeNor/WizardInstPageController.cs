@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.UI;
-using ZenleRexUI.Helper;
 using AppKit;
 using Foundation;
 using WebKit;

@@ -7,7 +7,6 @@ using AppKit;
 using ObjCRuntime;
 
 using ZenleRex.TaxEngine;
-using ZenleRexFormMac;
 
 namespace ElbeNor
 {

@@ -1,9 +1,8 @@
 using ZenleRex;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 using System;
 using System.Data;
-using TaxForm.Forms_ON.MaintenanceForms;
 
 namespace ZenleRex
 {

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using ZenleRex;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace MacZenleRex.MacVersion
 {

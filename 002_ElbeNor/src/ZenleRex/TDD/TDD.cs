@@ -5,7 +5,6 @@ using System.Net;
 
 using Xamarin.Essentials;
 
-using NativeDatabase;
 using ZenleRex.TaxEngine;
 
 #pragma warning disable 219

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.Model;
 using ZenleRex.TDD.Schema;
-using ZenleRex.Forms.Data;
 
 namespace ZenleRex.TDD
 {

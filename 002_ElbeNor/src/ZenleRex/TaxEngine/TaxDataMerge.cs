@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Text;
 using ZenleRex.TDD;
-using ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 using ZenleRex.TDD.Schema.TDDDataRep;
 namespace ZenleRex.TaxEngine
 {

@@ -1,0 +1,12 @@
+namespace ElbeNor
+{
+    /// <summary>
+    /// Group of a form in the forms explorer.
+    /// </summary>
+    public enum FormType
+    {
+        FEDERAL,
+        PROVINCIAL,
+        TSLIP
+    }
+}

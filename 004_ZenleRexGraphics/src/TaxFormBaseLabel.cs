@@ -2,8 +2,6 @@ using System;
 using AppKit;
 using Foundation;
 using ZenleRex.TaxEngine;
-using ZenleRex.Local;
-using ZenleRex.Data;
 using CoreGraphics;
 using ObjCRuntime;
 using ST_FLOAT = System.Single;

@@ -51,8 +51,8 @@ namespace ZenleRex.Graphics {
 		}
 
 		public override string ComponentName {
-			get { return componentName; }
-			set { componentName = value; }
+			get { return _strComponentName; }
+			set { _strComponentName = value; }
 		}
 		
 		

@@ -65,11 +65,12 @@ namespace ZenleRex.Graphics
 		}
 
 		/// <summary>
-		/// BinaryWriter length-prefixes strings, which is the form ReadString expects.
+		/// BinaryWriter length-prefixes strings, which is the form ReadString expects. A string
+		/// never set is saved as an empty one.
 		/// </summary>
 		public override void Write(string name, string val)
 		{
-			outFile.Write(val);	
+			outFile.Write(val ?? "");	
 		}
 		
 		public override void Write(string name, float val)

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 
 using STPointStruct = System.Drawing.Point;
-using STPoint = System.Drawing.PointF;
-using STSize = System.Drawing.SizeF;
 using STRect = System.Drawing.RectangleF;
 
 using ZenleRex.TaxEngine;

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using STPointStruct = System.Drawing.Point;
-using STPoint = System.Drawing.PointF;
-using STSize = System.Drawing.SizeF;
 using STRect = System.Drawing.RectangleF;
 
 using ZenleRex.TaxEngine;
@@ -69,7 +67,7 @@ namespace ZenleRex.Graphics
         abstract public void PlusY(float dlt);
         abstract public void MinusY(float dlt);
         abstract public bool Within(STPointStruct pt1, STPointStruct pt2);
-        abstract public TaxFormComponent Clone(STPoint pt1);
+        abstract public TaxFormComponent Clone(STPointF pt1);
         abstract public void Draw(TaxFormDrawContext drwCtx);
         virtual public void Draw(TaxFormDrawContext drwCtx, int x_off, int y_off)
         {
@@ -198,9 +196,9 @@ namespace ZenleRex.Graphics
         public Byte GetId()
         {
             Byte ret;
-            // ToString gives the full type name unless a subclass overrides it. An overridden name
-            // or an unlisted type reaches the default and throws.
-            String tp = this.ToString();
+            // Matched on the full type name, since most subclasses override ToString. An unlisted
+            // type reaches the default and throws.
+            String tp = this.GetType().FullName;
             switch (tp)
             {
                 case "ZenleRex.Graphics.TaxFormLine":

@@ -7,8 +7,6 @@ using CoreAnimation;
 using ZenleRex.TaxEngine;
 
 using STPointStruct = System.Drawing.Point;
-using STPoint = System.Drawing.PointF;
-using STSize = System.Drawing.SizeF;
 
 
 using STRect = System.Drawing.RectangleF;

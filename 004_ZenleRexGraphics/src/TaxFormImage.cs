@@ -11,8 +11,6 @@ using CoreAnimation;
 using ZenleRex.TaxEngine;
 
 using STPointStruct = System.Drawing.Point;
-using STPoint = System.Drawing.PointF;
-using STSize = System.Drawing.SizeF;
 using STRect = System.Drawing.RectangleF;
 
 using System.Collections.Generic;

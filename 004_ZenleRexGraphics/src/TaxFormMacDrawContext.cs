@@ -25,6 +25,11 @@ namespace ZenleRex.Graphics
         internal static NSColor _lightBlueNSColor = NSColor.FromDeviceRgba(.50980395F, .78431374F, 1.0F, 1.0F);
         internal static NSColor _blueNSColor = NSColor.FromDeviceRgba(.21568628F, .39215687F, 1.0F, 1.0F);
         public static CoreGraphics.CGColor _inputColor = new CoreGraphics.CGColor(CGColorSpace.CreateDeviceRGB(), new nfloat[] { 1.0F, .96862745F, .5294118F, 1F });
+        // Text of read-only fields, and of fields linked to another form (light blue when empty).
+        public static NSColor gray = NSColor.Gray;
+        internal static NSColor _linkedColor = _blueNSColor;
+        internal static NSColor _linkedGray = _lightBlueNSColor;
+        public static NSColor InputNSColor { get { return _inputNSColor; } }
         /// <summary>
         /// Both static fields are filled once, when the type is first used. Each getter builds a
         /// new Hashtable on every call, so these fields are the only shared copies.

@@ -18,6 +18,8 @@ namespace ZenleRex.Graphics
 	public class TaxFormPage : NSView
 	{
     public static int FormsRefreshOption = 1;
+    // The FormsRefreshOption values: 2 rereads on every screen draw and reloads every canvas.
+    public static class RefreshPolicy { public const int AlwaysRefreshAndChangeActivePageOnRun = 2; }
     public static bool IsPrinting = false;
 
     TaxComponentWinCollection _taxFormWinCollection;
@@ -62,7 +64,7 @@ namespace ZenleRex.Graphics
         }
         catch(Exception)
         {
-            taxEngine.ReportError1(TaxEngineSeverity.Error, TaxEngine.MSGID.FILENOTEXIST, fileName);
+            taxEngine.ReportError1(TaxEngineSeverity.ERROR, TaxEngine.MSGID.FILE_NOT_FOUND, fileName);
         }
     }
 
@@ -97,7 +99,7 @@ namespace ZenleRex.Graphics
 			}
 			catch(Exception)
 			{
-				taxEngine.ReportError1(TaxEngineSeverity.Error, TaxEngine.MSGID.FILENOTEXIST, fileName);
+				taxEngine.ReportError1(TaxEngineSeverity.ERROR, TaxEngine.MSGID.FILE_NOT_FOUND, fileName);
 				 return;
 			}			
 

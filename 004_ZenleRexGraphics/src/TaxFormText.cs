@@ -21,7 +21,7 @@ namespace ZenleRex.Graphics
 			this.justification = 0;
 			this.isItalic = false;
 			this.isBold     = false;
-			this._valLanguage = TaxFormLanguage.LG_Default;
+			this._valLanguage = (int)TaxFormLanguage.LG_Default;
 			_isLanguageAware = false ;
 			_focusUp = false;
 			internalChgn = false;
@@ -36,7 +36,7 @@ namespace ZenleRex.Graphics
 			this.justification = 0;
 			this.isItalic = false;
 			this.isBold     = false;
-			this._valLanguage = TaxFormLanguage.LG_Default;
+			this._valLanguage = (int)TaxFormLanguage.LG_Default;
 			internalChgn = false;
 			_focusUp     = false;
 			_isLanguageAware = false ;

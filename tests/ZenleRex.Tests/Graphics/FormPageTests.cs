@@ -1,0 +1,85 @@
+using System.Data;
+using System.IO;
+using System.Linq;
+using AppKit;
+using CoreGraphics;
+using Xunit;
+using ZenleRex.Graphics;
+using ZenleRex.TaxEngine;
+using STPoint = System.Drawing.Point;
+
+namespace ZenleRex.Tests.Graphics
+{
+	public class FormPageTests
+	{
+		/// <summary>
+		/// Prints a form page as the print view does: PrePrint, then Print.
+		/// </summary>
+		private class PrintView : NSView
+		{
+			private readonly TaxFormPage page;
+
+			public PrintView(TaxFormPage page)
+			{
+				this.page = page;
+			}
+
+			public override void DrawRect(CGRect dirtyRect)
+			{
+				page.PrePrint();
+				page.Print();
+			}
+		}
+
+		[Fact]
+		public void SavedPageLoadsShowsEngineValuesAndDraws()
+		{
+			TaxDataRep rep = new TaxDataRep();
+			DataTable table = new DataTable("PageTest");
+			table.Columns.Add("Name", typeof(string));
+			table.Columns.Add("Line150", typeof(decimal));
+			rep.Tables.Add(table);
+			TaxEngineManager engine = new TaxEngineManager(rep);
+			engine.IsOpen = true;
+			TaxApplication.CurrentEngineManager = engine;
+
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 850, 1100);
+			TaxFormText name = new TaxFormText(new STPoint(100, 100), new STPoint(300, 100), "name", false);
+			name.ComponentName = "name";
+			name.TableName = "PageTest";
+			name.ColumnName = "Name";
+			name.ComponentFieldType = FieldType.InputOnly;
+			layout.Add(name);
+			TaxFormInputLine amount = new TaxFormInputLine();
+			amount.TableName = "PageTest";
+			amount.ColumnName = "Line150";
+			amount.ComponentFieldType = FieldType.Computed;
+			amount.PlusX(500);
+			amount.PlusY(200);
+			layout.Add(amount);
+			string file = Path.GetTempFileName();
+			layout.Save(file);
+
+			TaxFormPage page = new TaxFormPage(engine, 0, 850, 1100, 0f, file, true);
+			File.Delete(file);
+			engine.SetData("PageTest", "Name", "Jane Roe");
+			engine.SetData("PageTest", "Line150", 1234.5);
+			page.Reload();
+
+			Assert.Equal("Jane Roe", page.Subviews.OfType<CustomTextField>().Single().StringValue);
+			Assert.Equal("1234.50 ", page.Subviews.OfType<NSMatrix>().Single().Cells[0].StringValue);
+
+			CGContext screen = new CGContext();
+			NSGraphicsContext.CurrentContext = NSGraphicsContext.FromCGContext(screen, false);
+			page.DrawRect(page.Bounds);
+			// The input field's background: origin (100,100), height 13, on a 1100-high page.
+			Assert.Contains("FillRect(" + new CGRect(100, 980, 198, 24) + ")", screen.Calls);
+
+			NSPrintOperation print = NSPrintOperation.FromView(new PrintView(page));
+			print.RunOperation();
+			string[] printed = print.Context.GraphicsPort.Calls.Where(c => c.StartsWith("DrawString(")).ToArray();
+			Assert.Contains(printed, c => c.StartsWith("DrawString(Jane Roe,"));
+			Assert.Contains(printed, c => c.StartsWith("DrawString(1234.50 ,"));
+		}
+	}
+}

@@ -119,15 +119,13 @@ namespace ElbeNor
         public void OpenReturn()
         {
             NSOpenPanel panel = NSOpenPanel.OpenPanel;
-            panel.CanChooseFiles = true;
-            panel.CanChooseDirectories = false;
             panel.AllowsMultipleSelection = false;
             panel.AllowedFileTypes = new string[] { ReturnFileExtension };
-            if (panel.RunModal() != 1 || panel.Urls.Length == 0)
+            if (panel.RunModal() != 1 || panel.Url == null)
             {
                 return;
             }
-            this.OpenRecentReturn(panel.Urls[0].Path);
+            this.OpenRecentReturn(panel.Url.Path);
         }
 
         /// <summary>
@@ -205,7 +203,7 @@ namespace ElbeNor
         /// </summary>
         bool AskToSave()
         {
-            if (NG == null || !NG.Modified)
+            if (NG == null || !TaxApplication.Modified)
             {
                 return true;
             }

@@ -101,7 +101,7 @@ namespace ElbeNor
 		AppKit.NSTabViewItem _fedTabView { get; set; }
 
 		[Foundation.Outlet]
-		AppKit.NSSplitView _fedTslipSplitView { get; set; }
+		AppKit.NSView _fedTslipSplitView { get; set; }
 
 		[Foundation.Outlet]
 		AppKit.NSTabViewItem _fedTslipTab { get; set; }
@@ -110,10 +110,10 @@ namespace ElbeNor
 		AppKit.NSView _fedTslipView { get; set; }
 
 		[Foundation.Outlet]
-		AppKit.NSSplitView _formsListSplitView { get; set; }
+		AppKit.NSView _formsListSplitView { get; set; }
 
 		[Foundation.Outlet]
-		AppKit.NSSplitView _formsSplitView { get; set; }
+		AppKit.NSView _formsSplitView { get; set; }
 
 		[Foundation.Outlet]
 		AppKit.NSView _formsView { get; set; }
@@ -128,7 +128,7 @@ namespace ElbeNor
 		AppKit.NSButton _importBnt { get; set; }
 
 		[Foundation.Outlet]
-		AppKit.NSSplitView _infoSplitView { get; set; }
+		AppKit.NSView _infoSplitView { get; set; }
 
 		[Foundation.Outlet]
 		AppKit.NSTextField _invActivateEmail { get; set; }
@@ -200,10 +200,10 @@ namespace ElbeNor
 		AppKit.NSPopUpButton _qcReleveList { get; set; }
 
 		[Foundation.Outlet]
-		AppKit.NSSplitView _qcReleveListSplitView { get; set; }
+		AppKit.NSView _qcReleveListSplitView { get; set; }
 
 		[Foundation.Outlet]
-		AppKit.NSSplitView _qcReleveSplitView { get; set; }
+		AppKit.NSView _qcReleveSplitView { get; set; }
 
 		[Foundation.Outlet]
 		AppKit.NSView _qcReleveView { get; set; }
@@ -245,7 +245,7 @@ namespace ElbeNor
 		AppKit.NSButton _return4Bnt { get; set; }
 
 		[Foundation.Outlet]
-		AppKit.NSSplitView _returnsSplitView { get; set; }
+		AppKit.NSView _returnsSplitView { get; set; }
 
 		[Foundation.Outlet]
 		AppKit.NSTextField _sofActivationKey { get; set; }
@@ -275,7 +275,7 @@ namespace ElbeNor
 		AppKit.NSProgressIndicator _spinnerR { get; set; }
 
 		[Foundation.Outlet]
-		AppKit.NSSplitView _summarySplitView { get; set; }
+		AppKit.NSView _summarySplitView { get; set; }
 
 		[Foundation.Outlet]
 		AppKit.NSButton _t10SlipBnt { get; set; }

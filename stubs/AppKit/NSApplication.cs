@@ -2,7 +2,8 @@
 // Events are lines on standard input, each an action selector and an optional tag
 // ("MenuFile: 0"), sent to the first of the modal window's controller (or the modal window),
 // the main window (and its controller) and the application delegate that has a method
-// marked [Action]/[Export] with that selector. A line "outlet = value" is what the user
+// marked [Action]/[Export] with that selector (else the other objects loaded from a NIB,
+// latest first, as a control's action goes to its NIB's owner). A line "outlet = value" is what the user
 // enters into a control: the control in the outlet of that name (of the same targets, then
 // of the other objects loaded from a NIB, latest first) takes the value as typed, chosen or
 // clicked. Panels and alerts read their answers from the same input, so that a run can be
@@ -199,10 +200,12 @@ namespace AppKit
             }
         }
 
-        /// <summary>Sends an action to the first target that has it; false if none has.</summary>
+        /// <summary>Sends an action to the first target that has it (then, as a control in a
+        /// NIB sends its action to the NIB's owner, to the other objects loaded from a NIB,
+        /// latest first); false if none has.</summary>
         public bool SendAction(string selector, int tag)
         {
-            foreach (object target in Targets())
+            foreach (object target in Targets().Concat(Nib.Owners()).Distinct())
             {
                 MethodInfo m = FindAction(target.GetType(), selector);
                 if (m == null)

@@ -397,6 +397,7 @@ namespace AppKit
         public CGSize ContentSize => Frame.Size;
         public bool HasVerticalScroller { get; set; }
         public bool HasHorizontalScroller { get; set; }
+        public bool AutohidesScrollers { get; set; }
 
         public NSView DocumentView
         {

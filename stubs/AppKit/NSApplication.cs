@@ -58,15 +58,18 @@ namespace AppKit
     /// <summary>The one reader of standard input shared by the run loop and the panels.</summary>
     internal static class ScriptInput
     {
-        public static bool Ended { get; private set; }
+        static System.IO.TextReader ended;
 
+        /// <summary>The next line; null at the end of input (which stays ended until the input
+        /// is replaced, as by Console.SetIn).</summary>
         public static string ReadLine()
         {
-            if (Ended)
+            System.IO.TextReader input = Console.In;
+            if (input == ended)
                 return null;
-            string line = Console.In.ReadLine();
+            string line = input.ReadLine();
             if (line == null)
-                Ended = true;
+                ended = input;
             return line;
         }
     }
@@ -74,6 +77,7 @@ namespace AppKit
     public class NSApplication : NSResponder
     {
         static NSApplication shared;
+        static NSApplicationDelegate lastRunDelegate;
         readonly List<NSWindow> windows = new List<NSWindow>();
         readonly Stack<ModalSession> modals = new Stack<ModalSession>();
         bool terminated;
@@ -132,6 +136,13 @@ namespace AppKit
         public static void Main(string[] args)
         {
             NSApplication app = SharedApplication;
+            if (lastRunDelegate != null)
+            {
+                // A new run (as a test may start) begins with no windows and a new delegate,
+                // unless one was set for it.
+                shared = new NSApplication { MainMenu = app.MainMenu, Delegate = app.Delegate == lastRunDelegate ? null : app.Delegate };
+                app = shared;
+            }
             if (app.Delegate == null)
             {
                 Type type = DelegateType();
@@ -144,6 +155,7 @@ namespace AppKit
                     item.Submenu = new NSMenu();
                 app.Delegate.AwakeFromNib();
             }
+            lastRunDelegate = app.Delegate;
             app.Delegate.DidFinishLaunching(new NSNotification("NSApplicationDidFinishLaunchingNotification", app));
             foreach (string file in args ?? new string[0])
                 app.Delegate.OpenFile(app, file);

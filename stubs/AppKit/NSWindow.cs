@@ -109,16 +109,6 @@ namespace AppKit
             nibName = windowNibName;
         }
 
-        public NSWindowController(string windowNibName, NSObject owner)
-        {
-            nibName = windowNibName;
-        }
-
-        public NSWindowController(NSWindow window)
-        {
-            Window = window;
-        }
-
         public virtual NSWindow Window
         {
             get

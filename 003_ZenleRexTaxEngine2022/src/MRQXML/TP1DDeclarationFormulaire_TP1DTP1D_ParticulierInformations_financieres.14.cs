@@ -2,12 +2,6 @@ using System.Xml.Serialization;
 
 namespace ZenleRex.TaxEngine.MRQXML {
 
-/// <remarks/>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
-[System.SerializableAttribute()]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.revenuquebec.ca/T3")]
 public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
     
     /// <remarks/>

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -7,6 +8,7 @@ using Xunit;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
 using STPoint = System.Drawing.Point;
+using STPointF = System.Drawing.PointF;
 
 namespace ZenleRex.Tests.Graphics
 {
@@ -80,6 +82,75 @@ namespace ZenleRex.Tests.Graphics
 			string[] printed = print.Context.GraphicsPort.Calls.Where(c => c.StartsWith("DrawString(")).ToArray();
 			Assert.Contains(printed, c => c.StartsWith("DrawString(Jane Roe,"));
 			Assert.Contains(printed, c => c.StartsWith("DrawString(1234.50 ,"));
+		}
+			[Fact]
+		public void MissingFormFileIsReportedAndThePageDrawsNothing()
+		{
+			TaxEngineManager engine = new TaxEngineManager(new TaxDataRep());
+			TaxApplication.CurrentEngineManager = engine;
+			string file = Path.Combine(Path.GetTempPath(), "no-such-form.frm");
+
+			TaxFormPage page = new TaxFormPage(engine, 0, 850, 1100, 0f, file, true);
+
+			Assert.Contains(file, engine.Errors[0]);
+			CGContext screen = new CGContext();
+			NSGraphicsContext.CurrentContext = NSGraphicsContext.FromCGContext(screen, false);
+			page.DrawRect(page.Bounds);
+			Assert.Empty(screen.Calls);
+		}
+
+		[Fact]
+		public void GroupLoadsAfterItsMembersFromAFileNamedAsThePrintViewNamesIt()
+		{
+			TaxEngineManager engine = new TaxEngineManager(new TaxDataRep());
+			TaxApplication.CurrentEngineManager = engine;
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 1275, 1650);
+			layout.Add(new TaxFormLabel(new STPointF(40, 300), "Box 14", false, TaxFormLanguage.English));
+			layout.Add(new TaxFormRectangle(new STPoint(30, 290), new STPoint(400, 330), 1f));
+			TaxFormCRAPrintElm group = new TaxFormCRAPrintElm(layout);
+			group.TableName = "T4";
+			layout.Add(group);
+			string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			Directory.CreateDirectory(dir);
+			layout.Save(Path.Combine(dir, "slip.frm"));
+
+			TaxComponentCollection loaded = new TaxComponentWinCollection();
+			loaded.Initialize(dir + "\\slip", engine, 0);
+			Directory.Delete(dir, true);
+
+			Assert.Equal(3, loaded.Count);
+			TaxFormCRAPrintElm read = Assert.IsType<TaxFormCRAPrintElm>(loaded[2]);
+			Assert.Equal("T4", read.TableName);
+			Assert.Same(loaded[0], read.CompList[0]);
+			Assert.Same(loaded[1], read.CompList[1]);
+			Assert.True(loaded[0].HasParent);
+			Assert.Equal("Box 14", ((TaxFormLabel)loaded[0]).Label);
+			Assert.Equal(1650, loaded.WorldHeight);
+		}
+
+		[Fact]
+		public void PrintRaisesTheWatermarkOnlyWhenItIsNeeded()
+		{
+			TaxEngineManager engine = new TaxEngineManager(new TaxDataRep());
+			TaxApplication.CurrentEngineManager = engine;
+			TaxFormPage page = new TaxFormPage(engine, 0, 850, 1100, 0, new TaxComponentWinCollection(true, 850, 1100), true);
+			ArrayList marked = new ArrayList();
+			TaxComponentCollection.PrintWaterMarkEventHandler handler = ctx => marked.Add(ctx);
+			TaxComponentCollection.PrintWaterMark += handler;
+			try
+			{
+				NSPrintOperation.FromView(new PrintView(page)).RunOperation();
+				Assert.Empty(marked);
+
+				TaxComponentCollection.WaterMarkNeeded = true;
+				NSPrintOperation.FromView(new PrintView(page)).RunOperation();
+				Assert.Same(page._printCtxt, Assert.Single(marked));
+			}
+			finally
+			{
+				TaxComponentCollection.WaterMarkNeeded = false;
+				TaxComponentCollection.PrintWaterMark -= handler;
+			}
 		}
 	}
 }

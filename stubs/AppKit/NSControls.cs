@@ -276,8 +276,6 @@ namespace AppKit
             selected = -1;
         }
 
-        public NSMenuItem ItemAtIndex(nint index) => menu.ItemAt(index);
-        public string ItemTitle(nint index) => menu.ItemAt(index)?.Title;
         public nint IndexOfItem(string title) => menu.IndexOf(menu.ItemWithTitle(title));
 
         public void SelectItem(nint index)
@@ -354,7 +352,6 @@ namespace AppKit
         public NSProgressIndicator() { }
         public NSProgressIndicator(IntPtr handle) : base(handle) { }
 
-        public double DoubleValue { get; set; }
         public bool UsesThreadedAnimation { get; set; }
         public bool Indeterminate { get; set; } = true;
         public bool IsAnimating { get; private set; }
@@ -382,6 +379,11 @@ namespace AppKit
         public NSView DocumentView { get; set; }
     }
 
+    public class NSScroller : NSControl
+    {
+        public float FloatValue { get; set; }
+    }
+
     public class NSScrollView : NSView
     {
         readonly NSClipView contentView = new NSClipView();
@@ -391,6 +393,7 @@ namespace AppKit
         public NSScrollView(CGRect frameRect) : base(frameRect) { }
 
         public NSClipView ContentView => contentView;
+        public NSScroller VerticalScroller { get; set; } = new NSScroller();
         public CGSize ContentSize => Frame.Size;
         public bool HasVerticalScroller { get; set; }
         public bool HasHorizontalScroller { get; set; }

@@ -34,11 +34,6 @@ namespace AppKit
             SelectedRow = row;
         }
 
-        /// <summary>A double click on the selected row.</summary>
-        public void PerformDoubleClick()
-        {
-            DoubleClick?.Invoke(this, EventArgs.Empty);
-        }
     }
 
     public class NSOutlineViewDataSource : NSObject
@@ -115,11 +110,6 @@ namespace AppKit
         public NSObject ItemAtRow(nint row)
         {
             return row >= 0 && row < Rows.Count ? Rows[(int)row] : null;
-        }
-
-        public nint RowForItem(NSObject item)
-        {
-            return Rows.IndexOf(item);
         }
 
         public void ExpandItem(NSObject item)

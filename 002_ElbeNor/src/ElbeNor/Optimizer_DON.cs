@@ -13,14 +13,14 @@ namespace ElbeNor
 	#region OD - DON Optimizer
         UserSchedule9Row result;
         UserSchedule9Row spouseResult;
-        A.JA vDon;
+        MacZenleRex.MacVersion.DonationOptimizer vDon;
         DonOptimizerEvents vDonOptEvents;
 
         void InitDonation()
         {
             vDonOptEvents = new DonOptimizerEvents(this);
-            vDon = new A.JA(vDonOptEvents);
-            vDon.DA();
+            vDon = new MacZenleRex.MacVersion.DonationOptimizer(vDonOptEvents);
+            vDon.Initialize();
         }
 
         public void DonInitBefore()
@@ -29,10 +29,10 @@ namespace ElbeNor
                 return;
             // The rows are kept in fields because DonInitAfter reads the same rows to show the
             // after values.
-            result = vDon.K;
-            spouseResult = vDon.A;
-            dontextAvl1.StringValue = ConvertToString(vDon.Q);
-            dontextAvl2.StringValue = ConvertToString(vDon.D);
+            result = vDon.PrincipalSchedule9;
+            spouseResult = vDon.SpouseSchedule9;
+            dontextAvl1.StringValue = ConvertToString(vDon.PrincipalAvailable);
+            dontextAvl2.StringValue = ConvertToString(vDon.SpouseAvailable);
             dontextTrfB1.StringValue = ConvertToString(result.ToSp);
             dontextCarryB1.StringValue = ConvertToString(result.ToNextY);
             dontextClaimB1.StringValue = ConvertToString(result.Claim);
@@ -63,22 +63,22 @@ namespace ElbeNor
 
         public void DonRun()
         {
-            vDon.XA();
+            vDon.Optimize();
         }
 
         public void DonApplyResult()
         {
-            vDon.EA();
+            vDon.ApplyOptimized();
         }
 
         public void DonReset()
         {
-            vDon.PA();
+            vDon.RestoreOriginal();
         }
 
         public void DonAccept()
         {
-            vDon.ZA();
+            vDon.CommitOptimized();
         }
 		#endregion OD - DON Optimizer
     }

@@ -11,14 +11,14 @@ namespace ElbeNor
     public partial class Optimizer : AppKit.NSWindowController
     {
 	#region OD - Med Optimizer
-        A.KN vMed;
+        MacZenleRex.MacVersion.MedicalOptimizer vMed;
         MedOptimizerEvents vMedOptEvents;
 
         void InitMedical()
         {
             vMedOptEvents = new MedOptimizerEvents(this);
-            vMed = new A.KN(vMedOptEvents);
-            vMed.QA();
+            vMed = new MacZenleRex.MacVersion.MedicalOptimizer(vMedOptEvents);
+            vMed.Initialize();
         }
 
         public void MedInitBefore()
@@ -27,12 +27,12 @@ namespace ElbeNor
                 return;
             // Left blank when the optimizer was not created; this method runs from InitBefore,
             // which can be called again.
-            medtextAvl1.StringValue = ConvertToString(vMed.D);
-            medtextAvl2.StringValue = ConvertToString(vMed.O);
-            medtextTrfB1.StringValue = ConvertToString(vMed.A.Line330_TF);
-            medtextClaimB1.StringValue = ConvertToString(vMed.A.Line330);
-            medtextTrfB2.StringValue = ConvertToString(vMed.N.Line330_TF);
-            medtextClaimB2.StringValue = ConvertToString(vMed.N.Line330);
+            medtextAvl1.StringValue = ConvertToString(vMed.PrincipalMedicalExpenses);
+            medtextAvl2.StringValue = ConvertToString(vMed.SpouseMedicalExpenses);
+            medtextTrfB1.StringValue = ConvertToString(vMed.PrincipalFederalTax.Line330_TF);
+            medtextClaimB1.StringValue = ConvertToString(vMed.PrincipalFederalTax.Line330);
+            medtextTrfB2.StringValue = ConvertToString(vMed.SpouseFederalTax.Line330_TF);
+            medtextClaimB2.StringValue = ConvertToString(vMed.SpouseFederalTax.Line330);
             medtextTrfA1.StringValue = "";
             medtextClaimA1.StringValue = "";
             medtextTrfA2.StringValue = "";
@@ -41,36 +41,36 @@ namespace ElbeNor
 
         public void MedInitAfter()
         {
-            medtextTrfA1.StringValue = ConvertToString(vMed.A.Line330_TF);
-            medtextClaimA1.StringValue = ConvertToString(vMed.A.Line330);
-            medtextTrfA2.StringValue = ConvertToString(vMed.N.Line330_TF);
-            medtextClaimA2.StringValue = ConvertToString(vMed.N.Line330);
+            medtextTrfA1.StringValue = ConvertToString(vMed.PrincipalFederalTax.Line330_TF);
+            medtextClaimA1.StringValue = ConvertToString(vMed.PrincipalFederalTax.Line330);
+            medtextTrfA2.StringValue = ConvertToString(vMed.SpouseFederalTax.Line330_TF);
+            medtextClaimA2.StringValue = ConvertToString(vMed.SpouseFederalTax.Line330);
         }
 
         public int MedTickCount
         {
             // Read from the optimizer type, not the instance, so it is the same for every dialog.
-            get { return A.KN.OA; }
+            get { return MacZenleRex.MacVersion.MedicalOptimizer.StepCount; }
         }
 
         public void MedRun()
         {
-            vMed.CA();
+            vMed.Optimize();
         }
 
         public void MedApplyResult()
         {
-            vMed.VA();
+            vMed.ApplyOptimized();
         }
 
         public void MedReset()
         {
-            vMed.EA();
+            vMed.RestoreOriginal();
         }
 
         public void MedAccept()
         {
-            vMed.PA();
+            vMed.CommitOptimized();
         }
 	#endregion OD - Med Optimizer
     }

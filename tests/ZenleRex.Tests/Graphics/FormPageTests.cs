@@ -152,5 +152,37 @@ namespace ZenleRex.Tests.Graphics
 				TaxComponentCollection.PrintWaterMark -= handler;
 			}
 		}
+			[Fact]
+		public void CheckBoxIsMarkedOnlyWhenTheEngineHoldsItsName()
+		{
+			TaxDataRep rep = new TaxDataRep();
+			DataTable table = new DataTable("BoxTest");
+			table.Columns.Add("Status", typeof(string));
+			rep.Tables.Add(table);
+			TaxEngineManager engine = new TaxEngineManager(rep);
+			engine.IsOpen = true;
+			TaxApplication.CurrentEngineManager = engine;
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 850, 1100);
+			TaxFormCheckBox box = new TaxFormCheckBox(new STPoint(100, 400), new STPoint(112, 412), "married");
+			box.TableName = "BoxTest";
+			box.ColumnName = "Status";
+			box.ComponentFieldType = FieldType.InputOnly;
+			layout.Add(box);
+			string file = Path.GetTempFileName();
+			layout.Save(file);
+			TaxFormPage page = new TaxFormPage(engine, 0, 850, 1100, 0f, file, true);
+			File.Delete(file);
+
+			engine.SetData("BoxTest", "Status", "married");
+			page.Reload();
+			NSPrintOperation print = NSPrintOperation.FromView(new PrintView(page));
+			print.RunOperation();
+			Assert.Contains(print.Context.GraphicsPort.Calls, c => c.StartsWith("DrawString(" + TaxForm.CHECKED + ","));
+
+			engine.SetData("BoxTest", "Status", "single");
+			page.Reload();
+			print.RunOperation();
+			Assert.DoesNotContain(print.Context.GraphicsPort.Calls, c => c.StartsWith("DrawString("));
+		}
 	}
 }

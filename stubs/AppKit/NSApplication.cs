@@ -2,8 +2,12 @@
 // Events are lines on standard input, each an action selector and an optional tag
 // ("MenuFile: 0"), sent to the first of the modal window's controller (or the modal window),
 // the main window (and its controller) and the application delegate that has a method
-// marked [Action]/[Export] with that selector. Panels and alerts read their answers from the
-// same input, so that a run can be scripted.
+// marked [Action]/[Export] with that selector (else the other objects loaded from a NIB,
+// latest first, as a control's action goes to its NIB's owner). A line "outlet = value" is what the user
+// enters into a control: the control in the outlet of that name (of the same targets, then
+// of the other objects loaded from a NIB, latest first) takes the value as typed, chosen or
+// clicked. Panels and alerts read their answers from the same input, so that a run can be
+// scripted.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,7 +37,6 @@ namespace AppKit
         public NSApplicationDelegate(IntPtr handle) : base(handle) { }
 
         public virtual void DidFinishLaunching(NSNotification notification) { }
-        public virtual void WillTerminate(NSNotification notification) { }
 
         public virtual NSApplicationTerminateReply ApplicationShouldTerminate(NSApplication sender)
         {
@@ -55,15 +58,18 @@ namespace AppKit
     /// <summary>The one reader of standard input shared by the run loop and the panels.</summary>
     internal static class ScriptInput
     {
-        public static bool Ended { get; private set; }
+        static System.IO.TextReader ended;
 
+        /// <summary>The next line; null at the end of input (which stays ended until the input
+        /// is replaced, as by Console.SetIn).</summary>
         public static string ReadLine()
         {
-            if (Ended)
+            System.IO.TextReader input = Console.In;
+            if (input == ended)
                 return null;
-            string line = Console.In.ReadLine();
+            string line = input.ReadLine();
             if (line == null)
-                Ended = true;
+                ended = input;
             return line;
         }
     }
@@ -71,6 +77,7 @@ namespace AppKit
     public class NSApplication : NSResponder
     {
         static NSApplication shared;
+        static NSApplicationDelegate lastRunDelegate;
         readonly List<NSWindow> windows = new List<NSWindow>();
         readonly Stack<ModalSession> modals = new Stack<ModalSession>();
         bool terminated;
@@ -98,17 +105,18 @@ namespace AppKit
 
         public NSApplicationDelegate Delegate { get; set; }
         public NSMenu MainMenu { get; set; } = new NSMenu();
-        public NSWindow MainWindow { get; internal set; }
-        public NSWindow KeyWindow { get; internal set; }
+        public NSWindow MainWindow { get; private set; }
+        public NSWindow KeyWindow { get; private set; }
         public NSWindow ModalWindow => modals.Count > 0 ? modals.Peek().Window : null;
-        public NSWindow[] Windows => windows.ToArray();
 
-        internal void WindowShown(NSWindow window)
+        /// <summary>A window shown becomes the key window and, unless it is a sheet or a modal
+        /// window or a panel, the main window.</summary>
+        internal void WindowShown(NSWindow window, bool mayBecomeMain)
         {
             if (!windows.Contains(window))
                 windows.Add(window);
             KeyWindow = window;
-            if (window.CanBecomeMainWindow)
+            if (mayBecomeMain && window.CanBecomeMainWindow)
                 MainWindow = window;
         }
 
@@ -128,16 +136,26 @@ namespace AppKit
         public static void Main(string[] args)
         {
             NSApplication app = SharedApplication;
+            if (lastRunDelegate != null)
+            {
+                // A new run (as a test may start) begins with no windows and a new delegate,
+                // unless one was set for it.
+                shared = new NSApplication { MainMenu = app.MainMenu, Delegate = app.Delegate == lastRunDelegate ? null : app.Delegate };
+                app = shared;
+            }
             if (app.Delegate == null)
             {
                 Type type = DelegateType();
                 if (type == null)
                     throw new InvalidOperationException("No NSApplicationDelegate subclass is loaded.");
                 app.Delegate = (NSApplicationDelegate)Nib.Create(type);
-                // The delegate comes from the main menu NIB: its outlets are filled from it.
-                Nib.FillOutlets(app.Delegate);
+                // The delegate comes from the main menu NIB: its outlets are filled from it,
+                // and the menu items there hold their submenus.
+                foreach (NSMenuItem item in Nib.FillOutlets(app.Delegate).OfType<NSMenuItem>())
+                    item.Submenu = new NSMenu();
                 app.Delegate.AwakeFromNib();
             }
+            lastRunDelegate = app.Delegate;
             app.Delegate.DidFinishLaunching(new NSNotification("NSApplicationDidFinishLaunchingNotification", app));
             foreach (string file in args ?? new string[0])
                 app.Delegate.OpenFile(app, file);
@@ -176,6 +194,14 @@ namespace AppKit
                 line = line.Trim();
                 if (line.Length == 0)
                     continue;
+                int eq = line.IndexOf('=');
+                if (eq > 0 && line.IndexOf(':') < 0 || eq > 0 && line.IndexOf(':') > eq)
+                {
+                    string outlet = line.Substring(0, eq).Trim();
+                    if (!EnterValue(outlet, line.Substring(eq + 1).Trim()))
+                        Console.Error.WriteLine("No control in outlet " + outlet);
+                    continue;
+                }
                 string[] parts = line.Split(new[] { ' ', '\t' }, 2, StringSplitOptions.RemoveEmptyEntries);
                 string selector = parts[0].EndsWith(":") ? parts[0] : parts[0] + ":";
                 int tag = 0;
@@ -186,10 +212,12 @@ namespace AppKit
             }
         }
 
-        /// <summary>Sends an action to the first target that has it; false if none has.</summary>
+        /// <summary>Sends an action to the first target that has it (then, as a control in a
+        /// NIB sends its action to the NIB's owner, to the other objects loaded from a NIB,
+        /// latest first); false if none has.</summary>
         public bool SendAction(string selector, int tag)
         {
-            foreach (object target in Targets())
+            foreach (object target in Targets().Concat(Nib.Owners()).Distinct())
             {
                 MethodInfo m = FindAction(target.GetType(), selector);
                 if (m == null)
@@ -209,6 +237,72 @@ namespace AppKit
                 return true;
             }
             return false;
+        }
+
+        /// <summary>Enters a value into the control held in the named outlet, as the user
+        /// would; false if no loaded object has such an outlet.</summary>
+        public bool EnterValue(string outlet, string value)
+        {
+            foreach (object owner in Targets().Concat(Nib.Owners()).Distinct())
+            {
+                MemberInfo m = Nib.Outlet(owner.GetType(), outlet);
+                object control = m is PropertyInfo p ? p.GetValue(owner) : (m as FieldInfo)?.GetValue(owner);
+                if (control == null)
+                    continue;
+                Enter(control, value);
+                return true;
+            }
+            return false;
+        }
+
+        static void Enter(object control, string value)
+        {
+            int n;
+            bool isNumber = int.TryParse(value, out n);
+            NSCellStateValue state = isNumber && n != 0 || value.Equals("on", StringComparison.OrdinalIgnoreCase) || value.Equals("true", StringComparison.OrdinalIgnoreCase) ? NSCellStateValue.On : NSCellStateValue.Off;
+            switch (control)
+            {
+                case NSTextField field:
+                    field.Edit(value);
+                    break;
+                case NSPopUpButton popUp:
+                    if (popUp.IndexOfItem(value) >= 0 || !isNumber)
+                        popUp.SelectItem(value);
+                    else
+                        popUp.SelectItem(n);
+                    popUp.RaiseActivated();
+                    break;
+                case NSButton button:
+                    button.State = state;
+                    button.RaiseActivated();
+                    break;
+                case NSActionCell cell:
+                    cell.State = state;
+                    cell.RaiseActivated();
+                    break;
+                case NSMatrix matrix:
+                    matrix.SelectCell(matrix.Cells.FirstOrDefault(c => c.Tag == n) ?? (n >= 0 && n < matrix.Cells.Length ? matrix.Cells[n] : null));
+                    matrix.RaiseActivated();
+                    break;
+                case NSDatePicker picker:
+                    picker.DateValue = (NSDate)DateTime.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
+                    picker.RaiseActivated();
+                    break;
+                case NSTextView text:
+                    text.Value = value;
+                    break;
+                case NSTabView tabs:
+                    tabs.SelectAt(n);
+                    break;
+                case NSTableView table:
+                    table.SelectRow(n, false);
+                    break;
+                case NSArrayController array:
+                    array.SelectionIndex = (ulong)n;
+                    break;
+                default:
+                    throw new InvalidOperationException("Cannot enter a value into " + control.GetType().Name);
+            }
         }
 
         IEnumerable<object> Targets()
@@ -268,7 +362,7 @@ namespace AppKit
         {
             var session = new ModalSession { Window = window };
             modals.Push(session);
-            window.MakeKeyAndOrderFront(this);
+            window.Show(false);
             try
             {
                 RunLoop(session);
@@ -291,30 +385,15 @@ namespace AppKit
                 modals.Peek().Code = code;
         }
 
-        public void AbortModal()
-        {
-            StopModalWithCode((nint)(long)NSRunResponse.Aborted);
-        }
-
         public void BeginSheet(NSWindow sheet, NSWindow docWindow)
         {
             sheet.SheetParent = docWindow;
-            sheet.MakeKeyAndOrderFront(this);
-        }
-
-        public void BeginSheet(NSWindow sheet, NSWindow docWindow, NSObject modalDelegate, ObjCRuntime.Selector didEndSelector, IntPtr contextInfo)
-        {
-            BeginSheet(sheet, docWindow);
+            sheet.Show(false);
         }
 
         public void EndSheet(NSWindow sheet)
         {
             sheet.SheetParent = null;
-        }
-
-        public void EndSheet(NSWindow sheet, nint returnCode)
-        {
-            EndSheet(sheet);
         }
 
         /// <summary>Asks the delegate; when it agrees, the run loop ends.</summary>

@@ -2,6 +2,8 @@
 // and flags and draws nothing; a control raises its events when it is acted on.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using CoreGraphics;
 using Foundation;
 
@@ -51,29 +53,6 @@ namespace AppKit
         Highlight = 1,
         List = 2,
         Track = 3
-    }
-
-    public class NSFormatter : NSObject
-    {
-        public NSFormatter() { }
-        public NSFormatter(IntPtr handle) : base(handle) { }
-        public NSFormatter(NSCoder coder) : base(coder) { }
-
-        public virtual string StringFor(NSObject value) => value?.ToString();
-    }
-
-    public enum NSNumberFormatterStyle : ulong
-    {
-        None = 0,
-        Decimal = 1,
-        Currency = 2,
-        Percent = 3
-    }
-
-    public class NSNumberFormatter : NSFormatter
-    {
-        public NSNumberFormatterStyle NumberStyle { get; set; }
-        public bool AlwaysShowsDecimalSeparator { get; set; }
     }
 
     public class NSCell : NSObject
@@ -180,24 +159,56 @@ namespace AppKit
 
         public void SelectText(NSObject sender) { }
 
+        const string PartialSelector = "isPartialStringValid:proposedSelectedRange:originalString:originalSelectedRange:errorDescription:";
+
         /// <summary>Types a new value into the field, as the user would: when the field lets
-        /// editing begin, the value is set, Changed is raised and then EditingEnded.</summary>
+        /// editing begin, its text is replaced by the value typed one character at a time;
+        /// a character that the formatter finds makes the partial string invalid is refused
+        /// (DidFailToValidatePartialString), each one taken raises Changed, and EditingEnded
+        /// comes last.</summary>
         public void Edit(string value)
         {
             var editor = new NSText { Value = StringValue };
             if (!ShouldBeginEditing(editor))
                 return;
-            double number;
-            if (Formatter is NSNumberFormatter && value.Length > 0 && !double.TryParse(value, out number))
-            {
-                DidFailToValidatePartialString?.Invoke(this, new NSControlTextErrorEventArgs(value, null));
-                return;
-            }
             CurrentEditor = editor;
-            StringValue = value;
-            Changed?.Invoke(this, EventArgs.Empty);
+            StringValue = "";
+            if (value.Length == 0)
+                Changed?.Invoke(this, EventArgs.Empty);
+            foreach (char c in value)
+            {
+                string partial = StringValue + c;
+                if (!PartialStringValid(partial))
+                {
+                    DidFailToValidatePartialString?.Invoke(this, new NSControlTextErrorEventArgs(partial, null));
+                    continue;
+                }
+                StringValue = partial;
+                editor.Value = partial;
+                Changed?.Invoke(this, EventArgs.Empty);
+            }
             CurrentEditor = null;
             EditingEnded?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Asks the formatter's exported partial-string check, when it has one.</summary>
+        bool PartialStringValid(string partial)
+        {
+            if (Formatter == null)
+                return true;
+            for (Type t = Formatter.GetType(); t != null && t != typeof(NSObject); t = t.BaseType)
+            {
+                foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (m.GetCustomAttributes<ExportAttribute>().Any(a => a.Selector == PartialSelector))
+                    {
+                        var range = new NSRange(partial.Length, 0);
+                        object[] args = { new NSString(partial), range, new NSString(StringValue), new NSRange(StringValue.Length, 0), null };
+                        return (bool)m.Invoke(Formatter, args);
+                    }
+                }
+            }
+            return true;
         }
     }
 

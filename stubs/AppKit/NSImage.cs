@@ -27,7 +27,7 @@ namespace AppKit
         public static NSImage FromStream(Stream stream)
         {
             if (stream == null)
-                return null;
+                throw new ArgumentNullException(nameof(stream));
             var ms = new MemoryStream();
             stream.CopyTo(ms);
             return new NSImage { data = ms.ToArray() };

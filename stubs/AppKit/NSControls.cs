@@ -422,12 +422,6 @@ namespace AppKit
         }
     }
 
-    public class NSSplitView : NSView
-    {
-        public NSSplitView() { }
-        public NSSplitView(IntPtr handle) : base(handle) { }
-    }
-
     public class NSText : NSView
     {
         public NSText() { }

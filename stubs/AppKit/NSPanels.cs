@@ -48,9 +48,6 @@ namespace AppKit
         public static NSOpenPanel OpenPanel => new NSOpenPanel();
 
         public bool AllowsMultipleSelection { get; set; }
-        public bool CanChooseFiles { get; set; } = true;
-        public bool CanChooseDirectories { get; set; }
-        public NSUrl[] Urls => Url != null ? new[] { Url } : new NSUrl[0];
 
         protected override void Chosen(string path)
         {

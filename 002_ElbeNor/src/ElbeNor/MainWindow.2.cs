@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using Foundation;
 using AppKit;
 using CoreGraphics;
-using CoreText;
 using ObjCRuntime;
 using Xamarin.Essentials;
 using System.Dynamic;

@@ -203,7 +203,7 @@ namespace ElbeNor
         /// </summary>
         bool AskToSave()
         {
-            if (NG == null || !TaxApplication.Modified)
+            if (NG == null || !NG.Modified)
             {
                 return true;
             }
@@ -417,6 +417,22 @@ namespace ElbeNor
         }
 
         #endregion
+
+        /// <summary>
+        /// Shows a dialog's window modally over this one, with AA holding it meanwhile.
+        /// </summary>
+        void RunDialog(NSWindow window, Action show)
+        {
+            try
+            {
+                AA = window;
+                show();
+            }
+            finally
+            {
+                AA = null;
+            }
+        }
 
         #region commands carried out in the other files
 

@@ -86,14 +86,12 @@ namespace ElbeNor
         /// </summary>
         public void PrintForm(string tab, string col)
         {
-            this.PreparePrintHelper().PrintForm(tab, col);
+            this.PrintOneForm(tab, col);
         }
 
         public void FileT1135()
         {
-            File1035 dialog = new File1035();
-            dialog._printHelperView = this.PreparePrintHelper();
-            this.RunDialog(dialog.Window, () => dialog.ShowModal(this));
+            this.ShowFile1035();
         }
 
         /// <summary>
@@ -101,7 +99,7 @@ namespace ElbeNor
         /// </summary>
         public void FileT1013()
         {
-            this.RunNetfileWizard(false, false);
+            this.StartNetfile();
         }
 
         #endregion
@@ -127,32 +125,19 @@ namespace ElbeNor
         /// Edits the itemized amounts of a line (a detailed-amount table) and refreshes the
         /// return with the new total.
         /// </summary>
-        void ShowAmountList(string table)
-        {
-            EditAmountList list = new EditAmountList(table, false);
-            if (list.ShowModal(this))
-            {
-                list.Commit();
-                NG.RefreshReturn();
-            }
-        }
-
         public void ShowT1Line130()
         {
-            T1Line130 dialog = new T1Line130();
-            this.RunDialog(dialog.Window, () => dialog.ShowModal(this));
+            this.ShowLine130();
         }
 
         public void ShowT1Line115()
         {
-            T1Line115 dialog = new T1Line115();
-            this.RunDialog(dialog.Window, () => dialog.ShowModal(this));
+            this.ShowLine115();
         }
 
         public void ShowMBL6130()
         {
-            MBL6130Info dialog = new MBL6130Info();
-            this.RunDialog(dialog.Window, () => dialog.ShowModal(this));
+            this.ShowMB6130();
         }
 
         public void ShowT1Line6802()
@@ -240,26 +225,14 @@ namespace ElbeNor
             this.AddTaxForm("T1135");
         }
 
-        /// <summary>
-        /// The dependants dialog (GenericDialog hosting DependantInfo).
-        /// </summary>
         public void ShowDEPS()
         {
-            GenericDialog dialog = new GenericDialog();
-            DependantInfo info = new DependantInfo();
-            dialog.SetClient(info);
-            bool ok = false;
-            this.RunDialog(dialog.Window, () => ok = dialog.ShowModal(this));
-            if (ok)
-            {
-                NG.RefreshReturn();
-            }
+            this.ShowDependants();
         }
 
         public void ShowRRSP()
         {
-            RRSPWindow window = new RRSPWindow();
-            this.RunDialog(window.Window, () => window.ShowModal(this));
+            this.ShowRRSPWindow();
         }
 
         /// <summary>
@@ -268,7 +241,9 @@ namespace ElbeNor
         /// </summary>
         public void ShowMedicaExp()
         {
-            if (!this.ShowOptimizer())
+            bool shown = false;
+            this.ShowOptimizer(ref shown);
+            if (!shown)
             {
                 T1AdditionalInputManager.Show_Line232();
             }
@@ -276,7 +251,9 @@ namespace ElbeNor
 
         public void ShowDonations()
         {
-            if (!this.ShowOptimizer())
+            bool shown = false;
+            this.ShowOptimizer(ref shown);
+            if (!shown)
             {
                 T1AdditionalInputManager.Show_S9Line1();
             }
@@ -284,50 +261,39 @@ namespace ElbeNor
 
         public void ShowPensionOptimizer(bool isT10132)
         {
-            this.ShowOptimizer();
-        }
-
-        bool ShowOptimizer()
-        {
-            if (!Optimizer.CanInvoke)
-            {
-                return false;
-            }
-            Optimizer optimizer = new Optimizer();
-            this.RunDialog(optimizer.Window, () => optimizer.ShowModal(this));
-            return true;
+            bool shown = false;
+            this.ShowOptimizer(ref shown);
         }
 
         public void PickClassNumber(string tab, string col, int row)
         {
-            CcaClassSelection dialog = new CcaClassSelection(tab, col, row);
-            this.RunDialog(dialog.Window, () => dialog.ShowModal(this));
+            this.ShowCcaClassSelection(tab, col, row);
         }
 
         public int PickDependantId()
         {
-            DependantPicker picker = new DependantPicker();
-            this.RunDialog(picker.Window, () => picker.ShowModal(this));
-            return picker.T778Index;
+            int id = -1;
+            string name = "";
+            this.PickDependant(ref id, ref name);
+            return id;
         }
 
         public string PickDependantName()
         {
-            DependantPicker picker = new DependantPicker();
-            this.RunDialog(picker.Window, () => picker.ShowModal(this));
-            return picker.DependantName;
+            int id = -1;
+            string name = "";
+            this.PickDependant(ref id, ref name);
+            return name;
         }
 
         public void ListSelection(ListSelectionType type, string tab, string col, int row)
         {
-            ListSelection dialog = new ListSelection(type, tab, col, row);
-            this.RunDialog(dialog.Window, () => dialog.ShowModal(this));
+            this.ShowListSelection(type, tab, col, row);
         }
 
         public void MaritalStatusChange()
         {
-            MaritalStatusChange dialog = new MaritalStatusChange();
-            this.RunDialog(dialog.Window, () => dialog.ShowModal(this));
+            this.ShowMaritalStatusChange();
         }
 
         /// <summary>
@@ -335,27 +301,27 @@ namespace ElbeNor
         /// </summary>
         public DateTime PickDate(DateTime maxDate, DateTime dateVal, out bool isClear)
         {
-            DatePicker picker = new DatePicker(maxDate, dateVal);
-            this.RunDialog(picker.Window, () => picker.ShowModal(this));
-            isClear = picker.Cleared;
-            return picker.Value;
+            DateTime value = dateVal;
+            isClear = false;
+            this.ShowDatePicker(maxDate, ref value, ref isClear);
+            return value;
         }
 
-        /// <summary>
-        /// Shows a dialog's window modally over this one, with AA holding it meanwhile.
-        /// </summary>
-        void RunDialog(NSWindow window, Action show)
-        {
-            try
-            {
-                AA = window;
-                show();
-            }
-            finally
-            {
-                AA = null;
-            }
-        }
+        // The entry dialogs, in MainWindow.Dialogs.cs.
+        partial void PrintOneForm(string tab, string col);
+        partial void ShowFile1035();
+        partial void ShowAmountList(string table);
+        partial void ShowLine130();
+        partial void ShowLine115();
+        partial void ShowMB6130();
+        partial void ShowDependants();
+        partial void ShowRRSPWindow();
+        partial void ShowOptimizer(ref bool shown);
+        partial void ShowCcaClassSelection(string tab, string col, int row);
+        partial void PickDependant(ref int id, ref string name);
+        partial void ShowListSelection(ListSelectionType type, string tab, string col, int row);
+        partial void ShowMaritalStatusChange();
+        partial void ShowDatePicker(DateTime maxDate, ref DateTime value, ref bool isClear);
 
         #endregion
 

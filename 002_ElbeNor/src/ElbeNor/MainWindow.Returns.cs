@@ -40,8 +40,18 @@ namespace ElbeNor
             this.HookEvents();
         }
 
-        // MainWindow.Commands.cs: the explorers' and the forms' events.
-        partial void HookEvents();
+        // Dialog of the additional inputs shown last (T1AdditionalInputManager).
+        AdditionInfo C;
+
+        void HookEvents()
+        {
+            this.A.SelectionChanged += this.FormDoubleClicked;
+            this.taxExplorer.SelectionChanged += this.ApplyChangeHandler;
+            T1AdditionalInputManager.ProcessShowInfo += this.UpdateTaxInfoHandler;
+            T1AdditionalInputManager.ProcessShowInfo2 += this.updateCurrentStep;
+            TaxApplication.ProcessGotoForm += this.FormLinkClicked;
+            TaxApplication.ProcessReportError += this.UpdateCurrentFormStatusHandler;
+        }
 
         partial void OpenReturnFile(string fileName, ref bool opened)
         {

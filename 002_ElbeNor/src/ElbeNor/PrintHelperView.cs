@@ -1,7 +1,6 @@
 using AppKit;
 using BarCode;
 using CoreGraphics;
-using CoreText;
 using Foundation;
 using ZenleRex;
 using ZenleRex.Forms;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Text;
 using ZenleRex.TDD;
 using static ZenleRex.TaxEngine.TaxDataRep;
-using ZenleRex.TDD.Schema.TDDDataRep;
+using static ZenleRex.TDD.Schema.TDDDataRep;
 namespace ZenleRex.TaxEngine
 {
     class TaxDataMerge

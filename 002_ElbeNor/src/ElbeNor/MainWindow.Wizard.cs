@@ -1,0 +1,43 @@
+using System;
+using AppKit;
+using Foundation;
+using ZenleRex;
+using ZenleRex.TaxEngine;
+
+namespace ElbeNor
+{
+    /// <summary>
+    /// The interview wizard (Tools > Interview, and File > New for a new return).
+    /// </summary>
+    public partial class MainWindow
+    {
+        /// <summary>
+        /// Runs the interview wizard, for a new return or on the current one. On the current
+        /// return the processor is chosen again afterwards, since the province may have changed.
+        /// </summary>
+        partial void RunWizard(bool newReturn)
+        {
+            if (NG == null)
+            {
+                return;
+            }
+            WizardController wizard = new WizardController(newReturn);
+            try
+            {
+                AA = wizard.Window;
+                wizard.Initialize();
+                wizard.ShowModal(this);
+            }
+            finally
+            {
+                AA = null;
+            }
+            if (!newReturn && this.returnsMgr.taxProcessor != null)
+            {
+                this.returnsMgr.taxProcessor = this.returnsMgr.TaxProcessorFromFile(false, this.returnsMgr.CurrentReturnId, false);
+                this.CreateReturnUI();
+                this.SetTitle(NG.ReturnName);
+            }
+        }
+    }
+}

@@ -119,15 +119,13 @@ namespace ElbeNor
         public void OpenReturn()
         {
             NSOpenPanel panel = NSOpenPanel.OpenPanel;
-            panel.CanChooseFiles = true;
-            panel.CanChooseDirectories = false;
             panel.AllowsMultipleSelection = false;
             panel.AllowedFileTypes = new string[] { ReturnFileExtension };
-            if (panel.RunModal() != 1 || panel.Urls.Length == 0)
+            if (panel.RunModal() != 1 || panel.Url == null)
             {
                 return;
             }
-            this.OpenRecentReturn(panel.Urls[0].Path);
+            this.OpenRecentReturn(panel.Url.Path);
         }
 
         /// <summary>
@@ -419,6 +417,22 @@ namespace ElbeNor
         }
 
         #endregion
+
+        /// <summary>
+        /// Shows a dialog's window modally over this one, with AA holding it meanwhile.
+        /// </summary>
+        void RunDialog(NSWindow window, Action show)
+        {
+            try
+            {
+                AA = window;
+                show();
+            }
+            finally
+            {
+                AA = null;
+            }
+        }
 
         #region commands carried out in the other files
 

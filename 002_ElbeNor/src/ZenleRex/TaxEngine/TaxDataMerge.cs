@@ -2,8 +2,8 @@ using System;
 using System.Data;
 using System.Text;
 using ZenleRex.TDD;
-using ZenleRex.TaxEngine.TaxDataRep;
-using ZenleRex.TDD.Schema.TDDDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TDD.Schema.TDDDataRep;
 namespace ZenleRex.TaxEngine
 {
     class TaxDataMerge

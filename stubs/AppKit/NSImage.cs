@@ -138,7 +138,15 @@ namespace AppKit
             IsDrawingToScreen = toScreen;
         }
 
-        public static NSGraphicsContext CurrentContext { get; set; }
+        [ThreadStatic]
+        static NSGraphicsContext current;
+
+        /// <summary>The context of the current thread, as each thread draws into its own.</summary>
+        public static NSGraphicsContext CurrentContext
+        {
+            get { return current; }
+            set { current = value; }
+        }
 
         public static NSGraphicsContext FromCGContext(CGContext graphicsPort, bool initialFlippedState)
         {

@@ -20,7 +20,9 @@ namespace ZenleRex.TaxEngine
 			private DataColumn columnboard;
 			private DataColumn columndob;
 			private DataColumn columnexp;
+			private DataColumn columnexp_fed;
 			private DataColumn columnexp_fedT;
+			private DataColumn columnexp_qc;
 			private DataColumn columnexp_qcT;
 			private DataColumn columnfname;
 			private DataColumn columnlname;
@@ -59,7 +61,13 @@ namespace ZenleRex.TaxEngine
 			public DataColumn expColumn { get { return this.columnexp; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn exp_fedColumn { get { return this.columnexp_fed; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn exp_fedTColumn { get { return this.columnexp_fedT; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn exp_qcColumn { get { return this.columnexp_qc; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn exp_qcTColumn { get { return this.columnexp_qcT; } }
@@ -105,7 +113,9 @@ namespace ZenleRex.TaxEngine
 				this.columnboard = base.Columns["board"];
 				this.columndob = base.Columns["dob"];
 				this.columnexp = base.Columns["exp"];
+				this.columnexp_fed = base.Columns["exp_fed"];
 				this.columnexp_fedT = base.Columns["exp_fedT"];
+				this.columnexp_qc = base.Columns["exp_qc"];
 				this.columnexp_qcT = base.Columns["exp_qcT"];
 				this.columnfname = base.Columns["fname"];
 				this.columnlname = base.Columns["lname"];
@@ -122,8 +132,12 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columndob);
 				this.columnexp = new DataColumn("exp", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnexp);
+				this.columnexp_fed = new DataColumn("exp_fed", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnexp_fed);
 				this.columnexp_fedT = new DataColumn("exp_fedT", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnexp_fedT);
+				this.columnexp_qc = new DataColumn("exp_qc", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnexp_qc);
 				this.columnexp_qcT = new DataColumn("exp_qcT", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnexp_qcT);
 				this.columnfname = new DataColumn("fname", typeof(string), null, MappingType.Element);

@@ -22,18 +22,27 @@ namespace ZenleRex.TaxEngine
 			private DataColumn columnCaregiverClm;
 			private DataColumn columnDependClm;
 			private DataColumn columnFWS_2;
+			private DataColumn columnFWS_2Over;
 			private DataColumn columnFWS_4;
+			private DataColumn columnFWS_4Over;
 			private DataColumn columnFWS_6;
 			private DataColumn columnFitn;
+			private DataColumn columnIncNil;
 			private DataColumn columnInfirmClm;
 			private DataColumn columnL6836;
 			private DataColumn columnMedClm;
+			private DataColumn columnPWS_2;
+			private DataColumn columnPWS_2Over;
 			private DataColumn columnPWS_4;
+			private DataColumn columnPWS_4Over;
+			private DataColumn columnPWS_6;
+			private DataColumn columnQC275;
 			private DataColumn columnSIN;
 			private DataColumn columnSeq;
 			private DataColumn columnTuiTr;
 			private DataColumn columnTuiTrCl;
 			private DataColumn columnTuiTr_p;
+			private DataColumn columnTuiTr_p2;
 			private DataColumn columnTuiTr_pCl;
 			private DataColumn columnaddr;
 			private DataColumn columnchild;
@@ -41,6 +50,7 @@ namespace ZenleRex.TaxEngine
 			private DataColumn columndob;
 			private DataColumn columnfname;
 			private DataColumn columninc;
+			private DataColumn columninfdesc;
 			private DataColumn columninfirm;
 			private DataColumn columnlname;
 			private DataColumn columnmed;
@@ -52,6 +62,7 @@ namespace ZenleRex.TaxEngine
 			private DataColumn columnmedV;
 			private DataColumn columnrelat;
 			private DataColumn columnsin_d;
+			private DataColumn columnwithTP;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DependantDataTable() {
@@ -95,13 +106,22 @@ namespace ZenleRex.TaxEngine
 			public DataColumn FWS_2Column { get { return this.columnFWS_2; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn FWS_2OverColumn { get { return this.columnFWS_2Over; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn FWS_4Column { get { return this.columnFWS_4; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn FWS_4OverColumn { get { return this.columnFWS_4Over; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn FWS_6Column { get { return this.columnFWS_6; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn FitnColumn { get { return this.columnFitn; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn IncNilColumn { get { return this.columnIncNil; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn InfirmClmColumn { get { return this.columnInfirmClm; } }
@@ -113,7 +133,22 @@ namespace ZenleRex.TaxEngine
 			public DataColumn MedClmColumn { get { return this.columnMedClm; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn PWS_2Column { get { return this.columnPWS_2; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn PWS_2OverColumn { get { return this.columnPWS_2Over; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn PWS_4Column { get { return this.columnPWS_4; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn PWS_4OverColumn { get { return this.columnPWS_4Over; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn PWS_6Column { get { return this.columnPWS_6; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn QC275Column { get { return this.columnQC275; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn SINColumn { get { return this.columnSIN; } }
@@ -129,6 +164,9 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn TuiTr_pColumn { get { return this.columnTuiTr_p; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn TuiTr_p2Column { get { return this.columnTuiTr_p2; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn TuiTr_pClColumn { get { return this.columnTuiTr_pCl; } }
@@ -150,6 +188,9 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn incColumn { get { return this.columninc; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn infdescColumn { get { return this.columninfdesc; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn infirmColumn { get { return this.columninfirm; } }
@@ -185,6 +226,9 @@ namespace ZenleRex.TaxEngine
 			public DataColumn sin_dColumn { get { return this.columnsin_d; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn withTPColumn { get { return this.columnwithTP; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
 			public int Count { get { return this.Rows.Count; } }
 
@@ -218,18 +262,27 @@ namespace ZenleRex.TaxEngine
 				this.columnCaregiverClm = base.Columns["CaregiverClm"];
 				this.columnDependClm = base.Columns["DependClm"];
 				this.columnFWS_2 = base.Columns["FWS_2"];
+				this.columnFWS_2Over = base.Columns["FWS_2Over"];
 				this.columnFWS_4 = base.Columns["FWS_4"];
+				this.columnFWS_4Over = base.Columns["FWS_4Over"];
 				this.columnFWS_6 = base.Columns["FWS_6"];
 				this.columnFitn = base.Columns["Fitn"];
+				this.columnIncNil = base.Columns["IncNil"];
 				this.columnInfirmClm = base.Columns["InfirmClm"];
 				this.columnL6836 = base.Columns["L6836"];
 				this.columnMedClm = base.Columns["MedClm"];
+				this.columnPWS_2 = base.Columns["PWS_2"];
+				this.columnPWS_2Over = base.Columns["PWS_2Over"];
 				this.columnPWS_4 = base.Columns["PWS_4"];
+				this.columnPWS_4Over = base.Columns["PWS_4Over"];
+				this.columnPWS_6 = base.Columns["PWS_6"];
+				this.columnQC275 = base.Columns["QC275"];
 				this.columnSIN = base.Columns["SIN"];
 				this.columnSeq = base.Columns["Seq"];
 				this.columnTuiTr = base.Columns["TuiTr"];
 				this.columnTuiTrCl = base.Columns["TuiTrCl"];
 				this.columnTuiTr_p = base.Columns["TuiTr_p"];
+				this.columnTuiTr_p2 = base.Columns["TuiTr_p2"];
 				this.columnTuiTr_pCl = base.Columns["TuiTr_pCl"];
 				this.columnaddr = base.Columns["addr"];
 				this.columnchild = base.Columns["child"];
@@ -237,6 +290,7 @@ namespace ZenleRex.TaxEngine
 				this.columndob = base.Columns["dob"];
 				this.columnfname = base.Columns["fname"];
 				this.columninc = base.Columns["inc"];
+				this.columninfdesc = base.Columns["infdesc"];
 				this.columninfirm = base.Columns["infirm"];
 				this.columnlname = base.Columns["lname"];
 				this.columnmed = base.Columns["med"];
@@ -248,6 +302,7 @@ namespace ZenleRex.TaxEngine
 				this.columnmedV = base.Columns["medV"];
 				this.columnrelat = base.Columns["relat"];
 				this.columnsin_d = base.Columns["sin_d"];
+				this.columnwithTP = base.Columns["withTP"];
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -264,20 +319,36 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnDependClm);
 				this.columnFWS_2 = new DataColumn("FWS_2", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnFWS_2);
+				this.columnFWS_2Over = new DataColumn("FWS_2Over", typeof(string), null, MappingType.Element);
+				base.Columns.Add(this.columnFWS_2Over);
 				this.columnFWS_4 = new DataColumn("FWS_4", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnFWS_4);
+				this.columnFWS_4Over = new DataColumn("FWS_4Over", typeof(string), null, MappingType.Element);
+				base.Columns.Add(this.columnFWS_4Over);
 				this.columnFWS_6 = new DataColumn("FWS_6", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnFWS_6);
 				this.columnFitn = new DataColumn("Fitn", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnFitn);
+				this.columnIncNil = new DataColumn("IncNil", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnIncNil);
 				this.columnInfirmClm = new DataColumn("InfirmClm", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnInfirmClm);
 				this.columnL6836 = new DataColumn("L6836", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL6836);
 				this.columnMedClm = new DataColumn("MedClm", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnMedClm);
+				this.columnPWS_2 = new DataColumn("PWS_2", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnPWS_2);
+				this.columnPWS_2Over = new DataColumn("PWS_2Over", typeof(string), null, MappingType.Element);
+				base.Columns.Add(this.columnPWS_2Over);
 				this.columnPWS_4 = new DataColumn("PWS_4", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnPWS_4);
+				this.columnPWS_4Over = new DataColumn("PWS_4Over", typeof(string), null, MappingType.Element);
+				base.Columns.Add(this.columnPWS_4Over);
+				this.columnPWS_6 = new DataColumn("PWS_6", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnPWS_6);
+				this.columnQC275 = new DataColumn("QC275", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnQC275);
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
 				this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
@@ -288,6 +359,8 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnTuiTrCl);
 				this.columnTuiTr_p = new DataColumn("TuiTr_p", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnTuiTr_p);
+				this.columnTuiTr_p2 = new DataColumn("TuiTr_p2", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnTuiTr_p2);
 				this.columnTuiTr_pCl = new DataColumn("TuiTr_pCl", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnTuiTr_pCl);
 				this.columnaddr = new DataColumn("addr", typeof(string), null, MappingType.Element);
@@ -302,6 +375,8 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnfname);
 				this.columninc = new DataColumn("inc", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columninc);
+				this.columninfdesc = new DataColumn("infdesc", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columninfdesc);
 				this.columninfirm = new DataColumn("infirm", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columninfirm);
 				this.columnlname = new DataColumn("lname", typeof(string), null, MappingType.Element);
@@ -324,6 +399,8 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnrelat);
 				this.columnsin_d = new DataColumn("sin_d", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnsin_d);
+				this.columnwithTP = new DataColumn("withTP", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnwithTP);
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

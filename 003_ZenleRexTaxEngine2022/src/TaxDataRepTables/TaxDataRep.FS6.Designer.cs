@@ -76,6 +76,8 @@ namespace ZenleRex.TaxEngine
 			private DataColumn columnL386;
 			private DataColumn columnL387;
 			private DataColumn columnL8;
+			private DataColumn columnL38120;
+			private DataColumn columnL38122;
 			private FS6RowChangeEventHandler wj;
 			private FS6RowChangeEventHandler wk;
 			private FS6RowChangeEventHandler wl;
@@ -288,6 +290,12 @@ namespace ZenleRex.TaxEngine
 			public DataColumn L8Column { get { return this.columnL8; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn L38120Column { get { return this.columnL38120; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn L38122Column { get { return this.columnL38122; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
 			public int Count { get { return this.Rows.Count; } }
 
@@ -381,6 +389,18 @@ namespace ZenleRex.TaxEngine
 			public double L8 {
 				get { try { return (double)this[this.K.L8Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
 				set { if (!this.IsNull(this.K.L8Column) && (double)this[this.K.L8Column] == value) return; this[this.K.L8Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double L38120 {
+				get { try { return (double)this[this.K.L38120Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.L38120Column) && (double)this[this.K.L38120Column] == value) return; this[this.K.L38120Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double L38122 {
+				get { try { return (double)this[this.K.L38122Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.L38122Column) && (double)this[this.K.L38122Column] == value) return; this[this.K.L38122Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

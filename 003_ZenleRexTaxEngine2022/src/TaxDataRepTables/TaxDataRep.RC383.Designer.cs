@@ -17,6 +17,8 @@ namespace ZenleRex.TaxEngine
 		public partial class RC383DataTable : TypedTableBase<RC383Row>
 		{
 			private DataColumn columnSIN;
+			private DataColumn columnLine4;
+			private DataColumn columnLine5;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public RC383DataTable() {
@@ -40,6 +42,12 @@ namespace ZenleRex.TaxEngine
 			protected RC383DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
 				this.InitVars();
 			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line4Column { get { return this.columnLine4; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line5Column { get { return this.columnLine5; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
@@ -70,12 +78,18 @@ namespace ZenleRex.TaxEngine
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal void InitVars() {
 				this.columnSIN = base.Columns["SIN"];
+				this.columnLine4 = base.Columns["Line4"];
+				this.columnLine5 = base.Columns["Line5"];
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
+				this.columnLine4 = new DataColumn("Line4", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine4);
+				this.columnLine5 = new DataColumn("Line5", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine5);
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -124,6 +138,18 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal RC383Row(DataRowBuilder rb) : base(rb) { this.K = (RC383DataTable)this.Table; }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line4 {
+				get { try { return (double)this[this.K.Line4Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line4Column) && (double)this[this.K.Line4Column] == value) return; this[this.K.Line4Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line5 {
+				get { try { return (double)this[this.K.Line5Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line5Column) && (double)this[this.K.Line5Column] == value) return; this[this.K.Line5Column] = value; }
+			}
 		}
 
 		/// <summary>

@@ -577,6 +577,9 @@ namespace ZenleRex.TaxEngine
 			public bool IsDateOfDeathNull() { return this.IsNull(this.K.DateOfDeathColumn); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public bool IsDateOfBankruptNull() { return this.IsNull(this.K.DateOfBankruptColumn); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public bool IsLanguageNull() { return this.IsNull(this.K.LanguageColumn); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

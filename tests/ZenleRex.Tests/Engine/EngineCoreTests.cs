@@ -80,6 +80,20 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		[Fact]
+		public void DateOfBankruptcyEndsThePreBankruptcyPeriodTheDayBefore()
+		{
+			TaxEngineManager engine = NewReturn();
+			Assert.False(engine.IsBankrupt);
+			Assert.Equal(new System.DateTime(2022, 12, 31), engine.PreBankruptDate);
+
+			engine.SetData(engine.DataCache.UserInfo, engine.DataCache.UserInfo.DateOfBankruptColumn, "20220301");
+
+			Assert.True(engine.IsBankrupt);
+			Assert.Equal(new System.DateTime(2022, 2, 28), engine.PreBankruptDate);
+			Assert.False(engine.IsDeceased);
+		}
+
+		[Fact]
 		public void ErrorMessage1FormatsItsArgument()
 		{
 			string text = TaxEngineNLS.ErrorMessage1(MSGID.MSG_DOSSIER, "46454286");

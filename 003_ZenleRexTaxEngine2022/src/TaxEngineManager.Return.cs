@@ -1,0 +1,171 @@
+using System;
+using System.Data;
+
+namespace ZenleRex.TaxEngine
+{
+	/// <summary>
+	/// What the return says about the filer, read from its typed tables.
+	/// </summary>
+	public partial class TaxEngineManager
+	{
+		private TaxDataRep.UserInfoRow Info
+		{
+			get { return dataCache.UserInfo.Count > 0 ? dataCache.UserInfo[0] : null; }
+		}
+
+		private static bool IsDate(string yyyymmdd)
+		{
+			DateTime date;
+			return yyyymmdd != null && yyyymmdd.Length == 8 && DateTime.TryParseExact(yyyymmdd, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date);
+		}
+
+		/// <summary>
+		/// A date of death is entered.
+		/// </summary>
+		public bool IsDeceased
+		{
+			get { return Info != null && !Info.IsDateOfDeathNull() && Info.DateOfDeath.Trim().Length != 0; }
+		}
+
+		public bool IsDead
+		{
+			get { return IsDeceased; }
+		}
+
+		/// <summary>
+		/// The date of death is a whole date (yyyymmdd).
+		/// </summary>
+		public bool IsDeceasedDateSet
+		{
+			get { return Info != null && !Info.IsDateOfDeathNull() && IsDate(Info.DateOfDeath); }
+		}
+
+		/// <summary>
+		/// A date of bankruptcy (yyyymmdd) is entered.
+		/// </summary>
+		public bool IsBankrupt
+		{
+			get { return Info != null && !Info.IsDateOfBankruptNull() && IsDate(Info.DateOfBankrupt); }
+		}
+
+		public bool IsSpouceBankrupt
+		{
+			get { return SpouseEngineMgr != null && SpouseEngineMgr.IsBankrupt; }
+		}
+
+		/// <summary>
+		/// The last day of the pre-bankruptcy period: the day before the date of bankruptcy, or the
+		/// last day of the tax year when there is none.
+		/// </summary>
+		public DateTime PreBankruptDate
+		{
+			get
+			{
+				if (!IsBankrupt)
+				{
+					return new DateTime(TaxApplication.TaxYear, 12, 31);
+				}
+				return DateTime.ParseExact(Info.DateOfBankrupt, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture).AddDays(-1);
+			}
+		}
+
+		/// <summary>
+		/// The filer has a spouse or common-law partner, as the processors' married status reads it.
+		/// </summary>
+		public bool IsMaried
+		{
+			get
+			{
+				if (Info == null || Info.IsMaritalStatusNull()) return false;
+				return Info.MaritalStatus.Equals("YES_COMMON_LAW") || Info.MaritalStatus.Equals("YES_SEPARATED");
+			}
+		}
+
+		/// <summary>
+		/// The filer's age at the end of the tax year, by year of birth; 0 when no date of birth is
+		/// entered.
+		/// </summary>
+		public int UserAge()
+		{
+			if (Info == null || Info.IsDateOfBirthNull() || Info.DateOfBirth.Length < 4) return 0;
+			int year;
+			if (!int.TryParse(Info.DateOfBirth.Substring(0, 4), out year)) return 0;
+			int age = TaxApplication.TaxYear - year;
+			return age < 0 ? 0 : age;
+		}
+
+		/// <summary>
+		/// The two-letter symbol of a province or territory given by its symbol or its name
+		/// (English or French); the text itself, trimmed, when it is neither.
+		/// </summary>
+		public string ProvicialSymbol(string province)
+		{
+			if (province == null) return "";
+			string p = province.Trim();
+			switch (p.ToUpperInvariant())
+			{
+				case "ALBERTA": return "AB";
+				case "BRITISH COLUMBIA": case "COLOMBIE-BRITANNIQUE": return "BC";
+				case "MANITOBA": return "MB";
+				case "NEW BRUNSWICK": case "NOUVEAU-BRUNSWICK": return "NB";
+				case "NEWFOUNDLAND AND LABRADOR": case "NEWFOUNDLAND": case "TERRE-NEUVE-ET-LABRADOR": return "NL";
+				case "NOVA SCOTIA": case "NOUVELLE-ÉCOSSE": case "NOUVELLE-ECOSSE": return "NS";
+				case "NORTHWEST TERRITORIES": case "TERRITOIRES DU NORD-OUEST": return "NT";
+				case "NUNAVUT": return "NU";
+				case "ONTARIO": return "ON";
+				case "PRINCE EDWARD ISLAND": case "ÎLE-DU-PRINCE-ÉDOUARD": case "ILE-DU-PRINCE-EDOUARD": return "PE";
+				case "QUEBEC": case "QUÉBEC": return "QC";
+				case "SASKATCHEWAN": return "SK";
+				case "YUKON": return "YT";
+			}
+			return p.Length == 2 ? p.ToUpperInvariant() : p;
+		}
+
+		/// <summary>
+		/// Totals of a box over all the T3 slips.
+		/// </summary>
+		public double GetT3Value(string columnName)
+		{
+			return GetMultiValue(dataCache.UserT3, columnName);
+		}
+
+		public double GetT3Value(DataColumn column)
+		{
+			return GetMultiValue(dataCache.UserT3, column);
+		}
+
+		/// <summary>
+		/// Totals of a box over all the T5 slips.
+		/// </summary>
+		public double GetT5Value(string columnName)
+		{
+			return GetMultiValue(dataCache.T5, columnName);
+		}
+
+		public double GetT5Value(DataColumn column)
+		{
+			return GetMultiValue(dataCache.T5, column);
+		}
+
+		/// <summary>
+		/// The total of a list of detailed amounts: its amount column summed over the list's rows.
+		/// </summary>
+		public double GetDetailedAmount(string tableName)
+		{
+			return GetDetailedAmount(FindTable(tableName));
+		}
+
+		public double GetDetailedAmount(DataTable table)
+		{
+			if (table == null) return 0;
+			foreach (DataColumn column in table.Columns)
+			{
+				if (column.DataType == typeof(double))
+				{
+					return GetMultiValue(table, column);
+				}
+			}
+			return 0;
+		}
+	}
+}

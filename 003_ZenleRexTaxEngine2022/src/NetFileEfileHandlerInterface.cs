@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Specialized;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.TaxDataRepTableAdapters;
 using System.Xml;
 using TaxDataRep = ZenleRex.TaxEngine.TaxDataRep;
 
@@ -53,7 +52,17 @@ namespace ZenleRex.TaxEngine
     {
         NETFILE,
         EFILE,
-        BACK_UP
+        BACK_UP,
+        // The other kinds the parts name, appended so that the stored values above keep theirs.
+        TaxPrep,
+        Year2022v1,
+        Year2022v2,
+        TaxYear2023,
+        Standard,
+        Basic,
+        BACKUP = BACK_UP,
+        // The personal product is the one that files by NETFILE.
+        PERSONAL_VERSION = NETFILE
     };
             
         

@@ -70,6 +70,27 @@ public class NetfilePrompt
     /// <summary>
     /// Info-only prompt. Every field other than Prompt and InfoId keeps its default.
     /// </summary>
+    /// <summary>
+    /// A prompt with no answer to store and no form to go to: it only informs.
+    /// </summary>
+    public NetfilePrompt(string prmt) : this(prmt, (byte)0)
+    {
+    }
+
+    /// <summary>
+    /// A prompt whose answer is the value val stored in tab.col, with no form to go to.
+    /// </summary>
+    public NetfilePrompt(string prmt, string tab, string col, int val) : this(prmt, tab, col, val, null)
+    {
+    }
+
+    /// <summary>
+    /// A prompt answered by ticking tab.col (value 1).
+    /// </summary>
+    public NetfilePrompt(string prmt, string tab, string col) : this(prmt, tab, col, 1, null)
+    {
+    }
+
     public NetfilePrompt(string prmt, byte infId)
     {
         Prompt = prmt;

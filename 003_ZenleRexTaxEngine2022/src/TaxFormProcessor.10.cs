@@ -8,6 +8,20 @@ using ZenleRex.TaxEngine.CRAXML;
 
 namespace ZenleRex.TaxEngine {
     public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface {
+        /// <summary>
+        /// The errors of one form: the provincial processor answers for a provincial form; a
+        /// federal form has none of its own here.
+        /// </summary>
+        public virtual TaxEngineMessageCollection GetFormErrors(string formName, bool isFed)
+        {
+            return isFed ? new TaxEngineMessageCollection() : GetProvincialFormErrors(formName);
+        }
+
+        protected virtual TaxEngineMessageCollection GetProvincialFormErrors(string formName)
+        {
+            return new TaxEngineMessageCollection();
+        }
+
 
         public TaxDataRep.FilingsTabDataTable FilingsTab { get { return RA; } }
         public TaxDataRep.FilingsValuesDataTable FilingsValues { get { return QA; } }

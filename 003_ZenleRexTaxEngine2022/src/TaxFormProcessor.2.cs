@@ -31,7 +31,7 @@ namespace ZenleRex.TaxEngine
                 else if (TaxApplication.CurrentPlatform == Platform.iOS) {
                     issuerId = issuerId + "9";
                 }
-                if (TaxApplication.ProductVersion == ProductVersion.PERSONAL_VERSION) {
+                if (TaxApplication.ProductVersion == ProductVersionType.PERSONAL_VERSION) {
                     firstSeven = "C304040";
                     if (Nzero(GetValue(TaxSchedXmlDef.FORM_5422, TaxFromDef.AMT_ON_LINE_28_1))) {
                         discounterID = FixStrSize(TaxApplication.EfileSettings.DiscounterNumber, 8);
@@ -255,7 +255,7 @@ namespace ZenleRex.TaxEngine
                 // returns keep the same width. The post-bankruptcy income is repeated in the
                 // second field only for Quebec.
                 if (engMgr.IsBankrupt) {
-                    if (TaxApplication.ProductVersion == ProductVersion.PERSONAL_VERSION) {
+                    if (TaxApplication.ProductVersion == ProductVersionType.PERSONAL_VERSION) {
                         barCode += TaxSolutionConstants.YES;
                         postBankruptInc = SS_ZERO;
                         if ((int)userInfo.PostBankruptInc != 0) {
@@ -622,7 +622,7 @@ namespace ZenleRex.TaxEngine
                     }
                 }
 
-                if (TaxApplication.ProductVersion == ProductVersion.PERSONAL_VERSION) {
+                if (TaxApplication.ProductVersion == ProductVersionType.PERSONAL_VERSION) {
                     if (IsZeroMile()) {
                         // Each nil-income answer is appended only when it is non-empty, so an
                         // unanswered question adds nothing.

@@ -28,7 +28,7 @@ namespace ZenleRex.TaxEngine
 
             // This check runs after the EFILING one, so when both are true this value is the one
             // used.
-            if (TaxApplication.ProductVersion != default(TaxApplication.TaxProduct))
+            if (TaxApplication.ProductVersion != default(ProductVersionType))
                 softwareId = "99 99644 0001 4717";
 
             var sinS = userInfo.SIN.ToString();

@@ -420,8 +420,6 @@ namespace ZenleRex.TaxEngine
             return ProcessForm();
         }
 
-        public abstract string ProcessForm();
-
         protected void InitFieldsRelations()
         {
             // If the embedded mapping resource is absent, the method returns with T, C, M and V
@@ -1100,7 +1098,7 @@ namespace ZenleRex.TaxEngine
             }
         }
 
-        protected bool Nzero(double val)
+        protected internal bool Nzero(double val)
         {
             // Values inside (-0.001, 0.001) count as zero. Nzero and IsZero are exact complements.
             return val <= -0.001 || val >= 0.001;
@@ -1118,7 +1116,7 @@ namespace ZenleRex.TaxEngine
             return val > -0.001 && val < 0.001;
         }
 
-        protected bool Zero(double val)
+        protected internal bool Zero(double val)
         {
             return IsZero(val);
         }
@@ -1128,7 +1126,7 @@ namespace ZenleRex.TaxEngine
             return (int)val == 0;
         }
 
-        protected bool DblEqual(object val1, double val2)   // can support int, double
+        protected internal bool DblEqual(object val1, double val2)   // can support int, double
         {
             double tmp = 0;
             try
@@ -1171,12 +1169,12 @@ namespace ZenleRex.TaxEngine
             return !DblEqual(val1, val2) && (val1 < val2);
         }
 
-        protected bool DblGreater(double val1, double val2)   // can support int, double
+        protected internal bool DblGreater(double val1, double val2)   // can support int, double
         {
             return !DblEqual(val1, val2) && (val1 > val2);
         }
 
-        protected bool DblGtEq(double val1, double val2)
+        protected internal bool DblGtEq(double val1, double val2)
         {
             return DblEqual(val1, val2) || (val1 > val2);
         }

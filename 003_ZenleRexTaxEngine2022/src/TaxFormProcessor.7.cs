@@ -755,7 +755,7 @@ namespace ZenleRex.TaxEngine
 			return nRes;
 		}
 
-		protected double DolMultiply(double val1, double val2)
+		protected internal double DolMultiply(double val1, double val2)
 		{
 			return Math.Round(Math.Round(val1, 2, MidpointRounding.AwayFromZero) * val2, 2, MidpointRounding.AwayFromZero);
 		}

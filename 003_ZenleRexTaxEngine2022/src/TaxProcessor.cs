@@ -104,15 +104,21 @@ namespace ZenleRex.TaxEngine
             return "";
         }
         /// <summary>
+        /// True while the processor serves its return; Deactivate clears it and the handlers then
+        /// ignore what they still receive.
+        /// </summary>
+        private bool RQ = true;
+
+        /// <summary>
         /// Detaches the same handlers with the same delegates. An event is unhooked only if these
         /// fields still match what was attached.
         /// </summary>
         public void Deactivate()
         {
-            this.engMgr.ProcessColumnChanged -= BQ;
-            TaxApplication.ProcessEndLoading-= FQ;
-            this.engMgr.ProcessTableRefresh -= GQ;
-            this.engMgr.ProcessBeforeSave -= TQ;
+            this.engMgr.ProcessColumnChanged -= columnChangedHandler;
+            TaxApplication.ProcessEndLoading-= endLoadingHandler;
+            this.engMgr.ProcessTableRefresh -= tableRefreshHandler;
+            this.engMgr.ProcessBeforeSave -= beforeSaveHandler;
             RQ = false;
         }
 

@@ -269,8 +269,6 @@ namespace ZenleRex.TaxEngine
 
         public abstract void ClaimCredits(bool claim);
 
-        public abstract bool HandleProvincialTax(string tableName);
-
         public abstract void ProcessProvincialTax();
 
         public abstract void ClaimProvSpousalCredits(bool claim);
@@ -300,6 +298,29 @@ namespace ZenleRex.TaxEngine
         protected abstract double T1206L5844 { get; }
 
         protected abstract double T1206L5848 { get; }
+
+        /// <summary>
+        /// The provincial amount a province reports for line 58480, and the spouse's. A province
+        /// without one reports nothing.
+        /// </summary>
+        protected virtual double L5848 { get { return 0; } }
+
+        protected virtual double SPL5848 { get { return 0; } }
+
+        /// <summary>
+        /// Line 44900 as a province computes it; none unless the province says otherwise.
+        /// </summary>
+        protected virtual double ComputeL449()
+        {
+            return 0;
+        }
+
+        /// <summary>
+        /// What a province does when line 46600 changes; nothing unless it says otherwise.
+        /// </summary>
+        protected virtual void handleLine466()
+        {
+        }
 
         public TaxProcessor(TaxEngineManager currentEngineMgr, int returnId) : base(currentEngineMgr)
         {

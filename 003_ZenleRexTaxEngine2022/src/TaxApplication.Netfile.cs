@@ -1,0 +1,15 @@
+namespace ZenleRex.TaxEngine
+{
+	public static partial class TaxApplication
+	{
+		public const ProductVersionType PDT_PROSYS = ProductVersionType.EFILE;
+
+		public static ProductVersionType ProductVersion { get; set; }
+		public static EfileSettingsInterface EfileSettings { get; set; }
+
+		public static bool IsProductVersionNetfile
+		{
+			get { return ProductVersion == ProductVersionType.NETFILE; }
+		}
+	}
+}

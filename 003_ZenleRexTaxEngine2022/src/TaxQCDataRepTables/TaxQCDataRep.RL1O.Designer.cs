@@ -1,0 +1,255 @@
+namespace ZenleRex.TaxEngine
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.Data;
+	using System.Diagnostics;
+
+	public partial class TaxQCDataRep : DataSet
+	{
+		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+		public delegate void RL1ORowChangeEventHandler(object sender, RL1ORowChangeEvent e);
+
+		/// <summary>
+		///Represents the strongly named DataTable class.
+		///</summary>
+		[Serializable()]
+		public partial class RL1ODataTable : TypedTableBase<RL1ORow>
+		{
+			private DataColumn columnSIN;
+			private DataColumn columnLineCA;
+			private DataColumn columnLineCC;
+			private DataColumn columnLineRB;
+			private DataColumn columnLineRC;
+			private DataColumn columnLineRD;
+			private DataColumn columnLineRK;
+			private DataColumn columnLineRN;
+			private DataColumn columnLineRQ;
+			private DataColumn columnLineRS1;
+			private DataColumn columnLineRU;
+			private DataColumn columnLineRV;
+			private DataColumn columnLineRX;
+			private DataColumn columnLineRY;
+			private DataColumn columnSeq;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public RL1ODataTable() {
+				this.TableName = "RL1O";
+				this.BeginInit();
+				this.InitClass();
+				this.EndInit();
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal RL1ODataTable(DataTable table) {
+				this.TableName = table.TableName;
+				if (table.CaseSensitive != table.DataSet.CaseSensitive) this.CaseSensitive = table.CaseSensitive;
+				if (table.Locale.ToString() != table.DataSet.Locale.ToString()) this.Locale = table.Locale;
+				if (table.Namespace != table.DataSet.Namespace) this.Namespace = table.Namespace;
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected RL1ODataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+				this.InitVars();
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineCAColumn { get { return this.columnLineCA; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineCCColumn { get { return this.columnLineCC; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRBColumn { get { return this.columnLineRB; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRCColumn { get { return this.columnLineRC; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRDColumn { get { return this.columnLineRD; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRKColumn { get { return this.columnLineRK; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRNColumn { get { return this.columnLineRN; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRQColumn { get { return this.columnLineRQ; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRS1Column { get { return this.columnLineRS1; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRUColumn { get { return this.columnLineRU; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRVColumn { get { return this.columnLineRV; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRXColumn { get { return this.columnLineRX; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRYColumn { get { return this.columnLineRY; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn SeqColumn { get { return this.columnSeq; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			[System.ComponentModel.Browsable(false)]
+			public int Count { get { return this.Rows.Count; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public RL1ORow this[int index] { get { return (RL1ORow)this.Rows[index]; } }
+
+			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public event RL1ORowChangeEventHandler RL1ORowChanging;
+			public event RL1ORowChangeEventHandler RL1ORowChanged;
+			public event RL1ORowChangeEventHandler RL1ORowDeleting;
+			public event RL1ORowChangeEventHandler RL1ORowDeleted;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public void AddRL1ORow(RL1ORow row) { this.Rows.Add(row); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public override DataTable Clone() {
+				RL1ODataTable cln = (RL1ODataTable)base.Clone();
+				cln.InitVars();
+				return cln;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override DataTable CreateInstance() { return new RL1ODataTable(); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal void InitVars() {
+				this.columnSIN = base.Columns["SIN"];
+				this.columnLineCA = base.Columns["LineCA"];
+				this.columnLineCC = base.Columns["LineCC"];
+				this.columnLineRB = base.Columns["LineRB"];
+				this.columnLineRC = base.Columns["LineRC"];
+				this.columnLineRD = base.Columns["LineRD"];
+				this.columnLineRK = base.Columns["LineRK"];
+				this.columnLineRN = base.Columns["LineRN"];
+				this.columnLineRQ = base.Columns["LineRQ"];
+				this.columnLineRS1 = base.Columns["LineRS1"];
+				this.columnLineRU = base.Columns["LineRU"];
+				this.columnLineRV = base.Columns["LineRV"];
+				this.columnLineRX = base.Columns["LineRX"];
+				this.columnLineRY = base.Columns["LineRY"];
+				this.columnSeq = base.Columns["Seq"];
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			private void InitClass() {
+				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
+				base.Columns.Add(this.columnSIN);
+				this.columnLineCA = new DataColumn("LineCA", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineCA);
+				this.columnLineCC = new DataColumn("LineCC", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineCC);
+				this.columnLineRB = new DataColumn("LineRB", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRB);
+				this.columnLineRC = new DataColumn("LineRC", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRC);
+				this.columnLineRD = new DataColumn("LineRD", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRD);
+				this.columnLineRK = new DataColumn("LineRK", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRK);
+				this.columnLineRN = new DataColumn("LineRN", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRN);
+				this.columnLineRQ = new DataColumn("LineRQ", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRQ);
+				this.columnLineRS1 = new DataColumn("LineRS1", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRS1);
+				this.columnLineRU = new DataColumn("LineRU", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRU);
+				this.columnLineRV = new DataColumn("LineRV", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRV);
+				this.columnLineRX = new DataColumn("LineRX", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRX);
+				this.columnLineRY = new DataColumn("LineRY", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRY);
+				this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
+				base.Columns.Add(this.columnSeq);
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public RL1ORow NewRL1ORow() { return (RL1ORow)this.NewRow(); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL1ORow(builder); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override Type GetRowType() { return typeof(RL1ORow); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowChanged(DataRowChangeEventArgs e) {
+				base.OnRowChanged(e);
+				if (this.RL1ORowChanged != null) this.RL1ORowChanged(this, new RL1ORowChangeEvent((RL1ORow)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowChanging(DataRowChangeEventArgs e) {
+				base.OnRowChanging(e);
+				if (this.RL1ORowChanging != null) this.RL1ORowChanging(this, new RL1ORowChangeEvent((RL1ORow)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+				base.OnRowDeleted(e);
+				if (this.RL1ORowDeleted != null) this.RL1ORowDeleted(this, new RL1ORowChangeEvent((RL1ORow)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+				base.OnRowDeleting(e);
+				if (this.RL1ORowDeleting != null) this.RL1ORowDeleting(this, new RL1ORowChangeEvent((RL1ORow)e.Row, e.Action));
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public void RemoveRL1ORow(RL1ORow row) { this.Rows.Remove(row); }
+		}
+
+		/// <summary>
+		///Represents strongly named DataRow class.
+		///</summary>
+		public partial class RL1ORow : DataRow
+		{
+			private RL1ODataTable K;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal RL1ORow(DataRowBuilder rb) : base(rb) { this.K = (RL1ODataTable)this.Table; }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public int Seq {
+				get { try { return (int)this[this.K.SeqColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.SeqColumn] = value; }
+			}
+		}
+
+		/// <summary>
+		///Row event argument class
+		///</summary>
+		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+		public class RL1ORowChangeEvent : EventArgs
+		{
+			private RL1ORow eventRow;
+			private DataRowAction eventAction;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public RL1ORowChangeEvent(RL1ORow row, DataRowAction action) {
+				this.eventRow = row;
+				this.eventAction = action;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public RL1ORow Row { get { return this.eventRow; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataRowAction Action { get { return this.eventAction; } }
+		}
+	}
+}

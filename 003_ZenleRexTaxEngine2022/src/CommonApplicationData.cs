@@ -22,6 +22,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         static readonly string commonRoot = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
         string applicationFolder, companyFolder;
+        bool versioned;
 
         /// <summary>
         /// Create a new folder object with root "Public" path, that is something that is accessible
@@ -72,7 +73,21 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         public string ApplicationFolderPath
         {
-            get { return Path.Combine(CompanyFolderPath, applicationFolder); }
+            get
+            {
+                string path = Path.Combine(CompanyFolderPath, applicationFolder);
+                return versioned ? Path.Combine(path, TaxEngineManager.PROD_VER) : path;
+            }
+        }
+
+        /// <summary>
+        /// With versioned true, the application folder is the product year's own subfolder, so
+        /// each year's files are kept apart; the folder is created if it is missing.
+        /// </summary>
+        public void SetVersion(bool versioned)
+        {
+            this.versioned = versioned;
+            try { Directory.CreateDirectory(ApplicationFolderPath); } catch (Exception) { }
         }
 
         /// <summary>

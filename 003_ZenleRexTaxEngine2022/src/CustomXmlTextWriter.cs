@@ -5,7 +5,6 @@ using System.Text;
 using System.Xml;
 using A;
 
-using NativeDatabase;
 
 /// <summary>
 /// Formats decimal and double values with one format string, so amounts in the XML share one

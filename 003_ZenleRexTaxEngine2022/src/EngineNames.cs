@@ -2,7 +2,8 @@ namespace ZenleRex.TaxEngine
 {
 	// Holders of names the engine reads cells, tables and codes by. Their values are not in the
 	// repository: each name is a placeholder of its own, so that the same name written and read
-	// matches.
+	// matches; a holder's TABLE_NAME is the holder's own name, which is the name the engine's
+	// tables of the same name have.
 	internal static class Tag
 	{
 		public const string BN = "BN";
@@ -369,7 +370,7 @@ namespace ZenleRex.TaxEngine
 		public const string NOTAXWITHHELD = "NOTAXWITHHELD";
 		public const string T1ADJCHECKBOX = "T1ADJCHECKBOX";
 		public const string T2042_CHECKBOX = "T2042_CHECKBOX";
-		public const string TABLE_NAME = "TABLE_NAME";
+		public const string TABLE_NAME = "NetIncomeTax";
 	}
 
 	internal static class ME
@@ -488,7 +489,7 @@ namespace ZenleRex.TaxEngine
 		public const string SDFLINKTYPE = "SDFLINKTYPE";
 		public const string SPOUCE_FNAME = "SPOUCE_FNAME";
 		public const string SPOUCE_LNAME = "SPOUCE_LNAME";
-		public const string TABLE_NAME = "TABLE_NAME";
+		public const string TABLE_NAME = "UserInfo";
 	}
 
 	internal static class UserSpecialData
@@ -496,7 +497,7 @@ namespace ZenleRex.TaxEngine
 		public const string FARMER_AMT = "FARMER_AMT";
 		public const string FISHER_AMT = "FISHER_AMT";
 		public const string NOTAXWITHHELD = "NOTAXWITHHELD";
-		public const string TABLE_NAME = "TABLE_NAME";
+		public const string TABLE_NAME = "UserSpecialData";
 	}
 
 	internal static class Tdocs
@@ -504,6 +505,49 @@ namespace ZenleRex.TaxEngine
 		public const string ONT225 = "ONT225";
 		public const string ONTS375 = "ONTS375";
 		public const string T1261 = "T1261";
+	}
+
+	internal static class TaxXmlDef
+	{
+		public const string TAG_INFO_SPOUSE_SELF_EMPL = "TAG_INFO_SPOUSE_SELF_EMPL";
+	}
+
+	internal static class UserAdvance
+	{
+		public const string TABLE_NAME = "UserAdvance";
+	}
+
+	internal static class T3
+	{
+		public const string TABLE_NAME = "T3";
+	}
+
+	internal static class T4
+	{
+		public const string Line10 = "Line10";
+		public const string Line14 = "Line14";
+		public const string Line16 = "Line16";
+		public const string Line20 = "Line20";
+		public const string Line26 = "Line26";
+		public const string Line81 = "Line81";
+		public const string TABLE_NAME = "T4";
+	}
+
+	internal static class T4A
+	{
+		public const string Columns = "Columns";
+		public const string Rows = "Rows";
+		public const string TABLE_NAME = "T4A";
+	}
+
+	internal static class T776
+	{
+		public const string TABLE_NAME = "T776";
+	}
+
+	internal static class T5013
+	{
+		public const string TABLE_NAME = "T5013";
 	}
 }
 

@@ -210,7 +210,7 @@ namespace ZenleRex.TaxEngine
             }
             catch (System.Data.SQLite.SQLiteException e)
             {
-                if (e.ErrorCode == System.Data.SQLite.SQLiteErrorCode.NotADb)
+                if (e.ErrorCode == (int)System.Data.SQLite.SQLiteErrorCode.NotADb)
                 {
                     throw (new System.Exception("The file is not a ZenleRex database."));
                 }
@@ -628,7 +628,7 @@ namespace ZenleRex.TaxEngine
             catch (System.Data.SQLite.SQLiteException e)
             {
                 string errmsg = e.Message;
-                if (e.ErrorCode == System.Data.SQLite.SQLiteErrorCode.Constraint)
+                if (e.ErrorCode == (int)System.Data.SQLite.SQLiteErrorCode.Constraint)
                 {
                     tryUpdate = true;
                     return;

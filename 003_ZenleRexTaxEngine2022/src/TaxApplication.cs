@@ -49,7 +49,6 @@ namespace ZenleRex.TaxEngine
 
 		public static TaxEngineManager CurrentEngineManager { get; set; }
 		public static TaxFormLanguage taxFormLanguage = TaxFormLanguage.ENGLISH;
-		public static string ProductType { get; set; }
 		public static Platform CurrentPlatform = Platform.Mac;
 		public static string SerialNumber { get; set; }
 		public static string eFilerNumber { get; set; }

@@ -1902,6 +1902,12 @@ namespace ZenleRex.TaxEngine
 			return type;
 		}
 
+		public const string L116 = "L116";
+
+		public const string L151 = "L151";
+
+		public const string L8_2 = "L8_2";
+
 		/// <summary>
 		/// The hidden names the generated code reads tables by. The string table is not in the
 		/// repository: each name is a placeholder made of its own name.

@@ -22,6 +22,14 @@ namespace ZenleRex.TaxEngine {
             return new TaxEngineMessageCollection();
         }
 
+        /// <summary>
+        /// The warnings shown before a NETFILE transmission; the return's processor gives them.
+        /// </summary>
+        public virtual TaxEngineMessageCollection GetNetfileWarnings()
+        {
+            return new TaxEngineMessageCollection();
+        }
+
 
         public TaxDataRep.FilingsTabDataTable FilingsTab { get { return RA; } }
         public TaxDataRep.FilingsValuesDataTable FilingsValues { get { return QA; } }

@@ -8,6 +8,18 @@ namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface {
 
+        /// <summary>
+        /// Zero fillers of the barcode's fixed-width fields: a SIN, a year and a yyyymmdd date.
+        /// </summary>
+        protected const string SS_ZERO = "000000000";
+        protected const string EMPTY_YEAR = "0000";
+        protected const string EMPTY_YEAR_MON_DATE = "00000000";
+
+        /// <summary>
+        /// The table of the nil-income answers of the return; a placeholder of its own name.
+        /// </summary>
+        protected const string CRA_SPECIFIED_FOREIGN_INCOME = "CRA_SPECIFIED_FOREIGN_INCOME";
+
         public string GenBarCodeData()
         {
             try {

@@ -1,18 +1,10 @@
 #if TARGET_OS_MAC
-using Foundation;
-using AppKit;
-using SystemConfiguration;
 #else
-using Windows.UI.Xaml.Controls;
 #endif
 
 using System;
 using ZenleRex;
-using System.Windows;
 using System.Security;
-using ZenleRex.TaxPrint2019;
-using ZenleRex.TaxEngine2019;
-using ZenleRex.TaxEngine2021;
 
 using System.Xml;
 using System.Data;

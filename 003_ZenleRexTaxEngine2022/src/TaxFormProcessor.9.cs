@@ -5,11 +5,9 @@ using System.IO;
 using System.Collections.Specialized;
 using System.Reflection;
 using System.Data;
-using ZenleRex.Common;
 using static ZenleRex.TaxEngine.TaxDataRep;
 
 using ZenleRex.TaxEngine.CRAXML;
-using ZenleRex.CRAXML;
 
 
 namespace ZenleRex.TaxEngine

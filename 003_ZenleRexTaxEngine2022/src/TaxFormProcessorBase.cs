@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Collections.Specialized;
 using System.Reflection;
 
-using ZenleRex.TaxDataRep;
 using ZenleRex.TaxEngine;
 
 namespace ZenleRex.TaxEngine

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using ZenleRex.TaxDataRows;
 using System.Xml.Serialization;
 using ZenleRex.TaxEngine.T1135XML;
 

@@ -14,7 +14,7 @@ namespace ZenleRex.TaxEngine
 	/// </summary>
 	public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface 
 	{			
-		public TaxEngineMessageCollection GetNetfileWarnings()
+		public override TaxEngineMessageCollection GetNetfileWarnings()
 		{
 			// Warnings is the NetfileWarnings collection itself, not a copy, so every Add below
 			// goes into it and the same object is returned at the end.

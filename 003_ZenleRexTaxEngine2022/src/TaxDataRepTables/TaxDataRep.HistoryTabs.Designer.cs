@@ -91,7 +91,7 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnIdx = new DataColumn("Idx", typeof(double), null, MappingType.Element);
+				this.columnIdx = new DataColumn("Idx", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnIdx);
 				this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSeq);
@@ -147,9 +147,9 @@ namespace ZenleRex.TaxEngine
 			internal HistoryTabsRow(DataRowBuilder rb) : base(rb) { this.K = (HistoryTabsDataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Idx {
-				get { try { return (double)this[this.K.IdxColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.IdxColumn) && (double)this[this.K.IdxColumn] == value) return; this[this.K.IdxColumn] = value; }
+			public int Idx {
+				get { try { return (int)this[this.K.IdxColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.IdxColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

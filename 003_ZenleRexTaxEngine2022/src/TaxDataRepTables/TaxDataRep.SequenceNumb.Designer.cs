@@ -96,9 +96,9 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnFillings = new DataColumn("Fillings", typeof(double), null, MappingType.Element);
+				this.columnFillings = new DataColumn("Fillings", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnFillings);
-				this.columnFillingsHistory = new DataColumn("FillingsHistory", typeof(double), null, MappingType.Element);
+				this.columnFillingsHistory = new DataColumn("FillingsHistory", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnFillingsHistory);
 				this.columnFillingsTab = new DataColumn("FillingsTab", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnFillingsTab);
@@ -154,15 +154,15 @@ namespace ZenleRex.TaxEngine
 			internal SequenceNumbRow(DataRowBuilder rb) : base(rb) { this.K = (SequenceNumbDataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Fillings {
-				get { try { return (double)this[this.K.FillingsColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.FillingsColumn) && (double)this[this.K.FillingsColumn] == value) return; this[this.K.FillingsColumn] = value; }
+			public int Fillings {
+				get { try { return (int)this[this.K.FillingsColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.FillingsColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double FillingsHistory {
-				get { try { return (double)this[this.K.FillingsHistoryColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.FillingsHistoryColumn) && (double)this[this.K.FillingsHistoryColumn] == value) return; this[this.K.FillingsHistoryColumn] = value; }
+			public int FillingsHistory {
+				get { try { return (int)this[this.K.FillingsHistoryColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.FillingsHistoryColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

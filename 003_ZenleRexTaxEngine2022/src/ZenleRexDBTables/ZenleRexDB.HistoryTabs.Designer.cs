@@ -52,7 +52,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnSIN);
 				this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSeq);
-				this.columnIdx = new DataColumn("Idx", typeof(double), null, MappingType.Element);
+				this.columnIdx = new DataColumn("Idx", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnIdx);
 				this.columnTname = new DataColumn("Tname", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnTname);

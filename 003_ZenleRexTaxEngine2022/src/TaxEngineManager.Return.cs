@@ -167,5 +167,45 @@ namespace ZenleRex.TaxEngine
 			}
 			return 0;
 		}
+
+		/// <summary>
+		/// The application reads and writes the filer's identity under two other names: the
+		/// general information table of the return (T1_GENINFO1) and the interview's client table
+		/// (ID_T1_PERSONAL_CLIENT_INFO). Both stand for the UserInfo table; this gives the UserInfo
+		/// column a name of theirs stands for, or null.
+		/// </summary>
+		private DataColumn AliasColumn(string tableName, string columnName)
+		{
+			TaxDataRep.UserInfoDataTable info = dataCache.UserInfo;
+			if (tableName == "T1_GENINFO1")
+			{
+				switch (columnName)
+				{
+					case "FirstName": return info.FirstNameColumn;
+					case "LastName": return info.LastNameColumn;
+					case "SIN": return info.SINColumn;
+					case "MaritalStatus": return info.MaritalStatusColumn;
+					case "TAXPROV": return info.ResDec31Column;
+					case "SpouseRetSIN": return info.SpouseSINColumn;
+					case "SpouseReturnStrictLink": return info.LinkedReturnColumn;
+				}
+			}
+			else if (tableName == "ID_T1_PERSONAL_CLIENT_INFO")
+			{
+				switch (columnName)
+				{
+					case "FIRST_NAME": return info.FirstNameColumn;
+					case "LAST_NAME": return info.LastNameColumn;
+					case "INITIAL": return info.InitialColumn;
+					case "SALUTATION": return info.TitleColumn;
+					case "SIN": return info.SINColumn;
+					case "DATE_OF_BIRTH": return info.DateOfBirthColumn;
+					case "SPOUSE_FIRST_NAME": return info.SpouseFirstNameColumn;
+					case "SPOUSE_LAST_NAME": return info.SpouseLastNameColumn;
+					case "SPOUSE_DATE_OF_BIRTH": return info.SpouseDOBColumn;
+				}
+			}
+			return null;
+		}
 	}
 }

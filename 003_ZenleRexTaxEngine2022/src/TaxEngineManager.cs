@@ -407,7 +407,13 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		public object GetData(string tableName, string columnName, int row)
 		{
-			return GetData(FindTable(tableName), columnName, row);
+			DataTable table = FindTable(tableName);
+			if (table == null)
+			{
+				DataColumn alias = AliasColumn(tableName, columnName);
+				if (alias != null) return GetData(alias.Table, alias, row);
+			}
+			return GetData(table, columnName, row);
 		}
 
 		public object GetData(DataTable table, string columnName, int row)
@@ -687,12 +693,22 @@ namespace ZenleRex.TaxEngine
 
 		public void SetData(string tableName, string columnName, object value)
 		{
-			SetData(FindTable(tableName), columnName, -1, value);
+			SetData(tableName, columnName, -1, value);
 		}
 
 		public void SetData(string tableName, string columnName, int row, object value)
 		{
-			SetData(FindTable(tableName), columnName, row, value);
+			DataTable table = FindTable(tableName);
+			if (table == null)
+			{
+				DataColumn alias = AliasColumn(tableName, columnName);
+				if (alias != null)
+				{
+					SetData(alias.Table, alias, row, value);
+					return;
+				}
+			}
+			SetData(table, columnName, row, value);
 		}
 
 		/// <summary>

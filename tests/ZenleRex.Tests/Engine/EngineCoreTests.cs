@@ -94,6 +94,19 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		[Fact]
+		public void GeneralInformationNamesReachTheFilersRow()
+		{
+			TaxEngineManager engine = NewReturn();
+
+			engine.SetData("T1_GENINFO1", "TAXPROV", "ON");
+			engine.SetData("ID_T1_PERSONAL_CLIENT_INFO", "FIRST_NAME", "Marie");
+
+			Assert.Equal("ON", engine.DataCache.UserInfo[0].ResDec31);
+			Assert.Equal("Marie", engine.GetString("T1_GENINFO1", "FirstName"));
+			Assert.Equal("", engine.GetString("T1_GENINFO1", "SpouseInitial$"));
+		}
+
+		[Fact]
 		public void ErrorMessage1FormatsItsArgument()
 		{
 			string text = TaxEngineNLS.ErrorMessage1(MSGID.MSG_DOSSIER, "46454286");

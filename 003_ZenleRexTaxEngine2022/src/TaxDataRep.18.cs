@@ -207,6 +207,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnFileTmDt = base.Columns[global::A.QH.A(11604)];
                 this.columnConfirmation = base.Columns[global::A.QH.A(7452)];
                 this.columnEmail = base.Columns[global::A.QH.A(8329)];
+                this.columnCityState = base.Columns["CityState"];
             }
 
             /// <summary>
@@ -438,6 +439,8 @@ namespace ZenleRex.TaxEngine {
                 // Email is capped at 75 characters, so a longer address can't be stored in this
                 // table.
                 this.columnEmail.MaxLength = 75;
+                this.columnCityState = new global::System.Data.DataColumn("CityState", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCityState);
             }
 
             /// <summary>

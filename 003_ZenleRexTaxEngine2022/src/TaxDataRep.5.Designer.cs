@@ -75,6 +75,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnL40 = base.Columns[global::A.QH.A(9267)];
                 this.columnL41 = base.Columns[global::A.QH.A(460365)];
                 this.columnL42 = base.Columns[global::A.QH.A(460383)];
+                this.columnL38120 = base.Columns["L38120"];
+                this.columnL38122 = base.Columns["L38122"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -209,6 +211,10 @@ namespace ZenleRex.TaxEngine {
                 this.columnL392.MaxLength = 5;
                 this.columnL394.MaxLength = 5;
                 this.columnL38_1.MaxLength = 7;
+                this.columnL38120 = new global::System.Data.DataColumn("L38120", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL38120);
+                this.columnL38122 = new global::System.Data.DataColumn("L38122", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL38122);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

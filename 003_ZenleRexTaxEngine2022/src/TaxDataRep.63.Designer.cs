@@ -78,6 +78,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine205 = base.Columns[global::A.QH.A(6909)];
                 this.columnLine210 = base.Columns[global::A.QH.A(552010)];
                 this.columnLine211 = base.Columns[global::A.QH.A(14325)];
+                this.columnUnlnk = base.Columns["Unlnk"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -215,6 +216,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine211);
                 this.columnDesc.MaxLength = 128;
                 this.columnTaxYear.MaxLength = 5;
+                this.columnUnlnk = new global::System.Data.DataColumn("Unlnk", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnlnk);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -184,5 +184,45 @@ namespace ZenleRex.Tests.Graphics
 			print.RunOperation();
 			Assert.DoesNotContain(print.Context.GraphicsPort.Calls, c => c.StartsWith("DrawString("));
 		}
+			[Fact]
+		public void EveryComponentKindComesBackAsSavedAndDraws()
+		{
+			TaxEngineManager engine = new TaxEngineManager(new TaxDataRep());
+			TaxApplication.CurrentEngineManager = engine;
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 850, 1100);
+			layout.Add(new TaxFormLine(new STPointF(10, 10), new STPointF(200, 10), 1f));
+			layout.Add(new TaxFormRectangle(new STPoint(10, 20), new STPoint(200, 60), 1f));
+			layout.Add(new TaxFormPolygon(new STPointF[] { new STPointF(10, 70), new STPointF(50, 90), new STPointF(90, 70) }));
+			layout.Add(new TaxFormLabel(new STPointF(20, 100), "Line 150", true, TaxFormLanguage.English));
+			layout.Add(new TaxFormRotatedLabel());
+			layout.Add(new TaxFormLabelLine());
+			layout.Add(new TaxFormClearArea(new STPoint(300, 20), new STPoint(400, 60)));
+			layout.Add(new TaxFormCheckBox(new STPoint(20, 130), new STPoint(32, 142), "yes"));
+			layout.Add(new TaxFormCheckBoxNoPrint(new STPoint(20, 150), new STPoint(32, 162), "no", "No", "Non"));
+			layout.Add(new TaxFormText(new STPoint(20, 180), new STPoint(220, 180), "text", false));
+			layout.Add(new TaxFormInputLine());
+			layout.Add(new TaxFormDate(new STPoint(20, 210), new STPoint(140, 225), "date"));
+			layout.Add(new TaxFormCells());
+			layout.Add(new TaxFormSin());
+			layout.Add(new TaxFormButton(new STPoint(20, 240), new STPoint(120, 262), "go", "Go", "Aller"));
+			layout.Add(new TaxFormLink());
+			string file = Path.GetTempFileName();
+			layout.Save(file);
+
+			TaxComponentWinCollection loaded = new TaxComponentWinCollection();
+			loaded.Initialize(file, engine, 0);
+			File.Delete(file);
+
+			Assert.Equal(layout.Cast<object>().Select(c => c.GetType()), loaded.Cast<object>().Select(c => c.GetType()));
+			TaxFormMacDrawContext ctx = new TaxFormMacDrawContext();
+			ctx.context = new CGContext();
+			ctx.xScale = ctx.yScale = 1f;
+			ctx.WorldWidth = loaded.WorldWidth;
+			ctx.WorldHeight = loaded.WorldHeight;
+			ctx.drawLg = TaxFormLanguage.English;
+			NSGraphicsContext.CurrentContext = NSGraphicsContext.FromCGContext(ctx.context, false);
+			loaded.Draw(ctx, false);
+			Assert.Contains("AddLines(" + new CGPoint(10, 1090) + " " + new CGPoint(200, 1090) + ")", ctx.context.Calls);
+		}
 	}
 }

@@ -224,5 +224,24 @@ namespace ZenleRex.Tests.Graphics
 			loaded.Draw(ctx, false);
 			Assert.Contains("AddLines(" + new CGPoint(10, 1090) + " " + new CGPoint(200, 1090) + ")", ctx.context.Calls);
 		}
+			[Fact]
+		public void DeletingWithinABoxTakesItsFieldsOffThePageAndAddedOnesGoOn()
+		{
+			TaxEngineManager engine = new TaxEngineManager(new TaxDataRep());
+			TaxApplication.CurrentEngineManager = engine;
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 850, 1100);
+			TaxFormText top = new TaxFormText(new STPoint(100, 100), new STPoint(300, 100), "top", false);
+			TaxFormText bottom = new TaxFormText(new STPoint(100, 900), new STPoint(300, 900), "bottom", false);
+			layout.Add(top);
+			layout.Add(bottom);
+			TaxFormPage page = new TaxFormPage(engine, 0, 850, 1100, 0, layout, true);
+
+			page.DeleteWhithin(new STPoint(0, 800), new STPoint(850, 1100));
+			Assert.Same(top.WinForm, Assert.Single(page.Subviews));
+
+			TaxFormText added = new TaxFormText(new STPoint(100, 500), new STPoint(300, 500), "added", false);
+			page.AddComponent(added);
+			Assert.Contains(added.WinForm, page.Subviews);
+		}
 	}
 }

@@ -44,6 +44,12 @@ namespace ElbeNor
             get { return TaxApplication.CurrentEngineManager; }
         }
 
+        /// <summary>Window the activation panel is shown over.</summary>
+        NSWindow TB
+        {
+            get { return this; }
+        }
+
         AppDelegate AppMenu
         {
             get { return NSApplication.SharedApplication.Delegate as AppDelegate; }

@@ -70,19 +70,5 @@ namespace ElbeNor
             new PrintFormManager(this.returnsMgr.taxProcessor).RemoveUnusedForms(this.T, this.W);
             this.A.Refresh();
         }
-
-        /// <summary>
-        /// Gives the print helper the current return's processor and form sets.
-        /// </summary>
-        PrintHelperView PreparePrintHelper()
-        {
-            this._printHelperView.taxProcessor = this.returnsMgr.taxProcessor;
-            this._printHelperView.federalForms = this.T;
-            this._printHelperView.provincialForms = this.W;
-            return this._printHelperView;
-        }
-
-        [Foundation.Outlet]
-        PrintHelperView _printHelperView { get; set; }
     }
 }

@@ -23,6 +23,8 @@ namespace ElbeNor
         ZenleRexProvForms W;
         // Forms explorer (federal, provincial and slip groups).
         FormsExplorer A;
+        // Slip button being edited by one of the slip sheets.
+        TaxFormButton IB;
         // Tab page collections of the federal and provincial tab views.
         TaxFormTabPageCollection Z;
         TaxFormTabPageCollection P;

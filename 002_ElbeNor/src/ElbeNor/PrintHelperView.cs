@@ -274,7 +274,7 @@ namespace ElbeNor {
 			var barCodeSingleMax = 668;
 			var startRow = 60;
 			var topMargin = 50;
-			var wrapper = new GraphicsMacWrapper(_printCtxt);
+			var wrapper = new global::A.MacBarcodeGraphics(_printCtxt);
 			if (barCodeHexData.Length < barCodeSingleMax)
 			{
 				RPDF417 barcode = new RPDF417();
@@ -373,7 +373,7 @@ namespace ElbeNor {
 				barcode.PDFBarWidth = 1;
 				barcode.PDFTopMargin = 566 + startRow;
 				barcode.PDFLeftMargin = 334;
-				GraphicsMacWrapper graphicsWrapper = new GraphicsMacWrapper(this._printCtxt);
+				global::A.MacBarcodeGraphics graphicsWrapper = new global::A.MacBarcodeGraphics(this._printCtxt);
 				// Payloads over 700 characters are widened 1.7 times horizontally and raised to a
 				// top margin of 488 instead of 616, so the larger symbol still fits.
 				bool isLarge = barCodeHexData.Length > largeBarCodeLength;
@@ -400,7 +400,7 @@ namespace ElbeNor {
                 barcode.PDFBarWidth = 1;
                 barcode.PDFTopMargin = 566 + startRow;
                 barcode.PDFLeftMargin = 54;
-                var graphicsWrapper = new GraphicsMacWrapper(this._printCtxt);
+                var graphicsWrapper = new global::A.MacBarcodeGraphics(this._printCtxt);
                 bool isLarge = barCodeHexData2.Length > largeBarCodeLength;
                 if (isLarge)
                 {

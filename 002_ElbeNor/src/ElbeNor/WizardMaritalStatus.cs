@@ -130,7 +130,7 @@ namespace ElbeNor
             _spouseFirstName.Enabled = _spouseLastName.Enabled = _spouseSin.Enabled = IsCouple;
             bool valid = StatusCode != 0;
             string sin = _spouseSin.StringValue.Trim();
-            if (valid && IsCouple && sin.Length != 0 && (sin.Length != TaxEngineManager.MAX_SIN_LENGTH || !ZenleRex.Graphics.TaxFormText.CheckMod10(sin)))
+            if (valid && IsCouple && sin.Length != 0 && (sin.Length != TaxEngineManager.MAX_SIN_LENGTH || !int.TryParse(sin, out int number) || !ZenleRex.Graphics.TaxFormText.CheckMod10(number)))
             {
                 valid = false;
                 if (ReportError != null)

@@ -11,7 +11,7 @@ using ZenleRex;
 
 namespace ZenleRex
 {
-	public class TSlipDefinitions
+	public partial class TSlipDefinitions
 	{
 		public const string Newfoundland_And_Labrador = "1";
 

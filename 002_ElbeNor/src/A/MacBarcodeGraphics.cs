@@ -37,6 +37,32 @@ namespace A
 		}
 
 
+		/// <summary>
+		/// Widens the bars horizontally by this ratio of the vertical scale (1 keeps the symbol's
+		/// proportions).
+		/// </summary>
+		public float xRatio
+		{
+			set
+			{
+				xScaleFactor = yScaleFactor * value;
+			}
+		}
+
+		/// <summary>
+		/// Brackets the drawing of a symbol on the page: the page's graphics state is saved before
+		/// and restored after, so the bars' pen does not carry over to the page.
+		/// </summary>
+		public void BeginNethodPageMac()
+		{
+			drawContext.context.SaveState();
+		}
+
+		public void EndNethodPageMac()
+		{
+			drawContext.context.RestoreState();
+		}
+
 		public void Clear()
 		{
 		}

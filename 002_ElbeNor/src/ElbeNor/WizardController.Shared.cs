@@ -8,8 +8,8 @@ namespace ElbeNor
     /// </summary>
     public partial class WizardController
     {
-        internal static TmpQuebecTaxProcessor TaxMgrQc;
-        internal static TmpQuebecTaxProcessor TaxMgrQcSpouse;
+        internal static ZenleRex.TaxEngine.TmpQuebecTaxProcessor TaxMgrQc;
+        internal static ZenleRex.TaxEngine.TmpQuebecTaxProcessor TaxMgrQcSpouse;
 
         internal static bool WA
         {

@@ -13,7 +13,7 @@ namespace ElbeNor
     /// position set for the write.
     /// </summary>
     [Register("ListSelection")]
-    public class ListSelection : NSWindowController
+    public partial class ListSelection : NSWindowController
     {
         readonly ListSelectionType type;
         readonly string tableName;
@@ -46,7 +46,8 @@ namespace ElbeNor
         /// </summary>
         public void ShowModal(NSWindow parent)
         {
-            codes = type == ListSelectionType.NAICS ? TaxFormProcessor.GetNAICStable() : null;
+            codes = null;
+            LoadCodes(type, ref codes);
             _codeList.RemoveAllItems();
             string current = Engine.GetString(tableName, columnName, row);
             if (codes != null)
@@ -64,6 +65,9 @@ namespace ElbeNor
             NSApplication.SharedApplication.BeginSheet(Window, parent);
             NSApplication.SharedApplication.RunModalForWindow(Window);
         }
+
+        // ListSelection.Codes.cs
+        partial void LoadCodes(ListSelectionType type, ref DataTable table);
 
         [Action("OKPressed:")]
         void OkPressed(NSObject sender)

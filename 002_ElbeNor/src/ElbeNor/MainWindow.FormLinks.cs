@@ -15,26 +15,11 @@ namespace ElbeNor
         #region forms and slips
 
         /// <summary>
-        /// Goes to a form, opening it first when it is not open (federal, then provincial set).
+        /// Goes to a form, opening it first when it is not open.
         /// </summary>
         public void AddTaxForm(string toForm)
         {
-            if (this.T == null)
-            {
-                return;
-            }
-            bool added;
-            if (this.T.FindForm(toForm) != null)
-            {
-                this.T.GoToForms(toForm, out added);
-                this._mainTabGroup.Select(this._fedTabView);
-            }
-            else if (this.W != null)
-            {
-                this.W.GoToForms(toForm, out added);
-                this._mainTabGroup.Select(this._provTabView);
-            }
-            this.A.Refresh();
+            this.GoToForm(toForm);
         }
 
         /// <summary>
@@ -52,34 +37,9 @@ namespace ElbeNor
             this.DisplayTSlip(form, index);
         }
 
-        /// <summary>
-        /// Shows copy index of a slip on the slip tab: its boxes laid out by the dynamic form
-        /// manager from the slip definitions. An index outside the filled copies stays where it
-        /// was.
-        /// </summary>
-        void DisplayTSlip(string name, int index)
-        {
-            if (NG == null || string.IsNullOrEmpty(name) || index < 0)
-            {
-                return;
-            }
-            this.HB = name;
-            this.QB = index;
-            ZenleRex.Forms.ZenleRexDynamicFormMgr formMgr = new ZenleRex.Forms.ZenleRexDynamicFormMgr(NG, true);
-            TSlipDefinitions.AddTslipDisplayInfo(formMgr, NG, name, index);
-            this._tslipTitle.StringValue = name;
-            this._tslipsNavNum.StringValue = (index + 1).ToString();
-            TaxFormTabPageCollection slips = new TaxFormTabPageCollection(this._tslipsTabGroup, this.A, true);
-            System.Collections.ArrayList pages = formMgr.FormList;
-            ZenleRex.Graphics.TaxFormPage[] formPages = new ZenleRex.Graphics.TaxFormPage[pages.Count];
-            for (int i = 0; i < pages.Count; i++)
-            {
-                formPages[i] = new ZenleRex.Graphics.TaxFormPage(NG, index, DeviceWidth, DeviceHeight, i, (ZenleRex.Graphics.TaxComponentWinCollection)pages[i], true);
-            }
-            TabPageInterface page = slips.CreatePage(name, formPages);
-            page.Name = name;
-            slips.Add(page);
-        }
+        // MainWindow.Forms.cs: the form sets and the slip tab.
+        partial void GoToForm(string toForm);
+        partial void DisplayTSlip(string name, int index);
 
         /// <summary>
         /// Prints the one form named by the button's table and column.

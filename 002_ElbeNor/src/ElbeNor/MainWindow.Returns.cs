@@ -2,7 +2,6 @@ using System;
 using AppKit;
 using Foundation;
 using ZenleRex;
-using ZenleRex.Forms;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
 
@@ -18,9 +17,6 @@ namespace ElbeNor
         const int DeviceWidth = 850;
         const int DeviceHeight = 1100;
 
-        // Federal and provincial form sets of the current return.
-        ZenleRexForms T;
-        ZenleRexProvForms W;
         // Forms explorer (federal, provincial and slip groups).
         FormsExplorer A;
         // Slip button being edited by one of the slip sheets.
@@ -30,7 +26,6 @@ namespace ElbeNor
         TaxFormTabPageCollection P;
 
         TaxExplorer taxExplorer;
-        TaxReturnsMgr returnsMgr;
 
         partial void LoadExplorers()
         {
@@ -38,12 +33,20 @@ namespace ElbeNor
             this.taxExplorer = new TaxExplorer(this.taxExplorerRetTreeView);
             this.Z = new TaxFormTabPageCollection(this._federalFormsTabGroup, this.A, true);
             this.P = new TaxFormTabPageCollection(this._provincialTabGroup, this.A, false);
-            this.returnsMgr = new TaxReturnsMgr(this);
+            this.CreateReturnsMgr();
             this.HookEvents();
         }
 
         // Dialog of the additional inputs shown last (T1AdditionalInputManager).
         AdditionInfo C;
+
+        // MainWindow.ReturnsMgr.cs: the returns manager.
+        partial void CreateReturnsMgr();
+        partial void FileClosed(string fileName);
+        partial void ReturnActivated(int returnId, TaxProcessor processor);
+        // MainWindow.Forms.cs: the form sets of the current return.
+        partial void BuildFormSets();
+        partial void ClearFormSets();
 
         void HookEvents()
         {
@@ -55,30 +58,6 @@ namespace ElbeNor
             TaxApplication.ProcessReportError += this.UpdateCurrentFormStatusHandler;
         }
 
-        partial void OpenReturnFile(string fileName, ref bool opened)
-        {
-            opened = this.returnsMgr.OpenFile(fileName);
-        }
-
-        partial void ProcessNewReturn()
-        {
-            this.returnsMgr.FileName = null;
-            this.returnsMgr.NewReturn();
-        }
-
-        partial void ReturnSaved(string fileName)
-        {
-            this.returnsMgr.FileName = fileName;
-            if (this.returnsMgr.LoadedFiles == null)
-            {
-                this.returnsMgr.LoadedFiles = new System.Collections.Specialized.StringCollection();
-            }
-            if (!this.returnsMgr.LoadedFiles.Contains(fileName))
-            {
-                this.returnsMgr.LoadedFiles.Add(fileName);
-            }
-        }
-
         /// <summary>
         /// The return with that SIN was closed: it leaves the explorer and the loaded files, and
         /// the next open return, if any, is shown.
@@ -86,10 +65,7 @@ namespace ElbeNor
         partial void ReturnClosed(int sin, string fileName)
         {
             this.taxExplorer.RemoveReturn(sin);
-            if (this.returnsMgr.LoadedFiles != null && fileName != null)
-            {
-                this.returnsMgr.LoadedFiles.Remove(fileName);
-            }
+            this.FileClosed(fileName);
             this.ClearReturnUI();
             if (NG != null)
             {
@@ -113,40 +89,8 @@ namespace ElbeNor
         public void CreateReturnUI()
         {
             this.ClearReturnUI();
-            this.T = new ZenleRexFedForms(NG, this.Z, DeviceWidth, DeviceHeight);
-            this.W = this.ProvincialForms(NG.ProvSymbol);
-            if (this.W != null)
-            {
-                this.W.ReplaceFedForms(this.T);
-            }
-            this.T.AddForms();
-            if (this.W != null)
-            {
-                this.W.AddForms();
-            }
+            this.BuildFormSets();
             this.A.Refresh();
-        }
-
-        ZenleRexProvForms ProvincialForms(string provSymbol)
-        {
-            switch (provSymbol)
-            {
-                case "AB": return new ZenleRexABForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "BC": return new ZenleRexBCForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "MB": return new ZenleRexMBForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "NB": return new ZenleRexNBForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "NF":
-                case "NL": return new ZenleRexNLForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "NS": return new ZenleRexNSForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "NU": return new ZenleRexNUForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "NT": return new ZenleRexNWTForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "ON": return new ZenleRexOnForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "PE": return new ZenleRexPEIForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "QC": return new ZenleRexQCForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "SK": return new ZenleRexSKForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "YT": return new ZenleRexYTForms(NG, this.P, DeviceWidth, DeviceHeight);
-            }
-            return null;
         }
 
         /// <summary>
@@ -156,8 +100,7 @@ namespace ElbeNor
         {
             this.Z = new TaxFormTabPageCollection(this._federalFormsTabGroup, this.A, true);
             this.P = new TaxFormTabPageCollection(this._provincialTabGroup, this.A, false);
-            this.T = null;
-            this.W = null;
+            this.ClearFormSets();
             this.HB = "";
             this.QB = 0;
             this.A.Clear();
@@ -172,8 +115,8 @@ namespace ElbeNor
             {
                 return;
             }
-            this.returnsMgr.CurrentReturnId = TaxApplication.Activate(taxPayer.SIN);
-            this.returnsMgr.taxProcessor = taxPayer.Processor;
+            int returnId = TaxApplication.Activate(taxPayer.SIN);
+            this.ReturnActivated(returnId, taxPayer.Processor);
             this.CreateReturnUI();
             this.SetTitle(NG.ReturnName);
         }

@@ -1,0 +1,122 @@
+using System;
+using AppKit;
+using ZenleRex;
+using ZenleRex.Forms;
+using ZenleRex.Graphics;
+using ZenleRex.TaxEngine;
+
+namespace ElbeNor
+{
+    /// <summary>
+    /// The form sets of the current return (federal and provincial, shown in the form tabs) and
+    /// the slip tab.
+    /// </summary>
+    public partial class MainWindow
+    {
+        // Federal and provincial form sets of the current return.
+        ZenleRexForms T;
+        ZenleRexProvForms W;
+
+        /// <summary>
+        /// Builds the federal set, then the set of the return's province (which replaces the
+        /// federal pages it overrides), and opens their forms.
+        /// </summary>
+        partial void BuildFormSets()
+        {
+            this.T = new ZenleRexFedForms(NG, this.Z, DeviceWidth, DeviceHeight);
+            this.W = this.ProvincialForms(NG.ProvSymbol);
+            if (this.W != null)
+            {
+                this.W.ReplaceFedForms(this.T);
+            }
+            this.T.AddForms();
+            if (this.W != null)
+            {
+                this.W.AddForms();
+            }
+        }
+
+        partial void ClearFormSets()
+        {
+            this.T = null;
+            this.W = null;
+        }
+
+        ZenleRexProvForms ProvincialForms(string provSymbol)
+        {
+            switch (provSymbol)
+            {
+                case "AB": return new ZenleRexABForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "BC": return new ZenleRexBCForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "MB": return new ZenleRexMBForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "NB": return new ZenleRexNBForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "NF":
+                case "NL": return new ZenleRexNLForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "NS": return new ZenleRexNSForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "NU": return new ZenleRexNUForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "NT": return new ZenleRexNWTForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "ON": return new ZenleRexOnForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "PE": return new ZenleRexPEIForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "QC": return new ZenleRexQCForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "SK": return new ZenleRexSKForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "YT": return new ZenleRexYTForms(NG, this.P, DeviceWidth, DeviceHeight);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Goes to a form of the federal set or else of the provincial one, opening it first when
+        /// it is not open.
+        /// </summary>
+        partial void GoToForm(string toForm)
+        {
+            if (this.T == null)
+            {
+                return;
+            }
+            bool added;
+            if (this.T.FindForm(toForm) != null)
+            {
+                this.T.GoToForms(toForm, out added);
+                this._mainTabGroup.Select(this._fedTabView);
+            }
+            else if (this.W != null)
+            {
+                this.W.GoToForms(toForm, out added);
+                this._mainTabGroup.Select(this._provTabView);
+            }
+            this.A.Refresh();
+        }
+
+        /// <summary>
+        /// Shows copy index of a slip on the slip tab, in place of the slip shown before: its boxes
+        /// laid out by the dynamic form manager from the slip definitions.
+        /// </summary>
+        partial void DisplayTSlip(string name, int index)
+        {
+            if (NG == null || string.IsNullOrEmpty(name) || index < 0)
+            {
+                return;
+            }
+            this.HB = name;
+            this.QB = index;
+            ZenleRex.Forms.ZenleRexDynamicFormMgr formMgr = new ZenleRex.Forms.ZenleRexDynamicFormMgr(NG, true);
+            TSlipDefinitions.AddTslipDisplayInfo(formMgr, NG, name, index);
+            this._tslipTitle.StringValue = name;
+            this._tslipsNavNum.StringValue = (index + 1).ToString();
+            System.Collections.ArrayList pages = formMgr.FormList;
+            ZenleRex.Graphics.TaxFormPage[] formPages = new ZenleRex.Graphics.TaxFormPage[pages.Count];
+            for (int i = 0; i < pages.Count; i++)
+            {
+                formPages[i] = new ZenleRex.Graphics.TaxFormPage(NG, index, DeviceWidth, DeviceHeight, i, (ZenleRex.Graphics.TaxComponentWinCollection)pages[i], true);
+            }
+            for (int i = this._tslipsTabGroup.Items.Length - 1; i >= 0; i--)
+            {
+                this._tslipsTabGroup.Remove(this._tslipsTabGroup.Items[i]);
+            }
+            TaxFormTabPage page = new TaxFormTabPage(name, formPages);
+            page.Name = name;
+            this._tslipsTabGroup.Add((NSTabViewItem)page.Control);
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using AppKit;
+using ZenleRex;
+using ZenleRex.TaxEngine;
+
+namespace ElbeNor
+{
+    /// <summary>
+    /// The returns manager of the window: it opens return files, processes a new return and keeps
+    /// the current return's id, processor and file.
+    /// </summary>
+    public partial class MainWindow
+    {
+        TaxReturnsMgr returnsMgr;
+
+        partial void CreateReturnsMgr()
+        {
+            this.returnsMgr = new TaxReturnsMgr(this);
+        }
+
+        partial void OpenReturnFile(string fileName, ref bool opened)
+        {
+            opened = this.returnsMgr.OpenFile(fileName);
+        }
+
+        partial void ProcessNewReturn()
+        {
+            this.returnsMgr.FileName = null;
+            this.returnsMgr.NewReturn();
+        }
+
+        partial void ReturnSaved(string fileName)
+        {
+            this.returnsMgr.FileName = fileName;
+            if (this.returnsMgr.LoadedFiles == null)
+            {
+                this.returnsMgr.LoadedFiles = new System.Collections.Specialized.StringCollection();
+            }
+            if (!this.returnsMgr.LoadedFiles.Contains(fileName))
+            {
+                this.returnsMgr.LoadedFiles.Add(fileName);
+            }
+        }
+
+        partial void FileClosed(string fileName)
+        {
+            if (this.returnsMgr.LoadedFiles != null && fileName != null)
+            {
+                this.returnsMgr.LoadedFiles.Remove(fileName);
+            }
+        }
+
+        partial void ReturnActivated(int returnId, TaxProcessor processor)
+        {
+            this.returnsMgr.CurrentReturnId = returnId;
+            this.returnsMgr.taxProcessor = processor;
+        }
+    }
+}

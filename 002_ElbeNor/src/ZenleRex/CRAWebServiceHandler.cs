@@ -140,6 +140,13 @@ namespace ZenleRex
 			// interleaved by two transmissions.
 			lock (this)
 			{
+				// The "CRAServer" setting, when present, sends every request to that address
+				// instead (a server on this machine).
+				string serverSetting = ApplicationStorage.GetProperty("CRAServer");
+				if (!string.IsNullOrEmpty(serverSetting))
+				{
+					server = serverSetting;
+				}
 				HttpWebRequest httpWReq = (HttpWebRequest)WebRequest.Create(server);
 
 				var ex = ServicePointManager.FindServicePoint(new Uri(server));

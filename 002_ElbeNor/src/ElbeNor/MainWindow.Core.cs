@@ -69,13 +69,20 @@ namespace ElbeNor
         #region start and end
 
         /// <summary>
-        /// Called by the application delegate once the window is shown: builds the explorers and
-        /// the form tabs, and shows the recent returns with the return menus disabled until a
-        /// return is open.
+        /// The window's outlets are connected: the explorers and the form tabs are built on them.
+        /// </summary>
+        public override void AwakeFromNib()
+        {
+            base.AwakeFromNib();
+            this.LoadExplorers();
+        }
+
+        /// <summary>
+        /// Called by the application delegate once the window is shown: shows the recent returns
+        /// with the return menus disabled until a return is open.
         /// </summary>
         public void WindowDidLoad()
         {
-            this.LoadExplorers();
             this.ShowRecentReturns();
             if (this.AppMenu != null)
             {

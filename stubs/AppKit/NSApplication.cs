@@ -153,6 +153,8 @@ namespace AppKit
                 // and the menu items there hold their submenus.
                 foreach (NSMenuItem item in Nib.FillOutlets(app.Delegate).OfType<NSMenuItem>())
                     item.Submenu = new NSMenu();
+                if (app.MainMenu.Count == 0)
+                    LoadMainMenu(app.MainMenu, type.Assembly);
                 app.Delegate.AwakeFromNib();
             }
             lastRunDelegate = app.Delegate;
@@ -162,6 +164,29 @@ namespace AppKit
             app.RunLoop(null);
             if (!app.terminated)
                 app.Delegate.ApplicationShouldTerminate(app);
+        }
+
+        /// <summary>The main menu NIB is not a file here; an application may embed its menu as
+        /// a resource named "MainMenu.menu": one line per menu, "Title: item; item; ...".</summary>
+        static void LoadMainMenu(NSMenu mainMenu, Assembly assembly)
+        {
+            string name = assembly.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith("MainMenu.menu", StringComparison.Ordinal));
+            if (name == null)
+                return;
+            using (var reader = new System.IO.StreamReader(assembly.GetManifestResourceStream(name)))
+            {
+                string line;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    int colon = line.IndexOf(':');
+                    if (colon <= 0)
+                        continue;
+                    var menu = new NSMenuItem(line.Substring(0, colon).Trim()) { Submenu = new NSMenu() };
+                    foreach (string item in line.Substring(colon + 1).Split(';').Select(i => i.Trim()).Where(i => i.Length > 0))
+                        menu.Submenu.AddItem(new NSMenuItem(item));
+                    mainMenu.AddItem(menu);
+                }
+            }
         }
 
         static Type DelegateType()

@@ -33,6 +33,7 @@ namespace AppKit
         public NSObject Delegate { get; set; }
         public bool IsVisible { get; private set; }
         public NSWindow SheetParent { get; internal set; }
+        public NSWindow ParentWindow { get; set; }
         public virtual bool CanBecomeMainWindow => true;
 
         public NSView ContentView

@@ -7,7 +7,8 @@ using ZenleRex.TaxEngine;
 namespace ElbeNor
 {
     /// <summary>
-    /// Printing: the return, one form, T1135 filing (printed or sent), and opening or closing forms by whether the return prints them.
+    /// Printing: the return, one form, T1135 filing (printed or sent), and opening or closing
+    /// forms by whether the return prints them.
     /// </summary>
     public partial class MainWindow
     {
@@ -29,9 +30,6 @@ namespace ElbeNor
             this._printHelperView.provincialForms = this.W;
             return this._printHelperView;
         }
-
-        [Foundation.Outlet]
-        PrintHelperView _printHelperView { get; set; }
 
         partial void PrintOneForm(string tab, string col)
         {

@@ -257,6 +257,7 @@ namespace ZenleRex.Graphics
 			if (id == TaxFormComponent.TaxFormCellsId) return new TaxFormCells();
 			if (id == TaxFormComponent.TaxFormButtonId) return new TaxFormButton();
 			if (id == TaxFormComponent.TaxFormLabelLineId) return new TaxFormLabelLine();
+			if (id == TaxFormComponent.TaxFormTPFTextId) return new TaxFormTPFText();
 			if (id == TaxFormComponent.TaxFormLinkId) return new TaxFormLink();
 			if (id == TaxFormComponent.TaxFormCRAPrintElm) return new TaxFormCRAPrintElm();
 			throw new InvalidDataException("Unknown form component kind " + id);

@@ -200,6 +200,7 @@ namespace ZenleRex.Tests.Graphics
 			layout.Add(new TaxFormCheckBox(new STPoint(20, 130), new STPoint(32, 142), "yes"));
 			layout.Add(new TaxFormCheckBoxNoPrint(new STPoint(20, 150), new STPoint(32, 162), "no", "No", "Non"));
 			layout.Add(new TaxFormText(new STPoint(20, 180), new STPoint(220, 180), "text", false));
+			layout.Add(new TaxFormTPFText(new STPoint(20, 195), new STPoint(220, 195), TaxFormTPFText.INTEGER));
 			layout.Add(new TaxFormInputLine());
 			layout.Add(new TaxFormDate(new STPoint(20, 210), new STPoint(140, 225), "date"));
 			layout.Add(new TaxFormCells());

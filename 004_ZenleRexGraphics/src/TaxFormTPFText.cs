@@ -94,21 +94,21 @@ namespace ZenleRex.Graphics
 						var s1 = s;
 						s1 = s1.Substring (0, 4) + "/" + s1.Substring (4, 2) + "/" + s1.Substring (6, 2);
 						s = s1.Substring (s1.Length - this.maxLength);
-						return ;
+						break ;
 					}
 				}
 				if (FunctionName.Equals ("SOC")) {
 					if (s.Length == 9) {
 						var s1 = s;
 						s = s1.Substring (0, 3) + "-" + s1.Substring (3, 3) + "-" + s1.Substring (6, 3);
-						return ;
+						break ;
 					}
 				}
 				if (FunctionName.Equals ("TELE")) {
 					if (s.Length == 10) {
 						var s1 = s;
 						s = s1.Substring (0, 3) + "(" + s1.Substring (3, 3) + ")" + s1.Substring (6, 4);
-						return ;
+						break ;
 					}
 				}
 				if (FunctionName.Equals ("DOUBLE")) {
@@ -116,7 +116,7 @@ namespace ZenleRex.Graphics
 						if (System.Math.Abs (d) >= 0.01)
 							s =  TaxFormWinFormComponent.DblToStringQCKey (d);
 					this.Justification = 4;
-					return ;
+					break ;
 				}
         
 				var st = s;
@@ -181,7 +181,7 @@ namespace ZenleRex.Graphics
 						s =  TaxFormWinFormComponent.DblToStringQCKey (d);
 				break;
 			}
-
+			textField.StringValue = s;
 		}
 	} // end class TaxFormTPFText
 } // end namespace ZenleRex.Graphics

@@ -12,7 +12,7 @@ namespace ZenleRex.Graphics
 	/// </summary>
 	public class TaxFormText : TaxFormBaseText
 	{
-		CustomTextField textField;
+		protected CustomTextField textField;
 		bool _focusUp = false;
 		NSMatrix radBtns;
 

@@ -244,5 +244,29 @@ namespace ZenleRex.Tests.Graphics
 			page.AddComponent(added);
 			Assert.Contains(added.WinForm, page.Subviews);
 		}
+			[Fact]
+		public void TpfTextShowsTheValueItFormats()
+		{
+			TaxDataRep rep = new TaxDataRep();
+			DataTable table = new DataTable("TpfTest");
+			table.Columns.Add("Sin", typeof(string));
+			rep.Tables.Add(table);
+			TaxEngineManager engine = new TaxEngineManager(rep);
+			engine.IsOpen = true;
+			TaxApplication.CurrentEngineManager = engine;
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 850, 1100);
+			TaxFormTPFText sin = new TaxFormTPFText(new STPoint(100, 100), new STPoint(300, 100), TaxFormTPFText.TEXT);
+			sin.TableName = "TpfTest";
+			sin.ColumnName = "Sin";
+			sin.FunctionName = StFunc.SOC;
+			sin.MaxLength = 11;
+			layout.Add(sin);
+			TaxFormPage page = new TaxFormPage(engine, 0, 850, 1100, 0, layout, true);
+
+			engine.SetData("TpfTest", "Sin", "046454286");
+			page.Reload();
+
+			Assert.Equal("046-454-286", ((NSTextField)sin.WinForm).StringValue);
+		}
 	}
 }

@@ -58,7 +58,7 @@ namespace ZenleRex.Graphics
 		/// </summary>
 		protected override void InitFields ()
 		{
-			bool bl = !TaxEngineNLS.IsFrensh;
+			bool bl = TaxEngineNLS.IsFrensh;
 			fields = new String[cellNumber];
 			for(int i = 0;i < cellNumber ;i++) {
 				fields[i] = Convert.ToString (i);

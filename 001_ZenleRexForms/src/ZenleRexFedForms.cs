@@ -460,11 +460,8 @@ namespace ZenleRex.Forms
 					commFormList.Add(R.U(1105));
 				}
 
-				// The size assumes each excluded name matches exactly one entry in
-				// formsCollection. For example, 160 entries with 3 exclusions give 157 slots. A
-				// name that is excluded but absent would leave a null slot at the end of the
-				// array.
-				formsCache = new ZenleRexForm[formsCollection.Length - commFormList.Count];
+				// One slot per entry kept, so an excluded name that names no entry takes no slot.
+				formsCache = new ZenleRexForm[System.Linq.Enumerable.Count(formsCollection, f => f == null || !commFormList.Contains(f.name))];
 
 				int j = 0;
 				// The paper edition is the non-Netfile one. For it, the entry with this name is

@@ -66,7 +66,7 @@ namespace ZenleRex
 	<AGREEMENT_ID>123456</AGREEMENT_ID>
 	<CONF_CODE></CONF_CODE>
 	<CHANGE_DESCRIPTION>This is a modified return</CHANGE_DESCRIPTION>
-	<CONTENT xmlns = ""http://www.cra-arc.gc.ca/xmlns/cr-b/osd/t1135"">00000000000</CONTENT>
+	<CONTENT xmlns = ""http://www.cra-arc.gc.ca/xmlns/cr-b/osd/t1135"">{3}</CONTENT>
 </CCRA_APP_REQUEST>
 ";
 		public static string FileReturnRequestFirstTimeFiler = @"<?xml version=""1.0"" encoding=""utf-8""?>
@@ -81,10 +81,10 @@ namespace ZenleRex
 	<AGREEMENT_ID>123456</AGREEMENT_ID>
 	<CONF_CODE></CONF_CODE>
 	<CHANGE_DESCRIPTION>This is a new return</CHANGE_DESCRIPTION>
-	<FIRST_NAME>firstname</FIRST_NAME>
-	<SECOND_NAME>secondname</SECOND_NAME>
-	<LAST_NAME>lastname</LAST_NAME>
-	<CONTENT xmlns = ""http://www.cra-arc.gc.ca/xmlns/cr-b/osd/t1135"">00000000000</CONTENT>
+	<FIRST_NAME>{4}</FIRST_NAME>
+	<SECOND_NAME>{5}</SECOND_NAME>
+	<LAST_NAME>{6}</LAST_NAME>
+	<CONTENT xmlns = ""http://www.cra-arc.gc.ca/xmlns/cr-b/osd/t1135"">{3}</CONTENT>
 </CCRA_APP_REQUEST>
 ";
 		public static string HTMLmessageHeader = 

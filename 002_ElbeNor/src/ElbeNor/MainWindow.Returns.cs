@@ -72,6 +72,11 @@ namespace ElbeNor
                 this.CreateReturnUI();
                 this.SetTitle(NG.ReturnName);
             }
+            else if (this.taxExplorer.ReturnsCount > 0)
+            {
+                // Another return is still open: selecting it in the explorer shows it.
+                this.taxExplorer.Select(0);
+            }
         }
 
         partial void RunZoom(int percent)

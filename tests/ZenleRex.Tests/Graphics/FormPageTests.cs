@@ -268,5 +268,51 @@ namespace ZenleRex.Tests.Graphics
 
 			Assert.Equal("046-454-286", ((NSTextField)sin.WinForm).StringValue);
 		}
+			[Fact]
+		public void EndOfProcessingReloadsTheActiveCanvasOrEveryCanvasByPolicy()
+		{
+			TaxDataRep rep = new TaxDataRep();
+			DataTable table = new DataTable("CanvasTest");
+			table.Columns.Add("Name", typeof(string));
+			rep.Tables.Add(table);
+			TaxEngineManager engine = new TaxEngineManager(rep);
+			engine.IsOpen = true;
+			TaxApplication.CurrentEngineManager = engine;
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 850, 1100);
+			TaxFormText name = new TaxFormText(new STPoint(100, 100), new STPoint(300, 100), "name", false);
+			name.TableName = "CanvasTest";
+			name.ColumnName = "Name";
+			layout.Add(name);
+			string file = Path.GetTempFileName();
+			layout.Save(file);
+			NSTextField[] fields = new NSTextField[2];
+			TaxFormScrollableCanves[] canvases = new TaxFormScrollableCanves[2];
+			NSView window = new NSView();
+			for (int i = 0; i < 2; i++)
+			{
+				TaxFormPage page = new TaxFormPage(engine, 0, 850, 1100, 0f, file, true);
+				fields[i] = page.Subviews.OfType<CustomTextField>().Single();
+				canvases[i] = new TaxFormScrollableCanves(page);
+				window.AddSubview(canvases[i]);
+			}
+			File.Delete(file);
+			canvases[0].DrawRect(canvases[0].Bounds);
+
+			engine.SetData("CanvasTest", "Name", "Jane Roe");
+			TaxApplication.OnEndProcessing(engine);
+			Assert.Equal("Jane Roe", fields[0].StringValue);
+			Assert.Equal("", fields[1].StringValue);
+
+			TaxFormPage.FormsRefreshOption = TaxFormPage.RefreshPolicy.AlwaysRefreshAndChangeActivePageOnRun;
+			try
+			{
+				TaxApplication.OnEndProcessing(engine);
+				Assert.Equal("Jane Roe", fields[1].StringValue);
+			}
+			finally
+			{
+				TaxFormPage.FormsRefreshOption = 1;
+			}
+		}
 	}
 }

@@ -64,7 +64,7 @@ namespace ZenleRex.Graphics
         }
         catch(Exception)
         {
-            taxEngine.ReportError1(TaxEngineSeverity.ERROR, TaxEngine.MSGID.FILE_NOT_FOUND, fileName);
+            taxEngine.ReportError1(TaxEngineSeverity.Error, TaxEngine.MSGID.FILENOTEXIST, fileName);
         }
     }
 
@@ -99,7 +99,7 @@ namespace ZenleRex.Graphics
 			}
 			catch(Exception)
 			{
-				taxEngine.ReportError1(TaxEngineSeverity.ERROR, TaxEngine.MSGID.FILE_NOT_FOUND, fileName);
+				taxEngine.ReportError1(TaxEngineSeverity.Error, TaxEngine.MSGID.FILENOTEXIST, fileName);
 				 return;
 			}			
 

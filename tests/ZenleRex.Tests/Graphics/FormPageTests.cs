@@ -314,5 +314,22 @@ namespace ZenleRex.Tests.Graphics
 				TaxFormPage.FormsRefreshOption = 1;
 			}
 		}
+			[Fact]
+		public void ZoomResizesThePageFrame()
+		{
+			TaxEngineManager engine = new TaxEngineManager(new TaxDataRep());
+			TaxApplication.CurrentEngineManager = engine;
+			TaxFormPage page = new TaxFormPage(engine, 0, 800, 1100, 0, new TaxComponentWinCollection(true, 850, 1100), true);
+			TaxFormComponent.ScaleFactor = 150;
+			try
+			{
+				page.ResetScale();
+				Assert.Equal(new CGSize(1200, 1650), page.Frame.Size);
+			}
+			finally
+			{
+				TaxFormComponent.ScaleFactor = 100;
+			}
+		}
 	}
 }

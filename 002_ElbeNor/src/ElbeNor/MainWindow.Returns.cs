@@ -44,6 +44,7 @@ namespace ElbeNor
         partial void CreateReturnsMgr();
         partial void FileClosed(string fileName);
         partial void ReturnActivated(int returnId, TaxProcessor processor);
+        partial void ReprocessReturn();
         // MainWindow.Forms.cs: the form sets of the current return.
         partial void BuildFormSets();
         partial void ClearFormSets();

@@ -42,6 +42,21 @@ namespace ElbeNor
             }
         }
 
+        /// <summary>
+        /// The interview changed the open return: its processor is chosen again (the province may
+        /// have changed) and its forms rebuilt.
+        /// </summary>
+        partial void ReprocessReturn()
+        {
+            if (this.returnsMgr.taxProcessor == null)
+            {
+                return;
+            }
+            this.returnsMgr.taxProcessor = this.returnsMgr.TaxProcessorFromFile(false, this.returnsMgr.CurrentReturnId, false);
+            this.CreateReturnUI();
+            this.SetTitle(NG.ReturnName);
+        }
+
         partial void FileClosed(string fileName)
         {
             if (this.returnsMgr.LoadedFiles != null && fileName != null)

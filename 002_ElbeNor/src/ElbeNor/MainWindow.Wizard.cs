@@ -32,11 +32,9 @@ namespace ElbeNor
             {
                 AA = null;
             }
-            if (!newReturn && this.returnsMgr.taxProcessor != null)
+            if (!newReturn)
             {
-                this.returnsMgr.taxProcessor = this.returnsMgr.TaxProcessorFromFile(false, this.returnsMgr.CurrentReturnId, false);
-                this.CreateReturnUI();
-                this.SetTitle(NG.ReturnName);
+                this.ReprocessReturn();
             }
         }
     }

@@ -24,8 +24,8 @@ namespace ElbeNor
             WizardController wizard = new WizardController(newReturn);
             try
             {
+                // Loading the wizard's window initializes its pages (WizardController.WindowDidLoad).
                 AA = wizard.Window;
-                wizard.Initialize();
                 wizard.ShowModal(this);
             }
             finally

@@ -24,19 +24,17 @@ namespace ElbeNor
             WizardController wizard = new WizardController(newReturn);
             try
             {
+                // Loading the wizard's window initializes its pages (WizardController.WindowDidLoad).
                 AA = wizard.Window;
-                wizard.Initialize();
                 wizard.ShowModal(this);
             }
             finally
             {
                 AA = null;
             }
-            if (!newReturn && this.returnsMgr.taxProcessor != null)
+            if (!newReturn)
             {
-                this.returnsMgr.taxProcessor = this.returnsMgr.TaxProcessorFromFile(false, this.returnsMgr.CurrentReturnId, false);
-                this.CreateReturnUI();
-                this.SetTitle(NG.ReturnName);
+                this.ReprocessReturn();
             }
         }
     }

@@ -24,9 +24,13 @@ namespace ElbeNor
         partial void BuildFormSets()
         {
             this.T = new ZenleRexFedForms(NG, this.Z, DeviceWidth, DeviceHeight);
+            // The forms are shared by every set, so the loaded marks of the return shown before
+            // are cleared first.
+            this.T.InitForms();
             this.W = this.ProvincialForms(NG.ProvSymbol);
             if (this.W != null)
             {
+                this.W.InitForms();
                 this.W.ReplaceFedForms(this.T);
             }
             this.T.AddForms();

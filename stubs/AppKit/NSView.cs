@@ -1,7 +1,8 @@
 // Stand-in for the Mac framework (AppKit): views and view controllers. A view keeps its
-// frame, subviews and flags and draws nothing. A view controller made from a NIB name loads
-// its view on first use, as a NIB would: the view is an instance of the class registered
-// under the NIB's name (else a plain NSView), and the controller's outlets are filled.
+// frame, subviews and flags and draws nothing. A view controller loads its view on first
+// use, as a NIB would: made from a NIB name, the view is an instance of the class registered
+// under that name (else a plain NSView) and the controller's outlets are filled; made by a
+// NIB itself, it gets a plain NSView.
 using System;
 using System.Collections.Generic;
 using CoreAnimation;
@@ -125,16 +126,24 @@ namespace AppKit
         {
             get
             {
-                if (view == null && nibName != null)
+                if (view == null)
                     LoadView();
                 return view;
             }
             set { view = value; }
         }
 
-        /// <summary>Loads the view from the NIB name, as NIB loading would.</summary>
+        /// <summary>Loads the view from the NIB name, as NIB loading would; a controller that
+        /// came itself from a NIB (no name of its own) has the view connected to it there, a
+        /// plain NSView here.</summary>
         public virtual void LoadView()
         {
+            if (nibName == null)
+            {
+                view = new NSView();
+                ViewDidLoad();
+                return;
+            }
             NSView v = (NSView)Nib.Create(Nib.RegisteredType(nibName, typeof(NSView)));
             view = v;
             Nib.FillOutlets(v);

@@ -7,7 +7,8 @@ using ZenleRex.TaxEngine;
 namespace ElbeNor
 {
     /// <summary>
-    /// Printing: the return, one form, T1135 filing (printed or sent), and opening or closing forms by whether the return prints them.
+    /// Printing: the return, one form, T1135 filing (printed or sent), and opening or closing
+    /// forms by whether the return prints them.
     /// </summary>
     public partial class MainWindow
     {
@@ -29,9 +30,6 @@ namespace ElbeNor
             this._printHelperView.provincialForms = this.W;
             return this._printHelperView;
         }
-
-        [Foundation.Outlet]
-        PrintHelperView _printHelperView { get; set; }
 
         partial void PrintOneForm(string tab, string col)
         {
@@ -70,19 +68,5 @@ namespace ElbeNor
             new PrintFormManager(this.returnsMgr.taxProcessor).RemoveUnusedForms(this.T, this.W);
             this.A.Refresh();
         }
-
-        /// <summary>
-        /// Gives the print helper the current return's processor and form sets.
-        /// </summary>
-        PrintHelperView PreparePrintHelper()
-        {
-            this._printHelperView.taxProcessor = this.returnsMgr.taxProcessor;
-            this._printHelperView.federalForms = this.T;
-            this._printHelperView.provincialForms = this.W;
-            return this._printHelperView;
-        }
-
-        [Foundation.Outlet]
-        PrintHelperView _printHelperView { get; set; }
     }
 }

@@ -184,5 +184,152 @@ namespace ZenleRex.Tests.Graphics
 			print.RunOperation();
 			Assert.DoesNotContain(print.Context.GraphicsPort.Calls, c => c.StartsWith("DrawString("));
 		}
+			[Fact]
+		public void EveryComponentKindComesBackAsSavedAndDraws()
+		{
+			TaxEngineManager engine = new TaxEngineManager(new TaxDataRep());
+			TaxApplication.CurrentEngineManager = engine;
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 850, 1100);
+			layout.Add(new TaxFormLine(new STPointF(10, 10), new STPointF(200, 10), 1f));
+			layout.Add(new TaxFormRectangle(new STPoint(10, 20), new STPoint(200, 60), 1f));
+			layout.Add(new TaxFormPolygon(new STPointF[] { new STPointF(10, 70), new STPointF(50, 90), new STPointF(90, 70) }));
+			layout.Add(new TaxFormLabel(new STPointF(20, 100), "Line 150", true, TaxFormLanguage.English));
+			layout.Add(new TaxFormRotatedLabel());
+			layout.Add(new TaxFormLabelLine());
+			layout.Add(new TaxFormClearArea(new STPoint(300, 20), new STPoint(400, 60)));
+			layout.Add(new TaxFormCheckBox(new STPoint(20, 130), new STPoint(32, 142), "yes"));
+			layout.Add(new TaxFormCheckBoxNoPrint(new STPoint(20, 150), new STPoint(32, 162), "no", "No", "Non"));
+			layout.Add(new TaxFormText(new STPoint(20, 180), new STPoint(220, 180), "text", false));
+			layout.Add(new TaxFormTPFText(new STPoint(20, 195), new STPoint(220, 195), TaxFormTPFText.INTEGER));
+			layout.Add(new TaxFormInputLine());
+			layout.Add(new TaxFormDate(new STPoint(20, 210), new STPoint(140, 225), "date"));
+			layout.Add(new TaxFormCells());
+			layout.Add(new TaxFormSin());
+			layout.Add(new TaxFormButton(new STPoint(20, 240), new STPoint(120, 262), "go", "Go", "Aller"));
+			layout.Add(new TaxFormLink());
+			string file = Path.GetTempFileName();
+			layout.Save(file);
+
+			TaxComponentWinCollection loaded = new TaxComponentWinCollection();
+			loaded.Initialize(file, engine, 0);
+			File.Delete(file);
+
+			Assert.Equal(layout.Cast<object>().Select(c => c.GetType()), loaded.Cast<object>().Select(c => c.GetType()));
+			TaxFormMacDrawContext ctx = new TaxFormMacDrawContext();
+			ctx.context = new CGContext();
+			ctx.xScale = ctx.yScale = 1f;
+			ctx.WorldWidth = loaded.WorldWidth;
+			ctx.WorldHeight = loaded.WorldHeight;
+			ctx.drawLg = TaxFormLanguage.English;
+			NSGraphicsContext.CurrentContext = NSGraphicsContext.FromCGContext(ctx.context, false);
+			loaded.Draw(ctx, false);
+			Assert.Contains("AddLines(" + new CGPoint(10, 1090) + " " + new CGPoint(200, 1090) + ")", ctx.context.Calls);
+		}
+			[Fact]
+		public void DeletingWithinABoxTakesItsFieldsOffThePageAndAddedOnesGoOn()
+		{
+			TaxEngineManager engine = new TaxEngineManager(new TaxDataRep());
+			TaxApplication.CurrentEngineManager = engine;
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 850, 1100);
+			TaxFormText top = new TaxFormText(new STPoint(100, 100), new STPoint(300, 100), "top", false);
+			TaxFormText bottom = new TaxFormText(new STPoint(100, 900), new STPoint(300, 900), "bottom", false);
+			layout.Add(top);
+			layout.Add(bottom);
+			TaxFormPage page = new TaxFormPage(engine, 0, 850, 1100, 0, layout, true);
+
+			page.DeleteWhithin(new STPoint(0, 800), new STPoint(850, 1100));
+			Assert.Same(top.WinForm, Assert.Single(page.Subviews));
+
+			TaxFormText added = new TaxFormText(new STPoint(100, 500), new STPoint(300, 500), "added", false);
+			page.AddComponent(added);
+			Assert.Contains(added.WinForm, page.Subviews);
+		}
+			[Fact]
+		public void TpfTextShowsTheValueItFormats()
+		{
+			TaxDataRep rep = new TaxDataRep();
+			DataTable table = new DataTable("TpfTest");
+			table.Columns.Add("Sin", typeof(string));
+			rep.Tables.Add(table);
+			TaxEngineManager engine = new TaxEngineManager(rep);
+			engine.IsOpen = true;
+			TaxApplication.CurrentEngineManager = engine;
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 850, 1100);
+			TaxFormTPFText sin = new TaxFormTPFText(new STPoint(100, 100), new STPoint(300, 100), TaxFormTPFText.TEXT);
+			sin.TableName = "TpfTest";
+			sin.ColumnName = "Sin";
+			sin.FunctionName = StFunc.SOC;
+			sin.MaxLength = 11;
+			layout.Add(sin);
+			TaxFormPage page = new TaxFormPage(engine, 0, 850, 1100, 0, layout, true);
+
+			engine.SetData("TpfTest", "Sin", "046454286");
+			page.Reload();
+
+			Assert.Equal("046-454-286", ((NSTextField)sin.WinForm).StringValue);
+		}
+			[Fact]
+		public void EndOfProcessingReloadsTheActiveCanvasOrEveryCanvasByPolicy()
+		{
+			TaxDataRep rep = new TaxDataRep();
+			DataTable table = new DataTable("CanvasTest");
+			table.Columns.Add("Name", typeof(string));
+			rep.Tables.Add(table);
+			TaxEngineManager engine = new TaxEngineManager(rep);
+			engine.IsOpen = true;
+			TaxApplication.CurrentEngineManager = engine;
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 850, 1100);
+			TaxFormText name = new TaxFormText(new STPoint(100, 100), new STPoint(300, 100), "name", false);
+			name.TableName = "CanvasTest";
+			name.ColumnName = "Name";
+			layout.Add(name);
+			string file = Path.GetTempFileName();
+			layout.Save(file);
+			NSTextField[] fields = new NSTextField[2];
+			TaxFormScrollableCanves[] canvases = new TaxFormScrollableCanves[2];
+			NSView window = new NSView();
+			for (int i = 0; i < 2; i++)
+			{
+				TaxFormPage page = new TaxFormPage(engine, 0, 850, 1100, 0f, file, true);
+				fields[i] = page.Subviews.OfType<CustomTextField>().Single();
+				canvases[i] = new TaxFormScrollableCanves(page);
+				window.AddSubview(canvases[i]);
+			}
+			File.Delete(file);
+			canvases[0].DrawRect(canvases[0].Bounds);
+
+			engine.SetData("CanvasTest", "Name", "Jane Roe");
+			TaxApplication.OnEndProcessing(engine);
+			Assert.Equal("Jane Roe", fields[0].StringValue);
+			Assert.Equal("", fields[1].StringValue);
+
+			TaxFormPage.FormsRefreshOption = TaxFormPage.RefreshPolicy.AlwaysRefreshAndChangeActivePageOnRun;
+			try
+			{
+				TaxApplication.OnEndProcessing(engine);
+				Assert.Equal("Jane Roe", fields[1].StringValue);
+			}
+			finally
+			{
+				TaxFormPage.FormsRefreshOption = 1;
+			}
+		}
+			[Fact]
+		public void ZoomResizesThePageFrame()
+		{
+			TaxEngineManager engine = new TaxEngineManager(new TaxDataRep());
+			TaxApplication.CurrentEngineManager = engine;
+			TaxFormPage page = new TaxFormPage(engine, 0, 800, 1100, 0, new TaxComponentWinCollection(true, 850, 1100), true);
+			TaxFormComponent.ScaleFactor = 150;
+			try
+			{
+				page.ResetScale();
+				Assert.Equal(new CGSize(1200, 1650), page.Frame.Size);
+			}
+			finally
+			{
+				TaxFormComponent.ScaleFactor = 100;
+			}
+		}
 	}
 }

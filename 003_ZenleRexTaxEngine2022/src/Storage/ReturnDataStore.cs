@@ -4,7 +4,7 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Collections.Generic;
 using ZenleRex.TaxEngine;
-using QH=eH.QL;
+using QH = global::A.QH;
 
 namespace ZenleRex.TaxEngine.Storage
 {

@@ -127,11 +127,11 @@ namespace ZenleRex.TaxEngine
 
                     string commandText2 =
                     string.Format("insert into RootDataTable (RootKeyNumber, RootStringData) " +
-                    "values({2}, 'CREATION_DATE:{0}')," +
-                    "({2}, 'PRODUCT_TYPE:{1}')," +
-                    "({2}, 'DB_MAJOR_VERSION:{3}')," +
-                    "({2}, 'DB_MINOR_VERSION:{4}')," +
-                    "({2}, '{5}')",
+                    "values(NULL, 'CREATION_DATE:{0}')," +
+                    "(NULL, 'PRODUCT_TYPE:{1}')," +
+                    "(NULL, 'DB_MAJOR_VERSION:{2}')," +
+                    "(NULL, 'DB_MINOR_VERSION:{3}')," +
+                    "(NULL, '{4}')",
                     DateTime.Now.ToShortDateString(),
                     appVersion,
                     SchemaVersion.MajorVersion,
@@ -191,14 +191,16 @@ namespace ZenleRex.TaxEngine
                     {
                         return;
                     }
-                    if (reader.Read())
+                    // One key/value row each, as CreateNewDb writes them.
+                    while (reader.Read())
                     {
-                        creation_Date = reader.GetString(0);
-                        productType = reader.GetString(1);
-                        db_major_version = reader.GetInt32(2);
-                        db_minor_version = reader.GetInt32(3);
-                        string rowData = reader.GetString(4);
-                        hardwareId = rowData.Contains("hrwrId:") ? rowData.Split(':')[1] : "";
+                        string rowData = reader.GetString(1);
+                        string value = rowData.Substring(rowData.IndexOf(':') + 1);
+                        if (rowData.StartsWith("CREATION_DATE:")) creation_Date = value;
+                        else if (rowData.StartsWith("PRODUCT_TYPE:")) productType = value;
+                        else if (rowData.StartsWith("DB_MAJOR_VERSION:")) db_major_version = Convert.ToInt32(value);
+                        else if (rowData.StartsWith("DB_MINOR_VERSION:")) db_minor_version = Convert.ToInt32(value);
+                        else if (rowData.StartsWith("hrwrId:")) hardwareId = value;
                     }
                 }
                 else
@@ -280,11 +282,12 @@ namespace ZenleRex.TaxEngine
                                 ", [userIdWorkTel]" +
                                 ", [userIdWorkPhoneExt]" +
                                 ", [userIdEmail]" +
-                                " FROM [UserId] ORDER BY UserIdNumber";
+                                " FROM [UserId]";
                 if (filter != null && filter.Length > 0)
                 {
                     queryString += " WHERE " + filter;
                 }
+                queryString += " ORDER BY UserIdNumber";
 
                 SQLiteCommand command2 = new SQLiteCommand(queryString, this.sqlDb);
                 SQLiteDataReader reader =command2.ExecuteReader();

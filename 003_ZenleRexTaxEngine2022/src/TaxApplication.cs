@@ -105,6 +105,7 @@ namespace ZenleRex.TaxEngine
 		public static TaxEngineManager NewReturn()
 		{
 			TaxEngineManager engine = new TaxEngineManager();
+			engine.StartNewReturn();
 			engine.IsOpen = true;
 			AddEngine(engine);
 			CurrentEngineManager = engine;

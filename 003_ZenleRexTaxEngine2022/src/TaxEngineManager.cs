@@ -105,6 +105,16 @@ namespace ZenleRex.TaxEngine
 			dataCache.Tables.CollectionChanged += new System.ComponentModel.CollectionChangeEventHandler(OnTablesChanged);
 		}
 
+		/// <summary>
+		/// Gives a new return the storage its values are kept in (TaxEngineManager.Storage.cs).
+		/// </summary>
+		partial void StartStore();
+
+		internal void StartNewReturn()
+		{
+			StartStore();
+		}
+
 		public TaxDataRep DataCache
 		{
 			get { return dataCache; }

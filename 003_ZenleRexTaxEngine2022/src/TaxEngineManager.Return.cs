@@ -207,5 +207,47 @@ namespace ZenleRex.TaxEngine
 			}
 			return null;
 		}
+
+		/// <summary>
+		/// The tables of a return that hold one row, which the processors read as their row 0.
+		/// </summary>
+		private DataTable[] SingleRowTables
+		{
+			get
+			{
+				return new DataTable[] {
+				dataCache.CCB, dataCache.CPT20, dataCache.EfileInfo, dataCache.FS10, dataCache.FS5, dataCache.FS6,
+				dataCache.FS8, dataCache.FS8Q, dataCache.FedRetStatus, dataCache.ForeignAddress, dataCache.GSTC1, dataCache.GSTC2,
+				dataCache.GSTC3, dataCache.Instlmnt, dataCache.MB428A, dataCache.MB479A, dataCache.MBDep, dataCache.MBT1241,
+				dataCache.MBT1256, dataCache.MBT1256_1, dataCache.MBT1256_2, dataCache.NBT1258, dataCache.NETFILE, dataCache.NST224,
+				dataCache.NST225, dataCache.OnBen, dataCache.P428, dataCache.P479, dataCache.P479NL, dataCache.PS11,
+				dataCache.PS12, dataCache.PS14, dataCache.PS2, dataCache.PWS, dataCache.ProfileIncY1, dataCache.ProfileNetIncY1,
+				dataCache.RC267, dataCache.RC268, dataCache.RC269, dataCache.RC359, dataCache.RC381, dataCache.RC71,
+				dataCache.RC72, dataCache.RRSPLimit, dataCache.SK479A, dataCache.SequenceNumb, dataCache.Summery, dataCache.T1032,
+				dataCache.T1135, dataCache.T1163P1, dataCache.T1170, dataCache.T1206, dataCache.T1212, dataCache.T1229,
+				dataCache.T1237, dataCache.T183, dataCache.T1A, dataCache.T1ADJ, dataCache.T1B, dataCache.T1Line13010,
+				dataCache.T2017, dataCache.T2039, dataCache.T2039ext, dataCache.T2043, dataCache.T2091, dataCache.T2209,
+				dataCache.T2222, dataCache.T657P1, dataCache.T657P2, dataCache.T657P2_1, dataCache.T657P3, dataCache.T691,
+				dataCache.T777S, dataCache.T90, dataCache.T936, dataCache.UserCapitalGain, dataCache.UserFedWorkSheet, dataCache.UserFederalTax,
+				dataCache.UserIncome, dataCache.UserInfo, dataCache.UserNetFederalTax, dataCache.UserNetIncome, dataCache.UserSchedule11, dataCache.UserSchedule2,
+				dataCache.UserSchedule3, dataCache.UserSchedule4, dataCache.UserSchedule7, dataCache.UserSchedule9, dataCache.UserT1Line104, dataCache.UserT1Line115,
+				dataCache.UserT1Line130, dataCache.UserT778, dataCache.UserTaxResult, dataCache.UserTaxableIncome, dataCache.YTS14
+				};
+			}
+		}
+
+		/// <summary>
+		/// A new return starts with the first row of each of its single row tables.
+		/// </summary>
+		private void AddFirstRows()
+		{
+			foreach (DataTable table in SingleRowTables)
+			{
+				if (table.Rows.Count == 0)
+				{
+					AddRow(table);
+				}
+			}
+		}
 	}
 }

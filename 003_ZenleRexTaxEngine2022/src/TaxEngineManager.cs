@@ -112,6 +112,7 @@ namespace ZenleRex.TaxEngine
 
 		internal void StartNewReturn()
 		{
+			AddFirstRows();
 			StartStore();
 		}
 

@@ -107,6 +107,17 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		[Fact]
+		public void ANewReturnHasTheFirstRowOfEachSingleRowTable()
+		{
+			TaxEngineManager engine = NewReturn();
+
+			Assert.Equal(1, engine.RowCount(engine.DataCache.UserInfo));
+			Assert.Equal(1, engine.RowCount(engine.DataCache.UserTaxResult));
+			Assert.Equal(0, engine.RowCount(engine.DataCache.T4));
+			Assert.Same(engine, TaxApplication.CurrentEngineManager);
+		}
+
+		[Fact]
 		public void ErrorMessage1FormatsItsArgument()
 		{
 			string text = TaxEngineNLS.ErrorMessage1(MSGID.MSG_DOSSIER, "46454286");

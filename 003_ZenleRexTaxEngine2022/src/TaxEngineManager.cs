@@ -671,14 +671,12 @@ namespace ZenleRex.TaxEngine
 			return row;
 		}
 
-		public double GetNumber(string tableName, string columnName)
+		/// <summary>
+		/// A whole number kept in a cell (a count, a sequence, a link to another row).
+		/// </summary>
+		public int GetNumber(DataTable table, DataColumn column, int row)
 		{
-			return GetValue(tableName, columnName);
-		}
-
-		public double GetNumber(string tableName, string columnName, int row)
-		{
-			return GetValue(tableName, columnName, row);
+			return GetInt(table, column, row);
 		}
 
 		/// <summary>
@@ -836,8 +834,16 @@ namespace ZenleRex.TaxEngine
 		{
 			if (!disableNotification)
 			{
-				RaiseColumnChanged(new ProcessColumnChangedEventArgs(tableName, columnName, row, GetData(tableName, columnName, row < 0 ? 0 : row)));
+				RaiseColumnChanged(new ProcessColumnChangedEventArgs(tableName, columnName, row, value));
 			}
+		}
+
+		/// <summary>
+		/// Asks the processors to recompute from one row of the table.
+		/// </summary>
+		public void RefreshTable(string tableName, int row)
+		{
+			RefreshTable(tableName, "", row, null);
 		}
 
 		/// <summary>

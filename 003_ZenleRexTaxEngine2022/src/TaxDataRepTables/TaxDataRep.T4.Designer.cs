@@ -341,9 +341,9 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine87);
 				this.columnLineN__ = new DataColumn("LineN__", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLineN__);
-				this.columnRLID = new DataColumn("RLID", typeof(string), null, MappingType.Element);
+				this.columnRLID = new DataColumn("RLID", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnRLID);
-				this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+				this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnRLId);
 				this.columnRLRs = new DataColumn("RLRs", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnRLRs);
@@ -525,9 +525,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double RLId {
-				get { try { return (double)this[this.K.RLIdColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.RLIdColumn) && (double)this[this.K.RLIdColumn] == value) return; this[this.K.RLIdColumn] = value; }
+			public int RLId {
+				get { try { return (int)this[this.K.RLIdColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.RLIdColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -128,7 +128,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine22_1);
 				this.columnLine28 = new DataColumn("Line28", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine28);
-				this.columnRLId = new DataColumn("RLId", typeof(double), null, MappingType.Element);
+				this.columnRLId = new DataColumn("RLId", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnRLId);
 				this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSeq);
@@ -218,9 +218,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double RLId {
-				get { try { return (double)this[this.K.RLIdColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.RLIdColumn) && (double)this[this.K.RLIdColumn] == value) return; this[this.K.RLIdColumn] = value; }
+			public int RLId {
+				get { try { return (int)this[this.K.RLIdColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.RLIdColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -317,7 +317,7 @@ namespace ZenleRex.TaxEngine
 		{
 			if (tableName == null || !dataCache.Tables.Contains(tableName))
 			{
-				return null;
+				return FindProvincialTable(tableName);
 			}
 			return dataCache.Tables[tableName];
 		}

@@ -118,6 +118,23 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		[Fact]
+		public void AQuebecReturnReadsAndWritesItsTP1Tables()
+		{
+			TaxEngineManager engine = NewReturn();
+			Assert.Null(engine.FindTable("TP_D"));
+
+			engine.AddQuebecDB();
+			int changes = 0;
+			engine.ProcessColumnChanged += (sender, e) => changes++;
+			engine.SetData("TP_D", "Line275", 1200.0);
+
+			TaxQCDataRep qc = (TaxQCDataRep)engine.TaxProvRepObject;
+			Assert.Equal(1, qc.TP_D.Rows.Count);
+			Assert.Equal(1200.0, engine.GetValue("TP_D", "Line275"));
+			Assert.Equal(1, changes);
+		}
+
+		[Fact]
 		public void ErrorMessage1FormatsItsArgument()
 		{
 			string text = TaxEngineNLS.ErrorMessage1(MSGID.MSG_DOSSIER, "46454286");

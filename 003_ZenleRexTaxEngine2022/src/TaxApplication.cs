@@ -140,6 +140,35 @@ namespace ZenleRex.TaxEngine
 			return engine.SIN;
 		}
 
+		private static readonly List<TaxDataRep.DependantRow> listOfDependants = new List<TaxDataRep.DependantRow>();
+
+		/// <summary>
+		/// The dependants of the return last listed: the rows of its Dependant table that have a
+		/// first name.
+		/// </summary>
+		public static List<TaxDataRep.DependantRow> ListOfDependants
+		{
+			get { return listOfDependants; }
+		}
+
+		public static void InitListOfdependants()
+		{
+			InitListOfdependants(CurrentEngineManager);
+		}
+
+		public static void InitListOfdependants(TaxEngineManager engine)
+		{
+			listOfDependants.Clear();
+			if (engine == null) return;
+			foreach (TaxDataRep.DependantRow row in engine.DataCache.Dependant.Rows)
+			{
+				if (row.RowState != System.Data.DataRowState.Deleted && !row.IsfnameNull() && row.fname.Trim().Length != 0)
+				{
+					listOfDependants.Add(row);
+				}
+			}
+		}
+
 		public static void MarkModified()
 		{
 			if (CurrentEngineManager != null) CurrentEngineManager.Modified = true;

@@ -40,9 +40,6 @@ namespace ZenleRex.TaxEngine
 		internal void InitVars() { this.InitVars(true); }
 
 		[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		private bool ShouldSerializeNameValue() { return false; }
-
-		[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 		private void SchemaChanged(object sender, CollectionChangeEventArgs e) {
 			if (e.Action == CollectionChangeAction.Remove) this.InitVars();
 		}

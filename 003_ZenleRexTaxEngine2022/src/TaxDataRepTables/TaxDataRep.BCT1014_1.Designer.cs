@@ -7,8 +7,6 @@ namespace ZenleRex.TaxEngine
 
 	public partial class TaxDataRep : DataSet
 	{
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public delegate void BCT1014_1RowChangeEventHandler(object sender, BCT1014_1RowChangeEvent e);
 
 		/// <summary>
 		///Represents the strongly named DataTable class.
@@ -41,11 +39,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected BCT1014_1DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn L6347Column { get { return this.columnL6347; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -63,15 +56,6 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public BCT1014_1Row this[int index] { get { return (BCT1014_1Row)this.Rows[index]; } }
-
-			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public event BCT1014_1RowChangeEventHandler BCT1014_1RowChanging;
-			public event BCT1014_1RowChangeEventHandler BCT1014_1RowChanged;
-			public event BCT1014_1RowChangeEventHandler BCT1014_1RowDeleting;
-			public event BCT1014_1RowChangeEventHandler BCT1014_1RowDeleted;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddBCT1014_1Row(BCT1014_1Row row) { this.Rows.Add(row); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
@@ -107,40 +91,10 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public BCT1014_1Row NewBCT1014_1Row() { return (BCT1014_1Row)this.NewRow(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BCT1014_1Row(builder); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override Type GetRowType() { return typeof(BCT1014_1Row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanged(DataRowChangeEventArgs e) {
-				base.OnRowChanged(e);
-				if (this.BCT1014_1RowChanged != null) this.BCT1014_1RowChanged(this, new BCT1014_1RowChangeEvent((BCT1014_1Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanging(DataRowChangeEventArgs e) {
-				base.OnRowChanging(e);
-				if (this.BCT1014_1RowChanging != null) this.BCT1014_1RowChanging(this, new BCT1014_1RowChangeEvent((BCT1014_1Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
-				base.OnRowDeleted(e);
-				if (this.BCT1014_1RowDeleted != null) this.BCT1014_1RowDeleted(this, new BCT1014_1RowChangeEvent((BCT1014_1Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
-				base.OnRowDeleting(e);
-				if (this.BCT1014_1RowDeleting != null) this.BCT1014_1RowDeleting(this, new BCT1014_1RowChangeEvent((BCT1014_1Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveBCT1014_1Row(BCT1014_1Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>
@@ -176,28 +130,6 @@ namespace ZenleRex.TaxEngine
 				get { try { return (double)this[this.K.Line4Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
 				set { if (!this.IsNull(this.K.Line4Column) && (double)this[this.K.Line4Column] == value) return; this[this.K.Line4Column] = value; }
 			}
-		}
-
-		/// <summary>
-		///Row event argument class
-		///</summary>
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public class BCT1014_1RowChangeEvent : EventArgs
-		{
-			private BCT1014_1Row eventRow;
-			private DataRowAction eventAction;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public BCT1014_1RowChangeEvent(BCT1014_1Row row, DataRowAction action) {
-				this.eventRow = row;
-				this.eventAction = action;
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public BCT1014_1Row Row { get { return this.eventRow; } }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public DataRowAction Action { get { return this.eventAction; } }
 		}
 	}
 }

@@ -7,8 +7,6 @@ namespace ZenleRex.TaxEngine
 
 	public partial class TaxDataRep : DataSet
 	{
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public delegate void BCT1014_2RowChangeEventHandler(object sender, BCT1014_2RowChangeEvent e);
 
 		/// <summary>
 		///Represents the strongly named DataTable class.
@@ -41,11 +39,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected BCT1014_2DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn Line1Column { get { return this.columnLine1; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -63,15 +56,6 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public BCT1014_2Row this[int index] { get { return (BCT1014_2Row)this.Rows[index]; } }
-
-			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public event BCT1014_2RowChangeEventHandler BCT1014_2RowChanging;
-			public event BCT1014_2RowChangeEventHandler BCT1014_2RowChanged;
-			public event BCT1014_2RowChangeEventHandler BCT1014_2RowDeleting;
-			public event BCT1014_2RowChangeEventHandler BCT1014_2RowDeleted;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddBCT1014_2Row(BCT1014_2Row row) { this.Rows.Add(row); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
@@ -107,40 +91,10 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public BCT1014_2Row NewBCT1014_2Row() { return (BCT1014_2Row)this.NewRow(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BCT1014_2Row(builder); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override Type GetRowType() { return typeof(BCT1014_2Row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanged(DataRowChangeEventArgs e) {
-				base.OnRowChanged(e);
-				if (this.BCT1014_2RowChanged != null) this.BCT1014_2RowChanged(this, new BCT1014_2RowChangeEvent((BCT1014_2Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanging(DataRowChangeEventArgs e) {
-				base.OnRowChanging(e);
-				if (this.BCT1014_2RowChanging != null) this.BCT1014_2RowChanging(this, new BCT1014_2RowChangeEvent((BCT1014_2Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
-				base.OnRowDeleted(e);
-				if (this.BCT1014_2RowDeleted != null) this.BCT1014_2RowDeleted(this, new BCT1014_2RowChangeEvent((BCT1014_2Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
-				base.OnRowDeleting(e);
-				if (this.BCT1014_2RowDeleting != null) this.BCT1014_2RowDeleting(this, new BCT1014_2RowChangeEvent((BCT1014_2Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveBCT1014_2Row(BCT1014_2Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>
@@ -176,28 +130,6 @@ namespace ZenleRex.TaxEngine
 				get { try { return (double)this[this.K.Line4Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
 				set { if (!this.IsNull(this.K.Line4Column) && (double)this[this.K.Line4Column] == value) return; this[this.K.Line4Column] = value; }
 			}
-		}
-
-		/// <summary>
-		///Row event argument class
-		///</summary>
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public class BCT1014_2RowChangeEvent : EventArgs
-		{
-			private BCT1014_2Row eventRow;
-			private DataRowAction eventAction;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public BCT1014_2RowChangeEvent(BCT1014_2Row row, DataRowAction action) {
-				this.eventRow = row;
-				this.eventAction = action;
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public BCT1014_2Row Row { get { return this.eventRow; } }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public DataRowAction Action { get { return this.eventAction; } }
 		}
 	}
 }

@@ -7,8 +7,6 @@ namespace ZenleRex.TaxEngine
 
 	public partial class TaxDataRep : DataSet
 	{
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public delegate void CCBRowChangeEventHandler(object sender, CCBRowChangeEvent e);
 
 		/// <summary>
 		///Represents the strongly named DataTable class.
@@ -61,11 +59,6 @@ namespace ZenleRex.TaxEngine
 				if (table.Namespace != table.DataSet.Namespace) this.Namespace = table.Namespace;
 				this.Prefix = table.Prefix;
 				this.MinimumCapacity = table.MinimumCapacity;
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected CCBDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -155,15 +148,6 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public CCBRow this[int index] { get { return (CCBRow)this.Rows[index]; } }
-
-			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public event CCBRowChangeEventHandler CCBRowChanging;
-			public event CCBRowChangeEventHandler CCBRowChanged;
-			public event CCBRowChangeEventHandler CCBRowDeleting;
-			public event CCBRowChangeEventHandler CCBRowDeleted;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddCCBRow(CCBRow row) { this.Rows.Add(row); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
@@ -268,40 +252,10 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public CCBRow NewCCBRow() { return (CCBRow)this.NewRow(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CCBRow(builder); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override Type GetRowType() { return typeof(CCBRow); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanged(DataRowChangeEventArgs e) {
-				base.OnRowChanged(e);
-				if (this.CCBRowChanged != null) this.CCBRowChanged(this, new CCBRowChangeEvent((CCBRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanging(DataRowChangeEventArgs e) {
-				base.OnRowChanging(e);
-				if (this.CCBRowChanging != null) this.CCBRowChanging(this, new CCBRowChangeEvent((CCBRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
-				base.OnRowDeleted(e);
-				if (this.CCBRowDeleted != null) this.CCBRowDeleted(this, new CCBRowChangeEvent((CCBRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
-				base.OnRowDeleting(e);
-				if (this.CCBRowDeleting != null) this.CCBRowDeleting(this, new CCBRowChangeEvent((CCBRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveCCBRow(CCBRow row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>
@@ -475,28 +429,6 @@ namespace ZenleRex.TaxEngine
 				get { try { return (double)this[this.K.Line9Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
 				set { if (!this.IsNull(this.K.Line9Column) && (double)this[this.K.Line9Column] == value) return; this[this.K.Line9Column] = value; }
 			}
-		}
-
-		/// <summary>
-		///Row event argument class
-		///</summary>
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public class CCBRowChangeEvent : EventArgs
-		{
-			private CCBRow eventRow;
-			private DataRowAction eventAction;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public CCBRowChangeEvent(CCBRow row, DataRowAction action) {
-				this.eventRow = row;
-				this.eventAction = action;
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public CCBRow Row { get { return this.eventRow; } }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public DataRowAction Action { get { return this.eventAction; } }
 		}
 	}
 }

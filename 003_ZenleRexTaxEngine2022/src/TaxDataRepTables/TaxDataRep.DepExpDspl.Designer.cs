@@ -7,8 +7,6 @@ namespace ZenleRex.TaxEngine
 
 	public partial class TaxDataRep : DataSet
 	{
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public delegate void DepExpDsplRowChangeEventHandler(object sender, DepExpDsplRowChangeEvent e);
 
 		/// <summary>
 		///Represents the strongly named DataTable class.
@@ -43,11 +41,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected DepExpDsplDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn boardColumn { get { return this.columnboard; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -71,15 +64,6 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DepExpDsplRow this[int index] { get { return (DepExpDsplRow)this.Rows[index]; } }
-
-			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public event DepExpDsplRowChangeEventHandler DepExpDsplRowChanging;
-			public event DepExpDsplRowChangeEventHandler DepExpDsplRowChanged;
-			public event DepExpDsplRowChangeEventHandler DepExpDsplRowDeleting;
-			public event DepExpDsplRowChangeEventHandler DepExpDsplRowDeleted;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddDepExpDsplRow(DepExpDsplRow row) { this.Rows.Add(row); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
@@ -121,40 +105,10 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public DepExpDsplRow NewDepExpDsplRow() { return (DepExpDsplRow)this.NewRow(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DepExpDsplRow(builder); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override Type GetRowType() { return typeof(DepExpDsplRow); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanged(DataRowChangeEventArgs e) {
-				base.OnRowChanged(e);
-				if (this.DepExpDsplRowChanged != null) this.DepExpDsplRowChanged(this, new DepExpDsplRowChangeEvent((DepExpDsplRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanging(DataRowChangeEventArgs e) {
-				base.OnRowChanging(e);
-				if (this.DepExpDsplRowChanging != null) this.DepExpDsplRowChanging(this, new DepExpDsplRowChangeEvent((DepExpDsplRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
-				base.OnRowDeleted(e);
-				if (this.DepExpDsplRowDeleted != null) this.DepExpDsplRowDeleted(this, new DepExpDsplRowChangeEvent((DepExpDsplRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
-				base.OnRowDeleting(e);
-				if (this.DepExpDsplRowDeleting != null) this.DepExpDsplRowDeleting(this, new DepExpDsplRowChangeEvent((DepExpDsplRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveDepExpDsplRow(DepExpDsplRow row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>
@@ -202,28 +156,6 @@ namespace ZenleRex.TaxEngine
 				get { try { return (string)this[this.K.provColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
 				set { this[this.K.provColumn] = value; }
 			}
-		}
-
-		/// <summary>
-		///Row event argument class
-		///</summary>
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public class DepExpDsplRowChangeEvent : EventArgs
-		{
-			private DepExpDsplRow eventRow;
-			private DataRowAction eventAction;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public DepExpDsplRowChangeEvent(DepExpDsplRow row, DataRowAction action) {
-				this.eventRow = row;
-				this.eventAction = action;
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public DepExpDsplRow Row { get { return this.eventRow; } }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public DataRowAction Action { get { return this.eventAction; } }
 		}
 	}
 }

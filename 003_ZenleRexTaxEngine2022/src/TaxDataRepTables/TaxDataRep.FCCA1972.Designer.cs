@@ -7,8 +7,6 @@ namespace ZenleRex.TaxEngine
 
 	public partial class TaxDataRep : DataSet
 	{
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public delegate void FCCA1972RowChangeEventHandler(object sender, FCCA1972RowChangeEvent e);
 
 		/// <summary>
 		///Represents the strongly named DataTable class.
@@ -37,25 +35,11 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected FCCA1972DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
 			public int Count { get { return this.Rows.Count; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public FCCA1972Row this[int index] { get { return (FCCA1972Row)this.Rows[index]; } }
-
-			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public event FCCA1972RowChangeEventHandler FCCA1972RowChanging;
-			public event FCCA1972RowChangeEventHandler FCCA1972RowChanged;
-			public event FCCA1972RowChangeEventHandler FCCA1972RowDeleting;
-			public event FCCA1972RowChangeEventHandler FCCA1972RowDeleted;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddFCCA1972Row(FCCA1972Row row) { this.Rows.Add(row); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
@@ -79,40 +63,10 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public FCCA1972Row NewFCCA1972Row() { return (FCCA1972Row)this.NewRow(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FCCA1972Row(builder); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override Type GetRowType() { return typeof(FCCA1972Row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanged(DataRowChangeEventArgs e) {
-				base.OnRowChanged(e);
-				if (this.FCCA1972RowChanged != null) this.FCCA1972RowChanged(this, new FCCA1972RowChangeEvent((FCCA1972Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanging(DataRowChangeEventArgs e) {
-				base.OnRowChanging(e);
-				if (this.FCCA1972RowChanging != null) this.FCCA1972RowChanging(this, new FCCA1972RowChangeEvent((FCCA1972Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
-				base.OnRowDeleted(e);
-				if (this.FCCA1972RowDeleted != null) this.FCCA1972RowDeleted(this, new FCCA1972RowChangeEvent((FCCA1972Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
-				base.OnRowDeleting(e);
-				if (this.FCCA1972RowDeleting != null) this.FCCA1972RowDeleting(this, new FCCA1972RowChangeEvent((FCCA1972Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveFCCA1972Row(FCCA1972Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>
@@ -124,28 +78,6 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal FCCA1972Row(DataRowBuilder rb) : base(rb) { this.K = (FCCA1972DataTable)this.Table; }
-		}
-
-		/// <summary>
-		///Row event argument class
-		///</summary>
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public class FCCA1972RowChangeEvent : EventArgs
-		{
-			private FCCA1972Row eventRow;
-			private DataRowAction eventAction;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public FCCA1972RowChangeEvent(FCCA1972Row row, DataRowAction action) {
-				this.eventRow = row;
-				this.eventAction = action;
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public FCCA1972Row Row { get { return this.eventRow; } }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public DataRowAction Action { get { return this.eventAction; } }
 		}
 	}
 }

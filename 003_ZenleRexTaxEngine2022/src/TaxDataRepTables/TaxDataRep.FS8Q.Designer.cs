@@ -190,9 +190,6 @@ namespace ZenleRex.TaxEngine
 			public FS8QRow this[int index] { get { return (FS8QRow)this.Rows[index]; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddFS8QRow(FS8QRow row) { this.Rows.Add(row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
 				FS8QDataTable cln = (FS8QDataTable)base.Clone();
 				cln.InitVars();

@@ -98,14 +98,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected HST370_12DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public HST370_12Row NewHST370_12Row() { return (HST370_12Row)this.NewRow(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HST370_12Row(builder); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -134,9 +126,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.HST370_12RowDeleting != null) this.HST370_12RowDeleting(this, new HST370_12RowChangeEvent((HST370_12Row)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveHST370_12Row(HST370_12Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

@@ -38,11 +38,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected NL479AttDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn AmountColumn { get { return this.columnAmount; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -57,9 +52,6 @@ namespace ZenleRex.TaxEngine
 			public event NL479AttRowChangeEventHandler NL479AttRowChanged;
 			public event NL479AttRowChangeEventHandler NL479AttRowDeleting;
 			public event NL479AttRowChangeEventHandler NL479AttRowDeleted;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddNL479AttRow(NL479AttRow row) { this.Rows.Add(row); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
@@ -84,9 +76,6 @@ namespace ZenleRex.TaxEngine
 				this.columnAmount = new DataColumn("Amount", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnAmount);
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public NL479AttRow NewNL479AttRow() { return (NL479AttRow)this.NewRow(); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NL479AttRow(builder); }
@@ -117,9 +106,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.NL479AttRowDeleting != null) this.NL479AttRowDeleting(this, new NL479AttRowChangeEvent((NL479AttRow)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveNL479AttRow(NL479AttRow row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

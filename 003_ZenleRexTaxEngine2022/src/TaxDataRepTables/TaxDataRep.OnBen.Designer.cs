@@ -42,11 +42,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected OnBenDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn L6108Column { get { return this.columnL6108; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -69,9 +64,6 @@ namespace ZenleRex.TaxEngine
 			public OnBenRow this[int index] { get { return (OnBenRow)this.Rows[index]; } }
 
 			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public event OnBenRowChangeEventHandler OnBenRowChanging;
-			public event OnBenRowChangeEventHandler OnBenRowChanged;
-			public event OnBenRowChangeEventHandler OnBenRowDeleting;
 			public event OnBenRowChangeEventHandler OnBenRowDeleted;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -123,27 +115,9 @@ namespace ZenleRex.TaxEngine
 			protected override Type GetRowType() { return typeof(OnBenRow); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanged(DataRowChangeEventArgs e) {
-				base.OnRowChanged(e);
-				if (this.OnBenRowChanged != null) this.OnBenRowChanged(this, new OnBenRowChangeEvent((OnBenRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanging(DataRowChangeEventArgs e) {
-				base.OnRowChanging(e);
-				if (this.OnBenRowChanging != null) this.OnBenRowChanging(this, new OnBenRowChangeEvent((OnBenRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
 				base.OnRowDeleted(e);
 				if (this.OnBenRowDeleted != null) this.OnBenRowDeleted(this, new OnBenRowChangeEvent((OnBenRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
-				base.OnRowDeleting(e);
-				if (this.OnBenRowDeleting != null) this.OnBenRowDeleting(this, new OnBenRowChangeEvent((OnBenRow)e.Row, e.Action));
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

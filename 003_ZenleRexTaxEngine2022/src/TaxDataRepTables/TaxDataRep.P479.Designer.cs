@@ -199,11 +199,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected P479DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn L1_1Column { get { return this.columnL1_1; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -576,12 +571,6 @@ namespace ZenleRex.TaxEngine
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public P479Row this[int index] { get { return (P479Row)this.Rows[index]; } }
 
-			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public event P479RowChangeEventHandler P479RowChanging;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public P479Row NewP479Row() { return (P479Row)this.NewRow(); }
-
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P479Row(builder); }
 
@@ -595,12 +584,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanging(DataRowChangeEventArgs e) {
-				base.OnRowChanging(e);
-				if (this.P479RowChanging != null) this.P479RowChanging(this, new P479RowChangeEvent((P479Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
 				base.OnRowDeleted(e);
 				if (this.adw != null) this.adw(this, new P479RowChangeEvent((P479Row)e.Row, e.Action));
@@ -611,9 +594,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.adv != null) this.adv(this, new P479RowChangeEvent((P479Row)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveP479Row(P479Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

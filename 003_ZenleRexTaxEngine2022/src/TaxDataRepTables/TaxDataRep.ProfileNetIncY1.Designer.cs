@@ -7,8 +7,6 @@ namespace ZenleRex.TaxEngine
 
 	public partial class TaxDataRep : DataSet
 	{
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public delegate void ProfileNetIncY1RowChangeEventHandler(object sender, ProfileNetIncY1RowChangeEvent e);
 
 		/// <summary>
 		///Represents the strongly named DataTable class.
@@ -39,11 +37,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected ProfileNetIncY1DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn Line233Column { get { return this.columnLine233; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -55,15 +48,6 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public ProfileNetIncY1Row this[int index] { get { return (ProfileNetIncY1Row)this.Rows[index]; } }
-
-			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public event ProfileNetIncY1RowChangeEventHandler ProfileNetIncY1RowChanging;
-			public event ProfileNetIncY1RowChangeEventHandler ProfileNetIncY1RowChanged;
-			public event ProfileNetIncY1RowChangeEventHandler ProfileNetIncY1RowDeleting;
-			public event ProfileNetIncY1RowChangeEventHandler ProfileNetIncY1RowDeleted;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddProfileNetIncY1Row(ProfileNetIncY1Row row) { this.Rows.Add(row); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
@@ -93,40 +77,10 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public ProfileNetIncY1Row NewProfileNetIncY1Row() { return (ProfileNetIncY1Row)this.NewRow(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ProfileNetIncY1Row(builder); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override Type GetRowType() { return typeof(ProfileNetIncY1Row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanged(DataRowChangeEventArgs e) {
-				base.OnRowChanged(e);
-				if (this.ProfileNetIncY1RowChanged != null) this.ProfileNetIncY1RowChanged(this, new ProfileNetIncY1RowChangeEvent((ProfileNetIncY1Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanging(DataRowChangeEventArgs e) {
-				base.OnRowChanging(e);
-				if (this.ProfileNetIncY1RowChanging != null) this.ProfileNetIncY1RowChanging(this, new ProfileNetIncY1RowChangeEvent((ProfileNetIncY1Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
-				base.OnRowDeleted(e);
-				if (this.ProfileNetIncY1RowDeleted != null) this.ProfileNetIncY1RowDeleted(this, new ProfileNetIncY1RowChangeEvent((ProfileNetIncY1Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
-				base.OnRowDeleting(e);
-				if (this.ProfileNetIncY1RowDeleting != null) this.ProfileNetIncY1RowDeleting(this, new ProfileNetIncY1RowChangeEvent((ProfileNetIncY1Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveProfileNetIncY1Row(ProfileNetIncY1Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>
@@ -150,28 +104,6 @@ namespace ZenleRex.TaxEngine
 				get { try { return (double)this[this.K.Line235Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
 				set { if (!this.IsNull(this.K.Line235Column) && (double)this[this.K.Line235Column] == value) return; this[this.K.Line235Column] = value; }
 			}
-		}
-
-		/// <summary>
-		///Row event argument class
-		///</summary>
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public class ProfileNetIncY1RowChangeEvent : EventArgs
-		{
-			private ProfileNetIncY1Row eventRow;
-			private DataRowAction eventAction;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public ProfileNetIncY1RowChangeEvent(ProfileNetIncY1Row row, DataRowAction action) {
-				this.eventRow = row;
-				this.eventAction = action;
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public ProfileNetIncY1Row Row { get { return this.eventRow; } }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public DataRowAction Action { get { return this.eventAction; } }
 		}
 	}
 }

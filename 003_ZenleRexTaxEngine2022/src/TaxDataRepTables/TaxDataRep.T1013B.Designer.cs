@@ -30,9 +30,6 @@ namespace ZenleRex.TaxEngine
 			public event T1013BRowChangeEventHandler T1013BRowDeleted;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddT1013BRow(T1013BRow row) { this.Rows.Add(row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
 				T1013BDataTable cln = (T1013BDataTable)base.Clone();
 				cln.InitVars();

@@ -225,9 +225,6 @@ namespace ZenleRex.TaxEngine
 			public T1206Row this[int index] { get { return (T1206Row)this.Rows[index]; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddT1206Row(T1206Row row) { this.Rows.Add(row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
 				T1206DataTable cln = (T1206DataTable)base.Clone();
 				cln.InitVars();
@@ -450,9 +447,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public T1206Row NewT1206Row() { return (T1206Row)this.NewRow(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T1206Row(builder); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -481,9 +475,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.T1206RowDeleting != null) this.T1206RowDeleting(this, new T1206RowChangeEvent((T1206Row)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveT1206Row(T1206Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

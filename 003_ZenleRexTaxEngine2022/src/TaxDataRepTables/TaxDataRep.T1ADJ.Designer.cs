@@ -27,9 +27,6 @@ namespace ZenleRex.TaxEngine
 			public T1ADJRow this[int index] { get { return (T1ADJRow)this.Rows[index]; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddT1ADJRow(T1ADJRow row) { this.Rows.Add(row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
 				T1ADJDataTable cln = (T1ADJDataTable)base.Clone();
 				cln.InitVars();
@@ -55,9 +52,6 @@ namespace ZenleRex.TaxEngine
 				this.columnFullName = new DataColumn("FullName", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnFullName);
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public T1ADJRow NewT1ADJRow() { return (T1ADJRow)this.NewRow(); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T1ADJRow(builder); }
@@ -88,9 +82,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.T1ADJRowDeleting != null) this.T1ADJRowDeleting(this, new T1ADJRowChangeEvent((T1ADJRow)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveT1ADJRow(T1ADJRow row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

@@ -35,11 +35,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected T2042P3DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn C22Column { get { return this.columnC22; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -268,11 +263,6 @@ namespace ZenleRex.TaxEngine
 			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public event T2042P3RowChangeEventHandler T2042P3RowChanging;
 			public event T2042P3RowChangeEventHandler T2042P3RowChanged;
-			public event T2042P3RowChangeEventHandler T2042P3RowDeleting;
-			public event T2042P3RowChangeEventHandler T2042P3RowDeleted;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddT2042P3Row(T2042P3Row row) { this.Rows.Add(row); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
@@ -283,21 +273,6 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataTable CreateInstance() { return new T2042P3DataTable(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
-				base.OnRowDeleted(e);
-				if (this.T2042P3RowDeleted != null) this.T2042P3RowDeleted(this, new T2042P3RowChangeEvent((T2042P3Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
-				base.OnRowDeleting(e);
-				if (this.T2042P3RowDeleting != null) this.T2042P3RowDeleting(this, new T2042P3RowChangeEvent((T2042P3Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveT2042P3Row(T2042P3Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

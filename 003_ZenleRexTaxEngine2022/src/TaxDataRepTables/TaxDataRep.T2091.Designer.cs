@@ -208,9 +208,6 @@ namespace ZenleRex.TaxEngine
 			public T2091Row this[int index] { get { return (T2091Row)this.Rows[index]; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddT2091Row(T2091Row row) { this.Rows.Add(row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
 				T2091DataTable cln = (T2091DataTable)base.Clone();
 				cln.InitVars();

@@ -99,11 +99,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected T2124P3_1DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override void OnRowChanging(DataRowChangeEventArgs e) {
 				base.OnRowChanging(e);
 				if (this.T2124P3_1RowChanging != null) this.T2124P3_1RowChanging(this, new T2124P3_1RowChangeEvent((T2124P3_1Row)e.Row, e.Action));
@@ -120,9 +115,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.T2124P3_1RowDeleting != null) this.T2124P3_1RowDeleting(this, new T2124P3_1RowChangeEvent((T2124P3_1Row)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveT2124P3_1Row(T2124P3_1Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

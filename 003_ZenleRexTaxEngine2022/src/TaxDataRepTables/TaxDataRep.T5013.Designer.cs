@@ -123,11 +123,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected T5013DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn SeqColumn { get { return this.columnSeq; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -274,9 +269,6 @@ namespace ZenleRex.TaxEngine
 			public event T5013RowChangeEventHandler T5013RowChanged;
 			public event T5013RowChangeEventHandler T5013RowDeleting;
 			public event T5013RowChangeEventHandler T5013RowDeleted;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddT5013Row(T5013Row row) { this.Rows.Add(row); }
 		}
 
 		/// <summary>

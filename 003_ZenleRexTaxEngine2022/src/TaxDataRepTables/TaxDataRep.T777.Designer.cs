@@ -402,9 +402,6 @@ namespace ZenleRex.TaxEngine
 			public T777Row this[int index] { get { return (T777Row)this.Rows[index]; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddT777Row(T777Row row) { this.Rows.Add(row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
 				T777DataTable cln = (T777DataTable)base.Clone();
 				cln.InitVars();

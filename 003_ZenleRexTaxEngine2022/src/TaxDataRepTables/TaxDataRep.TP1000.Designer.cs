@@ -24,9 +24,6 @@ namespace ZenleRex.TaxEngine
 			public TP1000Row this[int index] { get { return (TP1000Row)this.Rows[index]; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddTP1000Row(TP1000Row row) { this.Rows.Add(row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
 				TP1000DataTable cln = (TP1000DataTable)base.Clone();
 				cln.InitVars();
@@ -75,9 +72,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public TP1000Row NewTP1000Row() { return (TP1000Row)this.NewRow(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP1000Row(builder); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -106,9 +100,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.TP1000RowDeleting != null) this.TP1000RowDeleting(this, new TP1000RowChangeEvent((TP1000Row)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveTP1000Row(TP1000Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

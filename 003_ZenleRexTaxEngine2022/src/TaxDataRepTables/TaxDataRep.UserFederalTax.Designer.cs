@@ -7,8 +7,6 @@ namespace ZenleRex.TaxEngine
 
 	public partial class TaxDataRep : DataSet
 	{
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public delegate void UserFederalTaxRowChangeEventHandler(object sender, UserFederalTaxRowChangeEvent e);
 
 		/// <summary>
 		///Represents the strongly named DataTable class.
@@ -144,11 +142,6 @@ namespace ZenleRex.TaxEngine
 				if (table.Namespace != table.DataSet.Namespace) this.Namespace = table.Namespace;
 				this.Prefix = table.Prefix;
 				this.MinimumCapacity = table.MinimumCapacity;
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected UserFederalTaxDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -332,15 +325,6 @@ namespace ZenleRex.TaxEngine
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public UserFederalTaxRow this[int index] { get { return (UserFederalTaxRow)this.Rows[index]; } }
 
-			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public event UserFederalTaxRowChangeEventHandler UserFederalTaxRowChanging;
-			public event UserFederalTaxRowChangeEventHandler UserFederalTaxRowChanged;
-			public event UserFederalTaxRowChangeEventHandler UserFederalTaxRowDeleting;
-			public event UserFederalTaxRowChangeEventHandler UserFederalTaxRowDeleted;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddUserFederalTaxRow(UserFederalTaxRow row) { this.Rows.Add(row); }
-
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
 				UserFederalTaxDataTable cln = (UserFederalTaxDataTable)base.Clone();
@@ -350,33 +334,6 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataTable CreateInstance() { return new UserFederalTaxDataTable(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanged(DataRowChangeEventArgs e) {
-				base.OnRowChanged(e);
-				if (this.UserFederalTaxRowChanged != null) this.UserFederalTaxRowChanged(this, new UserFederalTaxRowChangeEvent((UserFederalTaxRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanging(DataRowChangeEventArgs e) {
-				base.OnRowChanging(e);
-				if (this.UserFederalTaxRowChanging != null) this.UserFederalTaxRowChanging(this, new UserFederalTaxRowChangeEvent((UserFederalTaxRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
-				base.OnRowDeleted(e);
-				if (this.UserFederalTaxRowDeleted != null) this.UserFederalTaxRowDeleted(this, new UserFederalTaxRowChangeEvent((UserFederalTaxRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
-				base.OnRowDeleting(e);
-				if (this.UserFederalTaxRowDeleting != null) this.UserFederalTaxRowDeleting(this, new UserFederalTaxRowChangeEvent((UserFederalTaxRow)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveUserFederalTaxRow(UserFederalTaxRow row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>
@@ -742,28 +699,6 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public bool IsL316_lstYerNull() { return this.IsNull(this.K.L316_lstYerColumn); }
-		}
-
-		/// <summary>
-		///Row event argument class
-		///</summary>
-		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-		public class UserFederalTaxRowChangeEvent : EventArgs
-		{
-			private UserFederalTaxRow eventRow;
-			private DataRowAction eventAction;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public UserFederalTaxRowChangeEvent(UserFederalTaxRow row, DataRowAction action) {
-				this.eventRow = row;
-				this.eventAction = action;
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public UserFederalTaxRow Row { get { return this.eventRow; } }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public DataRowAction Action { get { return this.eventAction; } }
 		}
 	}
 }

@@ -30,9 +30,6 @@ namespace ZenleRex.TaxEngine
 			public UserT10Row this[int index] { get { return (UserT10Row)this.Rows[index]; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddUserT10Row(UserT10Row row) { this.Rows.Add(row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
 				UserT10DataTable cln = (UserT10DataTable)base.Clone();
 				cln.InitVars();
@@ -63,9 +60,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public UserT10Row NewUserT10Row() { return (UserT10Row)this.NewRow(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserT10Row(builder); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -94,9 +88,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.UserT10RowDeleting != null) this.UserT10RowDeleting(this, new UserT10RowChangeEvent((UserT10Row)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveUserT10Row(UserT10Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

@@ -24,9 +24,6 @@ namespace ZenleRex.TaxEngine
 			public UserT4A28Row this[int index] { get { return (UserT4A28Row)this.Rows[index]; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddUserT4A28Row(UserT4A28Row row) { this.Rows.Add(row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
 				UserT4A28DataTable cln = (UserT4A28DataTable)base.Clone();
 				cln.InitVars();
@@ -81,9 +78,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public UserT4A28Row NewUserT4A28Row() { return (UserT4A28Row)this.NewRow(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserT4A28Row(builder); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -112,9 +106,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.UserT4A28RowDeleting != null) this.UserT4A28RowDeleting(this, new UserT4A28RowChangeEvent((UserT4A28Row)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveUserT4A28Row(UserT4A28Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

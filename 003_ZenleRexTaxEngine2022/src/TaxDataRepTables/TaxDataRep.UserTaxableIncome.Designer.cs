@@ -37,9 +37,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.bbk != null) this.bbk(this, new UserTaxableIncomeRowChangeEvent((UserTaxableIncomeRow)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveUserTaxableIncomeRow(UserTaxableIncomeRow row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

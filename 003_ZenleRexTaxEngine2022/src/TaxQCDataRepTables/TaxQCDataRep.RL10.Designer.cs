@@ -29,21 +29,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			internal RL10DataTable(DataTable table) {
-				this.TableName = table.TableName;
-				if (table.CaseSensitive != table.DataSet.CaseSensitive) this.CaseSensitive = table.CaseSensitive;
-				if (table.Locale.ToString() != table.DataSet.Locale.ToString()) this.Locale = table.Locale;
-				if (table.Namespace != table.DataSet.Namespace) this.Namespace = table.Namespace;
-				this.Prefix = table.Prefix;
-				this.MinimumCapacity = table.MinimumCapacity;
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected RL10DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn LineA1Column { get { return this.columnLineA1; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -61,9 +46,6 @@ namespace ZenleRex.TaxEngine
 			public event RL10RowChangeEventHandler RL10RowChanged;
 			public event RL10RowChangeEventHandler RL10RowDeleting;
 			public event RL10RowChangeEventHandler RL10RowDeleted;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddRL10Row(RL10Row row) { this.Rows.Add(row); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
@@ -91,9 +73,6 @@ namespace ZenleRex.TaxEngine
 				this.columnLineG1 = new DataColumn("LineG1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLineG1);
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public RL10Row NewRL10Row() { return (RL10Row)this.NewRow(); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL10Row(builder); }
@@ -124,9 +103,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.RL10RowDeleting != null) this.RL10RowDeleting(this, new RL10RowChangeEvent((RL10Row)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveRL10Row(RL10Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

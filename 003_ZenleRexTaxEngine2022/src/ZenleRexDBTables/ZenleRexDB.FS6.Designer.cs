@@ -52,11 +52,6 @@ namespace ZenleRex.TaxEngine
 				this.Prefix = table.Prefix;
 				this.MinimumCapacity = table.MinimumCapacity;
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected FS6DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
 		}
 
 		/// <summary>

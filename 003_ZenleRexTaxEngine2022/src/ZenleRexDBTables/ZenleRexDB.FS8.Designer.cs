@@ -23,9 +23,6 @@ namespace ZenleRex.TaxEngine
 			public event FS8RowChangeEventHandler FS8RowDeleted;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddFS8Row(FS8Row row) { this.Rows.Add(row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
 				FS8DataTable cln = (FS8DataTable)base.Clone();
 				cln.InitVars();

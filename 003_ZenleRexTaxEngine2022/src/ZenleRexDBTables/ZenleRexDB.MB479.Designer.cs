@@ -95,11 +95,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected MB479DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
 				base.OnRowDeleted(e);
 				if (this.MB479RowDeleted != null) this.MB479RowDeleted(this, new MB479RowChangeEvent((MB479Row)e.Row, e.Action));
@@ -110,9 +105,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.MB479RowDeleting != null) this.MB479RowDeleting(this, new MB479RowChangeEvent((MB479Row)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveMB479Row(MB479Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

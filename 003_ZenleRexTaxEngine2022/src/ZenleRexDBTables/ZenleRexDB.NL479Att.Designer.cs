@@ -21,9 +21,6 @@ namespace ZenleRex.TaxEngine
 			public event NL479AttRowChangeEventHandler NL479AttRowDeleted;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddNL479AttRow(NL479AttRow row) { this.Rows.Add(row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
 				NL479AttDataTable cln = (NL479AttDataTable)base.Clone();
 				cln.InitVars();
@@ -63,9 +60,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public NL479AttRow NewNL479AttRow() { return (NL479AttRow)this.NewRow(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NL479AttRow(builder); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -94,9 +88,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.NL479AttRowDeleting != null) this.NL479AttRowDeleting(this, new NL479AttRowChangeEvent((NL479AttRow)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveNL479AttRow(NL479AttRow row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

@@ -17,9 +17,6 @@ namespace ZenleRex.TaxEngine
 		{
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public OnSupRow NewOnSupRow() { return (OnSupRow)this.NewRow(); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OnSupRow(builder); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -48,9 +45,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.OnSupRowDeleting != null) this.OnSupRowDeleting(this, new OnSupRowChangeEvent((OnSupRow)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveOnSupRow(OnSupRow row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

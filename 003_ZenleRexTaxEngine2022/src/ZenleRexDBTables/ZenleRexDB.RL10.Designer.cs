@@ -30,9 +30,6 @@ namespace ZenleRex.TaxEngine
 			public event RL10RowChangeEventHandler RL10RowDeleted;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddRL10Row(RL10Row row) { this.Rows.Add(row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
 				RL10DataTable cln = (RL10DataTable)base.Clone();
 				cln.InitVars();
@@ -52,9 +49,6 @@ namespace ZenleRex.TaxEngine
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public RL10Row NewRL10Row() { return (RL10Row)this.NewRow(); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL10Row(builder); }
@@ -85,9 +79,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowDeleting(e);
 				if (this.RL10RowDeleting != null) this.RL10RowDeleting(this, new RL10RowChangeEvent((RL10Row)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveRL10Row(RL10Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

@@ -37,11 +37,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected T2042P3DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
 			public int Count { get { return this.Rows.Count; } }
 
@@ -51,11 +46,6 @@ namespace ZenleRex.TaxEngine
 			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public event T2042P3RowChangeEventHandler T2042P3RowChanging;
 			public event T2042P3RowChangeEventHandler T2042P3RowChanged;
-			public event T2042P3RowChangeEventHandler T2042P3RowDeleting;
-			public event T2042P3RowChangeEventHandler T2042P3RowDeleted;
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void AddT2042P3Row(T2042P3Row row) { this.Rows.Add(row); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public override DataTable Clone() {
@@ -98,21 +88,6 @@ namespace ZenleRex.TaxEngine
 				base.OnRowChanging(e);
 				if (this.T2042P3RowChanging != null) this.T2042P3RowChanging(this, new T2042P3RowChangeEvent((T2042P3Row)e.Row, e.Action));
 			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
-				base.OnRowDeleted(e);
-				if (this.T2042P3RowDeleted != null) this.T2042P3RowDeleted(this, new T2042P3RowChangeEvent((T2042P3Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
-				base.OnRowDeleting(e);
-				if (this.T2042P3RowDeleting != null) this.T2042P3RowDeleting(this, new T2042P3RowChangeEvent((T2042P3Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public void RemoveT2042P3Row(T2042P3Row row) { this.Rows.Remove(row); }
 		}
 
 		/// <summary>

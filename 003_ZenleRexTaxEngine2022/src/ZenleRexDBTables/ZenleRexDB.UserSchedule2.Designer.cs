@@ -37,11 +37,6 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected UserSchedule2DataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
-				this.InitVars();
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
 			public int Count { get { return this.Rows.Count; } }
 
@@ -49,8 +44,6 @@ namespace ZenleRex.TaxEngine
 			public UserSchedule2Row this[int index] { get { return (UserSchedule2Row)this.Rows[index]; } }
 
 			[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public event UserSchedule2RowChangeEventHandler UserSchedule2RowChanging;
-			public event UserSchedule2RowChangeEventHandler UserSchedule2RowChanged;
 			public event UserSchedule2RowChangeEventHandler UserSchedule2RowDeleting;
 			public event UserSchedule2RowChangeEventHandler UserSchedule2RowDeleted;
 
@@ -86,18 +79,6 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override Type GetRowType() { return typeof(UserSchedule2Row); }
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanged(DataRowChangeEventArgs e) {
-				base.OnRowChanged(e);
-				if (this.UserSchedule2RowChanged != null) this.UserSchedule2RowChanged(this, new UserSchedule2RowChangeEvent((UserSchedule2Row)e.Row, e.Action));
-			}
-
-			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			protected override void OnRowChanging(DataRowChangeEventArgs e) {
-				base.OnRowChanging(e);
-				if (this.UserSchedule2RowChanging != null) this.UserSchedule2RowChanging(this, new UserSchedule2RowChangeEvent((UserSchedule2Row)e.Row, e.Action));
-			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			protected override void OnRowDeleted(DataRowChangeEventArgs e) {

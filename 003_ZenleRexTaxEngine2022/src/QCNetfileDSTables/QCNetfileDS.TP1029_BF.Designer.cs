@@ -1,0 +1,78 @@
+namespace ZenleRex.TaxEngine
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.Data;
+	using System.Diagnostics;
+
+	public partial class QCNetfileDS : DataSet
+	{
+
+		/// <summary>
+		///Represents the strongly named DataTable class.
+		///</summary>
+		public partial class TP1029_BFDataTable
+		{
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public TP1029_BFDataTable() {
+				this.TableName = "TP1029_BF";
+				this.BeginInit();
+				this.InitClass();
+				this.EndInit();
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal TP1029_BFDataTable(DataTable table) {
+				this.TableName = table.TableName;
+				if (table.CaseSensitive != table.DataSet.CaseSensitive) this.CaseSensitive = table.CaseSensitive;
+				if (table.Locale.ToString() != table.DataSet.Locale.ToString()) this.Locale = table.Locale;
+				if (table.Namespace != table.DataSet.Namespace) this.Namespace = table.Namespace;
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			[System.ComponentModel.Browsable(false)]
+			public int Count { get { return this.Rows.Count; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public TP1029_BFRow this[int index] { get { return (TP1029_BFRow)this.Rows[index]; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public override DataTable Clone() {
+				TP1029_BFDataTable cln = (TP1029_BFDataTable)base.Clone();
+				cln.InitVars();
+				return cln;
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override DataTable CreateInstance() { return new TP1029_BFDataTable(); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal void InitVars() {
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			private void InitClass() {
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP1029_BFRow(builder); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			protected override Type GetRowType() { return typeof(TP1029_BFRow); }
+		}
+
+		/// <summary>
+		///Represents strongly named DataRow class.
+		///</summary>
+		public partial class TP1029_BFRow : DataRow
+		{
+			private TP1029_BFDataTable K;
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			internal TP1029_BFRow(DataRowBuilder rb) : base(rb) { this.K = (TP1029_BFDataTable)this.Table; }
+		}
+	}
+}

@@ -105,6 +105,17 @@ namespace ZenleRex.TaxEngine
 			dataCache.Tables.CollectionChanged += new System.ComponentModel.CollectionChangeEventHandler(OnTablesChanged);
 		}
 
+		/// <summary>
+		/// Gives a new return the storage its values are kept in (TaxEngineManager.Storage.cs).
+		/// </summary>
+		partial void StartStore();
+
+		internal void StartNewReturn()
+		{
+			AddFirstRows();
+			StartStore();
+		}
+
 		public TaxDataRep DataCache
 		{
 			get { return dataCache; }
@@ -306,7 +317,7 @@ namespace ZenleRex.TaxEngine
 		{
 			if (tableName == null || !dataCache.Tables.Contains(tableName))
 			{
-				return null;
+				return FindProvincialTable(tableName);
 			}
 			return dataCache.Tables[tableName];
 		}
@@ -407,7 +418,13 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		public object GetData(string tableName, string columnName, int row)
 		{
-			return GetData(FindTable(tableName), columnName, row);
+			DataTable table = FindTable(tableName);
+			if (table == null)
+			{
+				DataColumn alias = AliasColumn(tableName, columnName);
+				if (alias != null) return GetData(alias.Table, alias, row);
+			}
+			return GetData(table, columnName, row);
 		}
 
 		public object GetData(DataTable table, string columnName, int row)
@@ -654,14 +671,12 @@ namespace ZenleRex.TaxEngine
 			return row;
 		}
 
-		public double GetNumber(string tableName, string columnName)
+		/// <summary>
+		/// A whole number kept in a cell (a count, a sequence, a link to another row).
+		/// </summary>
+		public int GetNumber(DataTable table, DataColumn column, int row)
 		{
-			return GetValue(tableName, columnName);
-		}
-
-		public double GetNumber(string tableName, string columnName, int row)
-		{
-			return GetValue(tableName, columnName, row);
+			return GetInt(table, column, row);
 		}
 
 		/// <summary>
@@ -687,12 +702,22 @@ namespace ZenleRex.TaxEngine
 
 		public void SetData(string tableName, string columnName, object value)
 		{
-			SetData(FindTable(tableName), columnName, -1, value);
+			SetData(tableName, columnName, -1, value);
 		}
 
 		public void SetData(string tableName, string columnName, int row, object value)
 		{
-			SetData(FindTable(tableName), columnName, row, value);
+			DataTable table = FindTable(tableName);
+			if (table == null)
+			{
+				DataColumn alias = AliasColumn(tableName, columnName);
+				if (alias != null)
+				{
+					SetData(alias.Table, alias, row, value);
+					return;
+				}
+			}
+			SetData(table, columnName, row, value);
 		}
 
 		/// <summary>
@@ -809,8 +834,16 @@ namespace ZenleRex.TaxEngine
 		{
 			if (!disableNotification)
 			{
-				RaiseColumnChanged(new ProcessColumnChangedEventArgs(tableName, columnName, row, GetData(tableName, columnName, row < 0 ? 0 : row)));
+				RaiseColumnChanged(new ProcessColumnChangedEventArgs(tableName, columnName, row, value));
 			}
+		}
+
+		/// <summary>
+		/// Asks the processors to recompute from one row of the table.
+		/// </summary>
+		public void RefreshTable(string tableName, int row)
+		{
+			RefreshTable(tableName, "", row, null);
 		}
 
 		/// <summary>

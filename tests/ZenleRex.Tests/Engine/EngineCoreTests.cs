@@ -94,6 +94,47 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		[Fact]
+		public void GeneralInformationNamesReachTheFilersRow()
+		{
+			TaxEngineManager engine = NewReturn();
+
+			engine.SetData("T1_GENINFO1", "TAXPROV", "ON");
+			engine.SetData("ID_T1_PERSONAL_CLIENT_INFO", "FIRST_NAME", "Marie");
+
+			Assert.Equal("ON", engine.DataCache.UserInfo[0].ResDec31);
+			Assert.Equal("Marie", engine.GetString("T1_GENINFO1", "FirstName"));
+			Assert.Equal("", engine.GetString("T1_GENINFO1", "SpouseInitial$"));
+		}
+
+		[Fact]
+		public void ANewReturnHasTheFirstRowOfEachSingleRowTable()
+		{
+			TaxEngineManager engine = NewReturn();
+
+			Assert.Equal(1, engine.RowCount(engine.DataCache.UserInfo));
+			Assert.Equal(1, engine.RowCount(engine.DataCache.UserTaxResult));
+			Assert.Equal(0, engine.RowCount(engine.DataCache.T4));
+			Assert.Same(engine, TaxApplication.CurrentEngineManager);
+		}
+
+		[Fact]
+		public void AQuebecReturnReadsAndWritesItsTP1Tables()
+		{
+			TaxEngineManager engine = NewReturn();
+			Assert.Null(engine.FindTable("TP_D"));
+
+			engine.AddQuebecDB();
+			int changes = 0;
+			engine.ProcessColumnChanged += (sender, e) => changes++;
+			engine.SetData("TP_D", "Line275", 1200.0);
+
+			TaxQCDataRep qc = (TaxQCDataRep)engine.TaxProvRepObject;
+			Assert.Equal(1, qc.TP_D.Rows.Count);
+			Assert.Equal(1200.0, engine.GetValue("TP_D", "Line275"));
+			Assert.Equal(1, changes);
+		}
+
+		[Fact]
 		public void ErrorMessage1FormatsItsArgument()
 		{
 			string text = TaxEngineNLS.ErrorMessage1(MSGID.MSG_DOSSIER, "46454286");

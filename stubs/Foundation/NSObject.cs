@@ -81,14 +81,6 @@ namespace Foundation
         public OutletAttribute(string name) : base(name) { }
     }
 
-    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
-    public sealed class ConnectAttribute : Attribute
-    {
-        public ConnectAttribute() { }
-        public ConnectAttribute(string name) { Name = name; }
-        public string Name { get; set; }
-    }
-
     public class NSCoder : NSObject
     {
     }

@@ -320,7 +320,9 @@ namespace AppKit
                     tabs.SelectAt(n);
                     break;
                 case NSTableView table:
+                    // A click on the row: it is selected, then the table's action is sent.
                     table.SelectRow(n, false);
+                    table.RaiseActivated();
                     break;
                 case NSArrayController array:
                     array.SelectionIndex = (ulong)n;

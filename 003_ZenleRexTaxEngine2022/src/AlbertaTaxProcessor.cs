@@ -1,10 +1,6 @@
 using ZenleRex.TaxEngine;
-using Library.Utilities;
-using Library.BusinessLogic;
 using System.Data;
-using ZenleRex.TaxEngine.Properties;
 using static ZenleRex.TaxEngine.TaxDataRep;
-using Library.Data;
 
 namespace ZenleRex.TaxEngine
 {

@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using System.Collections.Specialized;
 
-using NativeDatabase;
 
-using TaxAccessAccessLibrary.MsWord;
-using TaxAccessAccessLibrary.TaxTools;
 
 namespace ZenleRex.TaxEngine
 {

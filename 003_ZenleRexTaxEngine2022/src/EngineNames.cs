@@ -291,13 +291,37 @@ namespace ZenleRex.TaxEngine
 		public const string USER_INFO_TABLE = "USER_INFO_TABLE";
 	}
 
+	internal static class TaxCalcMessages
+	{
+		public const string TCM_ERR_FILEBUILD = "TCM_ERR_FILEBUILD";
+	}
+
+	// Whether this build files electronically for others (EFILE) rather than for one's own return.
+	internal static class TaxConstants
+	{
+		public static bool EFILING { get { return TaxApplication.ProductVersion == ProductVersionType.EFILE; } }
+	}
+
+	internal static class TaxEngineConst
+	{
+		public const string ErrNoData = "ErrNoData";
+		public const string InfoOK = "InfoOK";
+	}
+
 	internal static class DefinedValue
 	{
+		// Lists of names: each entry is the list's own name with its index.
+		private static string[] Names(string name, int count)
+		{
+			string[] names = new string[count];
+			for (int i = 0; i < count; i++) names[i] = name + i;
+			return names;
+		}
 		public const string CheckMark = "CheckMark";
-		public const string FN_CDN_C101_DividendColumns = "FN_CDN_C101_DividendColumns";
-		public const string FN_CDN_C101_DividendTitles = "FN_CDN_C101_DividendTitles";
-		public const string FN_US_DividendColumns = "FN_US_DividendColumns";
-		public const string FN_US_DividendTitles = "FN_US_DividendTitles";
+		public static readonly string[] FN_CDN_C101_DividendColumns = Names("FN_CDN_C101_DividendColumns", 8);
+		public static readonly string[] FN_CDN_C101_DividendTitles = Names("FN_CDN_C101_DividendTitles", 3);
+		public static readonly string[] FN_US_DividendColumns = Names("FN_US_DividendColumns", 9);
+		public static readonly string[] FN_US_DividendTitles = Names("FN_US_DividendTitles", 4);
 		public const string IDX_DESC = "IDX_DESC";
 		public const string IDX_MAIN = "IDX_MAIN";
 		public const string IDX_POSITION = "IDX_POSITION";
@@ -306,8 +330,8 @@ namespace ZenleRex.TaxEngine
 		public const string MULTIY_TYPE = "MULTIY_TYPE";
 		public const string TAXYEAR_5348 = "TAXYEAR_5348";
 		public const string TAXYEAR_AB = "TAXYEAR_AB";
-		public const string TAXYEAR_F6039_Columns = "TAXYEAR_F6039_Columns";
-		public const string TAXYEAR_F6039_Titles = "TAXYEAR_F6039_Titles";
+		public static readonly string[] TAXYEAR_F6039_Columns = Names("TAXYEAR_F6039_Columns", 7);
+		public static readonly string[] TAXYEAR_F6039_Titles = Names("TAXYEAR_F6039_Titles", 5);
 		public const string TAXYEAR_NS = "TAXYEAR_NS";
 		public const string TAXYEAR_ON = "TAXYEAR_ON";
 		public const string TAXYEAR_QC = "TAXYEAR_QC";

@@ -2,7 +2,6 @@ using ZenleRex.TaxEngine;
 using System;
 using System.Collections.Specialized;
 using System.Data;
-using TaxBusinessObjects;
 using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ZenleRex.TaxEngine

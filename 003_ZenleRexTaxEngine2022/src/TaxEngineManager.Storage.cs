@@ -5,7 +5,7 @@ namespace ZenleRex.TaxEngine
 {
 	/// <summary>
 	/// Where the return is kept: the storage that mirrors its values (ReturnDataStore) and the
-	/// file it is read from and written to.
+	/// file it is read from and written to. A new return gets its store when it is first saved.
 	/// </summary>
 	public partial class TaxEngineManager
 	{
@@ -15,14 +15,6 @@ namespace ZenleRex.TaxEngine
 		/// The file the return was opened from or last saved to; null for a return never saved.
 		/// </summary>
 		public string FileName { get; private set; }
-
-		/// <summary>
-		/// A new return keeps its values in an empty store until it is first saved.
-		/// </summary>
-		partial void StartStore()
-		{
-			store = new ReturnDataStore(this);
-		}
 
 		/// <summary>
 		/// Reads the return of that SIN from the file of the driver.

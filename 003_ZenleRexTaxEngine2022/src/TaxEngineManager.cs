@@ -105,15 +105,9 @@ namespace ZenleRex.TaxEngine
 			dataCache.Tables.CollectionChanged += new System.ComponentModel.CollectionChangeEventHandler(OnTablesChanged);
 		}
 
-		/// <summary>
-		/// Gives a new return the storage its values are kept in (TaxEngineManager.Storage.cs).
-		/// </summary>
-		partial void StartStore();
-
 		internal void StartNewReturn()
 		{
 			AddFirstRows();
-			StartStore();
 		}
 
 		public TaxDataRep DataCache

@@ -532,10 +532,10 @@ namespace ZenleRex.TaxEngine {
 
                     if (!Nzero(v)) continue;
 
-                    // Money lines at or below 0.02 are dropped unless DU allows the AmtTo code.
-                    // Because v can be negative, negative amounts are also dropped for codes DU
+                    // Money lines at or below 0.02 are dropped unless DontAllow2Decimals allows the AmtTo code.
+                    // Because v can be negative, negative amounts are also dropped for codes DontAllow2Decimals
                     // rejects.
-                    if ((v <= 0.02 && !DU(row["AmtTo"].ToString())) || !GenIfSupportField(Int32.Parse(row["AmtTo"].ToString()))) {
+                    if ((v <= 0.02 && !DontAllow2Decimals(row["AmtTo"].ToString())) || !GenIfSupportField(Int32.Parse(row["AmtTo"].ToString()))) {
                         continue;
                     }
 

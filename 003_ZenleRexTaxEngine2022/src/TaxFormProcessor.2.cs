@@ -212,9 +212,9 @@ namespace ZenleRex.TaxEngine
                 string ubcDlars = "";
                 string rrspDlars = "";
 
-                // The spouse amounts are filled only under RU. Otherwise all three fields fall
+                // The spouse amounts are filled only under IsMaried. Otherwise all three fields fall
                 // through to nine zeros.
-                if (RU) {
+                if (IsMaried) {
                     if (!GetString(userInfo, TaxFromDef.IS_SPOUSE_ELECT).Equals(TaxSolutionConstants.YES) && !Zero(userInfo.SpouceNetIncome))
                     {
                         // The cast to int drops the cents rather than rounding, so 41234.99 is
@@ -586,7 +586,7 @@ namespace ZenleRex.TaxEngine
                 // This end marker closes the fixed flag section. The federal Netfile tags follow
                 // it.
                 barCode += TaxSolutionConstants.RC4005_END;
-                barCode += GenNetfileTagsText(FedNetFileTable);
+                barCode += serializeTAXFORMReturnLines(FedNetFileTable);
 
                 double sve = GetMultiValue(TaxSchedXmlDef.SK_CLAIM_NUM_INDIGENOUS, TaxFromDef.MANITOBA_OR_17);
 
@@ -662,7 +662,7 @@ namespace ZenleRex.TaxEngine
                     }
                 }
 
-                string prvGen = GenNetfileTagsText(ProcNetFileTable);
+                string prvGen = serializeTAXFORMReturnLines(ProcNetFileTable);
                 // The provincial section marker is written only when there are provincial tags, so
                 // a return without them goes straight to the closing marker.
                 if (prvGen.Length != 0) {

@@ -3,8 +3,6 @@ using System.CodeDom;
 using System.Data;
 using System.Text;
 using System.Xml.XPath;
-using ZenleRex.TaxEngine.Forms;
-using ZenleRex.TaxEngine.ReturnFiling;
 using ZenleRex.TaxEngine.T1135XML;
 
 namespace ZenleRex.TaxEngine
@@ -95,7 +93,7 @@ namespace ZenleRex.TaxEngine
 
             doc.TaxpayerAddress.AddressStreetText = new T1135XML.AddressStreetText1();
 
-            doc.TaxpayerAddress.AddressStreetText.Value = YS;
+            doc.TaxpayerAddress.AddressStreetText.Value = ChkPostalCode;
 
             doc.TaxpayerAddress.GlobalPostalZipCode = userInfo.PostalCode;
             doc.TaxpayerAddress.GlobalProvinceTerritoryStateCode = userInfo.ProvTerr;
@@ -661,7 +659,7 @@ namespace ZenleRex.TaxEngine
                 // validation passes.
                 var enc = "ISO-8859-1";
 
-                var buffer = SerializeT1135Object(doc, Encoding.GetEncoding(enc));
+                var buffer = SerializeObject(doc, Encoding.GetEncoding(enc));
 
                 // validate it against xsd
                 ValidateT1135(XmlDoc(buffer));

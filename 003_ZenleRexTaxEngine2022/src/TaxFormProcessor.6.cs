@@ -97,9 +97,9 @@ namespace ZenleRex.TaxEngine
                             }
 
                             // A rate of 0.02 or lower after rounding is written only for file
-                            // numbers DU accepts. Otherwise it is dropped, like a zero rate.
+                            // numbers DontAllow2Decimals accepts. Otherwise it is dropped, like a zero rate.
                             if ((tmpValue <= 0.02)  // 0% handle
-                                && (!DU(dr["FileNum"].ToString())))
+                                && (!DontAllow2Decimals(dr["FileNum"].ToString())))
                                 continue;
                             if (!GenIfSupportField(int.Parse(dr["FileNum"].ToString())))
                             {
@@ -552,10 +552,10 @@ namespace ZenleRex.TaxEngine
                                 tmpValue = GetValue(dr["ColNum"].ToString(), dr["TableName"].ToString());
                             }
                             // The rate here is not rounded, unlike in GenSupportFieldLines. A rate
-                            // of 0.02 or lower marks the field only when DU accepts the file
+                            // of 0.02 or lower marks the field only when DontAllow2Decimals accepts the file
                             // number.
                             if (Nzero(tmpValue) &&          // cut small 0.02%
-                                ((tmpValue > 0.02) || (DU(dr["FileNum"].ToString()))))  // or subsidy rate
+                                ((tmpValue > 0.02) || (DontAllow2Decimals(dr["FileNum"].ToString()))))  // or subsidy rate
                             {
                                 MarkSupportField(int.Parse(dr["FileNum"].ToString()));
                             }

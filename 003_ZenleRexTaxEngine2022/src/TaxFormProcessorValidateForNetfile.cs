@@ -221,7 +221,7 @@ namespace ZenleRex.TaxEngine
             if (this.Nzero(this.GetValue(DefinedValue.TAXYEAR_ON, "L12300")))
             {
                 // user didn't answer T2202A question
-                if (this.Zero(this.engMgr.GetValue2(DefinedValue.TAXYEAR_T2202, "SLIPINFO", 6)))
+                if (this.Zero(this.engMgr.GetValue(DefinedValue.TAXYEAR_T2202, "SLIPINFO", 6)))
                 {
                     msgs.Add(TaxEngineNLS.ErrorMessage(MSGID.ERROR_7));
                 }

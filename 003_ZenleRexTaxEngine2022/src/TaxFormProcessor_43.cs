@@ -77,15 +77,15 @@ namespace ZenleRex.TaxEngine {
 			taxpayer.TaxpayerBasicData.TaxpayerBirthDate = ToXmlDate(userInfo.DateOfBirth);
 			taxpayer.TaxpayerBasicData.TaxYear = "2022";
 			taxpayer.TaxpayerBasicData.TaxpayerSocialInsuranceNumber = sinText;
-			// The self-employed-spouse deadline flag is 1 only when RU holds and the spouse flag
+			// The self-employed-spouse deadline flag is 1 only when IsMaried holds and the spouse flag
 			// is exactly "C". Every other case, including null, writes an explicit 0.
-			if (RU && !userInfo.IsSpouseSelfEmployedNull() && userInfo.SpouseSelfEmployed.Equals("C")) {
+			if (IsMaried && !userInfo.IsSpouseSelfEmployedNull() && userInfo.SpouseSelfEmployed.Equals("C")) {
 				taxpayer.TaxpayerBasicData.SelfEmployedSpouseDeadlineIndicator = 1;
 			} else {
 				taxpayer.TaxpayerBasicData.SelfEmployedSpouseDeadlineIndicator = 0;
 			}
 			taxpayer.TaxpayerMaritalStatusData = new CRAXML.IndividualTaxpayerMaritalStatusDataType();
-			taxpayer.TaxpayerMaritalStatusData.TaxpayerMaritalStatusCode = XS;
+			taxpayer.TaxpayerMaritalStatusData.TaxpayerMaritalStatusCode = maritalStatusCode;
 			// A marital-status change date is sent only when it is 8 characters long. Item1 marks
 			// a change and Item2 marks no change.
 			if (!Netfile.IsMrtChDtNull() && Netfile.MrtChDt.Length == 8) {
@@ -174,7 +174,7 @@ namespace ZenleRex.TaxEngine {
 				canadianAddress.AddressPostalCode = userInfo.PostalCode;
 				canadianAddress.AddressStreetText = new CRAXML.AddressStreetText();
 				canadianAddress.AddressProvinceCode = XmlProvCode(userInfo.ProvTerr);
-				canadianAddress.AddressStreetText.Value = YS;
+				canadianAddress.AddressStreetText.Value = ChkPostalCode;
 				taxpayer.TaxpayerContactData.TaxpayerMailingAddress.Item = canadianAddress;
 			}
 			taxpayer.TaxpayerContactData.TaxpayerName = new CRAXML.CompleteIndividualNameType();
@@ -475,12 +475,12 @@ namespace ZenleRex.TaxEngine {
 			if (!engMgr.ProvSymbol.Equals("AB")) {
 				TaxDataRep.NST224Row nst224 = engMgr.DataCache.NST224.Rows[rowId] as TaxDataRep.NST224Row;
 				TaxDataRep.NST225Row nst225 = engMgr.DataCache.NST225.Rows[rowId] as TaxDataRep.NST225Row;
-				// These amounts are multiplied by 100 before LU, so they are passed in cents.
+				// These amounts are multiplied by 100 before conv, so they are passed in cents.
 				if (Nzero(nst224.L62300)) {
-					returnLines.Add(LU("SK01", nst224.L62300 * 100));
+					returnLines.Add(conv("SK01", nst224.L62300 * 100));
 				}
 				if (Nzero(nst225.L62250)) {
-					returnLines.Add(LU("MBP01", nst225.L62250 * 100));
+					returnLines.Add(conv("MBP01", nst225.L62250 * 100));
 				}
 			}
 			if (userIncome.ForeignProperty.Equals("N")) {
@@ -526,7 +526,7 @@ namespace ZenleRex.TaxEngine {
 			}
 			// The federal table lines go in after the lines 672–677 indicators, so the order of
 			// the return lines follows this call sequence.
-			CS(returnLines, fedTable);
+			GenSupportFieldLines(returnLines, fedTable);
 			int childBenefit = (int)GetMultiValue("PSB", "LV4_CB_VALUE");
 			int lines162To170 = (int)(userIncome.Line162 + userIncome.Line164 + userIncome.Line166 + userIncome.Line168 + userIncome.Line170);
 			// Line 678 is flagged when the child benefit equals the sum of lines 162–170 and line
@@ -559,7 +559,7 @@ namespace ZenleRex.TaxEngine {
 			if (progress != null) {
 				progress.NewStep();
 			}
-			CS(returnLines, provTable);
+			GenSupportFieldLines(returnLines, provTable);
 			if (progress != null) {
 				progress.NewStep();
 			}

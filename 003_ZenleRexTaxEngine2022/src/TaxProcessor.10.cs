@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using NS = NativeSql;
 using System.Data;
 
 namespace ZenleRex.TaxEngine

@@ -1,6 +1,5 @@
 namespace ZenleRex.TaxEngine
 {
-	using NativeDataBase;
 	using System;
 	using System.Data;
 

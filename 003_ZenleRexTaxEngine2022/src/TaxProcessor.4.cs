@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using NativeDatabaseLibrary;
-using ZenleRex.TaxMath;
 
 namespace ZenleRex.TaxEngine
 {

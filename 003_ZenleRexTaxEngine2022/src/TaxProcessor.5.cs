@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using TAXNFINTEXTIF;
-using IFramework;
 
 namespace ZenleRex.TaxEngine
 {

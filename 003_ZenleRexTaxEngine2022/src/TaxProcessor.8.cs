@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Specialized;
-using NativeDatabase;
 
 namespace ZenleRex.TaxEngine
 {

@@ -2,10 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Data;
-using ZenleRex.DAL;
-using ZenleRex.Common;
-using ZenleRex.Resource;
-using ZenleRex.Error;
 
 
 namespace ZenleRex.TaxEngine

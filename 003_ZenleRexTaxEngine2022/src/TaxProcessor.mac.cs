@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Specialized;
 using System.Data;
-using NativeDatabaseMac;
-using DecryptCode;
 using StringTable = global::A.QH;
 
 namespace ZenleRex.TaxEngine

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using NativeDatabaseLib;
 using Microsoft.Win32;
 using System.Resources;
 using System.Xml.XPath;
@@ -12,7 +11,7 @@ namespace ZenleRex.TaxEngine
 	/// <summary>
 	/// TaxEngine
 	/// </summary>
-	public abstract partial class TaxFormProcessor : NetfileEfileHandlerInterface 
+	public abstract partial class TaxProcessor : T5013ProcessorBase
 	{			
 		public override TaxEngineMessageCollection GetNetfileWarnings()
 		{

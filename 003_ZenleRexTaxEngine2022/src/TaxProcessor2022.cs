@@ -3,10 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 
-using NativeDatabase;
 
 
-using NetFileAssessment2021;
 
 using A;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Collections.Specialized;
-using ZenleRex.Data;
-using ZenleRex.TaxEngine.Resource;
 
 namespace ZenleRex.TaxEngine 
 {

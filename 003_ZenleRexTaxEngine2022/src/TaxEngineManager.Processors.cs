@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace ZenleRex.TaxEngine
+{
+	public partial class TaxEngineManager
+	{
+		// The form processors of this return, one per table and row, made the first time they
+		// are asked for. Table names read through A.QH are matched through the same accessor.
+		private readonly Dictionary<string, TaxFormProcessor> processors = new Dictionary<string, TaxFormProcessor>();
+
+		/// <summary>
+		/// The processor of that form's row, or null for a form no processor computes or a row
+		/// the form's table does not hold.
+		/// </summary>
+		public TaxFormProcessor GetProcessor(string tableName, int row)
+		{
+			if (tableName == null || row < 0) return null;
+			string key = tableName + "#" + row;
+			TaxFormProcessor processor;
+			if (processors.TryGetValue(key, out processor)) return processor;
+			processor = NewProcessor(tableName, row);
+			if (processor != null) processors[key] = processor;
+			return processor;
+		}
+
+		private TaxFormProcessor NewProcessor(string tableName, int row)
+		{
+			if (tableName == global::A.QH.A(70) || tableName == Tag.T776)
+				return row < TaxFormT776Processor.T776COUNT ? new TaxFormT776Processor(this, row) : null;
+			if (tableName == global::A.QH.A(40) || tableName == "T2124")
+				return row < RowCount(DataCache.T2124P2) ? new TaxFormT2124Processor(this, row) : null;
+			if (row != 0) return null;
+			if (tableName == "T1163P1")
+				return RowCount(DataCache.T1163P1) > 0 ? new TaxFormT1163Processor(this) : null;
+			return null;
+		}
+
+		/// <summary>
+		/// The position of the dependant of that first and last name in the dependant list, the
+		/// row of that child on the child care forms; -1 when there is no such dependant.
+		/// </summary>
+		public int FindT778Index(string firstName, string lastName)
+		{
+			DataTable table = DataCache.Dependant;
+			for (int i = 0; i < table.Rows.Count; i++)
+			{
+				if (GetString(table, "fname", i) == firstName && GetString(table, "lname", i) == lastName) return i;
+			}
+			return -1;
+		}
+	}
+}

@@ -302,6 +302,54 @@ namespace ZenleRex.TaxEngine
 		public static bool EFILING { get { return TaxApplication.ProductVersion == ProductVersionType.EFILE; } }
 	}
 
+	internal static class T2A
+	{
+		public const string T2_CORP = "T2_CORP";
+		public const string T2_FAMILY_TRUST = "T2_FAMILY_TRUST";
+		public const string T2_PARTNERSHIP = "T2_PARTNERSHIP";
+	}
+
+	internal static class T2C
+	{
+		public const string GENERAL_T4PS_COMM_NAME = "GENERAL_T4PS_COMM_NAME";
+		public const string GENERAL_T5013_COMM_NAM = "GENERAL_T5013_COMM_NAM";
+		public const string LBL_RPT_ERR_SE_SLIPS_T = "LBL_RPT_ERR_SE_SLIPS_T";
+		public const string LBL_RPT_ERR_SJXXXX_SLIPS_65 = "LBL_RPT_ERR_SJXXXX_SLIPS_65";
+		public const string PROV_GENERAL_MISC_COMM_NAME_T2 = "PROV_GENERAL_MISC_COMM_NAME_T2";
+	}
+
+	internal static class StringStrings
+	{
+		public const string Yes = "Yes";
+	}
+
+	internal static class LG
+	{
+		internal static class Resource
+		{
+			public const string ContributoryPensionPlan = "ContributoryPensionPlan";
+			public const string OldAgeSecurityKey = "OldAgeSecurityKey";
+			public const string _14501 = "_14501";
+			public const string _14653 = "_14653";
+			public const string _20020101 = "_20020101";
+			public const string _2022 = "_2022";
+		}
+	}
+
+	// Output labels read by number; each is a placeholder of its own number.
+	internal static class OutputConvert
+	{
+		public static string ToLabel(int number)
+		{
+			return "ToLabel" + number;
+		}
+	}
+
+	internal static class engTaxForm
+	{
+		public const string T776 = Tag.T776;
+	}
+
 	internal static class TaxEngineConst
 	{
 		public const string ErrNoData = "ErrNoData";
@@ -598,5 +646,16 @@ namespace ZenleRex.TaxEngine
 		{
 			return global::A.QH.A(index);
 		}
+	}
+}
+
+namespace ZenleRex
+{
+	internal static class TaxFormStrings
+	{
+		public const string FS_T777_DisableAutoCalculation = "FS_T777_DisableAutoCalculation";
+		public const string FS_T777_form_id = "FS_T777_form_id";
+		public const string FS_T777_form_type = "FS_T777_form_type";
+		public const string T777 = "T777";
 	}
 }

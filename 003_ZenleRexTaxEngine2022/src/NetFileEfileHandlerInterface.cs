@@ -60,6 +60,7 @@ namespace ZenleRex.TaxEngine
         TaxYear2023,
         Standard,
         Basic,
+        BN,
         BACKUP = BACK_UP,
         // The personal product is the one that files by NETFILE.
         PERSONAL_VERSION = NETFILE

@@ -32,9 +32,39 @@ namespace ZenleRex.TaxEngine
 			if (tableName == global::A.QH.A(40) || tableName == "T2124")
 				return row < RowCount(DataCache.T2124P2) ? new TaxFormT2124Processor(this, row) : null;
 			if (row != 0) return null;
+			if (tableName == forms.S3) return new TaxFormS3Processor(this);
 			if (tableName == "T1163P1")
 				return RowCount(DataCache.T1163P1) > 0 ? new TaxFormT1163Processor(this) : null;
 			return null;
+		}
+
+		/// <summary>The names of the forms processors are asked for by.</summary>
+		public sealed class FormNames
+		{
+			public readonly string S3 = "S3";
+		}
+
+		private readonly FormNames forms = new FormNames();
+
+		public FormNames Forms { get { return forms; } }
+
+		/// <summary>A value of another open return, by its id (SIN); 0 when that return is not open.</summary>
+		public double GetValue(int returnId, string tableName, string columnName)
+		{
+			object value = GetData(returnId, tableName, columnName);
+			double result;
+			return value != null && double.TryParse(Convert.ToString(value), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out result) ? result : 0;
+		}
+
+		public int GetMultiInt(DataTable table, string columnName)
+		{
+			return table == null || !table.Columns.Contains(columnName) ? 0 : GetMultiInt(table, table.Columns[columnName]);
+		}
+
+		/// <summary>The text of the second column on that row of the first column's table.</summary>
+		public string GetString(DataColumn tableColumn, DataColumn column, int row)
+		{
+			return GetString(tableColumn.Table, column, row);
 		}
 
 		/// <summary>

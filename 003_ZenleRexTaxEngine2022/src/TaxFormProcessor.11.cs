@@ -125,7 +125,7 @@ namespace ZenleRex.TaxEngine
 			return (ddt.Insert(6, "-")).Insert(4, "-");
         }
 
-		protected string ToXmlDate(string ddt)
+		protected static string ToXmlDate(string ddt)
 		{
 			return (ddt.Insert(6, "-")).Insert(4, "-");
 		}

@@ -13,6 +13,10 @@ namespace ZenleRex.TaxEngine
         /// throws.
         /// </summary>
         protected TaxEngineManager engMgr;
+        // Province and answer symbols, each spelled as its name says.
+        internal const string sybON = "ON", sybMB = "MB", sybSK = "SK", sybAB = "AB", sybY = "Y", sybN = "N", sybR = "R";
+        // What ProcessForm reports: no change to the totals, or a change.
+        protected const string ctTRUE = "ctTRUE", ctFALSE = "ctFALSE";
         protected int rowId = 0;
 		public TaxFormProcessor(TaxEngineManager currentEngineMgr)
 		{

@@ -50,6 +50,9 @@ namespace ZenleRex.TaxEngine
 		private void ValidateNetfile19(TaxEngineMessageCollection msgs) { }
 		private void ValidateNetfile50(TaxEngineMessageCollection msgs) { }
 
+		/// <summary>This form's own NETFILE warnings, for the return's processor to gather.</summary>
+		internal TaxEngineMessageCollection FormNetfileWarnings { get { return NetfileWarnings; } }
+
 		/// <summary>Quebec returns add their own NETFILE checks here; the federal return has none.</summary>
 		protected virtual void AddAdidtionalQCHandling(TaxEngineMessageCollection msgs) { }
 

@@ -75,7 +75,7 @@ namespace ZenleRex.TaxEngine
                     // RLId is one-based and zero means no slip is linked yet, so a free slip index
                     // is looked up for that row. For example, RLId 3 maps to RL-1 row 2.
                     if (r.RLId == 0)
-                        RLid = getNextRLId(t4, rls.RLRsColumn, r.Seq, engMgr);
+                        RLid = getNextRLId(t4, rls.RLRsColumn.ColumnName, r.Seq, engMgr);
                     else
                         RLid = r.RLId - 1;
 

@@ -642,7 +642,7 @@ namespace ZenleRex.TaxEngine
                             {
                                 // Box 01 amounts are added to line 144 only when the assistance
                                 // cheque box is unchecked. A row that cannot be read is skipped.
-                                if (!IsChecked(datarow, TaxDataRep.UserT5007.AssistanceChequeReceivedColumnName))
+                                if (!IsChecked(datarow, engMgr.DataCache.UserT5007.AssistanceChequeReceivedColumnName))
                                     r.Line144 += ((double)datarow["Line01"]);
                             }
                         }
@@ -657,7 +657,7 @@ namespace ZenleRex.TaxEngine
 
             // reload jq
             JQ = userNetIncome.Line236;
-            C = GetMultiValue(engMgr.DataCache.UserT5007, TaxDataRep.UserT5007.Line01Column);
+            C = GetMultiValue(engMgr.DataCache.UserT5007, engMgr.DataCache.UserT5007.Line01Column);
             if (!engMgr.IsLinkedReturns)
             {
                 r.Line145 = C;
@@ -719,7 +719,7 @@ namespace ZenleRex.TaxEngine
                         {
                             r.Line117_1 = 0;
                         }
-                        SetValue(TaxDataRep.UserInfo.UCCBTableName, TaxDataRep.UserInfo.SpouceUCCBColumnName, 0.0);
+                        SetValue(engMgr.DataCache.UserInfo.UCCBTableName, engMgr.DataCache.UserInfo.SpouceUCCBColumnName, 0.0);
                         engMgr.EnableInMemDbNotification = ed;
                     }
                 }
@@ -753,7 +753,7 @@ namespace ZenleRex.TaxEngine
                 + userIncome.T5013FN;
             if (userIncome.Line141 < 0)
             {
-                if (IsChecked(userIncome, TaxDataRep.UserIncome.ArtEmlpForeignEmployeeWaiverInQColumnName))
+                if (IsChecked(userIncome, engMgr.DataCache.UserIncome.ArtEmlpForeignEmployeeWaiverInQColumnName))
                 {
                     double ta = -userIncome.Line141;
                     // The waiver loss is capped at 32500, and beyond the first 2500 only half of

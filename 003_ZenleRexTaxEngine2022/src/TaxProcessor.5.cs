@@ -415,7 +415,7 @@ namespace ZenleRex.TaxEngine
                     if ((!Nzero(K.Line1 + K.Line2 + K.Line3 + K.Line4)) && (!Nzero(K.Line6 + K.Line7)))
                         return;
                     string E00010 = "You are not married, therefore the spouse cannot transfer credit amounts to you. Reverting to user provided value.";
-                    if (this.TaxEngineNLS.IsFrensh)
+                    if (TaxEngineNLS.IsFrensh)
                         E00010 = "Vous n'êtes pas marié(e), c'est pourquoi votre époux(-se) ne peut pas vous transférer des montants de crédit. Reprise de la valeur fournie par l'utilisateur.";
                     // Messages are reported only while the spouse worksheet is being processed.
                     if (this.ProcessingTableName.Equals("UserFedWorkSheetSpouse"))

@@ -698,7 +698,7 @@
 				{
 					userInfo.ElectionsCanada = "";
 				}
-				if (!(TaxApplication.ProductVersion == ProductVersion.BN))
+				if (!(TaxApplication.ProductVersion == ProductVersionType.BN))
 				{
 					processRC71();
 				}

@@ -998,7 +998,7 @@ namespace ZenleRex.TaxEngine
 					{
 						// Form warnings are appended after this return's own warnings, in
 						// processor index order.
-						Warnings.Append(procp.NetfileWarnings);
+						Warnings.Append(procp.FormNetfileWarnings);
 					}
 				}
 			}
@@ -1010,7 +1010,7 @@ namespace ZenleRex.TaxEngine
 				{
 					if(procp.HasSFDRecords)
 					{
-						Warnings.Append(procp.NetfileWarnings);
+						Warnings.Append(procp.FormNetfileWarnings);
 					}
 				}
 			}

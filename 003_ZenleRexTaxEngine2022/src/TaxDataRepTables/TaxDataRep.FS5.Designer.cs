@@ -237,9 +237,9 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnL305L4);
 				this.columnL305LN = new DataColumn("L305LN", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL305LN);
-				this.columnL305RL = new DataColumn("L305RL", typeof(double), null, MappingType.Element);
+				this.columnL305RL = new DataColumn("L305RL", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL305RL);
-				this.columnL305name = new DataColumn("L305name", typeof(double), null, MappingType.Element);
+				this.columnL305name = new DataColumn("L305name", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL305name);
 				this.columnL305sin = new DataColumn("L305sin", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL305sin);
@@ -255,7 +255,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnL5106);
 				this.columnL5109 = new DataColumn("L5109", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL5109);
-				this.columnL5109ov = new DataColumn("L5109ov", typeof(double), null, MappingType.Element);
+				this.columnL5109ov = new DataColumn("L5109ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL5109ov);
 				this.columnL5110 = new DataColumn("L5110", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL5110);
@@ -379,15 +379,15 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L305RL {
-				get { try { return (double)this[this.K.L305RLColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L305RLColumn) && (double)this[this.K.L305RLColumn] == value) return; this[this.K.L305RLColumn] = value; }
+			public string L305RL {
+				get { try { return (string)this[this.K.L305RLColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L305RLColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L305name {
-				get { try { return (double)this[this.K.L305nameColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L305nameColumn) && (double)this[this.K.L305nameColumn] == value) return; this[this.K.L305nameColumn] = value; }
+			public string L305name {
+				get { try { return (string)this[this.K.L305nameColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L305nameColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -433,9 +433,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L5109ov {
-				get { try { return (double)this[this.K.L5109ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L5109ovColumn) && (double)this[this.K.L5109ovColumn] == value) return; this[this.K.L5109ovColumn] = value; }
+			public string L5109ov {
+				get { try { return (string)this[this.K.L5109ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L5109ovColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -117,7 +117,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnL307L3);
 				this.columnL307LN = new DataColumn("L307LN", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL307LN);
-				this.columnL307RL = new DataColumn("L307RL", typeof(double), null, MappingType.Element);
+				this.columnL307RL = new DataColumn("L307RL", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL307RL);
 				this.columnL307name = new DataColumn("L307name", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL307name);
@@ -179,9 +179,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L307RL {
-				get { try { return (double)this[this.K.L307RLColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L307RLColumn) && (double)this[this.K.L307RLColumn] == value) return; this[this.K.L307RLColumn] = value; }
+			public string L307RL {
+				get { try { return (string)this[this.K.L307RLColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L307RLColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -201,7 +201,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnD4);
 				this.columnD5 = new DataColumn("D5", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnD5);
-				this.columnDgSign = new DataColumn("DgSign", typeof(double), null, MappingType.Element);
+				this.columnDgSign = new DataColumn("DgSign", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnDgSign);
 				this.columnDiscNumb = new DataColumn("DiscNumb", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnDiscNumb);
@@ -213,15 +213,15 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnF);
 				this.columnL6505 = new DataColumn("L6505", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL6505);
-				this.columnL6505Ov = new DataColumn("L6505Ov", typeof(double), null, MappingType.Element);
+				this.columnL6505Ov = new DataColumn("L6505Ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL6505Ov);
 				this.columnL6507 = new DataColumn("L6507", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL6507);
-				this.columnL6509D = new DataColumn("L6509D", typeof(double), null, MappingType.Element);
+				this.columnL6509D = new DataColumn("L6509D", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL6509D);
-				this.columnL6509M = new DataColumn("L6509M", typeof(double), null, MappingType.Element);
+				this.columnL6509M = new DataColumn("L6509M", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL6509M);
-				this.columnL6509Y = new DataColumn("L6509Y", typeof(double), null, MappingType.Element);
+				this.columnL6509Y = new DataColumn("L6509Y", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL6509Y);
 				this.columnSnDate = new DataColumn("SnDate", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnSnDate);
@@ -303,9 +303,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double DgSign {
-				get { try { return (double)this[this.K.DgSignColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.DgSignColumn) && (double)this[this.K.DgSignColumn] == value) return; this[this.K.DgSignColumn] = value; }
+			public string DgSign {
+				get { try { return (string)this[this.K.DgSignColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.DgSignColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -339,9 +339,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L6505Ov {
-				get { try { return (double)this[this.K.L6505OvColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L6505OvColumn) && (double)this[this.K.L6505OvColumn] == value) return; this[this.K.L6505OvColumn] = value; }
+			public string L6505Ov {
+				get { try { return (string)this[this.K.L6505OvColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L6505OvColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -351,21 +351,21 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L6509D {
-				get { try { return (double)this[this.K.L6509DColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L6509DColumn) && (double)this[this.K.L6509DColumn] == value) return; this[this.K.L6509DColumn] = value; }
+			public string L6509D {
+				get { try { return (string)this[this.K.L6509DColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L6509DColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L6509M {
-				get { try { return (double)this[this.K.L6509MColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L6509MColumn) && (double)this[this.K.L6509MColumn] == value) return; this[this.K.L6509MColumn] = value; }
+			public string L6509M {
+				get { try { return (string)this[this.K.L6509MColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L6509MColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L6509Y {
-				get { try { return (double)this[this.K.L6509YColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L6509YColumn) && (double)this[this.K.L6509YColumn] == value) return; this[this.K.L6509YColumn] = value; }
+			public string L6509Y {
+				get { try { return (string)this[this.K.L6509YColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L6509YColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -105,7 +105,7 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnL2OV = new DataColumn("L2OV", typeof(double), null, MappingType.Element);
+				this.columnL2OV = new DataColumn("L2OV", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL2OV);
 				this.columnL66280 = new DataColumn("L66280", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL66280);
@@ -143,9 +143,9 @@ namespace ZenleRex.TaxEngine
 			internal T1BRow(DataRowBuilder rb) : base(rb) { this.K = (T1BDataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L2OV {
-				get { try { return (double)this[this.K.L2OVColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L2OVColumn) && (double)this[this.K.L2OVColumn] == value) return; this[this.K.L2OVColumn] = value; }
+			public string L2OV {
+				get { try { return (string)this[this.K.L2OVColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L2OVColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -135,7 +135,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnAmt9);
 				this.columnL6765 = new DataColumn("L6765", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL6765);
-				this.columnYear = new DataColumn("Year", typeof(double), null, MappingType.Element);
+				this.columnYear = new DataColumn("Year", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnYear);
 			}
 
@@ -217,9 +217,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Year {
-				get { try { return (double)this[this.K.YearColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.YearColumn) && (double)this[this.K.YearColumn] == value) return; this[this.K.YearColumn] = value; }
+			public string Year {
+				get { try { return (string)this[this.K.YearColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.YearColumn] = value; }
 			}
 		}
 	}

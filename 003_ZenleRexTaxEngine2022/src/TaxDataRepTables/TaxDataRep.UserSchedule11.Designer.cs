@@ -295,11 +295,11 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine3);
 				this.columnLine3_1 = new DataColumn("Line3_1", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnLine3_1);
-				this.columnLine3_2 = new DataColumn("Line3_2", typeof(double), null, MappingType.Element);
+				this.columnLine3_2 = new DataColumn("Line3_2", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnLine3_2);
 				this.columnLine3_3 = new DataColumn("Line3_3", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnLine3_3);
-				this.columnLine3_4 = new DataColumn("Line3_4", typeof(double), null, MappingType.Element);
+				this.columnLine3_4 = new DataColumn("Line3_4", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnLine3_4);
 				this.columnLine4 = new DataColumn("Line4", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine4);
@@ -309,11 +309,11 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine6);
 				this.columnLine6_1 = new DataColumn("Line6_1", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnLine6_1);
-				this.columnLine6_2 = new DataColumn("Line6_2", typeof(double), null, MappingType.Element);
+				this.columnLine6_2 = new DataColumn("Line6_2", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnLine6_2);
 				this.columnLine6_3 = new DataColumn("Line6_3", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnLine6_3);
-				this.columnLine6_4 = new DataColumn("Line6_4", typeof(double), null, MappingType.Element);
+				this.columnLine6_4 = new DataColumn("Line6_4", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnLine6_4);
 				this.columnLine8 = new DataColumn("Line8", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine8);
@@ -483,9 +483,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line3_2 {
-				get { try { return (double)this[this.K.Line3_2Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line3_2Column) && (double)this[this.K.Line3_2Column] == value) return; this[this.K.Line3_2Column] = value; }
+			public int Line3_2 {
+				get { try { return (int)this[this.K.Line3_2Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line3_2Column) && (int)this[this.K.Line3_2Column] == value) return; this[this.K.Line3_2Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -495,9 +495,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line3_4 {
-				get { try { return (double)this[this.K.Line3_4Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line3_4Column) && (double)this[this.K.Line3_4Column] == value) return; this[this.K.Line3_4Column] = value; }
+			public int Line3_4 {
+				get { try { return (int)this[this.K.Line3_4Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line3_4Column) && (int)this[this.K.Line3_4Column] == value) return; this[this.K.Line3_4Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -525,9 +525,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line6_2 {
-				get { try { return (double)this[this.K.Line6_2Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line6_2Column) && (double)this[this.K.Line6_2Column] == value) return; this[this.K.Line6_2Column] = value; }
+			public int Line6_2 {
+				get { try { return (int)this[this.K.Line6_2Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line6_2Column) && (int)this[this.K.Line6_2Column] == value) return; this[this.K.Line6_2Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -537,9 +537,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line6_4 {
-				get { try { return (double)this[this.K.Line6_4Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line6_4Column) && (double)this[this.K.Line6_4Column] == value) return; this[this.K.Line6_4Column] = value; }
+			public int Line6_4 {
+				get { try { return (int)this[this.K.Line6_4Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line6_4Column) && (int)this[this.K.Line6_4Column] == value) return; this[this.K.Line6_4Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -350,6 +350,16 @@ namespace ZenleRex.TaxEngine
 		public const string T776 = Tag.T776;
 	}
 
+	internal static class T691
+	{
+		public const string title = "title";
+	}
+
+	internal static class ELEMENT
+	{
+		public const string TaxResult = "TaxResult";
+	}
+
 	internal static class TaxEngineConst
 	{
 		public const string ErrNoData = "ErrNoData";

@@ -159,7 +159,7 @@ namespace ZenleRex.TaxEngine
 				// Line465 is rejected when Line484 is zero but Line485 is positive, or when it
 				// exceeds Line484. Checks are skipped while loading so that stored data stays
 				// intact.
-				if (TaxFormProcessor.Nzero(this.userTaxResult.Line465) && TaxFormProcessor.Zero(this.userTaxResult.Line484) && this.userTaxResult.Line485 > 0.0)
+				if (Nzero(this.userTaxResult.Line465) && Zero(this.userTaxResult.Line484) && this.userTaxResult.Line485 > 0.0)
 				{
 					this.userTaxResult.Line465 = 0.0;
 					this.engMgr.ReportError(TaxEngineSeverity.ERROR, MSGID.NoL465Allowed);
@@ -249,7 +249,7 @@ namespace ZenleRex.TaxEngine
 			{
 				if (setit)
 				{
-					this.PS2.Line2 = TaxFormProcessor.DolMultiply(this.SP428.Line17, (double)this.ProrateFactor);
+					this.PS2.Line2 = DolMultiply(this.SP428.Line17, (double)this.ProrateFactor);
 					return;
 				}
 				this.PS2.Line2 = 0.0;
@@ -422,7 +422,7 @@ namespace ZenleRex.TaxEngine
 				// Multiplying by 19.8019... divides by 0.0505, which turns bracket tax back into
 				// an income equivalent at the lowest rate. Example: tax 3594.73 becomes about
 				// 71183.
-				return TaxFormProcessor.DolMultiply(this.SP428.Line39, 19.801980198019802) + this.spUserTaxableIncome.Line260TOSI;
+				return DolMultiply(this.SP428.Line39, 19.801980198019802) + this.spUserTaxableIncome.Line260TOSI;
 			}
 			return line + this.spUserTaxableIncome.Line260TOSI;
 		}
@@ -488,7 +488,7 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				return TaxFormProcessor.Nzero(this.P479.Line20);
+				return Nzero(this.P479.Line20);
 			}
 		}
 
@@ -514,7 +514,7 @@ namespace ZenleRex.TaxEngine
 			}
 			if (this.IsChecked(onBenRow, "L6124.A482EDB9-5F3C-44b3-B459-0C6E9093C3DF"))
 			{
-				if (TaxFormProcessor.Zero(onBenRow.L6112))
+				if (Zero(onBenRow.L6112))
 				{
 					errors.Add(TaxEngineNLS.ErrorMessage(MSGID.OSHPTGError));
 				}
@@ -523,11 +523,11 @@ namespace ZenleRex.TaxEngine
 			{
 				if (!this.IsChecked(onBenRow, "L6111.027A59CF-800E-4732-ABFF-26C6F442ACCE"))
 				{
-					if (TaxFormProcessor.Zero(onBenRow.L6110))
+					if (Zero(onBenRow.L6110))
 					{
-						if (TaxFormProcessor.Zero(onBenRow.L6112))
+						if (Zero(onBenRow.L6112))
 						{
-							if (TaxFormProcessor.Zero(onBenRow.L6121) && TaxFormProcessor.Zero(onBenRow.L6123))
+							if (Zero(onBenRow.L6121) && Zero(onBenRow.L6123))
 							{
 								errors.Add(TaxEngineNLS.ErrorMessage(MSGID.ONBENError2));
 							}
@@ -553,7 +553,7 @@ namespace ZenleRex.TaxEngine
 			{
 				if (!this.IsChecked(onBenRow, "L6109.8EB07B33-90B1-4a84-8FB8-3C23071B30F4") && !this.IsChecked(onBenRow, "s11SPO808348094"))
 				{
-					if (TaxFormProcessor.Nzero(onBenRow.L6110) || TaxFormProcessor.Nzero(onBenRow.L6112) || TaxFormProcessor.Nzero(onBenRow.L6121) || this.IsChecked(onBenRow, "L6111.027A59CF-800E-4732-ABFF-26C6F442ACCE") || TaxFormProcessor.Nzero(onBenRow.L6123))
+					if (Nzero(onBenRow.L6110) || Nzero(onBenRow.L6112) || Nzero(onBenRow.L6121) || this.IsChecked(onBenRow, "L6111.027A59CF-800E-4732-ABFF-26C6F442ACCE") || Nzero(onBenRow.L6123))
 					{
 						errors.Add(TaxEngineNLS.ErrorMessage(MSGID.ONBENError));
 					}
@@ -574,13 +574,13 @@ namespace ZenleRex.TaxEngine
 			}
 			if (this.IsChecked(onBenRow, "s11SPO808348094"))
 			{
-				if (TaxFormProcessor.Zero(onBenRow.L6110))
+				if (Zero(onBenRow.L6110))
 				{
-					if (TaxFormProcessor.Zero(onBenRow.L6112))
+					if (Zero(onBenRow.L6112))
 					{
-						if (TaxFormProcessor.Zero(onBenRow.L6121))
+						if (Zero(onBenRow.L6121))
 						{
-							if (TaxFormProcessor.Zero(onBenRow.L6123))
+							if (Zero(onBenRow.L6123))
 							{
 								errors.Add(TaxEngineNLS.ErrorMessage(MSGID.ONBENError5));
 							}
@@ -616,13 +616,13 @@ namespace ZenleRex.TaxEngine
 					errors.Add(TaxEngineNLS.ErrorMessage(MSGID.StayCation_NotValid2));
 				}
 			}
-			if (!TaxFormProcessor.Nzero(this.userIncome.Line162) && !TaxFormProcessor.Nzero(this.userIncome.Line164) && !TaxFormProcessor.Nzero(this.userIncome.Line166) && !TaxFormProcessor.Nzero(this.userIncome.Line168) && !TaxFormProcessor.Nzero(this.userIncome.Line170))
+			if (!Nzero(this.userIncome.Line162) && !Nzero(this.userIncome.Line164) && !Nzero(this.userIncome.Line166) && !Nzero(this.userIncome.Line168) && !Nzero(this.userIncome.Line170))
 			{
-				if (TaxFormProcessor.Nzero(this.P479.Line36))
+				if (Nzero(this.P479.Line36))
 				{
 					errors.Add(TaxEngineNLS.ErrorMessage(MSGID.ERROR_37));
 				}
-				if (TaxFormProcessor.Nzero(this.P479.Line35))
+				if (Nzero(this.P479.Line35))
 				{
 					errors.Add(TaxEngineNLS.ErrorMessage(MSGID.ERROR_43));
 				}
@@ -635,18 +635,18 @@ namespace ZenleRex.TaxEngine
 				}
 				if (this.GetString(this.P479, "L9668.2BAAA0C5-A05B-4452-A508-BEC3782C6AE8").Equals("on12") || this.GetString(this.P479, "L9668.2BAAA0C5-A05B-4452-A508-BEC3782C6AE8").Equals(PT.ON12885) || this.GetString(this.P479, "L9690.8D7C8920-665A-4D36-AC96-66A3523BE986").Length != 0)
 				{
-					if (TaxFormProcessor.Zero(this.P479.Line35) && TaxFormProcessor.Zero(this.P479.Line36))
+					if (Zero(this.P479.Line35) && Zero(this.P479.Line36))
 					{
 						errors.Add(TaxEngineNLS.ErrorMessage(MSGID.ERROR_50));
 					}
 				}
-				if (this.GetString(this.P479, "L6326.A8A3ADED-73AD-409A-891D-E1A9B2EFFE4A").Length != 0 && !this.GetString(this.P479, "L6326.A8A3ADED-73AD-409A-891D-E1A9B2EFFE4A").Equals(PT.YES) && TaxFormProcessor.Zero(this.P479.Line35))
+				if (this.GetString(this.P479, "L6326.A8A3ADED-73AD-409A-891D-E1A9B2EFFE4A").Length != 0 && !this.GetString(this.P479, "L6326.A8A3ADED-73AD-409A-891D-E1A9B2EFFE4A").Equals(PT.YES) && Zero(this.P479.Line35))
 				{
 					errors.Add(TaxEngineNLS.ErrorMessage(MSGID.ERROR_46));
 				}
 				if (this.GetString(this.P479, "L6326.A8A3ADED-73AD-409A-891D-E1A9B2EFFE4A").Length == 0 || this.GetString(this.P479, "L6326.A8A3ADED-73AD-409A-891D-E1A9B2EFFE4A").Equals(PT.YES))
 				{
-					if (TaxFormProcessor.Nzero(this.P479.Line35))
+					if (Nzero(this.P479.Line35))
 					{
 						errors.Add(TaxEngineNLS.ErrorMessage(MSGID.ERROR_47));
 					}
@@ -655,7 +655,7 @@ namespace ZenleRex.TaxEngine
 				{
 					if (!this.GetString(this.P479, "L6327.93A2BAAF-BAD9-4E75-BF04-D925BB3E8344").Equals(PT.YES))
 					{
-						if (TaxFormProcessor.Zero(this.P479.Line36))
+						if (Zero(this.P479.Line36))
 						{
 							errors.Add(TaxEngineNLS.ErrorMessage(MSGID.ERROR_48));
 						}
@@ -663,7 +663,7 @@ namespace ZenleRex.TaxEngine
 				}
 				if (this.GetString(this.P479, "L6327.93A2BAAF-BAD9-4E75-BF04-D925BB3E8344").Length == 0 || this.GetString(this.P479, "L6327.93A2BAAF-BAD9-4E75-BF04-D925BB3E8344").Equals(PT.YES))
 				{
-					if (TaxFormProcessor.Nzero(this.P479.Line36))
+					if (Nzero(this.P479.Line36))
 					{
 						errors.Add(TaxEngineNLS.ErrorMessage(MSGID.ERROR_49));
 					}
@@ -724,7 +724,7 @@ namespace ZenleRex.TaxEngine
 					TaxDataRep.PS12Row ps12Row2 = (TaxDataRep.PS12Row)this.spouseEngMgr.DataCache.PS12.Rows[this.rowId];
 					// Combined home safety expenses for both spouses above 10000 are flagged
 					// unless Addr1 is present with three characters or fewer.
-					if (TaxFormProcessor.DblGreater(ps12Row.Line5 + ps12Row2.Line5, 10000.0))
+					if (DblGreater(ps12Row.Line5 + ps12Row2.Line5, 10000.0))
 					{
 						if (this.P479.IsAddr1Null() || this.P479.Addr1.Trim().Length > 3)
 						{
@@ -760,14 +760,14 @@ namespace ZenleRex.TaxEngine
 				int num = this.UserAge();
 				if (num > 65)
 				{
-					if (TaxFormProcessor.Zero(this.P479.Line2))
+					if (Zero(this.P479.Line2))
 					{
 						taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.ONBubTransit));
 					}
 				}
 				if (num > 65)
 				{
-					if (TaxFormProcessor.Zero(this.P479.Line29))
+					if (Zero(this.P479.Line29))
 					{
 						taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.ONHomeSafety));
 					}
@@ -845,10 +845,10 @@ namespace ZenleRex.TaxEngine
 			double num7;
 			double num8;
 			p428Row.Line1 = this.userTaxableIncome.Line260;
-			p428Row.Line9 = TaxFormProcessor.DolMultiply(OntarioTaxProcessor.BasicPersonalAmount, (double)num2);
+			p428Row.Line9 = DolMultiply(OntarioTaxProcessor.BasicPersonalAmount, (double)num2);
 			p428Row.Line10 = this.PWS.Line5808_7;
 			p428Row.Line12 = this.PWS.Line5816_3;
-			double line12Limit = TaxFormProcessor.DolMultiply(this.line5816Limit, (double)num2);
+			double line12Limit = DolMultiply(this.line5816Limit, (double)num2);
 			if (p428Row.Line12 > line12Limit)
 			{
 				p428Row.Line12 = line12Limit;
@@ -861,7 +861,7 @@ namespace ZenleRex.TaxEngine
 			// either return is loading.
 			if (!this.IsChecked(p428Row, "CalOverP428C620DAC-062E-447c-930D-3AE6E9A011E7"))
 			{
-				if (!TaxFormProcessor.DblEqual(p428Row.Line18, this.PWS.Line5840_6))
+				if (!DblEqual(p428Row.Line18, this.PWS.Line5840_6))
 				{
 					p428Row.Line18 = this.PWS.Line5840_6;
 				}
@@ -889,13 +889,13 @@ namespace ZenleRex.TaxEngine
 			{
 				p428Row.Line19 = 0.0;
 			}
-			p428Row.Line19 = TaxFormProcessor.DolMultiply(p428Row.Line19, (double)this.ProrateBankRuptFactor);
+			p428Row.Line19 = DolMultiply(p428Row.Line19, (double)this.ProrateBankRuptFactor);
 			if (p428Row.IsL5848OverNull() || !this.IsChecked(p428Row.L5848Over))
 			{
 				p428Row.Line20 = this.PWSLine5848_12;
 			}
 			p428Row.Line22 = this.PS11.Line13;
-			p428Row.Line24 = TaxFormProcessor.DolMultiply(this.PS2.Line12, (double)(this.engMgr.IsBankrupt ? num2 : 1f));
+			p428Row.Line24 = DolMultiply(this.PS2.Line12, (double)(this.engMgr.IsBankrupt ? num2 : 1f));
 			p428Row.Line28 = this.PWS.Line5872_4;
 			// Each bracket computes tax as the amount above the bracket's lower threshold times
 			// the bracket rate, plus the fixed tax on income below it (LineN_7). Example: 60000
@@ -905,7 +905,7 @@ namespace ZenleRex.TaxEngine
 			{
 				p428Row.Line2_2 = p428Row.Line1;
 				p428Row.Line2_4 = p428Row.Line2_2 - p428Row.Line2_3;
-				p428Row.Line2_6 = TaxFormProcessor.DolMultiply(p428Row.Line2_4, 0.0505);
+				p428Row.Line2_6 = DolMultiply(p428Row.Line2_4, 0.0505);
 				p428Row.Line2_8 = p428Row.Line2_6 + p428Row.Line2_7;
 				p428Row.Line39 = p428Row.Line2_8;
 			}
@@ -913,7 +913,7 @@ namespace ZenleRex.TaxEngine
 			{
 				p428Row.Line3_2 = p428Row.Line1;
 				p428Row.Line3_4 = p428Row.Line3_2 - p428Row.Line3_3;
-				p428Row.Line3_6 = TaxFormProcessor.DolMultiply(p428Row.Line3_4, 0.0915);
+				p428Row.Line3_6 = DolMultiply(p428Row.Line3_4, 0.0915);
 				p428Row.Line3_8 = p428Row.Line3_6 + p428Row.Line3_7;
 				p428Row.Line39 = p428Row.Line3_8;
 			}
@@ -921,7 +921,7 @@ namespace ZenleRex.TaxEngine
 			{
 				p428Row.Line4_2 = p428Row.Line1;
 				p428Row.Line4_4 = p428Row.Line4_2 - p428Row.Line4_3;
-				p428Row.Line4_6 = TaxFormProcessor.DolMultiply(p428Row.Line4_4, 0.1116);
+				p428Row.Line4_6 = DolMultiply(p428Row.Line4_4, 0.1116);
 				p428Row.Line4_8 = p428Row.Line4_6 + p428Row.Line4_7;
 				p428Row.Line39 = p428Row.Line4_8;
 			}
@@ -929,7 +929,7 @@ namespace ZenleRex.TaxEngine
 			{
 				p428Row.Line5_2 = p428Row.Line1;
 				p428Row.Line5_4 = p428Row.Line5_2 - p428Row.Line5_3;
-				p428Row.Line5_6 = TaxFormProcessor.DolMultiply(p428Row.Line5_4, 0.1216);
+				p428Row.Line5_6 = DolMultiply(p428Row.Line5_4, 0.1216);
 				p428Row.Line5_8 = p428Row.Line5_6 + p428Row.Line5_7;
 				p428Row.Line39 = p428Row.Line5_8;
 			}
@@ -937,7 +937,7 @@ namespace ZenleRex.TaxEngine
 			{
 				p428Row.Line6_2 = p428Row.Line1;
 				p428Row.Line6_4 = p428Row.Line6_2 - p428Row.Line6_3;
-				p428Row.Line6_6 = TaxFormProcessor.DolMultiply(p428Row.Line6_4, 0.1316);
+				p428Row.Line6_6 = DolMultiply(p428Row.Line6_4, 0.1316);
 				p428Row.Line6_8 = p428Row.Line6_6 + p428Row.Line6_7;
 				p428Row.Line39 = p428Row.Line6_8;
 			}
@@ -948,7 +948,7 @@ namespace ZenleRex.TaxEngine
 			}
 			else
 			{
-				p428Row.Line10_1 = TaxFormProcessor.DolMultiply(OntarioTaxProcessor.SpouseAmountBase, (double)num2);
+				p428Row.Line10_1 = DolMultiply(OntarioTaxProcessor.SpouseAmountBase, (double)num2);
 			}
 			if (this.IsMaried)
 			{
@@ -958,7 +958,7 @@ namespace ZenleRex.TaxEngine
 				p428Row.Line11 = ((num4 > OntarioTaxProcessor.SpouseAmountMax) ? OntarioTaxProcessor.SpouseAmountMax : num4);
 				if (isBankrupt)
 				{
-					p428Row.Line11 = TaxFormProcessor.DolMultiply(p428Row.Line11, (double)this.ProrateBankRuptFactor);
+					p428Row.Line11 = DolMultiply(p428Row.Line11, (double)this.ProrateBankRuptFactor);
 				}
 				if (!this.ClaimSpouseAmount)
 				{
@@ -972,9 +972,9 @@ namespace ZenleRex.TaxEngine
 			// The spouse amount and the eligible dependant amount cannot both stay. When Line12 is
 			// at least Line11, federal line 305 against 303 decides which is zeroed. Otherwise
 			// Line12 is dropped.
-			if (TaxFormProcessor.DblGtEq(p428Row.Line12, p428Row.Line11))
+			if (DblGtEq(p428Row.Line12, p428Row.Line11))
 			{
-				if (TaxFormProcessor.DblGtEq(this.userFederalTax.Line305, this.userFederalTax.Line303))
+				if (DblGtEq(this.userFederalTax.Line305, this.userFederalTax.Line303))
 				{
 					p428Row.Line11 = 0.0;
 				}
@@ -996,7 +996,7 @@ namespace ZenleRex.TaxEngine
 				num5 -= this.userIncome.Line127;
 			}
 			p428Row.Line30_1 = num5;
-			p428Row.Line31_1 = TaxFormProcessor.DolMultiply(num5, 0.03);
+			p428Row.Line31_1 = DolMultiply(num5, 0.03);
 			p428Row.Line26 = ((p428Row.Line31_1 < OntarioTaxProcessor.MedicalExpenseThreshold) ? p428Row.Line31_1 : OntarioTaxProcessor.MedicalExpenseThreshold);
 			bool attendantOver = this.IsChecked(this.userFederalTax, "Line330_AOver");
 			bool attendantOver2 = this.IsChecked(this.userFederalTax, "Line330_A2Over");
@@ -1066,11 +1066,11 @@ namespace ZenleRex.TaxEngine
 			p428Row.Tot5 = p428Row.Tot4 + p428Row.Line19 + p428Row.Line20;
 			p428Row.Tot6 = p428Row.Tot5 + this.userFederalTax.Line319 + p428Row.Line22 + p428Row.Line24;
 			p428Row.Line30 = p428Row.Tot6 + p428Row.Line29 + (double)this.L5120;
-			p428Row.Line32 = TaxFormProcessor.DolMultiply(p428Row.Line30, 0.0505);
+			p428Row.Line32 = DolMultiply(p428Row.Line30, 0.0505);
 			p428Row.Line33_1 = this.GetValue(Data.UserSchedule9, Data.UserSchedule9.Line16Column);
-			p428Row.Line33 = TaxFormProcessor.DolMultiply(p428Row.Line33_1, 0.0505);
+			p428Row.Line33 = DolMultiply(p428Row.Line33_1, 0.0505);
 			p428Row.Line34_1 = this.GetValue(Data.UserSchedule9, Data.UserSchedule9.Line17Column);
-			p428Row.Line34 = TaxFormProcessor.DolMultiply(p428Row.Line34_1, 0.1116);
+			p428Row.Line34 = DolMultiply(p428Row.Line34_1, 0.1116);
 			p428Row.Line35 = p428Row.Line33 + p428Row.Line34;
 			num8 = p428Row.Line32 + p428Row.Line35;
 			p428Row.Line36 = num8;
@@ -1082,7 +1082,7 @@ namespace ZenleRex.TaxEngine
 			p428Row.Line47 = this.DoDividentTaxCredit(0.1, 0.029863, true);
 			p428Row.Line48 = base.Sub(p428Row.Line41, p428Row.Line47);
 			// Line50 caps the dividend-based reduction at 33.67% of basic federal tax (line 427).
-			p428Row.Line49 = TaxFormProcessor.DolMultiply(this.userNetFederalTax.Line427, 0.3367);
+			p428Row.Line49 = DolMultiply(this.userNetFederalTax.Line427, 0.3367);
 			p428Row.Line50 = p428Row.Line48;
 			if (p428Row.Line50 > p428Row.Line49)
 			{
@@ -1090,9 +1090,9 @@ namespace ZenleRex.TaxEngine
 			}
 			p428Row.Line51 = base.Sub(p428Row.Line45, p428Row.Line50);
 			p428Row.Line53 = base.Sub(p428Row.Line51, p428Row.Line40);
-			num5 = TaxFormProcessor.DolMultiply(p428Row.Line53 - OntarioTaxProcessor.SurtaxThreshold1, 0.2);
+			num5 = DolMultiply(p428Row.Line53 - OntarioTaxProcessor.SurtaxThreshold1, 0.2);
 			p428Row.Line54 = ((num5 < 0.0) ? 0.0 : num5);
-			num5 = TaxFormProcessor.DolMultiply(p428Row.Line53 - OntarioTaxProcessor.SurtaxThreshold2, 0.36);
+			num5 = DolMultiply(p428Row.Line53 - OntarioTaxProcessor.SurtaxThreshold2, 0.36);
 			// Surtax is 20% of tax above SurtaxThreshold1 plus 36% of tax above SurtaxThreshold2.
 			// Example: Line53 of 7000 gives (7000-4991)*0.2 = 401.80 plus (7000-6387)*0.36 =
 			// 220.68, for 622.48.
@@ -1114,7 +1114,7 @@ namespace ZenleRex.TaxEngine
 			p428Row.Line72 = base.Sub(p428Row.Line70, p428Row.Line71);
 			// A quarter of Line78 is taken off tax before T1206. NetfileErrors reports an error
 			// when Line78 exceeds the 5748 value on form 5706.
-			p428Row.Line73 = TaxFormProcessor.DolMultiply(p428Row.Line78, 0.25);
+			p428Row.Line73 = DolMultiply(p428Row.Line78, 0.25);
 			p428Row.Line74 = base.Sub(p428Row.Line72, p428Row.Line73);
 			this.ProcessT1206();
 			p428Row.Line76 = p428Row.Line74 + p428Row.Line75;
@@ -1127,7 +1127,7 @@ namespace ZenleRex.TaxEngine
 			get
 			{
 				double Value = this.GetValue(this.engMgr.DataCache.T691, this.engMgr.DataCache.T691.L95Column);
-				if (TaxFormProcessor.Zero(Value))
+				if (Zero(Value))
 				{
 					return 0.0;
 				}
@@ -1135,7 +1135,7 @@ namespace ZenleRex.TaxEngine
 				// tax. Surtax is then recomputed on the raised provincial tax, and only the
 				// increase over the existing Line56 is added. Unlike Line54 and Line55, each
 				// surtax part here uses Sub, so parts below a threshold contribute nothing.
-				Value = TaxFormProcessor.DolMultiply(Value, 0.3367);
+				Value = DolMultiply(Value, 0.3367);
 				double num = Value + this.P428.Line53;
 				double num2 = base.Sub(num, OntarioTaxProcessor.SurtaxThreshold1) * 0.2;
 				double num3 = base.Sub(num, OntarioTaxProcessor.SurtaxThreshold2) * 0.36;
@@ -1155,7 +1155,7 @@ namespace ZenleRex.TaxEngine
 			// Both passes through ProcessP428 run this. On the first pass Line52 is zero, so the
 			// counts are refreshed. On the second pass Line52 holds the T691 adjustment, and if
 			// that is non-zero the counts are left as they are.
-			if (!TaxFormProcessor.Zero(row.Line59) && flag && TaxFormProcessor.Zero(row.Line52))
+			if (!Zero(row.Line59) && flag && Zero(row.Line52))
 			{
 				int num = this.CountChildrenUnder19(true);
 				// A negative count means the children are not this filer's to claim (see
@@ -1186,7 +1186,7 @@ namespace ZenleRex.TaxEngine
 				if (num >= 0)
 				{
 					row.Line63_1 = (double)num;
-					if (this.engMgr.IsLinkedReturns && TaxFormProcessor.Nzero(this.engMgr.GetValue(this.engMgr.DataCache.PS2, this.engMgr.DataCache.PS2.Line3Column)) && TaxFormProcessor.Nzero(this.engMgr.GetValue(this.engMgr.DataCache.PS2, this.engMgr.DataCache.PS2.Line12Column)))
+					if (this.engMgr.IsLinkedReturns && Nzero(this.engMgr.GetValue(this.engMgr.DataCache.PS2, this.engMgr.DataCache.PS2.Line3Column)) && Nzero(this.engMgr.GetValue(this.engMgr.DataCache.PS2, this.engMgr.DataCache.PS2.Line12Column)))
 					{
 						// On linked returns, an extra disabled dependant is added when the
 						// partner's schedule 2 lines 3 and 12 are both non-zero.
@@ -1216,7 +1216,7 @@ namespace ZenleRex.TaxEngine
 			// Line65 is twice the reduction total, and Line68 is tax less (Line65 - tax), floored
 			// at zero by Sub. Example: tax 300 and Line64 257 give Line65 514, so Line67 is 214
 			// and Line68 is 86.
-			row.Line65 = TaxFormProcessor.DolMultiply(row.Line64, 2.0);
+			row.Line65 = DolMultiply(row.Line64, 2.0);
 			row.Line66 = row.Line60;
 			row.Line67 = base.Sub(row.Line65, row.Line66);
 			row.Line68 = base.Sub(row.Line60, row.Line67);
@@ -1277,7 +1277,7 @@ namespace ZenleRex.TaxEngine
 			{
 				if (this.userTaxableIncome.Line260 > this.P428.Line3_3)
 				{
-					return TaxFormProcessor.DolMultiply(this.P428.Line39, 19.801980198019802);
+					return DolMultiply(this.P428.Line39, 19.801980198019802);
 				}
 				return this.userTaxableIncome.Line260;
 			}
@@ -1346,7 +1346,7 @@ namespace ZenleRex.TaxEngine
 					}
 				}
 				// Example: 4000 of expenses at 63% gives 2520.
-				row.Line49 = TaxFormProcessor.DolMultiply(row.Line56, (double)row.Line11_1 / 100.0);
+				row.Line49 = DolMultiply(row.Line56, (double)row.Line11_1 / 100.0);
 				row.Line1 = row.Line49;
 				return;
 			}
@@ -1393,7 +1393,7 @@ namespace ZenleRex.TaxEngine
 			// error is reported for each line that was cleared.
 			if (isDeceased || isBankrupt)
 			{
-				if (TaxFormProcessor.Nzero(onBenRow.L6110))
+				if (Nzero(onBenRow.L6110))
 				{
 					onBenRow.L6110 = 0.0;
 					if (isDeceased)
@@ -1405,7 +1405,7 @@ namespace ZenleRex.TaxEngine
 						this.engMgr.ReportError2(TaxEngineSeverity.ERROR, MSGID.BankruptNoCredits, PT.L3164EntryName, PT.on428a);
 					}
 				}
-				if (TaxFormProcessor.Nzero(onBenRow.L6112))
+				if (Nzero(onBenRow.L6112))
 				{
 					onBenRow.L6112 = 0.0;
 					if (isDeceased)
@@ -1489,7 +1489,7 @@ namespace ZenleRex.TaxEngine
 			if (this.userSchedule11.Line4 > 0.0)
 			{
 				p479Row.Line28_1 = this.userSchedule11.Line2;
-				p479Row.Line28 = TaxFormProcessor.DolMultiply(p479Row.Line28_1, 0.5);
+				p479Row.Line28 = DolMultiply(p479Row.Line28_1, 0.5);
 				if (p479Row.Line28 > 2000.0)
 				{
 					p479Row.Line28 = 2000.0;
@@ -1560,7 +1560,7 @@ namespace ZenleRex.TaxEngine
 				p479Row.check4 = PT.both;
 				p479Row.check5 = PT.YES;
 			}
-			p479Row.Line24 = TaxFormProcessor.DolMultiply(p479Row.Line24_1, 0.2);
+			p479Row.Line24 = DolMultiply(p479Row.Line24_1, 0.2);
 			double num6 = 35000.0;
 			double num7 = 65000.0;
 			double num8 = 1500.0;
@@ -1617,7 +1617,7 @@ namespace ZenleRex.TaxEngine
 				p479Row.Line27_1 = 0.0;
 				p479Row.Line15 = 0.0;
 			}
-			p479Row.Line6 = TaxFormProcessor.DolMultiply(p479Row.Line4, 0.25);
+			p479Row.Line6 = DolMultiply(p479Row.Line4, 0.25);
 			if (p479Row.Line6 > num8)
 			{
 				p479Row.Line6 = num8;
@@ -1637,7 +1637,7 @@ namespace ZenleRex.TaxEngine
 			else
 			{
 				p479Row.Line11 = base.Sub(p479Row.Line9, p479Row.Line10);
-				p479Row.Line13 = TaxFormProcessor.DolMultiply(p479Row.Line11, 0.05);
+				p479Row.Line13 = DolMultiply(p479Row.Line11, 0.05);
 				p479Row.Line14 = base.Sub(p479Row.Line6, p479Row.Line13);
 			}
 			if (p479Row.Line14 < 0.0)
@@ -1653,11 +1653,11 @@ namespace ZenleRex.TaxEngine
 			{
 				p479Row.Line15 = 0.0;
 			}
-			p479Row.Line30 = TaxFormProcessor.DolMultiply(p479Row.Line15, 0.15);
+			p479Row.Line30 = DolMultiply(p479Row.Line15, 0.15);
 			p479Row.Line16 = p479Row.Line1 + p479Row.Line24 + p479Row.Line28 + p479Row.Line14 + p479Row.Line30;
-			p479Row.Line29 = TaxFormProcessor.DolMultiply(this.ProcessS12(), 0.25);
+			p479Row.Line29 = DolMultiply(this.ProcessS12(), 0.25);
 			p479Row.Line32 = this.PoliticalContributionCredit(this.PoliticalContribution);
-			p479Row.Line33 = TaxFormProcessor.DolMultiply(p479Row.Line27_1, 0.05);
+			p479Row.Line33 = DolMultiply(p479Row.Line27_1, 0.05);
 			this.ComputeSupplementaryCredit();
 			p479Row.Line37 = p479Row.Line16 + p479Row.Line29 + p479Row.Line32 + p479Row.Line33 + p479Row.Line36;
 			this.userTaxResult.Line479 = p479Row.Line37;
@@ -1694,7 +1694,7 @@ namespace ZenleRex.TaxEngine
 			}
 			else
 			{
-				double num3 = base.Sub(1509.0, TaxFormProcessor.DolMultiply(famInc - 23044.0, 0.04));
+				double num3 = base.Sub(1509.0, DolMultiply(famInc - 23044.0, 0.04));
 				num = (double)num2 * num3;
 			}
 			summeryRow.OCB = num;
@@ -1754,7 +1754,7 @@ namespace ZenleRex.TaxEngine
 			onTRRow.inc = onTRRow.L2_5 + onTRRow.L1_5;
 			bool isLinkedReturns = this.engMgr.IsLinkedReturns;
 			bool flag3 = this.IsMariedNo5522 && !this.IsChecked(this.Netfile, "l6099_d_ma_alloc_ind") && this.Netfile.L5527 == 0;
-			bool flag4 = TaxFormProcessor.Nzero(this.PWS.Line5816_3) && this.DependAge(this.GetString(this.engMgr.DataCache.FS5.Rows[0], "L5683.C5A8A8F8-429F-43d4-AE6F-5A123FD12F10")) < 18;
+			bool flag4 = Nzero(this.PWS.Line5816_3) && this.DependAge(this.GetString(this.engMgr.DataCache.FS5.Rows[0], "L5683.C5A8A8F8-429F-43d4-AE6F-5A123FD12F10")) < 18;
 			summeryRow.ONEF = summeryRow.ONEN = summeryRow.ONTV = summeryRow.OSHPTG = 0.0;
 			if (isLinkedReturns)
 			{
@@ -1803,7 +1803,7 @@ namespace ZenleRex.TaxEngine
 				onTRRow.Line33 = onTRRow.Line30 + onTRRow.Line31 + onTRRow.Line32;
 				// Example: single with no children gets 345 less 4% of income above 24916. Income
 				// 30000 gives 345-203.36 = 141.64.
-				onTRRow.Line34 = TaxFormProcessor.DolMultiply(base.Sub(onTRRow.inc, onTRRow.Line36), 0.04);
+				onTRRow.Line34 = DolMultiply(base.Sub(onTRRow.inc, onTRRow.Line36), 0.04);
 				summeryRow.ONTV = onTRRow.Line35 = base.Sub(onTRRow.Line33, onTRRow.Line34);
 			}
 			if (this.IsChecked(onBenRow, "L6111.027A59CF-800E-4732-ABFF-26C6F442ACCE"))
@@ -1816,7 +1816,7 @@ namespace ZenleRex.TaxEngine
 			}
 			if (num >= 16 && this.IsChecked(onBenRow, "L6109.8EB07B33-90B1-4a84-8FB8-3C23071B30F4"))
 			{
-				onTRRow.Line2 = TaxFormProcessor.DolMultiply(onBenRow.L6110, 0.2);
+				onTRRow.Line2 = DolMultiply(onBenRow.L6110, 0.2);
 				onTRRow.Line5 = onTRRow.Line2 + onBenRow.L6112 + onTRRow.Line4;
 			}
 			else
@@ -1826,7 +1826,7 @@ namespace ZenleRex.TaxEngine
 				onTRRow.Line4 = 0.0;
 			}
 			bool flag5 = this.IsChecked(this.Netfile, "L5999.81476930-2BE4-4cf7-83FC-219FE7995EF6");
-			onTRRow.Line6 = TaxFormProcessor.DolMultiply(onBenRow.L6123, 0.2);
+			onTRRow.Line6 = DolMultiply(onBenRow.L6123, 0.2);
 			onTRRow.Line9 = onTRRow.Line6 + onBenRow.L6121 + onTRRow.Line5;
 			onTRRow.Line11 = base.Sub(onTRRow.Line9, onTRRow.Line4);
 			onTRRow.Line12 = onTRRow.Line11;
@@ -1836,7 +1836,7 @@ namespace ZenleRex.TaxEngine
 			{
 				onTRRow.Line12 = 265.0;
 			}
-			onTRRow.Line13 = TaxFormProcessor.DolMultiply(onTRRow.Line5, 0.1);
+			onTRRow.Line13 = DolMultiply(onTRRow.Line5, 0.1);
 			if (num < 64)
 			{
 				onTRRow.Line14 = ((onTRRow.Line13 < 809.0) ? onTRRow.Line13 : 809.0);
@@ -1870,13 +1870,13 @@ namespace ZenleRex.TaxEngine
 				{
 					onTRRow.Line16_1 = onTRRow.inc;
 					onTRRow.Line16_2 = 0.0;
-					onTRRow.Line20 = TaxFormProcessor.DolMultiply(base.Sub(onTRRow.inc, 24915.0), 0.02);
+					onTRRow.Line20 = DolMultiply(base.Sub(onTRRow.inc, 24915.0), 0.02);
 				}
 				else
 				{
 					onTRRow.Line16_2 = onTRRow.inc;
 					onTRRow.Line16_1 = 0.0;
-					onTRRow.Line20 = TaxFormProcessor.DolMultiply(base.Sub(onTRRow.inc, 31142.0), 0.02);
+					onTRRow.Line20 = DolMultiply(base.Sub(onTRRow.inc, 31142.0), 0.02);
 				}
 				onTRRow.Line17_1 = onTRRow.Line19 = 0.0;
 			}
@@ -1886,13 +1886,13 @@ namespace ZenleRex.TaxEngine
 				{
 					onTRRow.Line17_1 = onTRRow.inc;
 					onTRRow.Line19 = 0.0;
-					onTRRow.Line20 = TaxFormProcessor.DolMultiply(base.Sub(onTRRow.inc, 31142.0), 0.02);
+					onTRRow.Line20 = DolMultiply(base.Sub(onTRRow.inc, 31142.0), 0.02);
 				}
 				else
 				{
 					onTRRow.Line19 = onTRRow.inc;
 					onTRRow.Line17_1 = 0.0;
-					onTRRow.Line20 = TaxFormProcessor.DolMultiply(base.Sub(onTRRow.inc, 37371.0), 0.02);
+					onTRRow.Line20 = DolMultiply(base.Sub(onTRRow.inc, 37371.0), 0.02);
 				}
 				onTRRow.Line16_1 = onTRRow.Line16_2 = 0.0;
 			}
@@ -1985,7 +1985,7 @@ namespace ZenleRex.TaxEngine
 			on428ARow.Line3 = on428ARow.Line1 + on428ARow.Line2;
 			// 5.05% of lines 101 and 104, capped at 875, then reduced by 5% of income above 32500.
 			// Married filers use the larger of own excess over 32500 or family excess over 65000.
-			on428ARow.Line5 = TaxFormProcessor.DolMultiply(on428ARow.Line3, 0.0505);
+			on428ARow.Line5 = DolMultiply(on428ARow.Line3, 0.0505);
 			if (on428ARow.Line5 > 875.0)
 			{
 				on428ARow.Line5 = 875.0;
@@ -2004,7 +2004,7 @@ namespace ZenleRex.TaxEngine
 				on428ARow.Line14 = on428ARow.Line5;
 				on428ARow.Line15 = on428ARow.Line13;
 				on428ARow.Line17 = base.Sub(on428ARow.Line15, on428ARow.Line16);
-				on428ARow.Line19 = TaxFormProcessor.DolMultiply(on428ARow.Line17, 0.05);
+				on428ARow.Line19 = DolMultiply(on428ARow.Line17, 0.05);
 				on428ARow.Line20 = base.Sub(on428ARow.Line5, on428ARow.Line19);
 				this.P428.Line71 = on428ARow.Line20;
 				return;
@@ -2030,7 +2030,7 @@ namespace ZenleRex.TaxEngine
 			{
 				on428ARow.Line38 = on428ARow.Line37;
 			}
-			on428ARow.Line40 = TaxFormProcessor.DolMultiply(on428ARow.Line38, 0.05);
+			on428ARow.Line40 = DolMultiply(on428ARow.Line38, 0.05);
 			on428ARow.Line41 = base.Sub(on428ARow.Line29, on428ARow.Line40);
 			this.P428.Line71 = on428ARow.Line41;
 		}
@@ -2149,13 +2149,13 @@ namespace ZenleRex.TaxEngine
 			}
 			// 25% of L2_A plus 5% reduced linearly above 400000 until it reaches zero at 600000.
 			// The total is capped at 3000 times the L6325 count, and an unparsable count gives 0.
-			onSupRow.L2_1 = TaxFormProcessor.DolMultiply(onSupRow.L2_A, 0.25);
-			onSupRow.L2_2 = TaxFormProcessor.DolMultiply(onSupRow.L2_A, 0.05);
+			onSupRow.L2_1 = DolMultiply(onSupRow.L2_A, 0.25);
+			onSupRow.L2_2 = DolMultiply(onSupRow.L2_A, 0.05);
 			onSupRow.L2_5 = base.Sub(onSupRow.L2_3, 400000.0);
 			onSupRow.L2_7 = onSupRow.L2_5 / 200000.0;
 			onSupRow.L2_9 = onSupRow.L2_7;
 			onSupRow.L2_10 = base.Sub(1.0, onSupRow.L2_9);
-			onSupRow.L2_11 = TaxFormProcessor.DolMultiply(onSupRow.L2_2, onSupRow.L2_10);
+			onSupRow.L2_11 = DolMultiply(onSupRow.L2_2, onSupRow.L2_10);
 			onSupRow.L2_12 = onSupRow.L2_11 + onSupRow.L2_1;
 			int num = 0;
 			try

@@ -110,6 +110,12 @@ namespace ZenleRex.TaxEngine
 
 		private static int TaxYear { get { return 2022; } }
 
+		protected static int Year { get { return TaxYear; } }
+
+		// Saskatchewan's schedules, and Nunavut's child benefit, as the messages name them.
+		protected const string SchI = "SchI", SchII = "SchII", SchIII = "SchIII";
+		protected const string safetyNetName = "safetyNetName";
+
 		/// <summary>Employment income (lines 10100 and 10400).</summary>
 		private double DNA { get { return userIncome.Line101 + userIncome.Line104; } }
 

@@ -196,7 +196,7 @@ namespace ZenleRex.TaxEngine
 		/// The result (lines 43500 to 48500): tax payable, the credits and payments, and the refund
 		/// or the balance owing.
 		/// </summary>
-		private void ProcessTaxResult()
+		protected void ProcessTaxResult()
 		{
 			TaxDataRep.UserTaxResultRow t = userTaxResult;
 			t.Line437 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line22Column) + GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line22Column);
@@ -421,6 +421,13 @@ namespace ZenleRex.TaxEngine
 			if (t778 != null) userNetIncome.Line214 = t778.LineC14;
 		}
 
+		/// <summary>The age at the end of 2022 of the dependant of that first name; 0 when not listed.</summary>
+		protected int DependAge(string firstName)
+		{
+			int id;
+			return DependLiveWithTaxPayer(firstName, out id) ? EKA(id + 1) : 0;
+		}
+
 		/// <summary>A dependant of that first name is on the dependant list.</summary>
 		private bool ANA(string firstName)
 		{
@@ -429,7 +436,7 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>That dependant may be claimed as an eligible dependant: under 18 on the dependant list, or infirm.</summary>
-		private static bool EligibleDepend(TaxEngineManager manager, string firstName)
+		protected static bool EligibleDepend(TaxEngineManager manager, string firstName)
 		{
 			foreach (DataRow row in manager.DataCache.Dependant.Rows)
 			{

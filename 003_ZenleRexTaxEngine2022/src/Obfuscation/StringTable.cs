@@ -11,7 +11,7 @@ namespace Obfuscation
 	}
 }
 
-namespace Strings
+public static class Strings
 {
 	public static class StringTable
 	{
@@ -20,6 +20,9 @@ namespace Strings
 			return global::A.QH.A(index);
 		}
 	}
+
+	// The folder of the form files; a placeholder of its own name.
+	public const string RcdFolder = "RcdFolder";
 }
 
 namespace Resources

@@ -32,8 +32,14 @@ namespace ZenleRex.TaxEngine
 	/// A table's own reading of a column: the value on its single row, or the sum over its rows.
 	/// An empty cell reads as 0.
 	/// </summary>
-	public static class TaxTableExtensions
+	public static class DataExtensions
 	{
+		public static string GetString(this DataTable table, DataColumn column)
+		{
+			if (table.Rows.Count == 0 || table.Rows[0].IsNull(column)) return "";
+			return table.Rows[0][column].ToString();
+		}
+
 		public static double GetValue(this DataTable table, DataColumn column)
 		{
 			if (table.Rows.Count == 0 || table.Rows[0].IsNull(column)) return 0;

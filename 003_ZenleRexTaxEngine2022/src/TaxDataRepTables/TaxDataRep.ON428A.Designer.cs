@@ -255,7 +255,7 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnClear = new DataColumn("Clear", typeof(double), null, MappingType.Element);
+				this.columnClear = new DataColumn("Clear", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnClear);
 				this.columnLine1 = new DataColumn("Line1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine1);
@@ -353,9 +353,9 @@ namespace ZenleRex.TaxEngine
 			internal ON428ARow(DataRowBuilder rb) : base(rb) { this.K = (ON428ADataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Clear {
-				get { try { return (double)this[this.K.ClearColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.ClearColumn) && (double)this[this.K.ClearColumn] == value) return; this[this.K.ClearColumn] = value; }
+			public string Clear {
+				get { try { return (string)this[this.K.ClearColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.ClearColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

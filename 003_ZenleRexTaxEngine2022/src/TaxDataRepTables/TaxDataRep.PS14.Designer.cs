@@ -130,23 +130,23 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnClaim = new DataColumn("Claim", typeof(double), null, MappingType.Element);
+				this.columnClaim = new DataColumn("Claim", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnClaim);
-				this.columnClear = new DataColumn("Clear", typeof(double), null, MappingType.Element);
+				this.columnClear = new DataColumn("Clear", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnClear);
 				this.columnL6010 = new DataColumn("L6010", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL6010);
 				this.columnL6011 = new DataColumn("L6011", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL6011);
-				this.columnL6011Cl = new DataColumn("L6011Cl", typeof(double), null, MappingType.Element);
+				this.columnL6011Cl = new DataColumn("L6011Cl", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL6011Cl);
 				this.columnL6012 = new DataColumn("L6012", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL6012);
-				this.columnL6012Cl = new DataColumn("L6012Cl", typeof(double), null, MappingType.Element);
+				this.columnL6012Cl = new DataColumn("L6012Cl", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL6012Cl);
 				this.columnL6013 = new DataColumn("L6013", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL6013);
-				this.columnL6013Ov = new DataColumn("L6013Ov", typeof(double), null, MappingType.Element);
+				this.columnL6013Ov = new DataColumn("L6013Ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL6013Ov);
 				this.columnL6014 = new DataColumn("L6014", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL6014);
@@ -178,15 +178,15 @@ namespace ZenleRex.TaxEngine
 			internal PS14Row(DataRowBuilder rb) : base(rb) { this.K = (PS14DataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Claim {
-				get { try { return (double)this[this.K.ClaimColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.ClaimColumn) && (double)this[this.K.ClaimColumn] == value) return; this[this.K.ClaimColumn] = value; }
+			public string Claim {
+				get { try { return (string)this[this.K.ClaimColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.ClaimColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Clear {
-				get { try { return (double)this[this.K.ClearColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.ClearColumn) && (double)this[this.K.ClearColumn] == value) return; this[this.K.ClearColumn] = value; }
+			public string Clear {
+				get { try { return (string)this[this.K.ClearColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.ClearColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -202,9 +202,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L6011Cl {
-				get { try { return (double)this[this.K.L6011ClColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L6011ClColumn) && (double)this[this.K.L6011ClColumn] == value) return; this[this.K.L6011ClColumn] = value; }
+			public string L6011Cl {
+				get { try { return (string)this[this.K.L6011ClColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L6011ClColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -214,9 +214,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L6012Cl {
-				get { try { return (double)this[this.K.L6012ClColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L6012ClColumn) && (double)this[this.K.L6012ClColumn] == value) return; this[this.K.L6012ClColumn] = value; }
+			public string L6012Cl {
+				get { try { return (string)this[this.K.L6012ClColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L6012ClColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -226,9 +226,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L6013Ov {
-				get { try { return (double)this[this.K.L6013OvColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L6013OvColumn) && (double)this[this.K.L6013OvColumn] == value) return; this[this.K.L6013OvColumn] = value; }
+			public string L6013Ov {
+				get { try { return (string)this[this.K.L6013OvColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L6013OvColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

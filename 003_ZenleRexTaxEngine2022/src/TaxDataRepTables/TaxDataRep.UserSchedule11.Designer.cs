@@ -247,7 +247,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnSIN);
 				this.columnL32001 = new DataColumn("L32001", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL32001);
-				this.columnL345 = new DataColumn("L345", typeof(double), null, MappingType.Element);
+				this.columnL345 = new DataColumn("L345", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL345);
 				this.columnLine1 = new DataColumn("Line1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine1);
@@ -345,9 +345,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L345 {
-				get { try { return (double)this[this.K.L345Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L345Column) && (double)this[this.K.L345Column] == value) return; this[this.K.L345Column] = value; }
+			public string L345 {
+				get { try { return (string)this[this.K.L345Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L345Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -180,7 +180,7 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnL26Ov = new DataColumn("L26Ov", typeof(double), null, MappingType.Element);
+				this.columnL26Ov = new DataColumn("L26Ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL26Ov);
 				this.columnL63790 = new DataColumn("L63790", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL63790);
@@ -248,9 +248,9 @@ namespace ZenleRex.TaxEngine
 			internal YTS14Row(DataRowBuilder rb) : base(rb) { this.K = (YTS14DataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L26Ov {
-				get { try { return (double)this[this.K.L26OvColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L26OvColumn) && (double)this[this.K.L26OvColumn] == value) return; this[this.K.L26OvColumn] = value; }
+			public string L26Ov {
+				get { try { return (string)this[this.K.L26OvColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L26OvColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -31,8 +31,16 @@ namespace ZenleRex.TaxEngine
 				return row < TaxFormT776Processor.T776COUNT ? new TaxFormT776Processor(this, row) : null;
 			if (tableName == global::A.QH.A(40) || tableName == "T2124")
 				return row < RowCount(DataCache.T2124P2) ? new TaxFormT2124Processor(this, row) : null;
+			if (tableName == "T777")
+				return row < RowCount(DataCache.T777) ? new TaxFormT777Processor(this, row) : null;
 			if (row != 0) return null;
 			if (tableName == forms.S3) return new TaxFormS3Processor(this);
+			if (tableName == global::A.QH.A(6245) || tableName == "T691") return new TaxFormT691Processor(this);
+			if (tableName == global::A.QH.A(14987) || tableName == "T1A") return new TaxFormT1AProcessor(this);
+			if (tableName == global::A.QH.A(15586) || tableName == "T657") return new TaxFormT657Processor(this);
+			if (tableName == "T1229") return new TaxFormT1229Processor(this);
+			if (tableName == "T2222") return new TaxFormT2222Processor(this);
+			if (tableName == "GST370") return new TaxFormGST370Processor(this);
 			if (tableName == "T1163P1")
 				return RowCount(DataCache.T1163P1) > 0 ? new TaxFormT1163Processor(this) : null;
 			return null;

@@ -231,7 +231,9 @@ namespace ZenleRex.TaxEngine
 				dataCache.T777S, dataCache.T90, dataCache.T936, dataCache.UserCapitalGain, dataCache.UserFedWorkSheet, dataCache.UserFederalTax,
 				dataCache.UserIncome, dataCache.UserInfo, dataCache.UserNetFederalTax, dataCache.UserNetIncome, dataCache.UserSchedule11, dataCache.UserSchedule2,
 				dataCache.UserSchedule3, dataCache.UserSchedule4, dataCache.UserSchedule7, dataCache.UserSchedule9, dataCache.UserT1Line104, dataCache.UserT1Line115,
-				dataCache.UserT1Line130, dataCache.UserT778, dataCache.UserTaxResult, dataCache.UserTaxableIncome, dataCache.YTS14
+				dataCache.UserT1Line130, dataCache.UserT778, dataCache.UserTaxResult, dataCache.UserTaxableIncome, dataCache.YTS14,
+				dataCache.FS12, dataCache.FS13, dataCache.ON428A, dataCache.ONTR, dataCache.OnSup, dataCache.T1163P2,
+				dataCache.T1163P3, dataCache.T5004, dataCache.UserT2204, dataCache.UserT4A
 				};
 			}
 		}

@@ -98,6 +98,7 @@ namespace ZenleRex.TaxEngine
 		public TaxEngineManager(TaxDataRep dataCache)
 		{
 			this.dataCache = dataCache;
+			dataCache.AddBuiltColumns();
 			foreach (DataTable table in dataCache.Tables)
 			{
 				HookTable(table);

@@ -452,6 +452,11 @@ namespace ZenleRex.TaxEngine
 		protected System.Data.DataTable GetFedNetFileTable()
 		{
 			Stream metaXmlStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(assemblyName + "." + "FedNetfile.xml");
+			// FedNetfile.xml is not in the repository: without it there are no federal tags.
+			if (metaXmlStream == null)
+			{
+				return new DataTable("NetFileTags");
+			}
 
 			// The table is returned after its DataSet is disposed. Disposing a DataSet does not
 			// clear its tables, so the returned table still holds the rows.

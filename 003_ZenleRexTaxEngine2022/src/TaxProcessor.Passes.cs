@@ -165,8 +165,9 @@ namespace ZenleRex.TaxEngine
 		private void ProcessFederalTax()
 		{
 			TaxDataRep.UserFederalTaxRow f = userFederalTax;
+			TaxDataRep.UserFederalTaxDataTable t = engMgr.DataCache.UserFederalTax;
 			double income = userTaxableIncome.Line260;
-			f["Line1"] = income;
+			f[t.ColumnOf("Line1")] = income;
 			int bracket = 0;
 			for (int i = 1; i < BracketFrom.Length; i++)
 			{
@@ -176,19 +177,19 @@ namespace ZenleRex.TaxEngine
 			{
 				bool used = i == bracket;
 				string n = "_" + (i + 1);
-				f["Line2" + n] = used ? income : 0;
-				f["Line3" + n] = used ? BracketFrom[i] : 0;
-				f["Line4" + n] = used ? income - BracketFrom[i] : 0;
-				f["Line6" + n] = used ? DolMultiply(income - BracketFrom[i], BracketRate[i]) : 0;
-				f["Line7" + n] = used ? BracketTax[i] : 0;
-				f["Line8" + n] = used ? ToDbl(f["Line6" + n]) + BracketTax[i] : 0;
+				f[t.ColumnOf("Line2" + n)] = used ? income : 0;
+				f[t.ColumnOf("Line3" + n)] = used ? BracketFrom[i] : 0;
+				f[t.ColumnOf("Line4" + n)] = used ? income - BracketFrom[i] : 0;
+				f[t.ColumnOf("Line6" + n)] = used ? DolMultiply(income - BracketFrom[i], BracketRate[i]) : 0;
+				f[t.ColumnOf("Line7" + n)] = used ? BracketTax[i] : 0;
+				f[t.ColumnOf("Line8" + n)] = used ? ToDbl(f[t.ColumnOf("Line6" + n)]) + BracketTax[i] : 0;
 			}
-			f.Line8 = ToDbl(f["Line8_" + (bracket + 1)]);
+			f.Line8 = ToDbl(f[t.ColumnOf("Line8_" + (bracket + 1))]);
 			double credits = f.Line300 + f.Line301 + f.Line303 + f.Line304 + f.Line305 + f.Line307 + f.Line308 + f.Line310
 				+ f.Line312 + f.Line313 + f.Line314 + f.Line316 + f.Line318 + f.Line319 + f.Line323 + f.Line324
 				+ f.Line326 + f.Line332 + f.Line362 + f.Line363 + f.Line369 + f.Line395 + f.Line375 + f.Line376 + f.L31350;
-			f["Line335"] = credits;
-			f["Line338"] = DolMultiply(credits, 0.15);
+			f[t.ColumnOf("Line335")] = credits;
+			f[t.ColumnOf("Line338")] = DolMultiply(credits, 0.15);
 			f.Line350 = DolMultiply(credits, 0.15) + f.Line349;
 		}
 
@@ -226,22 +227,16 @@ namespace ZenleRex.TaxEngine
 			userFederalTax.Line363 = Math.Min(CanadaEmploymentAmount, userIncome.Line101 + userIncome.Line104);
 		}
 
-		/// <summary>Basic federal tax (line 42900) after the foreign tax credit's ceiling.</summary>
+		/// <summary>The foreign tax credit (T2209) again, now that basic federal tax (line 42900) is known.</summary>
 		private void WAA()
 		{
-			TaxDataRep.UserNetFederalTaxRow r = userNetFederalTax;
-			r.Line433 = r.Line429;
-			r.Line433_2 = r.Line429;
+			TaxProcessor_T2209();
 		}
 
-		/// <summary>Lines 41600 to 41800: the political, investment and labour-sponsored credits off line 40600.</summary>
+		/// <summary>The investment tax credit (line 41200) from T2038.</summary>
 		private void MAA()
 		{
-			TaxDataRep.UserNetFederalTaxRow r = userNetFederalTax;
-			r.Line416 = r.Line410 + r.Line412 + r.Line414;
-			r.Line417 = Sub(r.Tot2, r.Line416);
-			r.Line418 = r.Line417 + r.Line415;
-			r.Tot2 = r.Line418;
+			userNetFederalTax.Line412 = NonRefundableTaxCredits;
 		}
 
 		#endregion

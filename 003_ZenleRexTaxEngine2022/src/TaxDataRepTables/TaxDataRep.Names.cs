@@ -6,6 +6,100 @@ namespace ZenleRex.TaxEngine
 	// Names the processors read table and column names by, on the tables that hold them.
 	public partial class TaxDataRep
 	{
+		/// <summary>
+		/// The amount columns a form numbers by line, row and column (e.g. Line410_2_3), which the
+		/// processors reach by building the name.
+		/// </summary>
+		internal static void AddNumberedColumns(DataTable table, string prefix, int rows, int columns)
+		{
+			for (int r = 1; r <= rows; r++)
+			{
+				for (int c = 1; c <= columns; c++)
+				{
+					string name = prefix + r + "_" + c;
+					if (!table.Columns.Contains(name)) table.Columns.Add(new DataColumn(name, typeof(double), null, MappingType.Element));
+				}
+			}
+		}
+
+		/// <summary>
+		/// Adds the amount columns the processors reach only by a name they build (T657 part 3's
+		/// LineN, AN and GN for lines 5 to 14, T691's lines 96 to 107).
+		/// </summary>
+		internal void AddBuiltColumns()
+		{
+			// An amount cell of a new row starts at 0, as the processors read cells straight.
+			foreach (DataTable table in Tables)
+			{
+				foreach (DataColumn column in table.Columns)
+				{
+					if (column.DataType == typeof(double)) column.DefaultValue = 0.0;
+					else if (column.DataType == typeof(int) && column.ColumnName != "SIN") column.DefaultValue = 0;
+				}
+			}
+			// T691 lines 96 to 107, which the minimum tax form names by a prefix read through A.QH.
+			for (int i = 96; i <= 107; i++)
+			{
+				string name = global::A.QH.A(456484) + i;
+				if (!T691.Columns.Contains(name)) T691.Columns.Add(new DataColumn(name, typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
+			}
+			for (int i = 5; i <= 14; i++)
+			{
+				foreach (string prefix in new string[] { "Line", "A", "G" })
+				{
+					if (!T657P3.Columns.Contains(prefix + i)) T657P3.Columns.Add(new DataColumn(prefix + i, typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
+				}
+			}
+		}
+
+		public partial class UserFederalTaxDataTable
+		{
+			/// <summary>
+			/// The schedule 1 columns the federal pass reaches by line: the table names its
+			/// columns through A.QH, so they are found by the column objects, not by name.
+			/// </summary>
+			internal DataColumn ColumnOf(string line)
+			{
+				switch (line)
+				{
+					case "Line1": return this.columnLine1;
+					case "Line335": return this.columnLine335;
+					case "Line338": return this.columnLine338;
+					case "Line2_1": return this.columnLine2_1;
+					case "Line3_1": return this.columnLine3_1;
+					case "Line4_1": return this.columnLine4_1;
+					case "Line6_1": return this.columnLine6_1;
+					case "Line7_1": return this.columnLine7_1;
+					case "Line8_1": return this.columnLine8_1;
+					case "Line2_2": return this.columnLine2_2;
+					case "Line3_2": return this.columnLine3_2;
+					case "Line4_2": return this.columnLine4_2;
+					case "Line6_2": return this.columnLine6_2;
+					case "Line7_2": return this.columnLine7_2;
+					case "Line8_2": return this.columnLine8_2;
+					case "Line2_3": return this.columnLine2_3;
+					case "Line3_3": return this.columnLine3_3;
+					case "Line4_3": return this.columnLine4_3;
+					case "Line6_3": return this.columnLine6_3;
+					case "Line7_3": return this.columnLine7_3;
+					case "Line8_3": return this.columnLine8_3;
+					case "Line2_4": return this.columnLine2_4;
+					case "Line3_4": return this.columnLine3_4;
+					case "Line4_4": return this.columnLine4_4;
+					case "Line6_4": return this.columnLine6_4;
+					case "Line7_4": return this.columnLine7_4;
+					case "Line8_4": return this.columnLine8_4;
+					case "Line2_5": return this.columnLine2_5;
+					case "Line3_5": return this.columnLine3_5;
+					case "Line4_5": return this.columnLine4_5;
+					case "Line6_5": return this.columnLine6_5;
+					case "Line7_5": return this.columnLine7_5;
+					case "Line8_5": return this.columnLine8_5;
+				}
+				return null;
+			}
+		}
+
 		public partial class T4DataTable
 		{
 			public const string TABLENAME = "T4";

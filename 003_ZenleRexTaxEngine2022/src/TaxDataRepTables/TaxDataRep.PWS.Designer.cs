@@ -130,6 +130,7 @@ namespace ZenleRex.TaxEngine
 				this.TableName = "PWS";
 				this.BeginInit();
 				this.InitClass();
+				AddNumberedColumns(this, "Line20_", 5, 6);
 				this.EndInit();
 			}
 

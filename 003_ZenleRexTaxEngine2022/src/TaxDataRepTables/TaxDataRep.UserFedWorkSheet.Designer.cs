@@ -180,6 +180,7 @@ namespace ZenleRex.TaxEngine
 				this.TableName = "UserFedWorkSheet";
 				this.BeginInit();
 				this.InitClass();
+				AddNumberedColumns(this, "Line410_", 3, 7);
 				this.EndInit();
 			}
 

@@ -1,0 +1,78 @@
+using System.Linq;
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests.Engine
+{
+	public class TaxComputationTests
+	{
+		/// <summary>A return opened as the program opens it: its province's processor on a new return.</summary>
+		private static TaxProcessor OpenReturn(TaxEngineManager engine, string province)
+		{
+			engine.SIN = 46454286;
+			engine.SetData("T1_GENINFO1", "TAXPROV", province);
+			return province == "ON" ? new OntarioTaxProcessor(engine, engine.SIN) : new AlbertaTaxProcessor(engine, engine.SIN);
+		}
+
+		/// <summary>
+		/// Employment income of 60000 with 1000 of union dues (T4 box 44): net and taxable income
+		/// 59000. Federal tax on it is 7529.55 + 20.5% of (59000 - 50197) = 9334.16 (the code's
+		/// rounding of 1804.615 gives 1804.61); the credits are the basic personal amount 14398 and
+		/// the Canada employment amount 1287, 15% of 15685 = 2352.75; net federal tax 6981.41.
+		/// Ontario: 5.05% of 46226 + 9.15% of 12774 = 3503.23, less 5.05% of 11141 = 562.62,
+		/// plus the health premium of 600: 3540.61. Alberta: 10% of 59000 less 10% of 19814 = 3918.60.
+		/// </summary>
+		[Theory]
+		[InlineData("ON", 3540.61)]
+		[InlineData("AB", 3918.60)]
+		public void EmploymentIncomeAndUnionDuesGiveNetIncomeFederalAndProvincialTax(string province, double provincialTax)
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			TaxProcessor processor = OpenReturn(engine, province);
+			try
+			{
+				engine.SetData("T4", "Line14", 60000.0);
+				engine.SetData("T4", "Line44", 1000.0);
+
+				Assert.Equal(59000.0, engine.GetValue("UserNetIncome", "Line236"), 2);
+				Assert.Equal(59000.0, engine.GetValue("UserTaxableIncome", "Line260"), 2);
+				Assert.Equal(9334.16, engine.DataCache.UserFederalTax[0].Line8, 2);
+				Assert.Equal(2352.75, engine.DataCache.UserFederalTax[0].Line350, 2);
+				Assert.Equal(6981.41, engine.GetValue("UserTaxResult", "Line420"), 2);
+				Assert.Equal(provincialTax, engine.GetValue("UserTaxResult", "Line428"), 2);
+				Assert.Equal(6981.41 + provincialTax, engine.GetValue("UserTaxResult", "Line485"), 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
+		/// An Ontario return may not be sent by NETFILE without the organ donor answer; once it is
+		/// answered the error is gone.
+		/// </summary>
+		[Fact]
+		public void NetfileValidationReportsTheMissingOrganDonorAnswer()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			TaxProcessor processor = OpenReturn(engine, "ON");
+			try
+			{
+				engine.SetData("T4", "Line14", 60000.0);
+				string missing = TaxEngineNLS.ErrorMessage(MSGID.OrganDonorQuestion);
+
+				Assert.Contains(missing, processor.ValidateForNetfile(false).Cast<string>());
+
+				engine.SetData("NETFILE", "Organ", "1");
+				Assert.DoesNotContain(missing, processor.ValidateForNetfile(false).Cast<string>());
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+	}
+}

@@ -9,9 +9,9 @@ namespace ZenleRex
     /// The slip definitions of the auto-fill download, one a slip type: row 0 holds the slip
     /// code and, in column 3, the return's table the slip is merged into; each further row is a
     /// box of the downloaded slip (English and French label, box number, column, kind of value).
-    /// A box's column has the same name in the download and in the return's table. They are
-    /// built from the download's own tables; the box labels are not in the repository, so each
-    /// is its column's name.
+    /// A box's column has the same name in the download and in the return's table: the boxes are
+    /// the columns the two tables share (all the download's, when no return is open). The box
+    /// labels are not in the repository, so each is its column's name.
     /// </summary>
     public partial class TSlipDefinitions
     {
@@ -39,10 +39,12 @@ namespace ZenleRex
         static string[,] SlipMap(string slip, string returnTable)
         {
             DataTable table = new TDDDataRep().Tables[slip];
+            TaxEngine.TaxEngineManager engine = TaxEngine.TaxApplication.CurrentEngineManager;
+            DataTable target = engine == null ? null : engine.FindTable(returnTable);
             int boxes = 0;
             foreach (DataColumn column in table.Columns)
             {
-                if (IsBox(column)) boxes++;
+                if (IsBox(column, target)) boxes++;
             }
             string[,] map = new string[boxes + 1, 7];
             map[0, 0] = map[0, 1] = slip;
@@ -52,7 +54,7 @@ namespace ZenleRex
             int row = 1;
             foreach (DataColumn column in table.Columns)
             {
-                if (!IsBox(column)) continue;
+                if (!IsBox(column, target)) continue;
                 map[row, 0] = map[row, 1] = column.ColumnName;
                 map[row, 2] = column.ColumnName.StartsWith("Line") ? column.ColumnName.Substring(4).Replace('_', '.') : "";
                 map[row, 3] = column.ColumnName;
@@ -65,9 +67,10 @@ namespace ZenleRex
         }
 
         // The bookkeeping columns of the download are not boxes of the slip.
-        static bool IsBox(DataColumn column)
+        static bool IsBox(DataColumn column, DataTable target)
         {
-            return column.ColumnName != "Source" && column.ColumnName != "HasData" && column.ColumnName != "TaxYear";
+            return column.ColumnName != "Source" && column.ColumnName != "HasData" && column.ColumnName != "TaxYear"
+                && (target == null || target.Columns.Contains(column.ColumnName));
         }
     }
 }

@@ -1,11 +1,16 @@
 using System;
+using System.Linq;
+using System.Data;
 using ZenleRex;
+using ZenleRex.TaxEngine;
+using ZenleRex.TDD;
 using ZenleRex.TDD.Schema;
 using ZenleRex.TDD_SOAP;
 using Xunit;
 
 namespace ZenleRex.Tests.App
 {
+    [Collection("App")]
     public class AutoFillTests
     {
         static EFileTaxDataDelivery Delivery(string sin, params T4SlipType[] t4)
@@ -68,6 +73,42 @@ namespace ZenleRex.Tests.App
             Assert.Equal(52000.50, row.Line14);
             Assert.Equal(9100.0, row.Line22);
             Assert.Null(parser.GetDataRep("000000000"));
+        }
+
+        /// <summary>
+        /// Merging a downloaded T4 (TaxDataMerge, internal to the application) adds it to the
+        /// return's T4 slips with its boxes; the same slip is then found in the return, so it is
+        /// not merged twice.
+        /// </summary>
+        [Fact]
+        public void MergeAddsADownloadedT4ToTheReturnOnce()
+        {
+            T4SlipType slip = new T4SlipType
+            {
+                TaxYear = "2022",
+                EmployerName = new TextType { Value = "Example Ltd" },
+                EmploymentIncomeAmount = new AmountType { Value = 52000.50m }
+            };
+            TDDDataRep data = new TDDparser(Delivery("046454286", slip)).GetDataRep("046454286");
+            TaxListItem item = new TaxListItem(TaxRowType.T4, data.T4.Rows[0]);
+            TaxEngineManager engine = TaxApplication.NewReturn();
+            try
+            {
+                Type mergeType = typeof(TDDparser).Assembly.GetType("ZenleRex.TaxEngine.TaxDataMerge");
+                object merge = Activator.CreateInstance(mergeType, engine);
+                Func<bool> alreadyIn = () => (bool)mergeType.GetMethod("MergeRequirementMet").Invoke(merge, new object[] { item });
+                Assert.False(alreadyIn());
+
+                mergeType.GetMethod("MergeTaxSlip").Invoke(merge, new object[] { item });
+
+                DataTable t4 = engine.FindTable("T4");
+                Assert.Single(t4.Rows.Cast<DataRow>(), r => r["EmpNm"].ToString() == "Example Ltd" && (double)r["Line14"] == 52000.50);
+                Assert.True(alreadyIn());
+            }
+            finally
+            {
+                engine.Close();
+            }
         }
     }
 }

@@ -413,11 +413,11 @@ namespace ZenleRex.TaxEngine
         /// <summary>
         /// Row 0 of arr names the table in column 3. Rows 1 and up name the fields to compare in
         /// column 3 and their type in column 4. The slip counts as entered once one existing row
-        /// matches every listed field as a string. An empty table leaves the flag true.
+        /// matches every listed field as a string; with no row in the table it is not entered.
         /// </summary>
         private bool CheckMatch(DataRow dr, string[,] arr)
         {
-            bool bReturn = true;
+            bool bReturn = false;
 
             try
             {

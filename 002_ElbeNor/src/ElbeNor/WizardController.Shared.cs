@@ -1,21 +1,10 @@
 namespace ElbeNor
 {
     /// <summary>
-    /// What the interview pages share through the wizard: the temporary Quebec processors of the
-    /// taxpayer and the spouse (the address page makes them for a new Quebec return), whether
-    /// the spouse's income is asked here (a couple whose returns are not linked), and the month
-    /// names of the date lists.
+    /// The month names of the interview's and the dependants dialog's date lists.
     /// </summary>
     public partial class WizardController
     {
-        internal static ZenleRex.TaxEngine.TmpQuebecTaxProcessor TaxMgrQc;
-        internal static ZenleRex.TaxEngine.TmpQuebecTaxProcessor TaxMgrQcSpouse;
-
-        internal static bool WA
-        {
-            get { return IsMarried && !ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.IsLinkedReturns; }
-        }
-
         internal static readonly string[] EnglishMonth =
         {
             "January", "February", "March", "April", "May", "June",

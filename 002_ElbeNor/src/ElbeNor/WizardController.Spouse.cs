@@ -1,0 +1,14 @@
+namespace ElbeNor
+{
+    public partial class WizardController
+    {
+        /// <summary>
+        /// Whether the interview asks for the spouse's income: for a couple whose returns are not
+        /// linked (a linked spouse's return holds it).
+        /// </summary>
+        internal static bool WA
+        {
+            get { return IsMarried && !ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.IsLinkedReturns; }
+        }
+    }
+}

@@ -167,7 +167,8 @@ namespace AppKit
         }
 
         /// <summary>The main menu NIB is not a file here; an application may embed its menu as
-        /// a resource named "MainMenu.menu": one line per menu, "Title: item; item; ...".</summary>
+        /// a resource named "MainMenu.menu": one line per menu, "Title: item; item; ..."; lines
+        /// without a colon, or starting with #, are comments.</summary>
         static void LoadMainMenu(NSMenu mainMenu, Assembly assembly)
         {
             string name = assembly.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith("MainMenu.menu", StringComparison.Ordinal));
@@ -179,7 +180,7 @@ namespace AppKit
                 while ((line = reader.ReadLine()) != null)
                 {
                     int colon = line.IndexOf(':');
-                    if (colon <= 0)
+                    if (colon <= 0 || line.StartsWith("#", StringComparison.Ordinal))
                         continue;
                     var menu = new NSMenuItem(line.Substring(0, colon).Trim()) { Submenu = new NSMenu() };
                     foreach (string item in line.Substring(colon + 1).Split(';').Select(i => i.Trim()).Where(i => i.Length > 0))

@@ -474,6 +474,11 @@ namespace ZenleRex.TaxEngine
 		public DataTable GetProvNetFileTable()
 		{
 			Stream metaXmlStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(assemblyName + "." + ProvNetfile);
+			// The provinces' NETFILE tables are not in the repository: without one there are no tags.
+			if (metaXmlStream == null)
+			{
+				return new DataTable("ProvNetFileTags");
+			}
 
 			DataSet provNetDS = new DataSet();
 			try

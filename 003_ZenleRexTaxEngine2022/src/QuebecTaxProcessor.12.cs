@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using ZenleRex.NativeDatabase;
 
 namespace ZenleRex.TaxEngine {
     public partial class QuebecTaxProcessor : ProvincialTaxProcessor {

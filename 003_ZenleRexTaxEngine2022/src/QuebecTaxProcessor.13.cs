@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using ZenleRex;
-using ZenleRex.Lists;
 
 namespace ZenleRex.TaxEngine
 {

@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Specialized;
-using AppDataAccess;
-using NativeDatabase;
-using ZenleRex.Core.Data;
-using ZenleRex.Core.Constants;
 namespace ZenleRex.TaxEngine
 {
     public partial class QuebecTaxProcessor : ProvincialTaxProcessor

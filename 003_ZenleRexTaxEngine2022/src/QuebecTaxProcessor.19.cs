@@ -1,4 +1,3 @@
-using ZenleRex.Util;
 using System;
 using System.Collections.Specialized;
 

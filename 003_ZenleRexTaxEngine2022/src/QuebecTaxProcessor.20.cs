@@ -1,14 +1,8 @@
 using System;
 using System.Data;
 using System.Collections.Specialized;
-using Foundation;
-using AppKit;
 
-using LongArray = ZenleRex.TaxLib.IntArray;
 
-using MSGID = ZenleRex.TaxLib.ErrorMessage.MSGID;
-using ZenleRex.TaxLib;
-using Common.Lib.Date;
 
 
 

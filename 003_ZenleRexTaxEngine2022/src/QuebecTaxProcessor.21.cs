@@ -2,8 +2,6 @@ using System;
 using System.Collections.Specialized;
 using System.Data;
 using System.Xml;
-using ZenleRex.Utility;
-using ZenleRex.EngineInterface;
 
 namespace ZenleRex.TaxEngine
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using ZenleRex.TaxData2022;
 
 namespace ZenleRex.TaxEngine {
 	public partial class QuebecTaxProcessor : ProvincialTaxProcessor {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Specialized;
 using System.Data;
 using System.Xml.Serialization;
-using NativeDB;
 
 namespace ZenleRex.TaxEngine
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Specialized;
 
-using ZenleRex.Application.Framework ;
 
 
 namespace ZenleRex.TaxEngine

@@ -1,5 +1,4 @@
 using System;
-using Foundation;
 
 namespace ZenleRex.TaxEngine {
 	public partial class QuebecTaxProcessor : ProvincialTaxProcessor {

@@ -13,6 +13,14 @@ namespace ZenleRex.TaxEngine
 
 		private readonly DataRow part2;
 
+		private bool t3Income;
+
+		/// <summary>The statement carries business income reported on a T3 slip.</summary>
+		protected virtual bool IsT3Income
+		{
+			set { t3Income = value; }
+		}
+
 		public TaxFormT2124Processor(TaxEngineManager currentEngineMgr, int row) : base(currentEngineMgr)
 		{
 			rowId = row;

@@ -360,6 +360,67 @@ namespace ZenleRex.TaxEngine
 		public const string TaxResult = "TaxResult";
 	}
 
+	// Marital status values, as TaxSolutionConstants names them.
+	internal static class MaritalStatusConst
+	{
+		public const string MARRIED = TaxSolutionConstants.MARRIED;
+		public const string CO_HABITATION = TaxSolutionConstants.COMMON_LAW;
+		public const string SEPARATED = TaxSolutionConstants.SEPARATED;
+		public const string SEPARATED_DONE = "SEPARATED_DONE";
+	}
+
+	internal static class YesOrNo
+	{
+		public const string YES = TaxSolutionConstants.YES;
+	}
+
+	// Manitoba's dependant columns, named by a prefix and the dependant's number.
+	internal static class Field
+	{
+		public const string Prefix = "Prefix";
+		public const string Birth = "Birth";
+		public const string Month = "Month";
+		public const string Day = "Day";
+		public const string SIN = "SIN";
+		public const string Relationship = "Relationship";
+	}
+
+	internal static class MB_C
+	{
+		public const string L5839 = "L5839";
+		public const string L5841 = "L5841";
+		public const string L6100_6116 = "L6100_6116";
+		public const string L6182 = "L6182";
+		public const string L6184 = "L6184";
+		public const string L6187 = "L6187";
+	}
+
+	internal static class baseNetfile
+	{
+		public const string L5519CHK = "L5519CHK";
+	}
+
+	internal static class DataTables
+	{
+		public const string PROVINCIAL_INFO = "PROVINCIAL_INFO";
+	}
+
+	internal static class TaxForms
+	{
+		public const string P479 = "P479";
+	}
+
+	// The engine's tables by name.
+	internal static class TableName
+	{
+		public const string P428 = "P428";
+		public const string P479 = "P479";
+		public const string MB428A = "MB428A";
+		public const string MB479A = "MB479A";
+		public const string MB428_MB = "MB428_MB";
+		public const string MB479_MB = "MB479_MB";
+	}
+
 	internal static class TaxEngineConst
 	{
 		public const string ErrNoData = "ErrNoData";
@@ -655,6 +716,18 @@ namespace ZenleRex.TaxEngine
 		public static string Get(int index)
 		{
 			return global::A.QH.A(index);
+		}
+	}
+}
+
+namespace LohChecker.Netfile
+{
+	// The form names the Manitoba NETFILE error report knows forms by: each form by its own name.
+	internal static class MBNETFILEErrorReportingService
+	{
+		public static string GetFormName(string form)
+		{
+			return form;
 		}
 	}
 }

@@ -115,6 +115,7 @@ namespace ZenleRex.TaxEngine
 		// Saskatchewan's schedules, and Nunavut's child benefit, as the messages name them.
 		protected const string SchI = "SchI", SchII = "SchII", SchIII = "SchIII";
 		protected const string safetyNetName = "safetyNetName";
+		protected const string EMPTY = "";
 
 		/// <summary>Employment income (lines 10100 and 10400).</summary>
 		private double DNA { get { return userIncome.Line101 + userIncome.Line104; } }

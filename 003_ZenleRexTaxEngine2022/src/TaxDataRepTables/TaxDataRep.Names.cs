@@ -128,6 +128,13 @@ namespace ZenleRex.TaxEngine
 	/// </summary>
 	public static class DataExtensions
 	{
+		/// <summary>The text of a cell of the row, "" when empty or not a column of its table.</summary>
+		public static string GetString(this DataRow row, string column)
+		{
+			if (!row.Table.Columns.Contains(column) || row.IsNull(column)) return "";
+			return row[column].ToString();
+		}
+
 		public static string GetString(this DataTable table, DataColumn column)
 		{
 			if (table.Rows.Count == 0 || table.Rows[0].IsNull(column)) return "";

@@ -765,6 +765,292 @@ namespace ZenleRex.TaxEngine.MRQXML {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.revenuquebec.ca/T3")]
     public class TP1DDeclarationFormulaire_TP1DFederales {
+        
+        private byte dF9002Field;
+        
+        private bool dF9002FieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public byte DF9002 {
+            get {
+                return this.dF9002Field;
+            }
+            set {
+                this.dF9002Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DF9002Specified {
+            get {
+                return this.dF9002FieldSpecified;
+            }
+            set {
+                this.dF9002FieldSpecified = value;
+            }
+        }
+        
+        private string dF9003Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9003 {
+            get {
+                return this.dF9003Field;
+            }
+            set {
+                this.dF9003Field = value;
+            }
+        }
+        
+        private string dF9004Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9004 {
+            get {
+                return this.dF9004Field;
+            }
+            set {
+                this.dF9004Field = value;
+            }
+        }
+        
+        private string dF9005Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9005 {
+            get {
+                return this.dF9005Field;
+            }
+            set {
+                this.dF9005Field = value;
+            }
+        }
+        
+        private string dF9006Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9006 {
+            get {
+                return this.dF9006Field;
+            }
+            set {
+                this.dF9006Field = value;
+            }
+        }
+        
+        private uint dF9007Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public uint DF9007 {
+            get {
+                return this.dF9007Field;
+            }
+            set {
+                this.dF9007Field = value;
+            }
+        }
+        
+        private string dF9008Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9008 {
+            get {
+                return this.dF9008Field;
+            }
+            set {
+                this.dF9008Field = value;
+            }
+        }
+        
+        private string dF9009Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9009 {
+            get {
+                return this.dF9009Field;
+            }
+            set {
+                this.dF9009Field = value;
+            }
+        }
+        
+        private string dF900AField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF900A {
+            get {
+                return this.dF900AField;
+            }
+            set {
+                this.dF900AField = value;
+            }
+        }
+        
+        private codeProvince dF900BField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public codeProvince DF900B {
+            get {
+                return this.dF900BField;
+            }
+            set {
+                this.dF900BField = value;
+            }
+        }
+        
+        private string dF9010Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9010 {
+            get {
+                return this.dF9010Field;
+            }
+            set {
+                this.dF9010Field = value;
+            }
+        }
+        
+        private string dF9011Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9011 {
+            get {
+                return this.dF9011Field;
+            }
+            set {
+                this.dF9011Field = value;
+            }
+        }
+        
+        private string dF9012Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9012 {
+            get {
+                return this.dF9012Field;
+            }
+            set {
+                this.dF9012Field = value;
+            }
+        }
+        
+        private string dF9015Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9015 {
+            get {
+                return this.dF9015Field;
+            }
+            set {
+                this.dF9015Field = value;
+            }
+        }
+        
+        private string dF9016Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9016 {
+            get {
+                return this.dF9016Field;
+            }
+            set {
+                this.dF9016Field = value;
+            }
+        }
+        
+        private string dF9017Field;
+        
+        private bool dF9017FieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9017 {
+            get {
+                return this.dF9017Field;
+            }
+            set {
+                this.dF9017Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DF9017Specified {
+            get {
+                return this.dF9017FieldSpecified;
+            }
+            set {
+                this.dF9017FieldSpecified = value;
+            }
+        }
+        
+        private string dF9018Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9018 {
+            get {
+                return this.dF9018Field;
+            }
+            set {
+                this.dF9018Field = value;
+            }
+        }
+        
+        private indicateur dF9019Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public indicateur DF9019 {
+            get {
+                return this.dF9019Field;
+            }
+            set {
+                this.dF9019Field = value;
+            }
+        }
+        
+        private string dF9020Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string DF9020 {
+            get {
+                return this.dF9020Field;
+            }
+            set {
+                this.dF9020Field = value;
+            }
+        }
+        
+        private TP1DDeclarationFormulaire_TP1DFederalesInformations_financieres informations_financieresField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public TP1DDeclarationFormulaire_TP1DFederalesInformations_financieres Informations_financieres {
+            get {
+                return this.informations_financieresField;
+            }
+            set {
+                this.informations_financieresField = value;
+            }
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

@@ -56,6 +56,10 @@ namespace ZenleRex.TaxEngine
 			PS14.L6014 = "";
 		}
 		#region BCConst
+		// The answers the BC cells hold, under the engine's own names for them.
+		const string NTRUE = TaxSolutionConstants.YES, NFALSE = TaxSolutionConstants.NO, UYES = TaxSolutionConstants.YES;
+		// Lines 407 to 415 are held by the federal net tax row.
+		TaxDataRep.UserNetFederalTaxRow userDepedent { get { return userNetFederalTax; } }
 		const double L5808_1 = 11302;
 		const double L5816_1 = 10646;
 		const double L5816_3 = 9678;

@@ -535,6 +535,11 @@ namespace ZenleRex.TaxEngine
 		public const string spuccb = "spuccb";
 	}
 
+	internal static class ProvATypeName
+	{
+		public const string C = "C";
+	}
+
 	internal static class PT
 	{
 		public const string L3164EntryName = "L3164EntryName";

@@ -170,7 +170,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine6);
 				this.columnLine9 = new DataColumn("Line9", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine9);
-				this.columnPart3 = new DataColumn("Part3", typeof(double), null, MappingType.Element);
+				this.columnPart3 = new DataColumn("Part3", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnPart3);
 			}
 
@@ -282,9 +282,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Part3 {
-				get { try { return (double)this[this.K.Part3Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Part3Column) && (double)this[this.K.Part3Column] == value) return; this[this.K.Part3Column] = value; }
+			public string Part3 {
+				get { try { return (string)this[this.K.Part3Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Part3Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -23,6 +23,8 @@ namespace ZenleRex.TaxEngine
 			private DataColumn columnLine406_1;
 			private DataColumn columnLine406_2;
 			private DataColumn columnLine406_3;
+			private DataColumn columnLine407;
+			private DataColumn columnLine408;
 			private DataColumn columnLine409;
 			private DataColumn columnLine410;
 			private DataColumn columnLine412;
@@ -95,6 +97,8 @@ namespace ZenleRex.TaxEngine
 			public DataColumn Line406_3Column { get { return this.columnLine406_3; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line407Column { get { return this.columnLine407; } }
+			public DataColumn Line408Column { get { return this.columnLine408; } }
 			public DataColumn Line409Column { get { return this.columnLine409; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -206,6 +210,8 @@ namespace ZenleRex.TaxEngine
 				this.columnLine406_1 = base.Columns["Line406_1"];
 				this.columnLine406_2 = base.Columns["Line406_2"];
 				this.columnLine406_3 = base.Columns["Line406_3"];
+				this.columnLine407 = base.Columns["Line407"];
+				this.columnLine408 = base.Columns["Line408"];
 				this.columnLine409 = base.Columns["Line409"];
 				this.columnLine410 = base.Columns["Line410"];
 				this.columnLine412 = base.Columns["Line412"];
@@ -256,6 +262,10 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine406_2);
 				this.columnLine406_3 = new DataColumn("Line406_3", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine406_3);
+				this.columnLine407 = new DataColumn("Line407", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine407);
+				this.columnLine408 = new DataColumn("Line408", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine408);
 				this.columnLine409 = new DataColumn("Line409", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine409);
 				this.columnLine410 = new DataColumn("Line410", typeof(double), null, MappingType.Element);
@@ -377,6 +387,18 @@ namespace ZenleRex.TaxEngine
 			public double Line406_3 {
 				get { try { return (double)this[this.K.Line406_3Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
 				set { if (!this.IsNull(this.K.Line406_3Column) && (double)this[this.K.Line406_3Column] == value) return; this[this.K.Line406_3Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line407 {
+				get { try { return (double)this[this.K.Line407Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line407Column) && (double)this[this.K.Line407Column] == value) return; this[this.K.Line407Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line408 {
+				get { try { return (double)this[this.K.Line408Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line408Column) && (double)this[this.K.Line408Column] == value) return; this[this.K.Line408Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

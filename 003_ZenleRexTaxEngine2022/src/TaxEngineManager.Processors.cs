@@ -31,6 +31,8 @@ namespace ZenleRex.TaxEngine
 				return row < TaxFormT776Processor.T776COUNT ? new TaxFormT776Processor(this, row) : null;
 			if (tableName == global::A.QH.A(40) || tableName == "T2124")
 				return row < RowCount(DataCache.T2124P2) ? new TaxFormT2124Processor(this, row) : null;
+			if (tableName == "T2042" || tableName == "T2042P1")
+				return row < RowCount(DataCache.T2042P1) ? new TaxFormT2042Processor(this, row) : null;
 			if (tableName == "T777")
 				return row < RowCount(DataCache.T777) ? new TaxFormT777Processor(this, row) : null;
 			if (row != 0) return null;

@@ -284,6 +284,23 @@ namespace ZenleRex.TaxEngine
 			if (suspendCount > 0) suspendCount--;
 		}
 
+		private readonly System.Collections.Generic.HashSet<string> suspendedTables = new System.Collections.Generic.HashSet<string>();
+
+		/// <summary>
+		/// Holds processing while a form's tables are written one after another (the T2042 copy
+		/// and clear suspend each table as they reach it); ResumeProcessing(table) with the first
+		/// of them ends the hold on all, and the caller then refreshes.
+		/// </summary>
+		public void SuspendProcessing(string table)
+		{
+			suspendedTables.Add(table);
+		}
+
+		public void ResumeProcessing(string table)
+		{
+			suspendedTables.Clear();
+		}
+
 		/// <summary>
 		/// Writes made between StartTransaction and CommitTransaction reach the storage but start no
 		/// processing; the caller refreshes the tables it changed after the commit.
@@ -300,7 +317,7 @@ namespace ZenleRex.TaxEngine
 
 		private bool ProcessingOn
 		{
-			get { return !disableNotification && suspendCount == 0 && transactionCount == 0; }
+			get { return !disableNotification && suspendCount == 0 && suspendedTables.Count == 0 && transactionCount == 0; }
 		}
 
 		// ---- tables ----

@@ -11,7 +11,7 @@ namespace ZenleRex.TaxEngine
     /// <summary>
     /// The Processor for Form T2042
     /// </summary>
-    public class TaxFormT2042Processor : T5013ProcessorBase
+    public partial class TaxFormT2042Processor : T5013ProcessorBase
     {
         /// <summary>
         /// Valid Class Of Depreciable Property Code

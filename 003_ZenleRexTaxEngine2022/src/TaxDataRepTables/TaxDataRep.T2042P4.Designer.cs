@@ -245,7 +245,7 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnBN = new DataColumn("BN", typeof(double), null, MappingType.Element);
+				this.columnBN = new DataColumn("BN", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnBN);
 				this.columnBusiness = new DataColumn("Business", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnBusiness);
@@ -339,9 +339,9 @@ namespace ZenleRex.TaxEngine
 			internal T2042P4Row(DataRowBuilder rb) : base(rb) { this.K = (T2042P4DataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double BN {
-				get { try { return (double)this[this.K.BNColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.BNColumn) && (double)this[this.K.BNColumn] == value) return; this[this.K.BNColumn] = value; }
+			public string BN {
+				get { try { return (string)this[this.K.BNColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.BNColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -56,8 +56,8 @@ namespace ZenleRex.TaxEngine
 			PS14.L6014 = "";
 		}
 		#region BCConst
-		// The answers the BC cells hold, under the engine's own names for them.
-		const string NTRUE = TaxSolutionConstants.YES, NFALSE = TaxSolutionConstants.NO, UYES = TaxSolutionConstants.YES;
+		// The answers the BC cells hold: Y and N, as the NETFILE writer reads the same Tsaw cells.
+		const string NTRUE = sybY, NFALSE = sybN, UYES = sybY;
 		// Lines 407 to 415 are held by the federal net tax row.
 		TaxDataRep.UserNetFederalTaxRow userDepedent { get { return userNetFederalTax; } }
 		const double L5808_1 = 11302;

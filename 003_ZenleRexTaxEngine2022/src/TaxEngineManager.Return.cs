@@ -233,7 +233,8 @@ namespace ZenleRex.TaxEngine
 				dataCache.UserSchedule3, dataCache.UserSchedule4, dataCache.UserSchedule7, dataCache.UserSchedule9, dataCache.UserT1Line104, dataCache.UserT1Line115,
 				dataCache.UserT1Line130, dataCache.UserT778, dataCache.UserTaxResult, dataCache.UserTaxableIncome, dataCache.YTS14,
 				dataCache.FS12, dataCache.FS13, dataCache.ON428A, dataCache.ONTR, dataCache.OnSup, dataCache.T1163P2,
-				dataCache.T1163P3, dataCache.T5004, dataCache.UserT2204, dataCache.UserT4A
+				dataCache.T1163P3, dataCache.T5004, dataCache.UserT2204, dataCache.UserT4A,
+				dataCache.BCT1014, dataCache.BCT1014_1, dataCache.BCT1014_2, dataCache.PWS_EXT, dataCache.T1231
 				};
 			}
 		}

@@ -11,6 +11,7 @@ namespace ZenleRex.Tests.Engine
 		{
 			engine.SIN = 46454286;
 			engine.SetData("T1_GENINFO1", "TAXPROV", province);
+			if (province == "BC") return new BCTaxProcessor(engine, engine.SIN);
 			return province == "ON" ? new OntarioTaxProcessor(engine, engine.SIN) : new AlbertaTaxProcessor(engine, engine.SIN);
 		}
 
@@ -21,10 +22,13 @@ namespace ZenleRex.Tests.Engine
 		/// the Canada employment amount 1287, 15% of 15685 = 2352.75; net federal tax 6981.41.
 		/// Ontario: 5.05% of 46226 + 9.15% of 12774 = 3503.23, less 5.05% of 11141 = 562.62,
 		/// plus the health premium of 600: 3540.61. Alberta: 10% of 59000 less 10% of 19814 = 3918.60.
+		/// British Columbia: 5.06% of 43070 + 7.7% of 15930 = 3405.95, less 5.06% of 11302 = 571.88:
+		/// 2834.07 (the low-income reduction is gone at this income).
 		/// </summary>
 		[Theory]
 		[InlineData("ON", 3540.61)]
 		[InlineData("AB", 3918.60)]
+		[InlineData("BC", 2834.07)]
 		public void EmploymentIncomeAndUnionDuesGiveNetIncomeFederalAndProvincialTax(string province, double provincialTax)
 		{
 			TaxEngineManager engine = TaxApplication.NewReturn();

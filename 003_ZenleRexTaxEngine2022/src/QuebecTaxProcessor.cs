@@ -35,6 +35,23 @@ namespace ZenleRex.TaxEngine
         TaxQCDataRep.TP_HRow rowTP_H;
         TaxQCDataRep.TP776_42Row rowTP776_42;
 
+        // The partial files name the cached set and rows above by short names.
+        TaxQCDataRep WO { get { return qcRep; } }
+        TaxQCDataRep TO { get { return qcRepSp; } set { qcRepSp = value; } }
+        TaxQCDataRep.TP_DRow YO { get { return qcRowTP_DSP; } set { qcRowTP_DSP = value; } }
+        bool CO { get { return isHasSpouse; } set { isHasSpouse = value; } }
+        TaxQCDataRep.TP_DRow XO { get { return rowTP_D; } }
+        TaxQCDataRep.TP_GRRow MO { get { return rowTP_GR; } }
+        TaxQCDataRep.TP_PRow VO { get { return rowTP_P; } }
+        TaxQCDataRep.TP_P1Row EO { get { return rowTP_P1; } }
+        TaxQCDataRep.TP_TRow PO { get { return rowTP_T; } }
+        TaxQCDataRep.TP_RRow ZO { get { return rowTP_R; } }
+        TaxQCDataRep.TP_BRow SO { get { return rowTP_B; } }
+        TaxQCDataRep.TP_ERow UO { get { return rowTP_E; } }
+        TaxQCDataRep.TP_KRow JO { get { return rowTP_K; } }
+        TaxQCDataRep.TP_HRow KI { get { return rowTP_H; } }
+        TaxQCDataRep.TP776_42Row AI { get { return rowTP776_42; } }
+
         DataTable qcT4DataTable;
         DataTable qcT4ADataTable;
         DataTable qcT4APDataTable;

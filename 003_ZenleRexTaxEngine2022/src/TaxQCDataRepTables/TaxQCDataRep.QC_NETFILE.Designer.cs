@@ -22,6 +22,7 @@ namespace ZenleRex.TaxEngine
 			private DataColumn columnL390_2;
 			private DataColumn columnL390_3;
 			private DataColumn columnL981E;
+			private DataColumn columnLine101_3;
 			private DataColumn columnLine241_3;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -54,6 +55,9 @@ namespace ZenleRex.TaxEngine
 			public DataColumn L981EColumn { get { return this.columnL981E; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line101_3Column { get { return this.columnLine101_3; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn Line241_3Column { get { return this.columnLine241_3; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -83,6 +87,7 @@ namespace ZenleRex.TaxEngine
 				this.columnL390_2 = base.Columns["L390_2"];
 				this.columnL390_3 = base.Columns["L390_3"];
 				this.columnL981E = base.Columns["L981E"];
+				this.columnLine101_3 = base.Columns["Line101_3"];
 				this.columnLine241_3 = base.Columns["Line241_3"];
 			}
 
@@ -104,6 +109,8 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnL390_3);
 				this.columnL981E = new DataColumn("L981E", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL981E);
+				this.columnLine101_3 = new DataColumn("Line101_3", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine101_3);
 				this.columnLine241_3 = new DataColumn("Line241_3", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine241_3);
 			}

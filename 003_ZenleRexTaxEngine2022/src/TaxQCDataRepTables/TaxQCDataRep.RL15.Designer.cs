@@ -15,6 +15,7 @@ namespace ZenleRex.TaxEngine
 		public partial class RL15DataTable : TypedTableBase<RL15Row>
 		{
 			private DataColumn columnSIN;
+			private DataColumn columnLine15;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public RL15DataTable() {
@@ -23,6 +24,9 @@ namespace ZenleRex.TaxEngine
 				this.InitClass();
 				this.EndInit();
 			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line15Column { get { return this.columnLine15; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
@@ -44,12 +48,15 @@ namespace ZenleRex.TaxEngine
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal void InitVars() {
 				this.columnSIN = base.Columns["SIN"];
+				this.columnLine15 = base.Columns["Line15"];
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
+				this.columnLine15 = new DataColumn("Line15", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine15);
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -15,6 +15,13 @@ namespace ZenleRex.TaxEngine
 		public partial class RL18DataTable : TypedTableBase<RL18Row>
 		{
 			private DataColumn columnSIN;
+			private DataColumn columnCapG;
+			private DataColumn columnDesc;
+			private DataColumn columnLine16;
+			private DataColumn columnLine17;
+			private DataColumn columnLine20;
+			private DataColumn columnLine21;
+			private DataColumn columnLine21_1;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public RL18DataTable() {
@@ -23,6 +30,27 @@ namespace ZenleRex.TaxEngine
 				this.InitClass();
 				this.EndInit();
 			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn CapGColumn { get { return this.columnCapG; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn DescColumn { get { return this.columnDesc; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line16Column { get { return this.columnLine16; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line17Column { get { return this.columnLine17; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line20Column { get { return this.columnLine20; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line21Column { get { return this.columnLine21; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line21_1Column { get { return this.columnLine21_1; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
@@ -44,12 +72,33 @@ namespace ZenleRex.TaxEngine
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal void InitVars() {
 				this.columnSIN = base.Columns["SIN"];
+				this.columnCapG = base.Columns["CapG"];
+				this.columnDesc = base.Columns["Desc"];
+				this.columnLine16 = base.Columns["Line16"];
+				this.columnLine17 = base.Columns["Line17"];
+				this.columnLine20 = base.Columns["Line20"];
+				this.columnLine21 = base.Columns["Line21"];
+				this.columnLine21_1 = base.Columns["Line21_1"];
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
+				this.columnCapG = new DataColumn("CapG", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnCapG);
+				this.columnDesc = new DataColumn("Desc", typeof(string), null, MappingType.Element);
+				base.Columns.Add(this.columnDesc);
+				this.columnLine16 = new DataColumn("Line16", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine16);
+				this.columnLine17 = new DataColumn("Line17", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine17);
+				this.columnLine20 = new DataColumn("Line20", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine20);
+				this.columnLine21 = new DataColumn("Line21", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine21);
+				this.columnLine21_1 = new DataColumn("Line21_1", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine21_1);
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -15,6 +15,12 @@ namespace ZenleRex.TaxEngine
 		public partial class RL19DataTable : TypedTableBase<RL19Row>
 		{
 			private DataColumn columnSIN;
+			private DataColumn columnLineA;
+			private DataColumn columnLineB;
+			private DataColumn columnLineC;
+			private DataColumn columnLineD;
+			private DataColumn columnLineG;
+			private DataColumn columnLineH;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public RL19DataTable() {
@@ -23,6 +29,24 @@ namespace ZenleRex.TaxEngine
 				this.InitClass();
 				this.EndInit();
 			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineAColumn { get { return this.columnLineA; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineBColumn { get { return this.columnLineB; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineCColumn { get { return this.columnLineC; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineDColumn { get { return this.columnLineD; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineGColumn { get { return this.columnLineG; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineHColumn { get { return this.columnLineH; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
@@ -44,12 +68,30 @@ namespace ZenleRex.TaxEngine
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal void InitVars() {
 				this.columnSIN = base.Columns["SIN"];
+				this.columnLineA = base.Columns["LineA"];
+				this.columnLineB = base.Columns["LineB"];
+				this.columnLineC = base.Columns["LineC"];
+				this.columnLineD = base.Columns["LineD"];
+				this.columnLineG = base.Columns["LineG"];
+				this.columnLineH = base.Columns["LineH"];
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
+				this.columnLineA = new DataColumn("LineA", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineA);
+				this.columnLineB = new DataColumn("LineB", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineB);
+				this.columnLineC = new DataColumn("LineC", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineC);
+				this.columnLineD = new DataColumn("LineD", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineD);
+				this.columnLineG = new DataColumn("LineG", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineG);
+				this.columnLineH = new DataColumn("LineH", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineH);
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -17,17 +17,27 @@ namespace ZenleRex.TaxEngine
 			private DataColumn columnSIN;
 			private DataColumn columnLineCA;
 			private DataColumn columnLineCC;
+			private DataColumn columnLineCD;
+			private DataColumn columnLineRA;
 			private DataColumn columnLineRB;
 			private DataColumn columnLineRC;
 			private DataColumn columnLineRD;
+			private DataColumn columnLineRG;
+			private DataColumn columnLineRH;
+			private DataColumn columnLineRI;
+			private DataColumn columnLineRJ;
 			private DataColumn columnLineRK;
+			private DataColumn columnLineRL;
 			private DataColumn columnLineRN;
 			private DataColumn columnLineRQ;
+			private DataColumn columnLineRS;
 			private DataColumn columnLineRS1;
+			private DataColumn columnLineRT;
 			private DataColumn columnLineRU;
 			private DataColumn columnLineRV;
 			private DataColumn columnLineRX;
 			private DataColumn columnLineRY;
+			private DataColumn columnLineRZ;
 			private DataColumn columnSeq;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -45,6 +55,12 @@ namespace ZenleRex.TaxEngine
 			public DataColumn LineCCColumn { get { return this.columnLineCC; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineCDColumn { get { return this.columnLineCD; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRAColumn { get { return this.columnLineRA; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn LineRBColumn { get { return this.columnLineRB; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -54,7 +70,22 @@ namespace ZenleRex.TaxEngine
 			public DataColumn LineRDColumn { get { return this.columnLineRD; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRGColumn { get { return this.columnLineRG; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRHColumn { get { return this.columnLineRH; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRIColumn { get { return this.columnLineRI; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRJColumn { get { return this.columnLineRJ; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn LineRKColumn { get { return this.columnLineRK; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRLColumn { get { return this.columnLineRL; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn LineRNColumn { get { return this.columnLineRN; } }
@@ -63,7 +94,13 @@ namespace ZenleRex.TaxEngine
 			public DataColumn LineRQColumn { get { return this.columnLineRQ; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRSColumn { get { return this.columnLineRS; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn LineRS1Column { get { return this.columnLineRS1; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRTColumn { get { return this.columnLineRT; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn LineRUColumn { get { return this.columnLineRU; } }
@@ -76,6 +113,9 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn LineRYColumn { get { return this.columnLineRY; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineRZColumn { get { return this.columnLineRZ; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn SeqColumn { get { return this.columnSeq; } }
@@ -102,17 +142,27 @@ namespace ZenleRex.TaxEngine
 				this.columnSIN = base.Columns["SIN"];
 				this.columnLineCA = base.Columns["LineCA"];
 				this.columnLineCC = base.Columns["LineCC"];
+				this.columnLineCD = base.Columns["LineCD"];
+				this.columnLineRA = base.Columns["LineRA"];
 				this.columnLineRB = base.Columns["LineRB"];
 				this.columnLineRC = base.Columns["LineRC"];
 				this.columnLineRD = base.Columns["LineRD"];
+				this.columnLineRG = base.Columns["LineRG"];
+				this.columnLineRH = base.Columns["LineRH"];
+				this.columnLineRI = base.Columns["LineRI"];
+				this.columnLineRJ = base.Columns["LineRJ"];
 				this.columnLineRK = base.Columns["LineRK"];
+				this.columnLineRL = base.Columns["LineRL"];
 				this.columnLineRN = base.Columns["LineRN"];
 				this.columnLineRQ = base.Columns["LineRQ"];
+				this.columnLineRS = base.Columns["LineRS"];
 				this.columnLineRS1 = base.Columns["LineRS1"];
+				this.columnLineRT = base.Columns["LineRT"];
 				this.columnLineRU = base.Columns["LineRU"];
 				this.columnLineRV = base.Columns["LineRV"];
 				this.columnLineRX = base.Columns["LineRX"];
 				this.columnLineRY = base.Columns["LineRY"];
+				this.columnLineRZ = base.Columns["LineRZ"];
 				this.columnSeq = base.Columns["Seq"];
 			}
 
@@ -124,20 +174,38 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLineCA);
 				this.columnLineCC = new DataColumn("LineCC", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLineCC);
+				this.columnLineCD = new DataColumn("LineCD", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineCD);
+				this.columnLineRA = new DataColumn("LineRA", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRA);
 				this.columnLineRB = new DataColumn("LineRB", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLineRB);
 				this.columnLineRC = new DataColumn("LineRC", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLineRC);
 				this.columnLineRD = new DataColumn("LineRD", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLineRD);
+				this.columnLineRG = new DataColumn("LineRG", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRG);
+				this.columnLineRH = new DataColumn("LineRH", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRH);
+				this.columnLineRI = new DataColumn("LineRI", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRI);
+				this.columnLineRJ = new DataColumn("LineRJ", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRJ);
 				this.columnLineRK = new DataColumn("LineRK", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLineRK);
+				this.columnLineRL = new DataColumn("LineRL", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRL);
 				this.columnLineRN = new DataColumn("LineRN", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLineRN);
 				this.columnLineRQ = new DataColumn("LineRQ", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLineRQ);
+				this.columnLineRS = new DataColumn("LineRS", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRS);
 				this.columnLineRS1 = new DataColumn("LineRS1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLineRS1);
+				this.columnLineRT = new DataColumn("LineRT", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRT);
 				this.columnLineRU = new DataColumn("LineRU", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLineRU);
 				this.columnLineRV = new DataColumn("LineRV", typeof(double), null, MappingType.Element);
@@ -146,6 +214,8 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLineRX);
 				this.columnLineRY = new DataColumn("LineRY", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLineRY);
+				this.columnLineRZ = new DataColumn("LineRZ", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineRZ);
 				this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSeq);
 			}

@@ -15,6 +15,7 @@ namespace ZenleRex.TaxEngine
 		public partial class RL22DataTable : TypedTableBase<RL22Row>
 		{
 			private DataColumn columnSIN;
+			private DataColumn columnLineA;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public RL22DataTable() {
@@ -23,6 +24,9 @@ namespace ZenleRex.TaxEngine
 				this.InitClass();
 				this.EndInit();
 			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineAColumn { get { return this.columnLineA; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
@@ -44,12 +48,15 @@ namespace ZenleRex.TaxEngine
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal void InitVars() {
 				this.columnSIN = base.Columns["SIN"];
+				this.columnLineA = base.Columns["LineA"];
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
+				this.columnLineA = new DataColumn("LineA", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineA);
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -15,6 +15,8 @@ namespace ZenleRex.TaxEngine
 		public partial class RL26DataTable : TypedTableBase<RL26Row>
 		{
 			private DataColumn columnSIN;
+			private DataColumn columnLineB;
+			private DataColumn columnLineD;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public RL26DataTable() {
@@ -23,6 +25,12 @@ namespace ZenleRex.TaxEngine
 				this.InitClass();
 				this.EndInit();
 			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineBColumn { get { return this.columnLineB; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineDColumn { get { return this.columnLineD; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
@@ -44,12 +52,18 @@ namespace ZenleRex.TaxEngine
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal void InitVars() {
 				this.columnSIN = base.Columns["SIN"];
+				this.columnLineB = base.Columns["LineB"];
+				this.columnLineD = base.Columns["LineD"];
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
+				this.columnLineB = new DataColumn("LineB", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineB);
+				this.columnLineD = new DataColumn("LineD", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineD);
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

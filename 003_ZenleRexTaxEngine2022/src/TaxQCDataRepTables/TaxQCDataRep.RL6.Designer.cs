@@ -15,6 +15,10 @@ namespace ZenleRex.TaxEngine
 		public partial class RL6DataTable : TypedTableBase<RL6Row>
 		{
 			private DataColumn columnSIN;
+			private DataColumn columnDesc;
+			private DataColumn columnLineA;
+			private DataColumn columnLineD;
+			private DataColumn columnLineG;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public RL6DataTable() {
@@ -23,6 +27,18 @@ namespace ZenleRex.TaxEngine
 				this.InitClass();
 				this.EndInit();
 			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn DescColumn { get { return this.columnDesc; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineAColumn { get { return this.columnLineA; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineDColumn { get { return this.columnLineD; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LineGColumn { get { return this.columnLineG; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
@@ -44,12 +60,24 @@ namespace ZenleRex.TaxEngine
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal void InitVars() {
 				this.columnSIN = base.Columns["SIN"];
+				this.columnDesc = base.Columns["Desc"];
+				this.columnLineA = base.Columns["LineA"];
+				this.columnLineD = base.Columns["LineD"];
+				this.columnLineG = base.Columns["LineG"];
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
+				this.columnDesc = new DataColumn("Desc", typeof(string), null, MappingType.Element);
+				base.Columns.Add(this.columnDesc);
+				this.columnLineA = new DataColumn("LineA", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineA);
+				this.columnLineD = new DataColumn("LineD", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineD);
+				this.columnLineG = new DataColumn("LineG", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLineG);
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -15,6 +15,7 @@ namespace ZenleRex.TaxEngine
 		public partial class TP_PDataTable : TypedTableBase<TP_PRow>
 		{
 			private DataColumn columnSIN;
+			private DataColumn columnAdpElg;
 			private DataColumn columnClaimIt;
 			private DataColumn columnClaimNot;
 			private DataColumn columnL22_ov;
@@ -35,8 +36,10 @@ namespace ZenleRex.TaxEngine
 			private DataColumn columnLine38;
 			private DataColumn columnLine42;
 			private DataColumn columnLine49;
+			private DataColumn columnLine5;
 			private DataColumn columnLine50_1;
 			private DataColumn columnLine50_2;
+			private DataColumn columnLine51;
 			private DataColumn columnLine52;
 			private DataColumn columnLine53;
 			private DataColumn columnLine54;
@@ -84,6 +87,9 @@ namespace ZenleRex.TaxEngine
 				this.InitClass();
 				this.EndInit();
 			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn AdpElgColumn { get { return this.columnAdpElg; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn ClaimItColumn { get { return this.columnClaimIt; } }
@@ -146,10 +152,16 @@ namespace ZenleRex.TaxEngine
 			public DataColumn Line49Column { get { return this.columnLine49; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line5Column { get { return this.columnLine5; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn Line50_1Column { get { return this.columnLine50_1; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn Line50_2Column { get { return this.columnLine50_2; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line51Column { get { return this.columnLine51; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn Line52Column { get { return this.columnLine52; } }
@@ -288,6 +300,7 @@ namespace ZenleRex.TaxEngine
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal void InitVars() {
 				this.columnSIN = base.Columns["SIN"];
+				this.columnAdpElg = base.Columns["AdpElg"];
 				this.columnClaimIt = base.Columns["ClaimIt"];
 				this.columnClaimNot = base.Columns["ClaimNot"];
 				this.columnL22_ov = base.Columns["L22_ov"];
@@ -308,8 +321,10 @@ namespace ZenleRex.TaxEngine
 				this.columnLine38 = base.Columns["Line38"];
 				this.columnLine42 = base.Columns["Line42"];
 				this.columnLine49 = base.Columns["Line49"];
+				this.columnLine5 = base.Columns["Line5"];
 				this.columnLine50_1 = base.Columns["Line50_1"];
 				this.columnLine50_2 = base.Columns["Line50_2"];
+				this.columnLine51 = base.Columns["Line51"];
 				this.columnLine52 = base.Columns["Line52"];
 				this.columnLine53 = base.Columns["Line53"];
 				this.columnLine54 = base.Columns["Line54"];
@@ -355,6 +370,8 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
+				this.columnAdpElg = new DataColumn("AdpElg", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnAdpElg);
 				this.columnClaimIt = new DataColumn("ClaimIt", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnClaimIt);
 				this.columnClaimNot = new DataColumn("ClaimNot", typeof(string), null, MappingType.Element);
@@ -395,10 +412,14 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine42);
 				this.columnLine49 = new DataColumn("Line49", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine49);
+				this.columnLine5 = new DataColumn("Line5", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine5);
 				this.columnLine50_1 = new DataColumn("Line50_1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine50_1);
 				this.columnLine50_2 = new DataColumn("Line50_2", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine50_2);
+				this.columnLine51 = new DataColumn("Line51", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine51);
 				this.columnLine52 = new DataColumn("Line52", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine52);
 				this.columnLine53 = new DataColumn("Line53", typeof(double), null, MappingType.Element);
@@ -495,6 +516,12 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal TP_PRow(DataRowBuilder rb) : base(rb) { this.K = (TP_PDataTable)this.Table; }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double AdpElg {
+				get { try { return (double)this[this.K.AdpElgColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.AdpElgColumn) && (double)this[this.K.AdpElgColumn] == value) return; this[this.K.AdpElgColumn] = value; }
+			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public string ClaimIt {
@@ -617,6 +644,12 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line5 {
+				get { try { return (double)this[this.K.Line5Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line5Column) && (double)this[this.K.Line5Column] == value) return; this[this.K.Line5Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public string Line50_1 {
 				get { try { return (string)this[this.K.Line50_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
 				set { this[this.K.Line50_1Column] = value; }
@@ -626,6 +659,12 @@ namespace ZenleRex.TaxEngine
 			public string Line50_2 {
 				get { try { return (string)this[this.K.Line50_2Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
 				set { this[this.K.Line50_2Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double Line51 {
+				get { try { return (double)this[this.K.Line51Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line51Column) && (double)this[this.K.Line51Column] == value) return; this[this.K.Line51Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -863,6 +902,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public bool IsAdpElgNull() { return this.IsNull(this.K.AdpElgColumn); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public bool IsClaimItNull() { return this.IsNull(this.K.ClaimItColumn); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -872,10 +914,22 @@ namespace ZenleRex.TaxEngine
 			public bool IsL22_ovNull() { return this.IsNull(this.K.L22_ovColumn); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public bool IsLine5Null() { return this.IsNull(this.K.Line5Column); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public bool IsLine50_1Null() { return this.IsNull(this.K.Line50_1Column); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public bool IsLine50_2Null() { return this.IsNull(this.K.Line50_2Column); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public bool IsLine51Null() { return this.IsNull(this.K.Line51Column); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public bool IsLine57Null() { return this.IsNull(this.K.Line57Column); }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public bool IsLine58Null() { return this.IsNull(this.K.Line58Column); }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public bool IsOver86Null() { return this.IsNull(this.K.Over86Column); }

@@ -273,6 +273,9 @@ namespace ZenleRex.TaxEngine
             throw new ApplicationException(ResString.L24168);
         }
 
+        // The tables that affect P428, listed on the first call.
+        private StringCollection VF;
+
         public override bool HandleProvincialTax(string tableName, string colName, int rownumb)
         {
             // The list of tables that affect P428 is built once on the first call and reused after

@@ -43,22 +43,6 @@ namespace ElbeNor
             this.RunDialog(dialog.Window, () => dialog.ShowModal(this));
         }
 
-        /// <summary>
-        /// The dependants dialog (GenericDialog hosting DependantInfo).
-        /// </summary>
-        partial void ShowDependants()
-        {
-            GenericDialog dialog = new GenericDialog();
-            DependantInfo info = new DependantInfo();
-            dialog.SetClient(info);
-            bool ok = false;
-            this.RunDialog(dialog.Window, () => ok = dialog.ShowModal(this));
-            if (ok)
-            {
-                NG.RefreshReturn();
-            }
-        }
-
         partial void ShowRRSPWindow()
         {
             RRSPWindow window = new RRSPWindow();

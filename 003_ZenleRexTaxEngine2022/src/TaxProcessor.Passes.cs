@@ -431,7 +431,7 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>That dependant may be claimed as an eligible dependant: under 18 on the dependant list, or infirm.</summary>
-		protected static bool EligibleDepend(TaxEngineManager manager, string firstName)
+		public static bool EligibleDepend(TaxEngineManager manager, string firstName)
 		{
 			foreach (DataRow row in manager.DataCache.Dependant.Rows)
 			{

@@ -40,6 +40,11 @@ namespace ZenleRex.Tests.App
         public void StartCreatesANewReturnAndClosesItAtTheEnd()
         {
             MethodInfo main = typeof(ElbeNor.MainWindow).Assembly.GetType("ElbeNor.MainClass").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
+            // The program starts with no return open; returns other tests opened are closed first.
+            while (TaxApplication.CurrentEngineManager != null)
+            {
+                TaxApplication.CurrentEngineManager.Close();
+            }
             ScriptReader script = new ScriptReader("MenuFile: 0\n");
             TextReader stdin = Console.In;
             try

@@ -9,6 +9,15 @@ namespace ZenleRex.TaxEngine
 {
     public class SQLiteDbDriver : DbDriverInterface
     {
+        // Return files are opened with a password (Password=), for which System.Data.SQLite calls the key
+        // function of the native SQLite it names (e_sqlite3); only an encrypting build has one, so that name
+        // is given SQLite3 Multiple Ciphers.
+        static SQLiteDbDriver()
+        {
+            System.Runtime.InteropServices.NativeLibrary.SetDllImportResolver(typeof(SQLiteConnection).Assembly,
+                (name, assembly, path) => name == "e_sqlite3" ? System.Runtime.InteropServices.NativeLibrary.Load("sqlite3mc", assembly, path) : IntPtr.Zero);
+        }
+
         private SQLiteConnection sqlDb;
         private string fileName;
         private string password;

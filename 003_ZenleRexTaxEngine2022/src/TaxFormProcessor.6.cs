@@ -22,13 +22,21 @@ namespace ZenleRex.TaxEngine
 
         public static void Validate(XmlDocument xdoc)
         {
+            Validate(xdoc, () => TED_XSD);
+        }
+
+        /// <summary>
+        /// Checks the document against the schema set the loader reads (the T1 or the T1135 one).
+        /// </summary>
+        public static void Validate(XmlDocument xdoc, Func<XmlSchemaSet> schemas)
+        {
             A = "";
             K = 0;
             // Any exception from loading the schema or running validation is swallowed. Only
             // messages collected by ValidationHandler cause the throw.
             try
             {
-                xdoc.Schemas.Add(TED_XSD);
+                xdoc.Schemas.Add(schemas());
                 xdoc.Validate(ValidationHandler);
             }
             catch (Exception ex)

@@ -17,20 +17,7 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		public static void ValidateT1135(System.Xml.XmlDocument xdoc)
 		{
-			A = "";
-			K = 0;
-			try
-			{
-				xdoc.Schemas.Add(T1135_XSD);
-				xdoc.Validate(ValidationHandler);
-			}
-			catch (Exception)
-			{
-			}
-			if (K > 0)
-			{
-				throw new Exception(A);
-			}
+			Validate(xdoc, () => T1135_XSD);
 		}
 
 		/// <summary>Whole dollars, sign kept, cents dropped.</summary>

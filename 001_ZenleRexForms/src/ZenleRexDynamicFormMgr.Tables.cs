@@ -85,23 +85,32 @@ namespace ZenleRex.Forms
 				{
 					this.lineDown = top.Y;
 				}
-				foreach (object obj2 in taxFormCRAPrintElm.CompList)
-				{
-					Graphics.TaxFormComponent comp = (Graphics.TaxFormComponent)obj2;
-					if (top.Y > this.lineDown)
-					{
-						comp.MinusY((float)(top.Y - this.lineDown));
-					}
-					else
-					{
-						comp.PlusY((float)(this.lineDown - top.Y));
-					}
-					this.currPage.Add(comp);
-				}
-				this.currPage.Add(taxFormCRAPrintElm);
+				this.AddAtLine(taxFormCRAPrintElm, top);
 				this.lineDown += 25;
 				this.NewPageAsNeeded(this.lineDown);
 			}
+		}
+
+		/// <summary>
+		/// Moves the element's components from its top to the current line and adds them, then the
+		/// element, to the current page.
+		/// </summary>
+		private void AddAtLine(Graphics.TaxFormCRAPrintElm element, STPoint top)
+		{
+			foreach (object obj in element.CompList)
+			{
+				Graphics.TaxFormComponent comp = (Graphics.TaxFormComponent)obj;
+				if (top.Y > this.lineDown)
+				{
+					comp.MinusY((float)(top.Y - this.lineDown));
+				}
+				else
+				{
+					comp.PlusY((float)(this.lineDown - top.Y));
+				}
+				this.currPage.Add(comp);
+			}
+			this.currPage.Add(element);
 		}
 
 		private bool IsYes(DataRow row, string column)

@@ -536,20 +536,7 @@ namespace ZenleRex.Forms
 						{
 							this.lineDown = top.Y;
 						}
-						foreach (object obj2 in taxFormCRAPrintElm.CompList)
-						{
-							Graphics.TaxFormComponent comp = (Graphics.TaxFormComponent)obj2;
-							if (top.Y > this.lineDown)
-							{
-								comp.MinusY((float)(top.Y - this.lineDown));
-							}
-							else
-							{
-								comp.PlusY((float)(this.lineDown - top.Y));
-							}
-							int num = this.currPage.Add(comp);
-						}
-						int num2 = this.currPage.Add(taxFormCRAPrintElm);
+						this.AddAtLine(taxFormCRAPrintElm, top);
 						// Each detail row advances 25 and may break the page.
 						this.lineDown += 25;
 						this.NewPageAsNeeded(this.lineDown);
@@ -774,20 +761,7 @@ namespace ZenleRex.Forms
 						}
 					}
 					taxFormCRAPrintElm.Bbox(ref top, ref bottom);
-					foreach (object obj3 in taxFormCRAPrintElm.CompList)
-					{
-						Graphics.TaxFormComponent comp = (Graphics.TaxFormComponent)obj3;
-						if (top.Y > this.lineDown)
-						{
-							comp.MinusY((float)(top.Y - this.lineDown));
-						}
-						else
-						{
-							comp.PlusY((float)(this.lineDown - top.Y));
-						}
-						int num = this.currPage.Add(comp);
-					}
-					int num2 = this.currPage.Add(taxFormCRAPrintElm);
+					this.AddAtLine(taxFormCRAPrintElm, top);
 					// Each slip entry advances 25 and may start a new page.
 					this.lineDown += 25;
 					bool flag = this.NewPageAsNeeded(this.lineDown);
@@ -913,20 +887,7 @@ namespace ZenleRex.Forms
 					}
 				}
 				taxFormCRAPrintElm.Bbox(ref top, ref bottom);
-				foreach (object obj4 in taxFormCRAPrintElm.CompList)
-				{
-					Graphics.TaxFormComponent comp2 = (Graphics.TaxFormComponent)obj4;
-					if (top.Y > this.lineDown)
-					{
-						comp2.MinusY((float)(top.Y - this.lineDown));
-					}
-					else
-					{
-						comp2.PlusY((float)(this.lineDown - top.Y));
-					}
-					int num3 = this.currPage.Add(comp2);
-				}
-				int num4 = this.currPage.Add(taxFormCRAPrintElm);
+				this.AddAtLine(taxFormCRAPrintElm, top);
 				this.lineDown += 30;
 			}
 		}

@@ -405,6 +405,22 @@ namespace ZenleRex.TaxEngine
 		public const string PROVINCIAL_INFO = "PROVINCIAL_INFO";
 	}
 
+	// Tables the Quebec processor reads slips from, by name.
+	internal static class TaxForm
+	{
+		public const string RL1 = "RL1";
+		public const string User_T4A = "UserT4A";
+	}
+
+	internal static class NameOf
+	{
+		// The province symbol of an RL-1 slip (ProvicialSymbol of a T4's province).
+		public const string RL1 = "RL-1";
+		public const string L7503 = "L7503";
+		public const string TP_D = "TP_D";
+		public const string T4 = "T4";
+	}
+
 	internal static class TaxForms
 	{
 		public const string P479 = "P479";
@@ -419,6 +435,8 @@ namespace ZenleRex.TaxEngine
 		public const string MB479A = "MB479A";
 		public const string MB428_MB = "MB428_MB";
 		public const string MB479_MB = "MB479_MB";
+		public const string TP350_2_3 = "TP350_2_3";
+		public const string TP350_5_6_8 = "TP350_5_6_8";
 	}
 
 	internal static class TaxEngineConst

@@ -518,11 +518,11 @@ namespace ZenleRex.TaxEngine
         {
             base.processUserInfo(colName);
             FillUserInfoFields();
-            // IHA and NQA run only for a named column change, not for a full refresh.
+            // IHA and ProcessTP752_HA run only for a named column change, not for a full refresh.
             if (colName != null && colName.Length > 0)
             {
                 IHA();
-                NQA();
+                ProcessTP752_HA();
             }
         }
 

@@ -13,7 +13,7 @@ namespace ZenleRex.TaxEngine {
                 return;
             // Returns at once when the province on the first TaxForms row starts with "QC". No
             // federal-to-Quebec carry-over is done in that case.
-            if (engMgr.GetString(engMgr.DataCache.TaxForms.ProvinceColumn, 0).StartsWith("QC", StringComparison.Ordinal))
+            if (engMgr.GetString(engMgr.DataCache.UserInfo, engMgr.DataCache.UserInfo.ResDec31Column, 0).StartsWith("QC", StringComparison.Ordinal))
                 return;
             // The rows are sorted into two lists before any write. This keeps the tables from
             // being changed while UserT4A is still being read.
@@ -26,8 +26,8 @@ namespace ZenleRex.TaxEngine {
                     if ((t4ARow.RLId > 0) && engMgr.GetString(engMgr.DataCache.RL1.LONameColumn, engMgr.DataCache.RL1.LinePColumn, t4ARow.RLId - 1).StartsWith("QC", StringComparison.Ordinal))
                         continue;
                     if ((t4ARow.RLId > 0)) {
-                        int rx = GetInt(TaxForm.RL1, engMgr.DataCache.UserT4A.SeqColumn, t4ARow.RLId - 1) - 1;
-                        string ux = GetString(TaxForm.RL1, engMgr.DataCache.UserT4A.UnlnkColumn, t4ARow.RLId - 1);
+                        int rx = GetInt(TaxForm.RL1, engMgr.DataCache.UserT4A.SeqColumn.ColumnName, t4ARow.RLId - 1) - 1;
+                        string ux = GetString(TaxForm.RL1, engMgr.DataCache.UserT4A.UnlnkColumn.ColumnName, t4ARow.RLId - 1);
                         // A linked slip is skipped when its stored sequence, minus one, differs
                         // from this row's Seq, or when its unlink flag is set to anything other
                         // than "1". An empty flag lets the row through.
@@ -52,7 +52,7 @@ namespace ZenleRex.TaxEngine {
                     // A row with no link (RLId of 0 or less) gets a slip index from getNextRLId,
                     // keyed on the row's Seq.
                     if ((rl < 0))
-                        rl = TaxProcessor.getNextRLId(userdata1T4A, engMgr.DataCache.RL1.LOColumn, t4ARow.Seq, engMgr);
+                        rl = TaxProcessor.getNextRLId(userdata1T4A, engMgr.DataCache.RL1.LOColumn.ColumnName, t4ARow.Seq, engMgr);
 
                     // Adds a matching RL1O row only when none exists with this Seq. This keeps one
                     // RL1O row per slip index, so the SetData calls below have a row to write to.
@@ -101,7 +101,7 @@ namespace ZenleRex.TaxEngine {
                     engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRYColumn, rl, (double)t4ARow.Line205); // interestqcarc
                     // RS1 is LO5 plus the LO6, LO7 and LO10 amounts from this slip. For example,
                     // with LO5 = 200, line1 = 150, line2 = 30 and Line211 = 20, RS1 = 400.
-                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRS1Column, rl, engMgr.DataCache.RL1.GetValue(engMgr.DataCache.RL1.LO5Column, rl) + line1 + line2 + t4ARow.Line211);
+                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRS1Column, rl, engMgr.GetValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.LO5Column, rl) + line1 + line2 + t4ARow.Line211);
                 }
                 foreach (TaxDataRep.UserT4ARow t4ARow in remrlpline) {
                     int rl = t4ARow.RLId - 1;
@@ -124,7 +124,7 @@ namespace ZenleRex.TaxEngine {
                     engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRXColumn, rl, (double)0.0);
                     engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRYColumn, rl, (double)0.0);
                     // When the lines are cleared, RS1 falls back to LO5 alone, so LO5 is kept.
-                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRS1Column, rl, engMgr.DataCache.RL1.GetValue(engMgr.DataCache.RL1.LO5Column, rl));
+                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRS1Column, rl, engMgr.GetValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.LO5Column, rl));
                 }
                 // TOA runs after both lists are done, so LineO reflects the new values and the
                 // cleared ones. The empty catch below drops any error, which can leave some lines
@@ -158,7 +158,7 @@ namespace ZenleRex.TaxEngine {
             TaxQCDataRep tuple = (engMgr.WA as TaxQCDataRep);
             if (table1a == null || (table1b == null))
                 return;
-            if (engMgr.GetString(engMgr.DataCache.TaxForms.ProvinceColumn, 0).StartsWith("QC", StringComparison.Ordinal))
+            if (engMgr.GetString(engMgr.DataCache.UserInfo, engMgr.DataCache.UserInfo.ResDec31Column, 0).StartsWith("QC", StringComparison.Ordinal))
                 return;
             List<TaxDataRep.T4ARCARow> newrlpline = new List<TaxDataRep.T4ARCARow>(), remrlpline = new List<TaxDataRep.T4ARCARow>();
             try {
@@ -184,7 +184,7 @@ namespace ZenleRex.TaxEngine {
                 foreach (TaxDataRep.T4ARCARow T4ARCAROW in newrlpline) {
                     int rl = T4ARCAROW.RLId - 1;
                     if ((rl < 0))
-                        rl = TaxProcessor.getNextRLId(table1a, engMgr.DataCache.RL1.LOColumn, T4ARCAROW.Seq, engMgr);
+                        rl = TaxProcessor.getNextRLId(table1a, engMgr.DataCache.RL1.LOColumn.ColumnName, T4ARCAROW.Seq, engMgr);
 
                     bool quebecmember = false;
                     foreach (TaxQCDataRep.RL1ORow rl1ORow in tuple.RL1O.Rows)
@@ -294,7 +294,7 @@ namespace ZenleRex.TaxEngine {
             DataSet ds = engMgr.WA;
             if (userdata1T4A == null || (rl2 == null))
                 return;
-            if (engMgr.GetString(engMgr.DataCache.TaxForms.ProvinceColumn, 0).StartsWith("QC", StringComparison.Ordinal))
+            if (engMgr.GetString(engMgr.DataCache.UserInfo, engMgr.DataCache.UserInfo.ResDec31Column, 0).StartsWith("QC", StringComparison.Ordinal))
                 return;
             List<TaxDataRep.UserT4ARow> newrlpline = new List<TaxDataRep.UserT4ARow>(), remrlpline = new List<TaxDataRep.UserT4ARow>();
             try {
@@ -304,8 +304,8 @@ namespace ZenleRex.TaxEngine {
                     if ((t4ARow.RLId > 0)) {
                         // Unlike InitReLeve1FromT4A, the sequence and unlink flag are read from
                         // User_T4A here, and an unlink value other than "1" skips the row.
-                        int rx = GetInt(TaxForm.User_T4A, engMgr.DataCache.UserT4A.SeqColumn, t4ARow.RLId - 1) - 1;
-                        string ux = GetString(TaxForm.User_T4A, engMgr.DataCache.UserT4A.UnlnkColumn, t4ARow.RLId - 1);
+                        int rx = GetInt(TaxForm.User_T4A, engMgr.DataCache.UserT4A.SeqColumn.ColumnName, t4ARow.RLId - 1) - 1;
+                        string ux = GetString(TaxForm.User_T4A, engMgr.DataCache.UserT4A.UnlnkColumn.ColumnName, t4ARow.RLId - 1);
                         if ((t4ARow.Seq != rx) ||
                             (!String.IsNullOrEmpty(ux) && !ux.Equals("1")))
                             continue;
@@ -323,7 +323,7 @@ namespace ZenleRex.TaxEngine {
                 foreach (TaxDataRep.UserT4ARow t4ARow in newrlpline) {
                     int rl = t4ARow.RLId - 1;
                     if ((rl < 0))
-                        rl = TaxProcessor.getNextRLId(userdata1T4A, engMgr.DataCache.RL1.LPColumn, t4ARow.Seq, engMgr);
+                        rl = TaxProcessor.getNextRLId(userdata1T4A, engMgr.DataCache.RL1.LPColumn.ColumnName, t4ARow.Seq, engMgr);
 
                     // A gets lines 16 + 133, and C2 gets lines 18 + 109. For example, 1000 + 200
                     // gives A = 1200.
@@ -351,7 +351,7 @@ namespace ZenleRex.TaxEngine {
             DataSet ds = engMgr.WA;
             if (userdata1T4AP == null || (rl2 == null))
                 return;
-            if (engMgr.GetString(engMgr.DataCache.TaxForms.ProvinceColumn, 0).StartsWith("QC", StringComparison.Ordinal))
+            if (engMgr.GetString(engMgr.DataCache.UserInfo, engMgr.DataCache.UserInfo.ResDec31Column, 0).StartsWith("QC", StringComparison.Ordinal))
                 return;
             List<TaxDataRep.UserT4APRow> newrlpline = new List<TaxDataRep.UserT4APRow>(), remrlpline = new List<TaxDataRep.UserT4APRow>();
             try {
@@ -359,8 +359,8 @@ namespace ZenleRex.TaxEngine {
                     if ((t4ARow.RLId > 0) && engMgr.GetString(engMgr.DataCache.RL1.LONameColumn, engMgr.DataCache.RL1.LinePColumn, t4ARow.RLId - 1).StartsWith("QC", StringComparison.Ordinal))
                         continue;
                     if ((t4ARow.RLId > 0)) {
-                        int rx = GetInt(TaxForm.User_T4A, engMgr.DataCache.UserT4A.SeqColumn, t4ARow.RLId - 1) - 1;
-                        string ux = GetString(TaxForm.User_T4A, engMgr.DataCache.UserT4A.UnlnkColumn, t4ARow.RLId - 1);
+                        int rx = GetInt(TaxForm.User_T4A, engMgr.DataCache.UserT4A.SeqColumn.ColumnName, t4ARow.RLId - 1) - 1;
+                        string ux = GetString(TaxForm.User_T4A, engMgr.DataCache.UserT4A.UnlnkColumn.ColumnName, t4ARow.RLId - 1);
                         // For T4AP the unlink value allowed through is "2".
                         if ((t4ARow.Seq != rx) ||
                             (!String.IsNullOrEmpty(ux) && !ux.Equals("2")))
@@ -379,7 +379,7 @@ namespace ZenleRex.TaxEngine {
 
                     int rl = t4ARow.RLId - 1;
                     if ((rl < 0))
-                        rl = TaxProcessor.getNextRLId(userdata1T4AP, engMgr.DataCache.RL1.LPColumn, t4ARow.Seq, engMgr);
+                        rl = TaxProcessor.getNextRLId(userdata1T4AP, engMgr.DataCache.RL1.LPColumn.ColumnName, t4ARow.Seq, engMgr);
 
                     string r2unlnk = engMgr.GetString((DataTable)Data.RL2, Data.RL2.UnlnkColumn, rl);
                     // A checked unlink flag on the RL2 slip keeps its values as they are. The
@@ -414,7 +414,7 @@ namespace ZenleRex.TaxEngine {
             DataSet ds = engMgr.WA;
             if (userdata1T4A == null || (rl2 == null))
                 return;
-            if (engMgr.GetString(engMgr.DataCache.TaxForms.ProvinceColumn, 0).StartsWith("QC", StringComparison.Ordinal))
+            if (engMgr.GetString(engMgr.DataCache.UserInfo, engMgr.DataCache.UserInfo.ResDec31Column, 0).StartsWith("QC", StringComparison.Ordinal))
                 return;
             List<TaxDataRep.UserT4RSPRow> newrlpline = new List<TaxDataRep.UserT4RSPRow>(), remrlpline = new List<TaxDataRep.UserT4RSPRow>();
             try {
@@ -433,7 +433,7 @@ namespace ZenleRex.TaxEngine {
                 foreach (TaxDataRep.UserT4RSPRow t4ARow in newrlpline) {
                     int rl = t4ARow.RLId - 1;
                     if ((rl < 0))
-                        rl = TaxProcessor.getNextRLId(userdata1T4A, engMgr.DataCache.RL1.LPColumn, t4ARow.Seq, engMgr);
+                        rl = TaxProcessor.getNextRLId(userdata1T4A, engMgr.DataCache.RL1.LPColumn.ColumnName, t4ARow.Seq, engMgr);
                     string r2unlnk = engMgr.GetString((DataTable)Data.RL2, Data.RL2.UnlnkColumn, rl);
                     // Only the slot's own unlink flag is checked here. There is no sequence or
                     // unlink test against User_T4A, as in MOA and VOA.

@@ -398,19 +398,19 @@ namespace ZenleRex.TaxEngine
 			{
 				TaxQCDataRep.TP_D207Row tP_D207Row = (TaxQCDataRep.TP_D207Row)((DataTable)WO.TP_D207).Rows[0];
 				int num = 0;
-				// Lines 5 and 7 are reset and rebuilt by CHA only while the RL1 table is being
+				// Lines 5 and 7 are reset and rebuilt by ProcessTP59 only while the RL1 table is being
 				// processed. At other times they keep their stored values.
 				if (ProcessingTableName.Equals("RL1"))
 				{
 					tP_D207Row.Line5 = 0.0;
 					tP_D207Row.Line7 = 0.0;
-					CHA(0);
-					CHA(1);
+					ProcessTP59(0);
+					ProcessTP59(1);
 				}
 
-				YHA();
-				AHA();
-				UQA();
+				ProcessTP78();
+				ProcessTP78_4();
+				ProcessTP75_2();
 				tP_D207Row.Line13_1 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineD1Column);
 				if (!Zero(tP_D207Row.Line1))
 				{

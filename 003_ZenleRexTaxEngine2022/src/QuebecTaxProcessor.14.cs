@@ -14,7 +14,7 @@ namespace ZenleRex.TaxEngine
 		{
 			if (XO == null) return;
 			XO.Line350 = DolMultiplyQC(YD, ProrateFactor);
-			DOA();
+			LinkSpouseReturn();
 
 			if (CO)
 			{
@@ -244,11 +244,11 @@ namespace ZenleRex.TaxEngine
 			}
 			double qcl = GetValue(WO.QC_NETFILE, WO.QC_NETFILE.Line101_3Column);
 			XO.Line101 = XO.Line101_1 + XO.Line101_2 + value2 + qcl;
-			XO.Line102_1 = BIA;
+			XO.Line102_1 = RL1ExemptIncome;
 			XO.Line102 = XO.Line102_1 + XO.Line102_2 + qcl;
 			if (XO.Line102 > XO.Line101)
 				XO.Line102 = XO.Line101;
-			XO.Line105 = LOA;
+			XO.Line105 = Line105Difference;
 			double K = XO.Line105;
 			XO.Line107 = JOA;
 			XO.Line110 = GetMultiValue(WO.RL6, WO.RL6.LineAColumn);
@@ -306,8 +306,8 @@ namespace ZenleRex.TaxEngine
 			TaxDataRep.UserSchedule4Row user4 = engMgr.DataCache.UserSchedule4.Rows[rowId] as TaxDataRep.UserSchedule4Row;
 			XO.Line130_3 = Sub(user4.Line121_4 + user4.Line121_5 + user4.Line121_6 + user4.Line121_7 + user4.Line121_8, user4.Line121_10);
 			XO.Line130 = XO.Line130_1 + XO.Line130_2 + XO.Line130_3;
-			ZDA();
-			XIA();
+			CalculateScheduleG();
+			CalculateLine142();
 			if (MO.L142_5 > 0)
 			{
 				XO.Line142 = MO.L142_5;
@@ -334,11 +334,11 @@ namespace ZenleRex.TaxEngine
 			TaxQCDataRep.TP_D207Row TP_D207Row = WO.TP_D207.Rows[0] as TaxQCDataRep.TP_D207Row;
 			DataRow _tp_d154Row = WO.TP_D154.Rows[0];
 			TP_D207Row.Line6_2 = 0;
-			// Runs twice, with JQA between the calls, because JQA depends on the first set of
+			// Runs twice, with ProcessTP59S between the calls, because ProcessTP59S depends on the first set of
 			// income lines and changes inputs that the second run has to pick up.
 			ProcessIncomeLines(K);
 
-			JQA();
+			ProcessTP59S();
 			ProcessIncomeLines(K);
 			double userLine117_1 = userIncome.Line117_1;
 			// Only when the spouse lines differ: if Line275 is greater than Line51, userLine117_1
@@ -354,7 +354,7 @@ namespace ZenleRex.TaxEngine
 				}
 			}
 			XO.Line278 = userLine117_1 + GetMultiValue(FI, WO.RL1O.LineCCColumn);
-			XO.Line276 = TIA;
+			XO.Line276 = Line276Adjustments;
 			XO.Line279 = ToDolCent(XO.Line275) + ToDolCent(XO.Line276) + ToDolCent(XO.Line278);
 			RHA();
 			XO.Line287 = XO.Line287_1 + XO.Line287_2 + XO.Line287_3;
@@ -373,11 +373,11 @@ namespace ZenleRex.TaxEngine
 			XO.Line295_4 = GetValue(engMgr.DataCache.T1206, engMgr.DataCache.T1206.L6836Column);
 			XO.Line295 = XO.Line295_1 + XO.Line295_2 + XO.Line295_3
 				+ XO.Line295_4 + XO.Line295_5;
-			XO.Line297 = FIA;
+			XO.Line297 = Line297Deductions;
 			XO.Line298 = ToDolCent(XO.Line287) + ToDolCent(
 				XO.Line289T) + ToDolCent(XO.Line290) + ToDolCent(XO.Line292) + ToDolCent(XO.Line293) + ToDolCent(XO.Line295) + ToDolCent(XO.Line297);
 			XO.Line299 = Sub(XO.Line279, XO.Line298);
-			UBA();
+			CalculateLine401();
 			XO.Line358 = GetMultiValue(WO.RL5, WO.RL5.LineMColumn) + QHA();
 			// Line358 is capped at XD before it is subtracted from Line350.
 			if (DblGreater(XO.Line358, XD))
@@ -398,15 +398,15 @@ namespace ZenleRex.TaxEngine
 			{
 				XO.Line376 = DolMultiplyQC(RO, ProrateFactor);
 			}
-			VIA();
-			AGA();
+			CalculateScheduleS();
+			CalculateScheduleR();
 			CBA();
 
 			XO.Line377 = XO.Line359 + XO.Line361 + XO.Line367 + XO.Line376;
 			XO.Line377_1 = DolMultiplyQC(XO.Line377, 0.15);
 			XO.Line388 = XO.Line378 + XO.Line381 + XO.Line385;
 			XO.Line389 = DolMultiplyQC(XO.Line388, 0.20);
-			EQA();
+			CalculateScheduleT();
 			// Line390 is capped at QO. Its amount is copied to L390_2 (marker "A") or L390_3
 			// (marker "B"), depending on which federal line is positive; "A" takes priority.
 			if (XO.Line390 > QO)
@@ -426,24 +426,24 @@ namespace ZenleRex.TaxEngine
 					QC_NETFILE.L390_3 = XO.Line390;
 				}
 			}
-			QGA();
+			CalculateLine391();
 			XO.Line397_1 = Sub(userNetIncome.Line212 + userNetIncome.Line212_2, XO.L397_1);
 			XO.Line397 = DolMultiplyQC(XO.Line397_1, 0.10);
-			VQA();
-			NQA();
+			NewDwelling();
+			ProcessTP752_HA();
 			XO.Line399 = XO.Line377_1 + XO.Line389 + XO.Line390 + XO.Line391 + XO.Line392
 					+ XO.Line395 + XO.Line396 + XO.Line397 + XO.Line398 + XO.Line398_1;
 
 			XO.Line406 = XO.Line399;
 
 			XO.Line413 = Sub(XO.Line401, XO.Line406);
-			YFA();
-			EIA();
+			CalcScheduleELine413();
+			CalculateLine414();
 			XO.Line415 = System.Math.Round(by, 2, MidpointRounding.AwayFromZero) * AO
 				+ System.Math.Round(cc, 2, MidpointRounding.AwayFromZero) * NO;
 			XO.Line415 = System.Math.Round(XO.Line415, 2, MidpointRounding.AwayFromZero);
 			XO.Line422 = GetMultiValue(WO.RL26, WO.RL26.LineBColumn) + GetMultiValue(WO.RL26, WO.RL26.LineDColumn);
-			CIA();
+			CalculateLine424();
 			XO.Line425 = XO.Line414 + XO.Line415 + XO.Line422 + XO.Line424;
 			XO.Line430 = XO.Line413 - XO.Line425;
 			// Line431 was set from the spouse's Line430 during the spouse step earlier. It is
@@ -455,7 +455,7 @@ namespace ZenleRex.TaxEngine
 			}
 			else if (!IsQcMaried)
 				XO.Line431 = 0;
-			MFA();
+			CalcScheduleELine432();
 			if (!XO.IsLine437Null() && XO.Line437.Length != 0)
 				{
 					if (!IsChecked(XO, WO.TP_D.Line438_1Column))
@@ -481,7 +481,7 @@ namespace ZenleRex.TaxEngine
 				+ GetMultiValue(WO.RL19, WO.RL19.LineGColumn)
 				+ GetMultiValue(WO.RL19, WO.RL19.LineHColumn);
 			XO.Line443 = XO.Line443_1 + XO.Line443_2 + XO.Line443_3 + XO.Line443_4 + XO.Line443_5 + XO.Line443_6;
-			XO.Line442 = SIA;
+			XO.Line442 = Line443Code;
 			XO.Line445 = 0;
 			double tc_1 = 0;
 			if (IsUsingRC381)
@@ -495,7 +495,7 @@ namespace ZenleRex.TaxEngine
 				XO.Line445 = MO.L445_21;
 				tc_1 = MO.L445_37 + MO.L445_41;
 			}
-			ZFA(tc_1);
+			CalcScheduleF(tc_1);
 			IBA();
 			XO.Line447 = JO.Line98;
 			XO.Line450 = XO.Line432 + XO.Line438 + XO.Line439 + XO.Line441
@@ -524,8 +524,8 @@ namespace ZenleRex.TaxEngine
 			TFA();
 			EBA();
 			XO.Line456 = VO.Line90;
-			HBA();
-			WHA();
+			CalculateScheduleJ();
+			ProcessVD358();
 			XO.Line462 = KFA;
 			FQA();
 			XO.Line465 = XO.Line451_2 + XO.Line451_3 + XO.Line452 + XO.Line453 + XO.Line454
@@ -607,7 +607,7 @@ namespace ZenleRex.TaxEngine
 			}
 
 			{
-				DFA();
+				ProcessTP1029_SA();
 			}
 		}
 
@@ -656,7 +656,7 @@ namespace ZenleRex.TaxEngine
 			XO.Line214 = GetValue(Data.UserSchedule7, Data.UserSchedule7.Line10Column);
 			XO.Line212 = GetValue(engMgr.DataCache.UserSchedule7, Data.UserSchedule7.Line6Column)
 				+ GetValue(engMgr.DataCache.UserSchedule7, Data.UserSchedule7.Line7Column);
-			YIA();
+			CalculateLine225();
 			XO.Line225 = MO.L225_5;
 			XO.Line231_1 = GetMultiValue(WO.RL15, WO.RL15.Line15Column);
 
@@ -668,10 +668,10 @@ namespace ZenleRex.TaxEngine
 
 			ProcessTP232_1();
 			XO.Line236 = 0;
-			// IIA runs both before and after FHA, so its results reflect the values FHA sets.
-			IIA(QC_NETFILE);
+			// CalculateTaxableIncome runs both before and after FHA, so its results reflect the values FHA sets.
+			CalculateTaxableIncome(QC_NETFILE);
 			FHA();
-			IIA(QC_NETFILE);
+			CalculateTaxableIncome(QC_NETFILE);
 		}
 	}
 }

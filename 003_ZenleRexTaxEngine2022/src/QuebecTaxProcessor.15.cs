@@ -12,7 +12,7 @@ namespace ZenleRex.TaxEngine {
             System.Data.DataRow _row = ((System.Data.DataTable)WO.TP_F).Rows[0];
             // CalculateLine445Credit must run before the Line248 branches, because the middle
             // branch reads MO.L445_50, which that method fills in.
-            SBA();
+            XOA();
             CalculateLine445Credit();
             // There are three mutually exclusive sources for Line248: the RC381 path, the path
             // where either tpL.Line27 or tpL.Line40 is non-zero, and otherwise an inline
@@ -74,7 +74,7 @@ namespace ZenleRex.TaxEngine {
             // Taxable income never goes below 0, even when deductions exceed net income.
             if (XO.Line275 < 0.0)
                 XO.Line275 = 0.0;
-            DFA();
+            ProcessTP1029_SA();
         }
 
         private double Line297Deductions {

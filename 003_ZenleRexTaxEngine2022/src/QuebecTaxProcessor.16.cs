@@ -16,10 +16,10 @@ namespace ZenleRex.TaxEngine
                 tP_D462Row.L01 = SO.Line50;
                 total += tP_D462Row.L01;
                 tP_D462Row.L24 = SO.Line69;
-                NBA();
+                ProcessPohH();
                 tP_D462Row.L02 = KI.Line268 + KI.Line365 + KI.Line454;
                 total += tP_D462Row.L02;
-                VFA();
+                CalcScheduleELine60();
                 tP_D462Row.L05 = UO.Line60;
                 total += tP_D462Row.L05;
                 // Notification is switched on while L06 may be rewritten. The finally block
@@ -50,7 +50,7 @@ namespace ZenleRex.TaxEngine
                     // The L06A detail is computed only when there is an adoption amount.
                     if (!DblEqual(tP_D462Row.L06, 0.0))
                     {
-                        tP_D462Row.L06A = JIA();
+                        tP_D462Row.L06A = TotalAdoptionExpenses();
                     }
                 }
                 finally
@@ -59,7 +59,7 @@ namespace ZenleRex.TaxEngine
                 }
                 tP_D462Row.L11 = GQA();
                 total += tP_D462Row.L11;
-                tP_D462Row.L_AE = WQA();
+                tP_D462Row.L_AE = ComputeTP1029AE();
                 AFA(tP_D462Row);
                 // The L28 credit requires age 70 or older and Line275 no higher than FO. Otherwise
                 // its lines are zeroed, so stale values from an earlier run are not totalled.
@@ -82,13 +82,13 @@ namespace ZenleRex.TaxEngine
                     tP_D462Row.L28_1N = 0.0;
                     tP_D462Row.L28_2N = 0.0;
                 }
-                tP_D462Row.L29 = QQA();
-                JRA();
+                tP_D462Row.L29 = CalcTP1029_TM();
+                CalculateLine432();
                 // L24, L25 and L28 are set above. Any change to which lines are assigned must keep
                 // this sum in step.
                 total += tP_D462Row.L04 + tP_D462Row.L06 + tP_D462Row.L07 + tP_D462Row.L08 + tP_D462Row.L09 + tP_D462Row.L10 + tP_D462Row.L15 + tP_D462Row.L18 + tP_D462Row.L19 + tP_D462Row.L24 + tP_D462Row.L25 + tP_D462Row.L28 + tP_D462Row.L29 + tP_D462Row.L30 + tP_D462Row.L_AE + tP_D462Row.LO;
                 // Line461 is set from the completed row after every line has been filled in.
-                XO.Line461 = UIA(tP_D462Row);
+                XO.Line461 = GetLine462Code(tP_D462Row);
                 return total;
             }
         }

@@ -364,7 +364,7 @@ namespace ZenleRex.TaxEngine
             }
             if (tableName.Equals(ResString.L17410)) {     // RL18
                 if (colName.Equals(ResString.L17431)) {
-                    HandleRL18();
+                    HandleT5008Change();
                 }
             }
             if (tableName.Equals(ResString.L17459)) {     // RL2
@@ -388,7 +388,7 @@ namespace ZenleRex.TaxEngine
                 }
             }
             if (tableName.Equals(ResString.L4018)) {       // RL16
-                Handle5007Change();
+                HandleT5007Change();
             }
             // PF is set before ProcessP428 so that a nested call made while it runs, or by the
             // linked spouse refresh, skips this block instead of recursing. It is cleared again
@@ -419,12 +419,12 @@ namespace ZenleRex.TaxEngine
             }
             if (tableName == ResString.L20834)  // K3checkbox changed
             {
-                this.HandleK31Checkbox();
+                this.IBA();
                 return true;
             }
             if (tableName == ResString.L24707) // RL27 change
             {
-                this.RL27Changed();
+                this.HandleSlipChanges();
                 ProcessP428();
                 return true;
             }

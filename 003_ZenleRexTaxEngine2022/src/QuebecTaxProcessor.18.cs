@@ -101,7 +101,7 @@ namespace ZenleRex.TaxEngine
             UO.Line401 = XO.Line401;
             UO.Line405 = UO.Line401 + UO.Line402;
             UO.Line406 = XO.Line399;
-            NHA();
+            ProcessTP772();
             if (Zero(userNetFederalTax.Line429))
             {
                 // Records whether the federal Line429 amount is zero.
@@ -122,7 +122,7 @@ namespace ZenleRex.TaxEngine
             UO.Line11 = XO.Line431;
             UO.Line12 = Sub(UO.Line10, UO.Line11);
             UO.Line14 = Sub(UO.Line12, UO.Line13);
-            SQA();
+            ProcessTP776_42();
             // The larger of Line14 and Line15 carries forward; when Line14 wins, Line15 is reset
             // to 0.
             if (UO.Line14 > UO.Line15)

@@ -21,7 +21,7 @@ namespace ZenleRex.TaxEngine
             if (ProcessingTableName.Equals(TP_J_H) || ProcessingTableName.Equals(TP_J))
             {
                 // Province specific version
-                TP_HProcessProvince();
+                CalcScheduleH();
 
                 // The address and postal code are copied from the user profile on every pass
                 // unless L90 is checked. Checking L90 keeps whatever was typed on the form.

@@ -29,9 +29,9 @@ namespace ZenleRex.TaxEngine
 
 			// Skips the whole form when the user checked NoClm, or when both credits are zero (for
 			// both spouses if linked), no spouse schedule is required, and no nonzero override of
-			// line 80 applies. OQA then runs in place of the calculation.
+			// line 80 applies. ZeroTP1029_BF then runs in place of the calculation.
 			if ((!bf.IsNoClmNull () && IsChecked (bf.NoClm)) || (zeroCredit && zeroP1Credit && !RequireSP && (!override80 || (override80 && Zero (bf.Line80))))) {
-				OQA ();
+				ZeroTP1029_BF ();
 				return;
 			}
 
@@ -88,7 +88,7 @@ namespace ZenleRex.TaxEngine
 			// cleared so a stale credit is not carried.
 			if (Zero (bf.Line50)) {
 				XO.Line460 = bf.Line98 = 0;
-				OQA ();
+				ZeroTP1029_BF ();
 				return;
 			}
 			bf.Line52 = XO.Line275;
@@ -99,7 +99,7 @@ namespace ZenleRex.TaxEngine
 			
 			if (Zero (bf.Line60)) {
 				XO.Line460 = bf.Line98 = 0;
-				OQA ();
+				ZeroTP1029_BF ();
 				return;
 			}
 			bf.Line65 = bf.Line29;
@@ -242,9 +242,9 @@ namespace ZenleRex.TaxEngine
 						spouseBfRow.Line97_1 = bf.Line97_1;
 				}
 				// When the split is not chosen, this filer keeps all of line 96, or none of it
-				// when IQA is set.
+				// when IsOriginalSpouse is set.
 				if ((bf.IsLine97_1Null () || !IsChecked (bf.Line97_1)) && !engMgr.Loading) {
-					if (IQA)
+					if (IsOriginalSpouse)
 						bf.Line97 = 0;
 					else
 						bf.Line97 = bf.Line96;
@@ -386,6 +386,13 @@ namespace ZenleRex.TaxEngine
 			return 0;
 		}
 
+		/// <summary>
+		/// A column of TP-1029.AE is needed when its row holds a credit in one of its three parts.
+		/// </summary>
+		bool YQA (TaxQCDataRep.TP1029_AERow row) {
+			return row != null && (Nzero (row.L121) || Nzero (row.L221) || Nzero (row.L321));
+		}
+
 		public bool RequireTP1029_AE (int id) {
 			bool rtn = false;
 
@@ -410,7 +417,7 @@ namespace ZenleRex.TaxEngine
 			}
 
 			if (rtn)
-				TQA ();
+				SplitTP1029AE1Names ();
 			
 			return rtn;
 		}

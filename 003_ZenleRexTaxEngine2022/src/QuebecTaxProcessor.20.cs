@@ -13,7 +13,7 @@ namespace ZenleRex.TaxEngine
 		private void CalculateScheduleJ()
 		{
 			TaxQCDataRep.TP_JRow row = WO.TP_J [ 0 ];
-			QBA( row );
+			ProcessPoh20Operating( row );
 			if ( isNotApplicable )
 			{
 				XO.Line458 = 0.0;

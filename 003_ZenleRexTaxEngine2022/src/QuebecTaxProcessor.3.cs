@@ -233,16 +233,16 @@ namespace ZenleRex.TaxEngine
             // An owner entity marked with a type requires the project entity to be marked too.
             if (ec != null && HasEntityProprCanada(ec))
                 if (ber == null || !HasEntityProprCanada(ber))
-                    errors.Add(TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH ?
+                    errors.Add(TaxEngineNLS.ErrorMessage(TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH ?
                         MSGID.SFDSchXengNagreement :
-                        MSGID.SFDSchXengAgreement);
+                        MSGID.SFDSchXengAgreement));
 
             string x;
             // Pass 0 checks the project row and pass 1 checks the owner row, each using its own
             // message prefix.
             for (int i = 0; i < 2; i++)
             {
-                x = (i == 0 ? MSGID.SFDSchXprojet : MSGID.SFDSchXproprEC);
+                x = (i == 0 ? MSGID.SFDSchXprojet : MSGID.SFDSchXproprEC).ToString();
                 TaxQCDataRep.TP1029_AERow r = (i == 0 ? ber : ec);
                 if (r != null && HasEntityProprCanada(r))
                 {
@@ -260,12 +260,12 @@ namespace ZenleRex.TaxEngine
                         errors.Add(string.Format(t1, MSGID.SFDBox10));
                     // Once L10 equals the project label, the address lines are no longer required;
                     // otherwise L11_2, L11_3 and L12 must be present and L13 must be 6 characters.
-                    if ((r.IsL10Null() || !r.L10.Equals(MSGID.SFDSchXprojet))
+                    if ((r.IsL10Null() || !r.L10.Equals(MSGID.SFDSchXprojet.ToString()))
                         && (r.IsL11_2Null() || r.L11_2.Length == 0 || r.IsL11_3Null() || r.L11_3.Length == 0
                         || r.IsL12Null() || r.L12.Length == 0 || r.IsL13Null() || r.L13.Length != 6))
                         errors.Add(string.Format(t1, MSGID.SFDBox10));
                     if (!r.IsL13Null() && r.L13.Length == 6)
-                        if (!IsValidQCPostalCode(r.L13))
+                        if (!IsQuebecPostalCode(r.L13))
                             errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.SFDInvalidPostalCode, s1, r.L13));
                     if (r.IsL14Null() || r.L14.Length != 4)
                         errors.Add(string.Format(t1, MSGID.SFDBox14));
@@ -286,9 +286,9 @@ namespace ZenleRex.TaxEngine
                     foreach (System.Data.DataRow rA in WO.TP1029_AE1.Rows)
                     {
                         var rB = rA as TaxQCDataRep.TP1029_AE1Row;
-                        if (rB.Seq >= seqProprEC && x.Equals(MSGID.SFDSchXprojet))
+                        if (rB.Seq >= seqProprEC && x.Equals(MSGID.SFDSchXprojet.ToString()))
                             continue;
-                        if (rB.Seq < seqProprEC && x.Equals(MSGID.SFDSchXproprEC))
+                        if (rB.Seq < seqProprEC && x.Equals(MSGID.SFDSchXproprEC.ToString()))
                             continue;
                         // Rows with no amount on L35 or L36 are not contractor entries and are
                         // skipped.
@@ -312,7 +312,7 @@ namespace ZenleRex.TaxEngine
                 bool b = false;
                 // Rows with Seq below 10 are reported under the project label, and the others
                 // under the owner label.
-                string sv = (row.Seq < seqProprEC ? MSGID.SFDSchXprojet : MSGID.SFDSchXproprEC);
+                string sv = (row.Seq < seqProprEC ? MSGID.SFDSchXprojet : MSGID.SFDSchXproprEC).ToString();
                 System.DateTime d;
                 bool okSigiDate = false;
                 if (!row.IsL34Null() && row.L34.Length == 8)
@@ -444,7 +444,7 @@ namespace ZenleRex.TaxEngine
 
             // When the box is unchecked and every listed input is zero, line 395 is computed in MO
             // from the non-medical total alone, and the Schedule V amounts are cleared.
-            if (!IsChecked(r,MSGID.SFDLine19458))
+            if (!IsChecked(r,MSGID.SFDLine19458.ToString()))
                 if (Zero(u.Line2))
                     if (Zero(u.Line334))
                         if (Zero(r.Line80))
@@ -526,12 +526,12 @@ namespace ZenleRex.TaxEngine
 
             // Lines 33 and 34 follow their totals unless the matching box is checked; an
             // overridden value above its total is reduced, except while data is loading.
-            if (!IsChecked(r, MSGID.SFDLine19469))
+            if (!IsChecked(r, MSGID.SFDLine19469.ToString()))
                 r.Line33 = r.Line14;
             else if (r.Line33 > r.Line14)
                 if (!engMgr.Loading)
                     r.Line33 = r.Line14;
-            if (!IsChecked(r, MSGID.SFDLine19486))
+            if (!IsChecked(r, MSGID.SFDLine19486.ToString()))
                 r.Line34 = r.Line31;
             else if (r.Line34 > r.Line31)
                 if (!engMgr.Loading)

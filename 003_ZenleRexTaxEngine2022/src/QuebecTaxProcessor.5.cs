@@ -17,7 +17,7 @@ namespace ZenleRex.TaxEngine
 			_TQDR32.Line5 = Sub(_TQDR32.Line1, _TQDR32.Line4);
 			//Dual2012
 			_TQDR32.Line25 = _TQDR32.Line20 + _TQDR32.Line21 + _TQDR32.Line22 + _TQDR32.Line23 + _TQDR32.Line24;
-			_TQDR32.Line26 = GetMultiValue(WO.RL7, Data.RL7.DonationValueColumn);
+			_TQDR32.Line26 = GetMultiValue(WO.RL7, WO.RL7.DonationValueColumn);
 			_TQDR32.Line27 = _TQDR32.Line25 + _TQDR32.Line26;
 
 			/*for 1995*/
@@ -25,7 +25,7 @@ namespace ZenleRex.TaxEngine
 			_TQDR32.Line28 = DolMultiply(_TQDR32.Line5, .30);
 			// When line 31 is checked, line 29 is the user's own entry. It is only trimmed to the
 			// cap when not loading, so a saved value reloads unchanged.
-			if (IsChecked(_TQDR32, Data.TP965_32.Line31Column))
+			if (IsChecked(_TQDR32, WO.TP965_32.Line31Column))
 			{
 				/*max amount*/
 				if (!engMgr.Loading)
@@ -141,7 +141,7 @@ namespace ZenleRex.TaxEngine
 			TaxQCDataRep.TP752_0_0_6Row _TQDR7506 = (TaxQCDataRep.TP752_0_0_6Row)WO.TP752_0_0_6.Rows[0];
 
 			// Outside its own table, the method returns the stored line 36 without recalculating.
-			if (!ProcessingTableName.Equals(Data.TP752_0_0_6.TableName))
+			if (!ProcessingTableName.Equals(WO.TP752_0_0_6.TableName))
 				return _TQDR7506.Line36;
 
 			/*only support 2012, Dual2012*/
@@ -191,7 +191,7 @@ namespace ZenleRex.TaxEngine
 			get
 			{
 				TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)WO.TP_SD.Rows[0];
-				bool _req = IsChecked(_TSR, Data.TP_SD.Line13Column);
+				bool _req = IsChecked(_TSR, WO.TP_SD.Line13Column);
 				if (_req)
 				{
 					// The identity lines are filled in only when the stored last name is missing
@@ -288,7 +288,7 @@ namespace ZenleRex.TaxEngine
 					return String.Empty;
 				}
 				TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)WO.TP_SD.Rows[0];
-				bool _req = IsChecked(_TSR, Data.TP_SD.Line13Column);
+				bool _req = IsChecked(_TSR, WO.TP_SD.Line13Column);
 				return String.Empty;
 			}
 		}
@@ -305,7 +305,7 @@ namespace ZenleRex.TaxEngine
 			else
 			{
 				// When TP350_1 applies, the annex-required error is not added here.
-				if (RequireSD && !ROA)
+				if (RequireSD && !RequiredLM)
 					_SC.Add(TaxEngineNLS.ErrorMessage(MSGID.ANN_D_NOT));
 				else if (!_sl.Equals(String.Empty))
 					_SC.Add(_rs);
@@ -331,23 +331,23 @@ namespace ZenleRex.TaxEngine
 			TaxQCDataRep.TP350_1Row _TPCR35 = (TaxQCDataRep.TP350_1Row)WO.TP350_1.Rows[0];
 
 			if (ProcessingTableName.Equals(Data.RL1.TableName)
-				|| ProcessingTableName.Equals(Data.TP350_2_3.TableName)
-				|| ProcessingTableName.Equals(Data.TP350_5_6_8.TableName)
+				|| ProcessingTableName.Equals(TableName.TP350_2_3)
+				|| ProcessingTableName.Equals(TableName.TP350_5_6_8)
 				)
 			{
-				// Unless the user ticked UserFilled, the values are computed by BHA with
-				// notification on. Otherwise LHA is used.
-				if (!IsChecked(_TPCR35, Data.TP350_1.UserFilledColumn))
+				// Unless the user ticked UserFilled, the values are computed by CopyT2222ToTP350_1 with
+				// notification on. Otherwise CalculateTP350_1Days is used.
+				if (!IsChecked(_TPCR35, WO.TP350_1.UserFilledColumn))
 				{
 					/*use computed value*/
 					bool _OldCacheStatus = engMgr.EnableInMemDbNotification;
 					engMgr.EnableInMemDbNotification = true;
-					BHA(_TPCR35);
+					CopyT2222ToTP350_1(_TPCR35);
 					engMgr.EnableInMemDbNotification = _OldCacheStatus;
 				}
 				else
 				{
-					LHA(_TPCR35);
+					CalculateTP350_1Days(_TPCR35);
 				}
 
 				// Days on line 1_1 count in full and days on line 6_1 count at half, for example
@@ -382,7 +382,7 @@ namespace ZenleRex.TaxEngine
 			/*work on 5,6*/
 			_TPCR35.L2366 = GetMultiValue(this.engMgr.DataCache.RL1, Data.RL1.LineKColumn);
 			_TPCR35.L2367 = GetMultiValue(this.engMgr.DataCache.RL1, Data.RL1.LineK1Column);
-			if (IsChecked(_TPCR35, Data.TP350_1.Line1_3Column))
+			if (IsChecked(_TPCR35, WO.TP350_1.Line1_3Column))
 			{
 				_TPCR35.LF1 = 0.0;
 				// For each of the four rows, the value is the larger of E1_n and Cn, capped by Dn
@@ -399,7 +399,7 @@ namespace ZenleRex.TaxEngine
 				if (_TPCR35.LF1 > _TPCR35.LD1) _TPCR35.LF1 = _TPCR35.LD1;
 				if (_TPCR35.LF1 > _TPCR35.LE1) _TPCR35.LF1 = _TPCR35.LE1;
 			}
-			if (IsChecked(_TPCR35, Data.TP350_1.Line1_4Column))
+			if (IsChecked(_TPCR35, WO.TP350_1.Line1_4Column))
 			{
 				_TPCR35.LF2 = 0.0;
 				_TPCR35.LG2 = (_TPCR35.LE1_2 > _TPCR35.LC2 ? _TPCR35.LE1_2 : _TPCR35.LC2);
@@ -413,7 +413,7 @@ namespace ZenleRex.TaxEngine
 				if (_TPCR35.LF2 > _TPCR35.LD2) _TPCR35.LF2 = _TPCR35.LD2;
 				if (_TPCR35.LF2 > _TPCR35.LE2) _TPCR35.LF2 = _TPCR35.LE2;
 			}
-			if (IsChecked(_TPCR35, Data.TP350_1.Line1_5Column))
+			if (IsChecked(_TPCR35, WO.TP350_1.Line1_5Column))
 			{
 				_TPCR35.LF3 = 0.0;
 				_TPCR35.LG3 = (_TPCR35.LE1_3 > _TPCR35.LC3 ? _TPCR35.LE1_3 : _TPCR35.LC3);
@@ -427,7 +427,7 @@ namespace ZenleRex.TaxEngine
 				if (_TPCR35.LF3 > _TPCR35.LD3) _TPCR35.LF3 = _TPCR35.LD3;
 				if (_TPCR35.LF3 > _TPCR35.LE3) _TPCR35.LF3 = _TPCR35.LE3;
 			}
-			if (IsChecked(_TPCR35, Data.TP350_1.Line1_6Column))
+			if (IsChecked(_TPCR35, WO.TP350_1.Line1_6Column))
 			{
 				_TPCR35.LF4 = 0.0;
 				_TPCR35.LG4 = (_TPCR35.LE1_4 > _TPCR35.LC4 ? _TPCR35.LE1_4 : _TPCR35.LC4);
@@ -562,7 +562,7 @@ namespace ZenleRex.TaxEngine
 						_TSR.Line14_2 = "";
 
 					_TSR.Line14_3 = XO.IsStCpRRNull()
-						? "" : XO.StCpRR.Replace(Data.TP_D.StCpRRComma, "");
+						? "" : XO.StCpRR.Replace(WO.TP_D.StCpRRComma, "");
 					_TSR.Line15 = userInfo.IsCityNull()
 						? "" : userInfo.City;
 					_TSR.Line15_1 = userInfo.IsProvTerrNull()
@@ -712,7 +712,7 @@ namespace ZenleRex.TaxEngine
 			if (!_AddressIncomplete)
 			{
 				/* 1.2.2.0 */
-				if(!QOA(_TSR.Line16)) 
+				if(!IsQuebecPostalCode(_TSR.Line16)) 
 					_SC.Add(TaxEngineNLS.ErrorMessage(MSGID.A00D16));
 			}
 			if (!_TSR.IsLine13Null())
@@ -892,7 +892,7 @@ namespace ZenleRex.TaxEngine
 			{
 				if (_TSR.Line14_2.Length > 0)
 				{
-					if(!this.HOA(_TSR.Line14_2))
+					if(!ContainsDigit(_TSR.Line14_2))
 						_SC.Add(
 							TaxEngineNLS.ErrorMessage2(MSGID.InvalidStreetNumb,
 							userInfo.CityState, userInfo.ProvTerr

@@ -230,7 +230,7 @@ namespace ZenleRex.TaxEngine
                 {
                     string text = (row.IschildQCNull() ? "" : row.childQC);
                     string relation = (row.IsRelNull() ? "" : row.Rel);
-                    if (text.Trim().Length != 0 && IsAdmissibleRelation(relation))
+                    if (text.Trim().Length != 0 && IsKnownRelationship(relation))
                     {
                         num++;
                     }
@@ -253,12 +253,12 @@ namespace ZenleRex.TaxEngine
             {
                 string text = (row.IschildQCNull() ? "" : row.childQC);
                 string relation = (row.IsRelNull() ? "" : row.Rel);
-                if (text.Trim().Length != 0 && IsAdmissibleRelation(relation))
+                if (text.Trim().Length != 0 && IsKnownRelationship(relation))
                 {
                     MRQXML.TP1DDeclarationFormulaire_TP1DTP1D_Enfant_admissible admissible = new MRQXML.TP1DDeclarationFormulaire_TP1DTP1D_Enfant_admissible();
                     // fn and ln are reused across rows and filled by SplitName from the single
                     // combined name.
-                    SplitName(text, ref fn, ref ln);
+                    FindDependantName(text, ref fn, ref ln);
                     admissible.C1A = relation;
                     admissible.C300 = MakeQCValidName(ln);
                     admissible.C3001 = MakeQCValidName(fn);
@@ -339,7 +339,7 @@ namespace ZenleRex.TaxEngine
                     autre.A34 = ToQCDate(row.Dob);
                 }
 
-                autre.A35 = Relation(row.Rel);
+                autre.A35 = GetRelationshipCode(row.Rel);
                 if (Nzero(row.Line37))
                 {
                     autre.A37 = $"{row.Line37}";
@@ -550,7 +550,7 @@ namespace ZenleRex.TaxEngine
                         mineur.A05 = ToQCDate(row.Dob);
                     }
 
-                    mineur.A06 = Relation(row.Rel);
+                    mineur.A06 = GetRelationshipCode(row.Rel);
                     // A07 is always added. Whether a zero amount produces a node is up to AddNode.
                     mineur = AddNode(mineur, "A07", row.Line7) as MRQXML.TP1DDeclarationFormulaire_TP1DTP1D_Enfant_mineur;
                     // Each optional amount gets its Specified flag set only when it is non-zero,
@@ -672,7 +672,7 @@ namespace ZenleRex.TaxEngine
                     enfantMajeur.A26 = ToQCDate(row.dob);
                 }
 
-                enfantMajeur.A27 = Relation(row.relat);
+                enfantMajeur.A27 = GetRelationshipCode(row.relat);
                 enfantMajeur = AddNode(enfantMajeur, "A28", row.TuiTr_p) as MRQXML.TP1DDeclarationFormulaire_TP1DTP1D_Enfant_majeur;
                 majeur[num++] = enfantMajeur;
             }

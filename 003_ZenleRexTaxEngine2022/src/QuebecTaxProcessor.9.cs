@@ -518,19 +518,19 @@ namespace ZenleRex.TaxEngine
 			}
 			else if (formName == QH.A(22625))
 			{
-				this.OBA(taxEngineMessageCollection);
+				this.ValidateScheduleT(taxEngineMessageCollection);
 			}
 			else if (formName == QH.A(22630) || formName == QH.A(22655))
 			{
-				this.MQA(taxEngineMessageCollection);
+				this.ScheduleVChk(taxEngineMessageCollection);
 			}
 			else if (formName == QH.A(22680))
 			{
-				this.RBA(taxEngineMessageCollection);
+				this.ValidateScheduleS(taxEngineMessageCollection);
 			}
 			else if (formName == QH.A(17584))
 			{
-				this.HQA(taxEngineMessageCollection);
+				this.AddToListTP1029_TM(taxEngineMessageCollection);
 			}
 			else if (formName == QH.A(3520))
 			{

@@ -51,6 +51,221 @@ namespace ZenleRex.TaxEngine
         TaxQCDataRep.TP_KRow JO { get { return rowTP_K; } }
         TaxQCDataRep.TP_HRow KI { get { return rowTP_H; } }
         TaxQCDataRep.TP776_42Row AI { get { return rowTP776_42; } }
+        int KB { get { return qcStateCount; } set { qcStateCount = value; } }
+        int AG { get { return qcStateIndex; } set { qcStateIndex = value; } }
+        double ZB { get { return qcStateAmount; } set { qcStateAmount = value; } }
+        bool PF { get { return qcStateFlag1; } set { qcStateFlag1 = value; } }
+        bool QD { get { return qcStateFlag2; } set { qcStateFlag2 = value; } }
+        bool YW { get { return qcStateFlag3; } set { qcStateFlag3 = value; } }
+        DataTable II { get { return qcT4DataTable; } }
+        DataTable FI { get { return qcAllRL1DataTable; } }
+        static QCNetfileDS WD { get { return qcNetfileData; } set { qcNetfileData = value; } }
+        static int[,] KG { get { return qcIncomeTable; } }
+        // The value of a ticked box, as IsChecked reads it.
+        const string cstrTrue = "1";
+        static readonly string year_2017 = Convert.ToString(2017);
+        // Tables by name, as the processing table name is compared with them.
+        const string TP_J = "TP_J";
+        const string TP_J_H = "TP_J_H";
+        // The filer's net income (line 275), to which schedule K adds the spouse's (line 51).
+        double IOA { get { return rowTP_D.Line275; } }
+        // The rates, amounts and thresholds below, by the short names the partial files read them by.
+        internal static double PH { get { return qcAmount1; } }
+        internal static double ZH { get { return qcAmount2; } }
+        internal static double SH { get { return qcRate1; } }
+        internal static double UH { get { return qcAmount3; } }
+        internal static double JH { get { return qcAmount4; } }
+        internal static double KD { get { return qcAmount5; } }
+        internal static double AD { get { return qcAmount6; } }
+        internal static double RD { get { return qcAmount7; } }
+        internal static double ND { get { return qcAmount8; } }
+        internal static double HD { get { return qcAmount9; } }
+        internal static double DD { get { return qcAmount10; } }
+        internal static double OD { get { return qcAmount11; } }
+        internal static double TD { get { return qcAmount12; } }
+        internal static double CD { get { return qcAmount13; } }
+        internal static double XD { get { return qcAmount14; } }
+        internal static double YD { get { return qcAmount15; } }
+        internal static double MD { get { return qcRate2; } }
+        internal static double VD { get { return qcRate3; } }
+        internal static double PD { get { return qcRate4; } }
+        internal static double ZD { get { return qcRate5; } }
+        internal static double SD { get { return qcRate6; } }
+        internal static double ED { get { return qcRate7; } }
+        internal static double UD { get { return qcRate8; } }
+        internal static double JD { get { return qcRate9; } }
+        internal static double KO { get { return qcRate10; } }
+        internal static double AO { get { return qcRate11; } }
+        internal static double NO { get { return qcRate12; } }
+        internal static double RO { get { return qcAmount16; } }
+        internal static double QO { get { return qcAmount17; } }
+        internal static double HO { get { return qcAmount18; } }
+        internal static double DO { get { return qcAmount19; } }
+        internal static double OO { get { return qcAmount20; } }
+        internal static double IO { get { return qcAmount21; } }
+        internal static double FO { get { return qcAmount22; } }
+        internal static double BO { get { return qcAmount23; } }
+        internal static double GO { get { return qcAmount24; } }
+        internal static double BI { get { return qcAmount25; } }
+        internal static double GI { get { return qcAmount26; } }
+        internal static double WI { get { return qcRate13; } }
+        internal static double TI { get { return taxBracket1; } }
+        internal static double CI { get { return taxBracket2; } }
+        internal static double XI { get { return taxBracket3; } }
+        internal static double YI { get { return taxRate1; } }
+        internal static double MI { get { return taxRate2; } }
+        internal static double VI { get { return taxRate3; } }
+        internal static double EI { get { return taxRate4; } }
+        internal static double PI { get { return bracketTax1; } }
+        internal static double ZI { get { return bracketTax2; } }
+        internal static double UI { get { return bracketTax3; } }
+        internal static double JI { get { return qcAmount27; } }
+        internal static double KF { get { return qcAmount28; } }
+        internal static double AF { get { return qcRate14; } }
+        internal static double RF { get { return qcRate15; } }
+        internal static double QF { get { return qcAmount29; } }
+        internal static double HF { get { return qcRate16; } }
+        internal static double DF { get { return qcRate17; } }
+        internal static double OF { get { return qcAmount30; } }
+        internal static double IF { get { return qcRate18; } }
+        internal static double FF { get { return qcFactor1; } }
+        internal static double BF { get { return qcAmount31; } }
+        internal static double GF { get { return qcPensionableIncome; } }
+        internal static double WF { get { return qcAmount32; } }
+        internal static double TF { get { return qcRate19; } }
+        internal static double CF { get { return qcAmount33; } }
+        internal static double XF { get { return qcFactor2; } }
+        internal static double YF { get { return qcRate20; } }
+        internal static double MF { get { return qcRate21; } }
+        internal static double ZF { get { return qcAmount34; } }
+        internal static double SF { get { return qcAmount35; } }
+        internal static double UF { get { return qcAmount36; } }
+        internal static double JF { get { return qcAmount37; } }
+        internal static double RB { get { return qcAmount38; } }
+        internal static double QB { get { return qcAmount39; } }
+        internal static double HB { get { return qcAmount40; } }
+        internal static double DB { get { return qcAmount41; } }
+        internal static double OB { get { return qcAmount42; } }
+        internal static double IB { get { return qcAmount43; } }
+        internal static double FB { get { return qcRate22; } }
+        internal static double BB { get { return qcFactor3; } }
+        internal static double GB { get { return qcAmount44; } }
+        internal static double WB { get { return qcRate23; } }
+        internal static double TB { get { return qcAmount45; } }
+        internal static double CB { get { return qcAmount46; } }
+        internal static double XB { get { return qcRate24; } }
+        internal static double YB { get { return qcAmount47; } }
+        internal static double VB { get { return qcAmount48; } }
+        internal static double EB { get { return qcRate25; } }
+        internal static double PB { get { return qcAmount49; } }
+        internal static double NG { get { return qcAmount50; } }
+        internal static double RG { get { return qcAmount51; } }
+        internal static double QG { get { return qcAmount52; } }
+        internal static double HG { get { return qcAmount53; } }
+        internal static double OG { get { return qcAmount54; } }
+        internal static double DG { get { return qcAmount55; } }
+        internal static double IG { get { return qcAmount56; } }
+        internal static double FG { get { return qcAmount57; } }
+        internal static double BG { get { return qcAmount58; } }
+        internal static double GG { get { return qcRate26; } }
+        internal static double WG { get { return qcAmount59; } }
+        internal static double TG { get { return qcAmount60; } }
+        internal static double CG { get { return qcAmount61; } }
+        internal static double XG { get { return qcRate27; } }
+        internal static double YG { get { return qcAmount62; } }
+        internal static double MG { get { return qcAmount63; } }
+        internal static double VG { get { return qcRate28; } }
+        internal static double EG { get { return qcRate29; } }
+        internal static double PG { get { return qcRate30; } }
+        internal static double SG { get { return qcRate31; } }
+        internal static double JG { get { return qcRate32; } }
+        internal static double KL { get { return qcAmount64; } }
+        internal static double RL { get { return qcRate33; } }
+        internal static double FL { get { return qcAmount70; } }
+        internal static double GL { get { return qcAmount71; } }
+        internal static double WL { get { return qcAmount72; } }
+        internal static double XL { get { return qcAmount73; } }
+        internal static double YL { get { return qcAmount74; } }
+        internal static double ML { get { return qcAmount75; } }
+        internal static double TL { get { return qcAmount76; } }
+        internal static double VL { get { return qcAmount77; } }
+        internal static double EL { get { return qcAmount78; } }
+        internal static double PL { get { return qcAmount79; } }
+        internal static double ZL { get { return qcAmount80; } }
+        internal static double SL { get { return qcAmount81; } }
+        internal static double UL { get { return qcAmount82; } }
+        internal static double JL { get { return qcAmount83; } }
+        internal static double KW { get { return qcAmount84; } }
+        internal static double AW { get { return qcAmount85; } }
+        internal static double NW { get { return qcAmount86; } }
+        internal static double RW { get { return qcRate35; } }
+        internal static double HW { get { return qcRate36; } }
+        internal static double QW { get { return qcRate37; } }
+        internal static double DW { get { return qcRate38; } }
+        internal static double OW { get { return qcAmount87; } }
+        internal static double IW { get { return qcAmount88; } }
+        internal static double XW { get { return qcAmount89; } }
+        internal static double BW { get { return qcAmount90; } }
+        internal static double GW { get { return qcAmount91; } }
+        internal static double FW { get { return qcAmount92; } }
+        internal static double WW { get { return qcAmount93; } }
+        internal static double TW { get { return qcAmount94; } }
+        internal static double CW { get { return qcAmount95; } }
+        internal static double LW { get { return qcAmount96; } }
+        internal static double MW { get { return qcRate39; } }
+        internal static double VW { get { return qcAmount97; } }
+        internal static double EW { get { return qcAmount98; } }
+        internal static double PW { get { return qcAmount99; } }
+        internal static double ZW { get { return qcAmount100; } }
+        internal static double SW { get { return qcAmount101; } }
+        internal static double UW { get { return qcAmount102; } }
+        internal static double JW { get { return qcAmount103; } }
+        internal static double KT { get { return qcAmount104; } }
+        internal static double RT { get { return qcAmount105; } }
+        internal static double QT { get { return qcAmount106; } }
+        internal static double HT { get { return qcAmount107; } }
+        internal static double DT { get { return qcAmount108; } }
+        internal static double IT { get { return qcAmount109; } }
+        internal static double FT { get { return qcAmount110; } }
+        internal static double GT { get { return qcAmount111; } }
+        internal static double LT { get { return qcAmount112; } }
+        internal static double TT { get { return qcAmount113; } }
+        internal static double WT { get { return qcAmount114; } }
+        internal static double XT { get { return qcAmount115; } }
+        internal static double MT { get { return qcAmount116; } }
+        internal static double JT { get { return qcAmount117; } }
+        internal static double ET { get { return qcRate40; } }
+        internal static double ZT { get { return qcAmount118; } }
+        internal static double ST { get { return qcRate41; } }
+        internal static double VT { get { return qcAmount119; } }
+        internal static double KC { get { return qcRate42; } }
+        internal static double NC { get { return qcAmount120; } }
+        internal static double RC { get { return qcAmount121; } }
+        internal static double HC { get { return qcAmount122; } }
+        internal static double DC { get { return qcFactor4; } }
+        internal static double OC { get { return qcAmount123; } }
+        internal static double FC { get { return qcRate43; } }
+        internal static double GC { get { return qcRate44; } }
+        internal static double WC { get { return qcRate45; } }
+        internal static double TC { get { return qcRate46; } }
+        internal static double CC { get { return qcRate47; } }
+        internal static double XC { get { return qcAmount124; } }
+        internal static double YC { get { return qcAmount125; } }
+        internal static double MC { get { return qcAmount126; } }
+        internal static double EC { get { return qcAmount127; } }
+        internal static double VC { get { return qcAmount128; } }
+        internal static double ZC { get { return qcAmount129; } }
+        internal static double SC { get { return qcAmount130; } }
+        internal static double UC { get { return qcAmount131; } }
+        internal static double JC { get { return qcAmount132; } }
+        internal static double KX { get { return qcAmount133; } }
+        internal static double AX { get { return qcAmount134; } }
+        internal static double NX { get { return qcAmount135; } }
+        internal static double BD { get { return qcAmount31; } }
+        internal static double FD { get { return qcAmount32; } }
+        internal static double SB { get { return qcAmount132; } }
+        internal static double UB { get { return qcAmount131; } }
+        internal static double JB { get { return qcAmount126; } }
 
         DataTable qcT4DataTable;
         DataTable qcT4ADataTable;
@@ -114,9 +329,9 @@ namespace ZenleRex.TaxEngine
             // still constructed when either one fails part-way.
             try
             {
-                UpdateTP1ValuesForDelayedPassing();
+                ResetAndHandleSlipChanges();
 
-                GetProvincialPropertyTaxCredits();
+                ProcessTP752_HA();
             }
             catch (Exception)
             {

@@ -408,8 +408,8 @@ namespace ZenleRex.TaxEngine
                    if (XO.Line437.Length > 0)
                    {
                        // A Line437 value that is present must be 8 characters, pass the mod-10
-                       // check and satisfy AOA; an empty value is tested only by the check above.
-                       if (XO.Line437.Length != 8 || !CheckMod10(XO.Line437) || !AOA)
+                       // check and satisfy HasLine437CodeAtLeast4; an empty value is tested only by the check above.
+                       if (XO.Line437.Length != 8 || !CheckMod10(XO.Line437) || !HasLine437CodeAtLeast4)
                            errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QCLine437));
                    }
 
@@ -468,7 +468,7 @@ namespace ZenleRex.TaxEngine
               {
                if (engMgr.GetString(global::A.QH.A(23206), global::A.QH.A(23223), listIndex).Length != 0)
                  {
-                  if (JDA(GetString(global::A.QH.A(23206), global::A.QH.A(23238), listIndex)).Length == 0)
+                  if (FormatText(GetString(global::A.QH.A(23206), global::A.QH.A(23238), listIndex)).Length == 0)
                         {
                          errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QCT778List));
                          break;
@@ -737,7 +737,7 @@ namespace ZenleRex.TaxEngine
                          }
                      }
 
-                HQA(errors);
+                AddToListTP1029_TM(errors);
 
                 // Assumes TP_L has a first row; if it does not, the exception is swallowed and the
                 // PIN checks are skipped.
@@ -819,17 +819,17 @@ namespace ZenleRex.TaxEngine
      
            
            // These remaining checks run last and append to the same collection.
-           JBA(errors);
-           PQA(errors);
-           RGA(errors);
-           RBA(errors);
-           OBA(errors);
+           ValidateScheduleJ(errors);
+           ProcessPohA(errors);
+           AddToListTP274(errors);
+           ValidateScheduleS(errors);
+           ValidateScheduleT(errors);
            LBA(errors);
-           CFA(errors);
-           MQA(errors); 
-           KHA(errors);
-           AQA(errors);
-           RQA(errors);
+           CheckScheduleC(errors);
+           ScheduleVChk(errors); 
+           ProcessTP75_2S(errors);
+           AddToListTP752_HA(errors);
+           BQA(errors);
            }
        }
 }

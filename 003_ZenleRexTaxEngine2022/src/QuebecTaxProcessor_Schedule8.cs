@@ -392,6 +392,9 @@ namespace ZenleRex.TaxEngine
 			}
 		}
 
+		// The messages of the last Revenu Quebec schema validation (the count is in K).
+		private static string A = "";
+
 		public static void RQ_ValidationHandler(object sender, ValidationEventArgs args)
 		{
 			// Messages accumulate in static fields so that every validation error is reported

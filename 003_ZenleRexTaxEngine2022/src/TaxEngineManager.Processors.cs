@@ -27,6 +27,14 @@ namespace ZenleRex.TaxEngine
 
 		private TaxFormProcessor NewProcessor(string tableName, int row)
 		{
+			// A Quebec return files its businesses on TP-80 and its rentals on TP-128.
+			if (WA is TaxQCDataRep qc)
+			{
+				if ((tableName == global::A.QH.A(40) || tableName == "T2124" || tableName == "80") && row < 18 && qc.TP80P1.Rows.Count > 0)
+					return new TP80Processor(this, row);
+				if ((tableName == global::A.QH.A(22364) || tableName == global::A.QH.A(70) || tableName == Tag.T776) && row < TaxFormT776Processor.T776COUNT)
+					return new TP128Processor(this, row);
+			}
 			if (tableName == global::A.QH.A(70) || tableName == Tag.T776)
 				return row < TaxFormT776Processor.T776COUNT ? new TaxFormT776Processor(this, row) : null;
 			if (tableName == global::A.QH.A(40) || tableName == "T2124")

@@ -36,6 +36,20 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>
+		/// The names of the cells of the Quebec other-income slips (RL1O) that are not amounts:
+		/// the return and slip keys and the slip name; Line500 is the slip's line 500 total.
+		/// </summary>
+		public QcRecSlipNames QcRecSlipData { get; } = new QcRecSlipNames();
+
+		public class QcRecSlipNames
+		{
+			public readonly string SIN_ = "SIN";
+			public readonly string Seq_ = "Seq";
+			public readonly string LONameColumn = "LOName";
+			public readonly string Line500 = "Line500";
+		}
+
+		/// <summary>
 		/// Gives the return a Quebec data set when it has none yet.
 		/// </summary>
 		public void AddQuebecDB()

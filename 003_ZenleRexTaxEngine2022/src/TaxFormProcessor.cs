@@ -83,7 +83,7 @@ namespace ZenleRex.TaxEngine
         protected string T2209_TslipInError = "";
 		public abstract string ProcessForm();
 
-        private static int K = 0;
+        protected static int K = 0;
         public static string ENCODING = global::A.QH.A(10075);
         private static string A = "";
         private static bool N = false;

@@ -237,15 +237,15 @@ namespace ZenleRex.TaxEngine
             return true;
         }
 
-        private double CcaRate(double classCode)
+        internal static double CcaRate(double classCode)
         {
             // Fractional classes must be tested before the switch, because the int cast truncates
             // them. 10.1, 14.1 and 14.11 would otherwise take the rate of 10 or 14. Any class not
             // listed returns a rate of 0.
-            if (DblEqual(classCode, 10.1) || DblEqual(classCode, 43.1)) return 30.0;
-            if (DblEqual(classCode, 43.2)) return 50.0;
-            if (DblEqual(classCode, 14.1)) return 5.0;
-            if (DblEqual(classCode, 14.11)) return 7.0;
+            if (Math.Abs(classCode - 10.1) < 0.001 || Math.Abs(classCode - 43.1) < 0.001) return 30.0;
+            if (Math.Abs(classCode - 43.2) < 0.001) return 50.0;
+            if (Math.Abs(classCode - 14.1) < 0.001) return 5.0;
+            if (Math.Abs(classCode - 14.11) < 0.001) return 7.0;
             switch ((int)classCode)
             {
                 case 1: return 04.0;

@@ -162,7 +162,7 @@ namespace ZenleRex.TaxEngine
 		/// its threshold, that amount at its rate, and the tax on the threshold; line 8 is their sum.
 		/// Then the credits: line 33800 is 15% of line 33500, line 35000 adds the donations.
 		/// </summary>
-		private void ProcessFederalTax()
+		protected void ProcessFederalTax()
 		{
 			TaxDataRep.UserFederalTaxRow f = userFederalTax;
 			TaxDataRep.UserFederalTaxDataTable t = engMgr.DataCache.UserFederalTax;
@@ -364,7 +364,7 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>The dependant of that first name is listed; id is their row.</summary>
-		private bool DependLiveWithTaxPayer(string firstName, out int id)
+		protected bool DependLiveWithTaxPayer(string firstName, out int id)
 		{
 			id = -1;
 			DataTable dependants = engMgr.DataCache.Dependant;
@@ -380,10 +380,24 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>The child care expenses entered for that dependant.</summary>
-		private double DependExp(string firstName)
+		protected double DependExp(string firstName)
 		{
 			double total;
 			return DependExp(firstName, out total);
+		}
+
+		/// <summary>The child care expenses of that dependant (all when no name), as allowed for Quebec.</summary>
+		protected double DependExp(string firstName, bool quebec)
+		{
+			if (!quebec) return DependExp(firstName);
+			double total = 0;
+			foreach (DataRow row in engMgr.DataCache.DependExp.Rows)
+			{
+				if (row.RowState == DataRowState.Deleted) continue;
+				if (firstName != null && CellText(row, "fname") != firstName) continue;
+				total += ToDbl(row["exp_qc"]);
+			}
+			return total;
 		}
 
 		/// <summary>

@@ -589,5 +589,11 @@ namespace ZenleRex.TaxEngine
 			this.tableVD358 = new VD358DataTable();
 			base.Tables.Add(this.tableVD358);
 		}
+
+		/// <summary>The separator written between the street, postal box and rural route of StCpRR.</summary>
+		public partial class TP_DDataTable
+		{
+			public string StCpRRComma { get { return ","; } }
+		}
 	}
 }

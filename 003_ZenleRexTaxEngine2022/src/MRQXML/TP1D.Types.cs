@@ -1059,6 +1059,176 @@ namespace ZenleRex.TaxEngine.MRQXML {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.revenuquebec.ca/T3")]
     public class TP1DDeclarationFormulaire_TP1DTP_80 {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public byte UG { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool UGSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U4 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U5 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public indicateur U6 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U6Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public indicateur U7 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U7Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public indicateur U8 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U8Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U10 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U11 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U12 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U121 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U14 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U16 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U18 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U181 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public codeProvince U19 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U20 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U21 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U22 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U24 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U28 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U30 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public indicateur U32 { get { return this.u32Field; } set { this.u32Field = value; this.U32Specified = true; } }
+        private indicateur u32Field;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U32Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public uint U34 { get { return this.u34Field; } set { this.u34Field = value; this.U34Specified = true; } }
+        private uint u34Field;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U34Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U38 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U38Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U40 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U41 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U42 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U46A { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U46B { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U46C { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U46D { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U470 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U470Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U471 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U471Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U472 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U472Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U473 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U473Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U474 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U474Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U475 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U475Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U476 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U476Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U477 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool U477Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string U50 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public TP1DDeclarationFormulaire_TP1DTP_80Informations_financieres Informations_financieres { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

@@ -86,7 +86,7 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			private void InitClass() {
-				this.columnCase = new DataColumn("Case", typeof(double), null, MappingType.Element);
+				this.columnCase = new DataColumn("Case", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnCase);
 				this.columnCol = new DataColumn("Col", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnCol);
@@ -96,7 +96,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnTIA02);
 				this.column_Table = new DataColumn("_Table", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.column_Table);
-				this.columnrow = new DataColumn("row", typeof(double), null, MappingType.Element);
+				this.columnrow = new DataColumn("row", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnrow);
 			}
 
@@ -118,9 +118,9 @@ namespace ZenleRex.TaxEngine
 			internal RelevesRow(DataRowBuilder rb) : base(rb) { this.K = (RelevesDataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Case {
-				get { try { return (double)this[this.K.CaseColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.CaseColumn) && (double)this[this.K.CaseColumn] == value) return; this[this.K.CaseColumn] = value; }
+			public string Case {
+				get { try { return (string)this[this.K.CaseColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.CaseColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -148,9 +148,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double row {
-				get { try { return (double)this[this.K.rowColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.rowColumn) && (double)this[this.K.rowColumn] == value) return; this[this.K.rowColumn] = value; }
+			public int row {
+				get { try { return (int)this[this.K.rowColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.rowColumn] = value; }
 			}
 		}
 	}

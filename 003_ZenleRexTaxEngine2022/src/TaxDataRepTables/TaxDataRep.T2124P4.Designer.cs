@@ -143,6 +143,12 @@ namespace ZenleRex.TaxEngine
 			public DataColumn ResultColumn { get { return this.columnResult; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn DayY1Column { get { return this.columnDayY1; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn DayY2Column { get { return this.columnDayY2; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
 			public int Count { get { return this.Rows.Count; } }
 
@@ -175,6 +181,18 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal T2124P4Row(DataRowBuilder rb) : base(rb) { this.K = (T2124P4DataTable)this.Table; }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public int DayY1 {
+				get { try { return (int)this[this.K.DayY1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.DayY1Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public int DayY2 {
+				get { try { return (int)this[this.K.DayY2Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.DayY2Column] = value; }
+			}
 		}
 
 		/// <summary>

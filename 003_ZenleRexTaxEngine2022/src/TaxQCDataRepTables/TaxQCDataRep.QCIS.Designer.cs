@@ -365,7 +365,7 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnLine10 = new DataColumn("Line10", typeof(double), null, MappingType.Element);
+				this.columnLine10 = new DataColumn("Line10", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine10);
 				this.columnLine12_1 = new DataColumn("Line12_1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine12_1);
@@ -377,7 +377,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine13_1);
 				this.columnLine13_2 = new DataColumn("Line13_2", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine13_2);
-				this.columnLine13ov = new DataColumn("Line13ov", typeof(double), null, MappingType.Element);
+				this.columnLine13ov = new DataColumn("Line13ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine13ov);
 				this.columnLine14N = new DataColumn("Line14N", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnLine14N);
@@ -385,7 +385,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine14_1);
 				this.columnLine14_2 = new DataColumn("Line14_2", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine14_2);
-				this.columnLine14ov = new DataColumn("Line14ov", typeof(double), null, MappingType.Element);
+				this.columnLine14ov = new DataColumn("Line14ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine14ov);
 				this.columnLine15_1 = new DataColumn("Line15_1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine15_1);
@@ -399,25 +399,25 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine20_1);
 				this.columnLine20_2 = new DataColumn("Line20_2", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine20_2);
-				this.columnLine20ov = new DataColumn("Line20ov", typeof(double), null, MappingType.Element);
+				this.columnLine20ov = new DataColumn("Line20ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine20ov);
 				this.columnLine21_1 = new DataColumn("Line21_1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine21_1);
 				this.columnLine21_2 = new DataColumn("Line21_2", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine21_2);
-				this.columnLine21ov = new DataColumn("Line21ov", typeof(double), null, MappingType.Element);
+				this.columnLine21ov = new DataColumn("Line21ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine21ov);
 				this.columnLine22_1 = new DataColumn("Line22_1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine22_1);
 				this.columnLine22_2 = new DataColumn("Line22_2", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine22_2);
-				this.columnLine22ov = new DataColumn("Line22ov", typeof(double), null, MappingType.Element);
+				this.columnLine22ov = new DataColumn("Line22ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine22ov);
 				this.columnLine23_1 = new DataColumn("Line23_1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine23_1);
 				this.columnLine23_2 = new DataColumn("Line23_2", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine23_2);
-				this.columnLine23ov = new DataColumn("Line23ov", typeof(double), null, MappingType.Element);
+				this.columnLine23ov = new DataColumn("Line23ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine23ov);
 				this.columnLine24_1 = new DataColumn("Line24_1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine24_1);
@@ -425,11 +425,11 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine24_2);
 				this.columnLine2_1 = new DataColumn("Line2_1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine2_1);
-				this.columnLine2_1OV = new DataColumn("Line2_1OV", typeof(double), null, MappingType.Element);
+				this.columnLine2_1OV = new DataColumn("Line2_1OV", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine2_1OV);
 				this.columnLine2_2 = new DataColumn("Line2_2", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine2_2);
-				this.columnLine2_2OV = new DataColumn("Line2_2OV", typeof(double), null, MappingType.Element);
+				this.columnLine2_2OV = new DataColumn("Line2_2OV", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine2_2OV);
 				this.columnLine30_1 = new DataColumn("Line30_1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine30_1);
@@ -511,9 +511,9 @@ namespace ZenleRex.TaxEngine
 			internal QCISRow(DataRowBuilder rb) : base(rb) { this.K = (QCISDataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line10 {
-				get { try { return (double)this[this.K.Line10Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line10Column) && (double)this[this.K.Line10Column] == value) return; this[this.K.Line10Column] = value; }
+			public string Line10 {
+				get { try { return (string)this[this.K.Line10Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line10Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -547,9 +547,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line13ov {
-				get { try { return (double)this[this.K.Line13ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line13ovColumn) && (double)this[this.K.Line13ovColumn] == value) return; this[this.K.Line13ovColumn] = value; }
+			public string Line13ov {
+				get { try { return (string)this[this.K.Line13ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line13ovColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -571,9 +571,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line14ov {
-				get { try { return (double)this[this.K.Line14ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line14ovColumn) && (double)this[this.K.Line14ovColumn] == value) return; this[this.K.Line14ovColumn] = value; }
+			public string Line14ov {
+				get { try { return (string)this[this.K.Line14ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line14ovColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -613,9 +613,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line20ov {
-				get { try { return (double)this[this.K.Line20ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line20ovColumn) && (double)this[this.K.Line20ovColumn] == value) return; this[this.K.Line20ovColumn] = value; }
+			public string Line20ov {
+				get { try { return (string)this[this.K.Line20ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line20ovColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -631,9 +631,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line21ov {
-				get { try { return (double)this[this.K.Line21ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line21ovColumn) && (double)this[this.K.Line21ovColumn] == value) return; this[this.K.Line21ovColumn] = value; }
+			public string Line21ov {
+				get { try { return (string)this[this.K.Line21ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line21ovColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -649,9 +649,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line22ov {
-				get { try { return (double)this[this.K.Line22ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line22ovColumn) && (double)this[this.K.Line22ovColumn] == value) return; this[this.K.Line22ovColumn] = value; }
+			public string Line22ov {
+				get { try { return (string)this[this.K.Line22ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line22ovColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -667,9 +667,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line23ov {
-				get { try { return (double)this[this.K.Line23ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line23ovColumn) && (double)this[this.K.Line23ovColumn] == value) return; this[this.K.Line23ovColumn] = value; }
+			public string Line23ov {
+				get { try { return (string)this[this.K.Line23ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line23ovColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -691,9 +691,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line2_1OV {
-				get { try { return (double)this[this.K.Line2_1OVColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line2_1OVColumn) && (double)this[this.K.Line2_1OVColumn] == value) return; this[this.K.Line2_1OVColumn] = value; }
+			public string Line2_1OV {
+				get { try { return (string)this[this.K.Line2_1OVColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line2_1OVColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -703,9 +703,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line2_2OV {
-				get { try { return (double)this[this.K.Line2_2OVColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line2_2OVColumn) && (double)this[this.K.Line2_2OVColumn] == value) return; this[this.K.Line2_2OVColumn] = value; }
+			public string Line2_2OV {
+				get { try { return (string)this[this.K.Line2_2OVColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line2_2OVColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -130,7 +130,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine16);
 				this.columnLine19 = new DataColumn("Line19", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine19);
-				this.columnLine19_1 = new DataColumn("Line19_1", typeof(double), null, MappingType.Element);
+				this.columnLine19_1 = new DataColumn("Line19_1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine19_1);
 				this.columnLine20 = new DataColumn("Line20", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine20);
@@ -198,9 +198,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line19_1 {
-				get { try { return (double)this[this.K.Line19_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line19_1Column) && (double)this[this.K.Line19_1Column] == value) return; this[this.K.Line19_1Column] = value; }
+			public string Line19_1 {
+				get { try { return (string)this[this.K.Line19_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line19_1Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

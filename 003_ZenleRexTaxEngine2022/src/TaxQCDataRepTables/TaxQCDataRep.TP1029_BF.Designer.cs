@@ -526,7 +526,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnL77_1_2);
 				this.columnL78 = new DataColumn("L78", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL78);
-				this.columnL80Ove = new DataColumn("L80Ove", typeof(double), null, MappingType.Element);
+				this.columnL80Ove = new DataColumn("L80Ove", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL80Ove);
 				this.columnLine10 = new DataColumn("Line10", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine10);
@@ -676,9 +676,9 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine97_1);
 				this.columnLine98 = new DataColumn("Line98", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine98);
-				this.columnLine98_1 = new DataColumn("Line98_1", typeof(double), null, MappingType.Element);
+				this.columnLine98_1 = new DataColumn("Line98_1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine98_1);
-				this.columnNoClm = new DataColumn("NoClm", typeof(double), null, MappingType.Element);
+				this.columnNoClm = new DataColumn("NoClm", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnNoClm);
 			}
 
@@ -778,9 +778,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L80Ove {
-				get { try { return (double)this[this.K.L80OveColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L80OveColumn) && (double)this[this.K.L80OveColumn] == value) return; this[this.K.L80OveColumn] = value; }
+			public string L80Ove {
+				get { try { return (string)this[this.K.L80OveColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L80OveColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -1228,15 +1228,15 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line98_1 {
-				get { try { return (double)this[this.K.Line98_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line98_1Column) && (double)this[this.K.Line98_1Column] == value) return; this[this.K.Line98_1Column] = value; }
+			public string Line98_1 {
+				get { try { return (string)this[this.K.Line98_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line98_1Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double NoClm {
-				get { try { return (double)this[this.K.NoClmColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.NoClmColumn) && (double)this[this.K.NoClmColumn] == value) return; this[this.K.NoClmColumn] = value; }
+			public string NoClm {
+				get { try { return (string)this[this.K.NoClmColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.NoClmColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

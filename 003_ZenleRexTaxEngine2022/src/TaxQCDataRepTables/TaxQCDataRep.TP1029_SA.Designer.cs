@@ -235,9 +235,9 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine58);
 				this.columnLine60 = new DataColumn("Line60", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine60);
-				this.columnNoClm = new DataColumn("NoClm", typeof(double), null, MappingType.Element);
+				this.columnNoClm = new DataColumn("NoClm", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnNoClm);
-				this.columnSpNoClm = new DataColumn("SpNoClm", typeof(double), null, MappingType.Element);
+				this.columnSpNoClm = new DataColumn("SpNoClm", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnSpNoClm);
 			}
 
@@ -409,15 +409,15 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double NoClm {
-				get { try { return (double)this[this.K.NoClmColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.NoClmColumn) && (double)this[this.K.NoClmColumn] == value) return; this[this.K.NoClmColumn] = value; }
+			public string NoClm {
+				get { try { return (string)this[this.K.NoClmColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.NoClmColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double SpNoClm {
-				get { try { return (double)this[this.K.SpNoClmColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.SpNoClmColumn) && (double)this[this.K.SpNoClmColumn] == value) return; this[this.K.SpNoClmColumn] = value; }
+			public string SpNoClm {
+				get { try { return (string)this[this.K.SpNoClmColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.SpNoClmColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -15,6 +15,8 @@ namespace ZenleRex.TaxEngine
 		public partial class TP128P3_1DataTable : TypedTableBase<TP128P3_1Row>
 		{
 			private DataColumn columnSIN;
+			private DataColumn columnLT_6;
+			private DataColumn columnSeq;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public TP128P3_1DataTable() {
@@ -23,6 +25,12 @@ namespace ZenleRex.TaxEngine
 				this.InitClass();
 				this.EndInit();
 			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn LT_6Column { get { return this.columnLT_6; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn SeqColumn { get { return this.columnSeq; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
@@ -44,12 +52,18 @@ namespace ZenleRex.TaxEngine
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal void InitVars() {
 				this.columnSIN = base.Columns["SIN"];
+				this.columnLT_6 = base.Columns["LT_6"];
+				this.columnSeq = base.Columns["Seq"];
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
+				this.columnLT_6 = new DataColumn("LT_6", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLT_6);
+				this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
+				base.Columns.Add(this.columnSeq);
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -68,6 +82,18 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			internal TP128P3_1Row(DataRowBuilder rb) : base(rb) { this.K = (TP128P3_1DataTable)this.Table; }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public double LT_6 {
+				get { try { return (double)this[this.K.LT_6Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.LT_6Column) && (double)this[this.K.LT_6Column] == value) return; this[this.K.LT_6Column] = value; }
+			}
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public int Seq {
+				get { try { return (int)this[this.K.SeqColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.SeqColumn] = value; }
+			}
 		}
 	}
 }

@@ -115,7 +115,7 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnL23Ov = new DataColumn("L23Ov", typeof(double), null, MappingType.Element);
+				this.columnL23Ov = new DataColumn("L23Ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL23Ov);
 				this.columnLD = new DataColumn("LD", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLD);
@@ -161,9 +161,9 @@ namespace ZenleRex.TaxEngine
 			internal TP348Row(DataRowBuilder rb) : base(rb) { this.K = (TP348DataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L23Ov {
-				get { try { return (double)this[this.K.L23OvColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L23OvColumn) && (double)this[this.K.L23OvColumn] == value) return; this[this.K.L23OvColumn] = value; }
+			public string L23Ov {
+				get { try { return (string)this[this.K.L23OvColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L23OvColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

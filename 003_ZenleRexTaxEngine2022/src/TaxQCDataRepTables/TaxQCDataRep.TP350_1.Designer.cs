@@ -66,6 +66,10 @@ namespace ZenleRex.TaxEngine
 			private DataColumn columnLine17;
 			private DataColumn columnLine19;
 			private DataColumn columnLine1_1;
+			private DataColumn columnLine1_3;
+			private DataColumn columnLine1_4;
+			private DataColumn columnLine1_5;
+			private DataColumn columnLine1_6;
 			private DataColumn columnLine2;
 			private DataColumn columnLine20;
 			private DataColumn columnLine21;
@@ -82,6 +86,7 @@ namespace ZenleRex.TaxEngine
 			private DataColumn columnLine8;
 			private DataColumn columnLine9;
 			private DataColumn columnTo;
+			private DataColumn columnUserFilled;
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public TP350_1DataTable() {
@@ -245,6 +250,18 @@ namespace ZenleRex.TaxEngine
 			public DataColumn Line1_1Column { get { return this.columnLine1_1; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line1_3Column { get { return this.columnLine1_3; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line1_4Column { get { return this.columnLine1_4; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line1_5Column { get { return this.columnLine1_5; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line1_6Column { get { return this.columnLine1_6; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn Line2Column { get { return this.columnLine2; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -291,6 +308,9 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn ToColumn { get { return this.columnTo; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn UserFilledColumn { get { return this.columnUserFilled; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			[System.ComponentModel.Browsable(false)]
@@ -363,6 +383,10 @@ namespace ZenleRex.TaxEngine
 				this.columnLine17 = base.Columns["Line17"];
 				this.columnLine19 = base.Columns["Line19"];
 				this.columnLine1_1 = base.Columns["Line1_1"];
+				this.columnLine1_3 = base.Columns["Line1_3"];
+				this.columnLine1_4 = base.Columns["Line1_4"];
+				this.columnLine1_5 = base.Columns["Line1_5"];
+				this.columnLine1_6 = base.Columns["Line1_6"];
 				this.columnLine2 = base.Columns["Line2"];
 				this.columnLine20 = base.Columns["Line20"];
 				this.columnLine21 = base.Columns["Line21"];
@@ -379,6 +403,7 @@ namespace ZenleRex.TaxEngine
 				this.columnLine8 = base.Columns["Line8"];
 				this.columnLine9 = base.Columns["Line9"];
 				this.columnTo = base.Columns["To"];
+				this.columnUserFilled = base.Columns["UserFilled"];
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -487,6 +512,14 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine19);
 				this.columnLine1_1 = new DataColumn("Line1_1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine1_1);
+				this.columnLine1_3 = new DataColumn("Line1_3", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine1_3);
+				this.columnLine1_4 = new DataColumn("Line1_4", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine1_4);
+				this.columnLine1_5 = new DataColumn("Line1_5", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine1_5);
+				this.columnLine1_6 = new DataColumn("Line1_6", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine1_6);
 				this.columnLine2 = new DataColumn("Line2", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine2);
 				this.columnLine20 = new DataColumn("Line20", typeof(double), null, MappingType.Element);
@@ -507,7 +540,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine5);
 				this.columnLine6 = new DataColumn("Line6", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine6);
-				this.columnLine6_1 = new DataColumn("Line6_1", typeof(double), null, MappingType.Element);
+				this.columnLine6_1 = new DataColumn("Line6_1", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnLine6_1);
 				this.columnLine7 = new DataColumn("Line7", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine7);
@@ -519,6 +552,8 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine9);
 				this.columnTo = new DataColumn("To", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnTo);
+				this.columnUserFilled = new DataColumn("UserFilled", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnUserFilled);
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -905,9 +940,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line6_1 {
-				get { try { return (double)this[this.K.Line6_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line6_1Column) && (double)this[this.K.Line6_1Column] == value) return; this[this.K.Line6_1Column] = value; }
+			public int Line6_1 {
+				get { try { return (int)this[this.K.Line6_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.Line6_1Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -96,7 +96,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnEmpA);
 				this.columnEmpN = new DataColumn("EmpN", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnEmpN);
-				this.columnGst = new DataColumn("Gst", typeof(double), null, MappingType.Element);
+				this.columnGst = new DataColumn("Gst", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnGst);
 				this.columnGst1 = new DataColumn("Gst1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnGst1);
@@ -144,9 +144,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Gst {
-				get { try { return (double)this[this.K.GstColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.GstColumn) && (double)this[this.K.GstColumn] == value) return; this[this.K.GstColumn] = value; }
+			public string Gst {
+				get { try { return (string)this[this.K.GstColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.GstColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

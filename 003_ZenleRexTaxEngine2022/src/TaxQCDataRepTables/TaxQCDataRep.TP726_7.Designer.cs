@@ -949,7 +949,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine6);
 				this.columnLine65 = new DataColumn("Line65", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine65);
-				this.columnLine65_1 = new DataColumn("Line65_1", typeof(double), null, MappingType.Element);
+				this.columnLine65_1 = new DataColumn("Line65_1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine65_1);
 				this.columnLine9 = new DataColumn("Line9", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine9);
@@ -1735,9 +1735,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line65_1 {
-				get { try { return (double)this[this.K.Line65_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line65_1Column) && (double)this[this.K.Line65_1Column] == value) return; this[this.K.Line65_1Column] = value; }
+			public string Line65_1 {
+				get { try { return (string)this[this.K.Line65_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line65_1Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -145,15 +145,15 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnClaim = new DataColumn("Claim", typeof(double), null, MappingType.Element);
+				this.columnClaim = new DataColumn("Claim", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnClaim);
-				this.columnIsHome = new DataColumn("IsHome", typeof(double), null, MappingType.Element);
+				this.columnIsHome = new DataColumn("IsHome", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnIsHome);
 				this.columnL4_1 = new DataColumn("L4_1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL4_1);
 				this.columnL4_2 = new DataColumn("L4_2", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL4_2);
-				this.columnL4_3 = new DataColumn("L4_3", typeof(double), null, MappingType.Element);
+				this.columnL4_3 = new DataColumn("L4_3", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL4_3);
 				this.columnL5 = new DataColumn("L5", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL5);
@@ -203,15 +203,15 @@ namespace ZenleRex.TaxEngine
 			internal TP752_HARow(DataRowBuilder rb) : base(rb) { this.K = (TP752_HADataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Claim {
-				get { try { return (double)this[this.K.ClaimColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.ClaimColumn) && (double)this[this.K.ClaimColumn] == value) return; this[this.K.ClaimColumn] = value; }
+			public string Claim {
+				get { try { return (string)this[this.K.ClaimColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.ClaimColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double IsHome {
-				get { try { return (double)this[this.K.IsHomeColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.IsHomeColumn) && (double)this[this.K.IsHomeColumn] == value) return; this[this.K.IsHomeColumn] = value; }
+			public string IsHome {
+				get { try { return (string)this[this.K.IsHomeColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.IsHomeColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -227,9 +227,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L4_3 {
-				get { try { return (double)this[this.K.L4_3Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L4_3Column) && (double)this[this.K.L4_3Column] == value) return; this[this.K.L4_3Column] = value; }
+			public string L4_3 {
+				get { try { return (string)this[this.K.L4_3Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L4_3Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -321,7 +321,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnQ23);
 				this.columnQ23c = new DataColumn("Q23c", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnQ23c);
-				this.columnTQS = new DataColumn("TQS", typeof(double), null, MappingType.Element);
+				this.columnTQS = new DataColumn("TQS", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnTQS);
 			}
 
@@ -571,9 +571,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double TQS {
-				get { try { return (double)this[this.K.TQSColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.TQSColumn) && (double)this[this.K.TQSColumn] == value) return; this[this.K.TQSColumn] = value; }
+			public string TQS {
+				get { try { return (string)this[this.K.TQSColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.TQSColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -170,7 +170,7 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnL22Ov = new DataColumn("L22Ov", typeof(double), null, MappingType.Element);
+				this.columnL22Ov = new DataColumn("L22Ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL22Ov);
 				this.columnLine1 = new DataColumn("Line1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine1);
@@ -238,9 +238,9 @@ namespace ZenleRex.TaxEngine
 			internal TP776_1_NDRow(DataRowBuilder rb) : base(rb) { this.K = (TP776_1_NDDataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L22Ov {
-				get { try { return (double)this[this.K.L22OvColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L22OvColumn) && (double)this[this.K.L22OvColumn] == value) return; this[this.K.L22OvColumn] = value; }
+			public string L22Ov {
+				get { try { return (string)this[this.K.L22OvColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L22OvColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -555,7 +555,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnA94);
 				this.columnAdrs = new DataColumn("Adrs", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnAdrs);
-				this.columnAdrs1 = new DataColumn("Adrs1", typeof(double), null, MappingType.Element);
+				this.columnAdrs1 = new DataColumn("Adrs1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnAdrs1);
 				this.columnLine1 = new DataColumn("Line1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine1);
@@ -921,9 +921,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Adrs1 {
-				get { try { return (double)this[this.K.Adrs1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Adrs1Column) && (double)this[this.K.Adrs1Column] == value) return; this[this.K.Adrs1Column] = value; }
+			public string Adrs1 {
+				get { try { return (string)this[this.K.Adrs1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Adrs1Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -175,7 +175,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnL118);
 				this.columnL120 = new DataColumn("L120", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL120);
-				this.columnL20 = new DataColumn("L20", typeof(double), null, MappingType.Element);
+				this.columnL20 = new DataColumn("L20", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL20);
 				this.columnL22_1 = new DataColumn("L22_1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL22_1);
@@ -185,9 +185,9 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnL24_1);
 				this.columnL24_2 = new DataColumn("L24_2", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL24_2);
-				this.columnL28 = new DataColumn("L28", typeof(double), null, MappingType.Element);
+				this.columnL28 = new DataColumn("L28", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL28);
-				this.columnL30 = new DataColumn("L30", typeof(double), null, MappingType.Element);
+				this.columnL30 = new DataColumn("L30", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL30);
 				this.columnL38 = new DataColumn("L38", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL38);
@@ -269,9 +269,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L20 {
-				get { try { return (double)this[this.K.L20Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L20Column) && (double)this[this.K.L20Column] == value) return; this[this.K.L20Column] = value; }
+			public string L20 {
+				get { try { return (string)this[this.K.L20Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L20Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -299,15 +299,15 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L28 {
-				get { try { return (double)this[this.K.L28Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L28Column) && (double)this[this.K.L28Column] == value) return; this[this.K.L28Column] = value; }
+			public string L28 {
+				get { try { return (string)this[this.K.L28Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L28Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L30 {
-				get { try { return (double)this[this.K.L30Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L30Column) && (double)this[this.K.L30Column] == value) return; this[this.K.L30Column] = value; }
+			public string L30 {
+				get { try { return (string)this[this.K.L30Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L30Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -300,7 +300,7 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnCCA6_7 = new DataColumn("CCA6_7", typeof(double), null, MappingType.Element);
+				this.columnCCA6_7 = new DataColumn("CCA6_7", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnCCA6_7);
 				this.columnL300_1 = new DataColumn("L300_1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL300_1);
@@ -342,7 +342,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnL330);
 				this.columnL401_9 = new DataColumn("L401_9", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL401_9);
-				this.columnL409 = new DataColumn("L409", typeof(double), null, MappingType.Element);
+				this.columnL409 = new DataColumn("L409", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL409);
 				this.columnL411_9 = new DataColumn("L411_9", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL411_9);
@@ -392,13 +392,13 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnL490);
 				this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSeq);
-				this.columnU46A = new DataColumn("U46A", typeof(double), null, MappingType.Element);
+				this.columnU46A = new DataColumn("U46A", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnU46A);
-				this.columnU46B = new DataColumn("U46B", typeof(double), null, MappingType.Element);
+				this.columnU46B = new DataColumn("U46B", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnU46B);
-				this.columnU46C = new DataColumn("U46C", typeof(double), null, MappingType.Element);
+				this.columnU46C = new DataColumn("U46C", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnU46C);
-				this.columnU46D = new DataColumn("U46D", typeof(double), null, MappingType.Element);
+				this.columnU46D = new DataColumn("U46D", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnU46D);
 			}
 
@@ -420,9 +420,9 @@ namespace ZenleRex.TaxEngine
 			internal TP80P3Row(DataRowBuilder rb) : base(rb) { this.K = (TP80P3DataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double CCA6_7 {
-				get { try { return (double)this[this.K.CCA6_7Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.CCA6_7Column) && (double)this[this.K.CCA6_7Column] == value) return; this[this.K.CCA6_7Column] = value; }
+			public string CCA6_7 {
+				get { try { return (string)this[this.K.CCA6_7Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.CCA6_7Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -546,9 +546,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L409 {
-				get { try { return (double)this[this.K.L409Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L409Column) && (double)this[this.K.L409Column] == value) return; this[this.K.L409Column] = value; }
+			public string L409 {
+				get { try { return (string)this[this.K.L409Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L409Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -696,27 +696,27 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double U46A {
-				get { try { return (double)this[this.K.U46AColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.U46AColumn) && (double)this[this.K.U46AColumn] == value) return; this[this.K.U46AColumn] = value; }
+			public int U46A {
+				get { try { return (int)this[this.K.U46AColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.U46AColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double U46B {
-				get { try { return (double)this[this.K.U46BColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.U46BColumn) && (double)this[this.K.U46BColumn] == value) return; this[this.K.U46BColumn] = value; }
+			public int U46B {
+				get { try { return (int)this[this.K.U46BColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.U46BColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double U46C {
-				get { try { return (double)this[this.K.U46CColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.U46CColumn) && (double)this[this.K.U46CColumn] == value) return; this[this.K.U46CColumn] = value; }
+			public int U46C {
+				get { try { return (int)this[this.K.U46CColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.U46CColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double U46D {
-				get { try { return (double)this[this.K.U46DColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.U46DColumn) && (double)this[this.K.U46DColumn] == value) return; this[this.K.U46DColumn] = value; }
+			public int U46D {
+				get { try { return (int)this[this.K.U46DColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.U46DColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -136,7 +136,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnL629);
 				this.columnL630 = new DataColumn("L630", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL630);
-				this.columnL630ov = new DataColumn("L630ov", typeof(double), null, MappingType.Element);
+				this.columnL630ov = new DataColumn("L630ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL630ov);
 				this.columnL635 = new DataColumn("L635", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL635);
@@ -224,9 +224,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L630ov {
-				get { try { return (double)this[this.K.L630ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L630ovColumn) && (double)this[this.K.L630ovColumn] == value) return; this[this.K.L630ovColumn] = value; }
+			public string L630ov {
+				get { try { return (string)this[this.K.L630ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L630ovColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -40,6 +40,7 @@ namespace ZenleRex.TaxEngine
 			private DataColumn columnLine28;
 			private DataColumn columnLine29;
 			private DataColumn columnLine3;
+			private DataColumn columnLine31;
 			private DataColumn columnLine4;
 			private DataColumn columnLine5;
 
@@ -127,6 +128,9 @@ namespace ZenleRex.TaxEngine
 			public DataColumn Line3Column { get { return this.columnLine3; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line31Column { get { return this.columnLine31; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn Line4Column { get { return this.columnLine4; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -177,6 +181,7 @@ namespace ZenleRex.TaxEngine
 				this.columnLine28 = base.Columns["Line28"];
 				this.columnLine29 = base.Columns["Line29"];
 				this.columnLine3 = base.Columns["Line3"];
+				this.columnLine31 = base.Columns["Line31"];
 				this.columnLine4 = base.Columns["Line4"];
 				this.columnLine5 = base.Columns["Line5"];
 			}
@@ -235,6 +240,8 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine29);
 				this.columnLine3 = new DataColumn("Line3", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine3);
+				this.columnLine31 = new DataColumn("Line31", typeof(double), null, MappingType.Element);
+				base.Columns.Add(this.columnLine31);
 				this.columnLine4 = new DataColumn("Line4", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine4);
 				this.columnLine5 = new DataColumn("Line5", typeof(double), null, MappingType.Element);

@@ -181,7 +181,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine54);
 				this.columnLname = new DataColumn("Lname", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLname);
-				this.columnRel = new DataColumn("Rel", typeof(double), null, MappingType.Element);
+				this.columnRel = new DataColumn("Rel", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnRel);
 			}
 
@@ -311,9 +311,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Rel {
-				get { try { return (double)this[this.K.RelColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.RelColumn) && (double)this[this.K.RelColumn] == value) return; this[this.K.RelColumn] = value; }
+			public string Rel {
+				get { try { return (string)this[this.K.RelColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.RelColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

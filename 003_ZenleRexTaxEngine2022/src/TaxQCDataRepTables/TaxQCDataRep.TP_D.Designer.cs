@@ -11,7 +11,6 @@ namespace ZenleRex.TaxEngine
 		/// <summary>
 		///Represents the strongly named DataTable class.
 		///</summary>
-		[Serializable()]
 		public partial class TP_DDataTable : TypedTableBase<TP_DRow>
 		{
 			private DataColumn columnSIN;
@@ -1436,7 +1435,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine432);
 				this.columnLine437 = new DataColumn("Line437", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine437);
-				this.columnLine437_1 = new DataColumn("Line437_1", typeof(double), null, MappingType.Element);
+				this.columnLine437_1 = new DataColumn("Line437_1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine437_1);
 				this.columnLine438 = new DataColumn("Line438", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine438);
@@ -1470,7 +1469,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine446);
 				this.columnLine447 = new DataColumn("Line447", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine447);
-				this.columnLine449 = new DataColumn("Line449", typeof(double), null, MappingType.Element);
+				this.columnLine449 = new DataColumn("Line449", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnLine449);
 				this.columnLine449N = new DataColumn("Line449N", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine449N);
@@ -2494,9 +2493,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line437_1 {
-				get { try { return (double)this[this.K.Line437_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line437_1Column) && (double)this[this.K.Line437_1Column] == value) return; this[this.K.Line437_1Column] = value; }
+			public string Line437_1 {
+				get { try { return (string)this[this.K.Line437_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line437_1Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -2590,9 +2589,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line449 {
-				get { try { return (double)this[this.K.Line449Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line449Column) && (double)this[this.K.Line449Column] == value) return; this[this.K.Line449Column] = value; }
+			public int Line449 {
+				get { try { return (int)this[this.K.Line449Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.Line449Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

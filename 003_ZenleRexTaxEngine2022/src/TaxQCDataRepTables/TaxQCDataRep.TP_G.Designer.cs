@@ -367,9 +367,9 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine48);
 				this.columnLine50 = new DataColumn("Line50", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine50);
-				this.columnLine51 = new DataColumn("Line51", typeof(double), null, MappingType.Element);
+				this.columnLine51 = new DataColumn("Line51", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine51);
-				this.columnLine53 = new DataColumn("Line53", typeof(double), null, MappingType.Element);
+				this.columnLine53 = new DataColumn("Line53", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine53);
 				this.columnLine54 = new DataColumn("Line54", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine54);
@@ -613,15 +613,15 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line51 {
-				get { try { return (double)this[this.K.Line51Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line51Column) && (double)this[this.K.Line51Column] == value) return; this[this.K.Line51Column] = value; }
+			public string Line51 {
+				get { try { return (string)this[this.K.Line51Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line51Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line53 {
-				get { try { return (double)this[this.K.Line53Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line53Column) && (double)this[this.K.Line53Column] == value) return; this[this.K.Line53Column] = value; }
+			public string Line53 {
+				get { try { return (string)this[this.K.Line53Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line53Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -1201,7 +1201,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnL391_10);
 				this.columnL391_11 = new DataColumn("L391_11", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL391_11);
-				this.columnL391_11_1 = new DataColumn("L391_11_1", typeof(double), null, MappingType.Element);
+				this.columnL391_11_1 = new DataColumn("L391_11_1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL391_11_1);
 				this.columnL391_11_2 = new DataColumn("L391_11_2", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL391_11_2);
@@ -1255,7 +1255,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnL391_4);
 				this.columnL391_40 = new DataColumn("L391_40", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL391_40);
-				this.columnL391_4_1 = new DataColumn("L391_4_1", typeof(double), null, MappingType.Element);
+				this.columnL391_4_1 = new DataColumn("L391_4_1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL391_4_1);
 				this.columnL391_4_2 = new DataColumn("L391_4_2", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL391_4_2);
@@ -1835,9 +1835,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L391_11_1 {
-				get { try { return (double)this[this.K.L391_11_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L391_11_1Column) && (double)this[this.K.L391_11_1Column] == value) return; this[this.K.L391_11_1Column] = value; }
+			public string L391_11_1 {
+				get { try { return (string)this[this.K.L391_11_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L391_11_1Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -1997,9 +1997,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L391_4_1 {
-				get { try { return (double)this[this.K.L391_4_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L391_4_1Column) && (double)this[this.K.L391_4_1Column] == value) return; this[this.K.L391_4_1Column] = value; }
+			public string L391_4_1 {
+				get { try { return (string)this[this.K.L391_4_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L391_4_1Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -460,7 +460,7 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnL44Ov = new DataColumn("L44Ov", typeof(double), null, MappingType.Element);
+				this.columnL44Ov = new DataColumn("L44Ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL44Ov);
 				this.columnL771 = new DataColumn("L771", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL771);
@@ -476,7 +476,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnL821);
 				this.columnL831 = new DataColumn("L831", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL831);
-				this.columnLine28 = new DataColumn("Line28", typeof(double), null, MappingType.Element);
+				this.columnLine28 = new DataColumn("Line28", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine28);
 				this.columnLine36 = new DataColumn("Line36", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine36);
@@ -644,9 +644,9 @@ namespace ZenleRex.TaxEngine
 			internal TP_KRow(DataRowBuilder rb) : base(rb) { this.K = (TP_KDataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L44Ov {
-				get { try { return (double)this[this.K.L44OvColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L44OvColumn) && (double)this[this.K.L44OvColumn] == value) return; this[this.K.L44OvColumn] = value; }
+			public string L44Ov {
+				get { try { return (string)this[this.K.L44OvColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L44OvColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -692,9 +692,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line28 {
-				get { try { return (double)this[this.K.Line28Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line28Column) && (double)this[this.K.Line28Column] == value) return; this[this.K.Line28Column] = value; }
+			public string Line28 {
+				get { try { return (string)this[this.K.Line28Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line28Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -370,13 +370,13 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnAdpElg = new DataColumn("AdpElg", typeof(double), null, MappingType.Element);
+				this.columnAdpElg = new DataColumn("AdpElg", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnAdpElg);
 				this.columnClaimIt = new DataColumn("ClaimIt", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnClaimIt);
 				this.columnClaimNot = new DataColumn("ClaimNot", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnClaimNot);
-				this.columnL22_ov = new DataColumn("L22_ov", typeof(double), null, MappingType.Element);
+				this.columnL22_ov = new DataColumn("L22_ov", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL22_ov);
 				this.columnL50_1 = new DataColumn("L50_1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnL50_1);
@@ -412,13 +412,13 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine42);
 				this.columnLine49 = new DataColumn("Line49", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine49);
-				this.columnLine5 = new DataColumn("Line5", typeof(double), null, MappingType.Element);
+				this.columnLine5 = new DataColumn("Line5", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine5);
 				this.columnLine50_1 = new DataColumn("Line50_1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine50_1);
 				this.columnLine50_2 = new DataColumn("Line50_2", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine50_2);
-				this.columnLine51 = new DataColumn("Line51", typeof(double), null, MappingType.Element);
+				this.columnLine51 = new DataColumn("Line51", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnLine51);
 				this.columnLine52 = new DataColumn("Line52", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine52);
@@ -444,7 +444,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine89);
 				this.columnLine90 = new DataColumn("Line90", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine90);
-				this.columnOver86 = new DataColumn("Over86", typeof(double), null, MappingType.Element);
+				this.columnOver86 = new DataColumn("Over86", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnOver86);
 				this.columnP641 = new DataColumn("P641", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnP641);
@@ -518,9 +518,9 @@ namespace ZenleRex.TaxEngine
 			internal TP_PRow(DataRowBuilder rb) : base(rb) { this.K = (TP_PDataTable)this.Table; }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double AdpElg {
-				get { try { return (double)this[this.K.AdpElgColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.AdpElgColumn) && (double)this[this.K.AdpElgColumn] == value) return; this[this.K.AdpElgColumn] = value; }
+			public string AdpElg {
+				get { try { return (string)this[this.K.AdpElgColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.AdpElgColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -536,9 +536,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double L22_ov {
-				get { try { return (double)this[this.K.L22_ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.L22_ovColumn) && (double)this[this.K.L22_ovColumn] == value) return; this[this.K.L22_ovColumn] = value; }
+			public string L22_ov {
+				get { try { return (string)this[this.K.L22_ovColumn]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.L22_ovColumn] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -644,9 +644,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line5 {
-				get { try { return (double)this[this.K.Line5Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line5Column) && (double)this[this.K.Line5Column] == value) return; this[this.K.Line5Column] = value; }
+			public string Line5 {
+				get { try { return (string)this[this.K.Line5Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Line5Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -662,9 +662,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Line51 {
-				get { try { return (double)this[this.K.Line51Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Line51Column) && (double)this[this.K.Line51Column] == value) return; this[this.K.Line51Column] = value; }
+			public int Line51 {
+				get { try { return (int)this[this.K.Line51Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
+				set { this[this.K.Line51Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
@@ -740,9 +740,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Over86 {
-				get { try { return (double)this[this.K.Over86Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Over86Column) && (double)this[this.K.Over86Column] == value) return; this[this.K.Over86Column] = value; }
+			public string Over86 {
+				get { try { return (string)this[this.K.Over86Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Over86Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

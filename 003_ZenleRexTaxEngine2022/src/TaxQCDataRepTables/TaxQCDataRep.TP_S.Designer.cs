@@ -182,7 +182,7 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnLine14);
 				this.columnLine16 = new DataColumn("Line16", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine16);
-				this.columnLine1_1 = new DataColumn("Line1_1", typeof(int), null, MappingType.Element);
+				this.columnLine1_1 = new DataColumn("Line1_1", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine1_1);
 				this.columnLine1_2 = new DataColumn("Line1_2", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine1_2);
@@ -274,9 +274,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public int Line1_1 {
-				get { try { return (int)this[this.K.Line1_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbIntNullExp(e); } }
-				set { this[this.K.Line1_1Column] = value; }
+			public double Line1_1 {
+				get { try { return (double)this[this.K.Line1_1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
+				set { if (!this.IsNull(this.K.Line1_1Column) && (double)this[this.K.Line1_1Column] == value) return; this[this.K.Line1_1Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

@@ -396,9 +396,9 @@ namespace ZenleRex.TaxEngine
 				base.Columns.Add(this.columnEmpA);
 				this.columnGst = new DataColumn("Gst", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnGst);
-				this.columnGst1 = new DataColumn("Gst1", typeof(double), null, MappingType.Element);
+				this.columnGst1 = new DataColumn("Gst1", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnGst1);
-				this.columnGst2 = new DataColumn("Gst2", typeof(double), null, MappingType.Element);
+				this.columnGst2 = new DataColumn("Gst2", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnGst2);
 				this.columnL10_A = new DataColumn("L10_A", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnL10_A);
@@ -564,15 +564,15 @@ namespace ZenleRex.TaxEngine
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Gst1 {
-				get { try { return (double)this[this.K.Gst1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Gst1Column) && (double)this[this.K.Gst1Column] == value) return; this[this.K.Gst1Column] = value; }
+			public string Gst1 {
+				get { try { return (string)this[this.K.Gst1Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Gst1Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-			public double Gst2 {
-				get { try { return (double)this[this.K.Gst2Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbDblNullExp(e); } }
-				set { if (!this.IsNull(this.K.Gst2Column) && (double)this[this.K.Gst2Column] == value) return; this[this.K.Gst2Column] = value; }
+			public string Gst2 {
+				get { try { return (string)this[this.K.Gst2Column]; } catch (InvalidCastException e) { return TaxDatabase.ThrowDbStrNullExp(e); } }
+				set { this[this.K.Gst2Column] = value; }
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

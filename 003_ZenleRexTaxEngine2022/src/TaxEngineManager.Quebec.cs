@@ -25,7 +25,21 @@ namespace ZenleRex.TaxEngine
 				HookTable(table);
 			}
 			rep.Tables.CollectionChanged += new System.ComponentModel.CollectionChangeEventHandler(OnTablesChanged);
-			DataTable[] first = { rep.TP1029_BF, rep.TP1029_SA, rep.TP1029_TM, rep.TP752_HA, rep.TP776_42, rep.TP_274, rep.TP_B, rep.TP_D, rep.TP_D462, rep.TP_E, rep.TP_GR, rep.TP_H, rep.TP_K, rep.TP_P, rep.TP_P1, rep.TP_R, rep.TP_T };
+			// The tables the processor reads as one form (at row 0).
+			DataTable[] first = {
+				rep.LE35, rep.LM53, rep.LM_3_M, rep.MR69, rep.QCIS, rep.QC_NETFILE, rep.TP1029_8_66_2, rep.TP1029_AN_A,
+				rep.TP1029_BF, rep.TP1029_SA, rep.TP1029_TM, rep.TP232_1, rep.TP350_1, rep.TP59S, rep.TP64_3,
+				rep.TP726_7, rep.TP752_0_0_6, rep.TP752_HA, rep.TP75_2, rep.TP772, rep.TP776_1_ND, rep.TP776_42,
+				rep.TP78, rep.TP78_4, rep.TP965_32, rep.TP_1_R_2, rep.TP_274, rep.TP_A, rep.TP_B, rep.TP_C, rep.TP_D,
+				rep.TP_D107, rep.TP_D148, rep.TP_D154, rep.TP_D207, rep.TP_D246, rep.TP_D250, rep.TP_D276, rep.TP_D289, rep.TP_D297, rep.TP_D462,
+				rep.TP_E, rep.TP_F, rep.TP_G, rep.TP_GR, rep.TP_H, rep.TP_J, rep.TP_K, rep.TP_L, rep.TP_M, rep.TP_N,
+				rep.TP_P, rep.TP_P1, rep.TP_Q, rep.TP_R, rep.TP_S, rep.TP_SD, rep.TP_T, rep.TP_V, rep.VD358
+			};
+			// The processor reads the first RL-1 slip of a Quebec return as well.
+			if (DataCache.RL1.Rows.Count == 0)
+			{
+				AddRow(DataCache.RL1);
+			}
 			foreach (DataTable table in first)
 			{
 				if (table.Rows.Count == 0)

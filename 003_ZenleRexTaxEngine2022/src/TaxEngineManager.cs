@@ -125,11 +125,12 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>
-		/// The data set the UI binds to: the same in-memory return.
+		/// The provincial data set of the return (the Quebec TaxQCDataRep), as the Quebec
+		/// processors read it; null for another province.
 		/// </summary>
 		public DataSet WA
 		{
-			get { return dataCache; }
+			get { return TaxProvRepObject as DataSet; }
 		}
 
 		/// <summary>

@@ -16,12 +16,20 @@ namespace EngineStrings
 				byte[] array = System.Convert.FromBase64String(text);
 				text = System.Text.Encoding.UTF8.GetString(array, 0, array.Length);
 				System.IO.Stream manifestResourceStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(text);
-				Data = ResourceReader.Read(97L, manifestResourceStream);
+				// The blob is not in the repository: without it Get answers placeholders.
+				if (manifestResourceStream != null)
+				{
+					Data = ResourceReader.Read(97L, manifestResourceStream);
+				}
 			}
 		}
 
 		internal static string Get(int offset)
 		{
+			if (Data == null)
+			{
+				return "StringTable" + offset;
+			}
 			int num = 0;
 			// The length prefix is 1 byte when the high bit is clear, 2 bytes when the pattern is
 			// 10, and 4 bytes when it is 11. The length counts UTF-16 bytes, and zero returns

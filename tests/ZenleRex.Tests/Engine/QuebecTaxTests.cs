@@ -1,0 +1,53 @@
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests.Engine
+{
+	public class QuebecTaxTests
+	{
+		/// <summary>
+		/// A Quebec return opened as the program opens one (TaxReturnsMgr: the Quebec processor
+		/// on a new return) for a filer born in 1980 (entered as the interview enters it), with
+		/// 60000 of employment income on an RL-1 slip (box A). Line 101 is 60000; the deduction for workers (line 201) is 6% of it capped at 1235, so net and
+		/// taxable income are 58765. Tax (line 401) is in the second bracket: 20% of
+		/// (58765 - 46295) = 2494 plus 6944.25 on the first bracket, 9438.25; the credits are
+		/// 15% of the basic amount 16143 = 2421.45, so line 413 is 7016.80. The income puts the
+		/// filer above the prescription drug insurance exemption (at 10000 it is under it and
+		/// schedule K is not required): the premium is 3.69% of (58765 - 17940 - 5000) + 368,
+		/// capped at 710, and schedule K becomes required.
+		/// </summary>
+		[Fact]
+		public void EmploymentIncomeGivesQuebecTaxAndThePrescriptionDrugPremium()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			engine.SIN = 46454286;
+			engine.SetData("T1_GENINFO1", "TAXPROV", "QC");
+			engine.SetData("ID_T1_PERSONAL_CLIENT_INFO", "DATE_OF_BIRTH", "19800115");
+			QuebecTaxProcessor processor = new QuebecTaxProcessor(engine, engine.SIN, true);
+			try
+			{
+				// 10000 of income less the 600 deduction for workers is under the exemption threshold.
+				engine.SetData("RL1", "LineA", 10000.0);
+				Assert.False(processor.RequireSK);
+
+				engine.SetData("RL1", "LineA", 60000.0);
+
+				TaxQCDataRep.TP_DRow tp1 = ((TaxQCDataRep)engine.WA).TP_D[0];
+				Assert.Equal(60000.0, tp1.Line101, 2);
+				Assert.Equal(1235.0, tp1.Line201, 2);
+				Assert.Equal(58765.0, tp1.Line275, 2);
+				Assert.Equal(58765.0, tp1.Line299, 2);
+				Assert.Equal(9438.25, tp1.Line401, 2);
+				Assert.Equal(2421.45, tp1.Line399, 2);
+				Assert.Equal(7016.80, tp1.Line413, 2);
+				Assert.Equal(710.0, tp1.Line447, 2);
+				Assert.True(processor.RequireSK);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+	}
+}

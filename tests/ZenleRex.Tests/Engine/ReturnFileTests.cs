@@ -1,0 +1,44 @@
+using System;
+using System.IO;
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests.Engine
+{
+	public class ReturnFileTests
+	{
+		[Fact]
+		public void SavedReturnOpensOnlyWithItsPasswordAndOtherFilesAreRefused()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "ret" + Guid.NewGuid().ToString("N") + ".tax");
+			string other = Path.GetTempFileName();
+			File.WriteAllText(other, "not a return");
+			try
+			{
+				TaxEngineManager engine = TaxApplication.NewReturn();
+				engine.SIN = 46454286;
+				engine.Password = "s3cret";
+				engine.SaveAs(file);
+				engine.CloseDb();
+				Assert.Equal(file, engine.FileName);
+
+				SQLiteDbDriver driver = new SQLiteDbDriver(file, "s3cret");
+				driver.Open();
+				SchemaVersion.VersionCheck(driver, ProductVersionType.Year2022v1);
+				Assert.Equal(SchemaVersion.MajorVersion, driver.MajorVersion);
+				driver.Close();
+
+				Exception wrong = Assert.ThrowsAny<Exception>(() => new SQLiteDbDriver(file, "wrong").Open());
+				Assert.Equal("The file is not a ZenleRex database.", wrong.Message);
+				Exception notReturn = Assert.ThrowsAny<Exception>(() => new SQLiteDbDriver(other).Open());
+				Assert.Equal("The file is not a ZenleRex database.", notReturn.Message);
+				Assert.Throws<IOException>(() => new SQLiteDbDriver(file + ".none").Open());
+			}
+			finally
+			{
+				File.Delete(file);
+				File.Delete(other);
+			}
+		}
+	}
+}

@@ -441,12 +441,15 @@ namespace ZenleRex.TaxEngine
 		public static readonly string[] FN_CDN_C101_DividendTitles = Names("FN_CDN_C101_DividendTitles", 3);
 		public static readonly string[] FN_US_DividendColumns = Names("FN_US_DividendColumns", 9);
 		public static readonly string[] FN_US_DividendTitles = Names("FN_US_DividendTitles", 4);
-		public const string IDX_DESC = "IDX_DESC";
-		public const string IDX_MAIN = "IDX_MAIN";
-		public const string IDX_POSITION = "IDX_POSITION";
-		public const string IDX_TABLE = "IDX_TABLE";
-		public const string IDX_TYPE = "IDX_TYPE";
-		public const string MULTIY_TYPE = "MULTIY_TYPE";
+		// The columns of the federal NETFILE table (FedNetfile.xml, NetFileTags) as
+		// SetSupportFieldForTable reads them: ColNum the table, TableName the column, Match "Y"
+		// for a value summed over the table's rows, FileNum the line.
+		public const string IDX_DESC = "FileNum";
+		public const string IDX_MAIN = "ColNum";
+		public const string IDX_POSITION = "TableName";
+		public const string IDX_TABLE = "ColNum";
+		public const string IDX_TYPE = "Match";
+		public const string MULTIY_TYPE = "Y";
 		public const string TAXYEAR_5348 = "TAXYEAR_5348";
 		public const string TAXYEAR_AB = "TAXYEAR_AB";
 		public static readonly string[] TAXYEAR_F6039_Columns = Names("TAXYEAR_F6039_Columns", 7);

@@ -172,9 +172,10 @@ namespace ZenleRex.TaxEngine
 		/// The application reads and writes the filer's identity under two other names: the
 		/// general information table of the return (T1_GENINFO1) and the interview's client table
 		/// (ID_T1_PERSONAL_CLIENT_INFO). Both stand for the UserInfo table; this gives the UserInfo
-		/// column a name of theirs stands for, or null.
+		/// column a name of theirs stands for, or null. The processors also read some UserInfo
+		/// columns under names of their own.
 		/// </summary>
-		private DataColumn AliasColumn(string tableName, string columnName)
+		internal DataColumn AliasColumn(string tableName, string columnName)
 		{
 			TaxDataRep.UserInfoDataTable info = dataCache.UserInfo;
 			if (tableName == "T1_GENINFO1")
@@ -188,6 +189,20 @@ namespace ZenleRex.TaxEngine
 					case "TAXPROV": return info.ResDec31Column;
 					case "SpouseRetSIN": return info.SpouseSINColumn;
 					case "SpouseReturnStrictLink": return info.LinkedReturnColumn;
+				}
+			}
+			else if (tableName == "UserInfo")
+			{
+				switch (columnName)
+				{
+					case "ProvTerr": case "ProvinceTerritory": return info.ProvTerrColumn;
+					case "ProvTerrYearEnd": return info.ResDec31Column;
+					case "HomePhoneNumber": return info.PhoneHomeColumn;
+					case "BusPhoneNumber": return info.PhoneWorkColumn;
+					case "EMailAddress": return info.EmailColumn;
+					case "SpouseName": return info.SpouseFirstNameColumn;
+					case "EntryDate": return info.EntryDateColumn;
+					case "DepartureDate": return info.DepartureDateColumn;
 				}
 			}
 			else if (tableName == "ID_T1_PERSONAL_CLIENT_INFO")

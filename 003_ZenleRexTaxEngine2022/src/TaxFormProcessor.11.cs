@@ -236,7 +236,8 @@ namespace ZenleRex.TaxEngine
                 xWriter.Formatting = System.Xml.Formatting.Indented; xWriter.Indentation = 0;
                 xs.Serialize(xWriter, pObject, xsNamespaces);
                 memoryStream = (MemoryStream)xWriter.BaseStream;
-                return (UTF8ByteArrayToString(memoryStream.ToArray())).Replace("", "");
+                // The writer starts the bytes with the encoding's byte order mark, which is dropped.
+                return (UTF8ByteArrayToString(memoryStream.ToArray())).Replace("\uFEFF", "");
             }
             catch (Exception) {
                 // Any serialization failure gives null rather than an exception, so callers must

@@ -478,9 +478,11 @@ namespace ZenleRex.TaxEngine
                 foreach (DataRow dr in dtSup.Rows)
                 {
                     short j = 0;
-                    // FileNum and DataNum must parse as integers here, or int.Parse throws and the
-                    // load stops partway.
-                    int tmpFn = int.Parse(dr["FileNum"].ToString());
+                    // A file number that is not a line number (the BC codes above) can never be
+                    // marked by MarkSupportField, which takes line numbers: the row is skipped.
+                    int tmpFn;
+                    if (!int.TryParse(dr["FileNum"].ToString(), out tmpFn))
+                        continue;
                     int tmpDn = int.Parse(dr["DataNum"].ToString());
                     // Scans the distinct data numbers filled so far and stops at the first -1 slot
                     // or at a match; j ends as the slot index of this data number. M is as long as
@@ -976,6 +978,11 @@ namespace ZenleRex.TaxEngine
         {
             try
             {
+                DataColumn alias = row.Table.Columns.Contains(columnName) ? null : engMgr.AliasColumn(row.Table.TableName, columnName);
+                if (alias != null)
+                {
+                    return GetString(row, alias);
+                }
                 if (row.IsNull(columnName))
                 {
                     return "";

@@ -467,7 +467,7 @@
 			{
 				TaxDataRep.ForeignAddressRow foreignAddressRow = engMgr.DataCache.ForeignAddress[rowId] as TaxDataRep.ForeignAddressRow;
 				InitMarriedStatus();
-				if (base.ProvSymbol.Equals(STR.PROV_MB))
+				if (ProvSymbol.Equals(STR.PROV_MB))
 				{
 					string text = GetString(userInfo, KEY.I12);
 					if (text.Length != 0)
@@ -611,7 +611,7 @@
 
 				} // if
 				userInfo.FullAddress = streetNo;
-				if (base.ProvSymbol.Equals(STR.QC))
+				if (ProvSymbol.Equals(STR.QC))
 				{
 					string text2 = userInfo.StreetName;
 					if (!userInfo.IsPoBoxNull())

@@ -759,7 +759,8 @@ namespace ZenleRex.TaxEngine
 
 	internal static class TaxXmlDef
 	{
-		public const string TAG_INFO_SPOUSE_SELF_EMPL = "TAG_INFO_SPOUSE_SELF_EMPL";
+		// The name of UserInfo's SpouseSelfEmployed column, read through the same accessor.
+		public static readonly string TAG_INFO_SPOUSE_SELF_EMPL = global::A.QH.A(678);
 	}
 
 	internal static class UserAdvance

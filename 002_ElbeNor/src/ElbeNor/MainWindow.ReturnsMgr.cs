@@ -26,6 +26,8 @@ namespace ElbeNor
         partial void ProcessNewReturn()
         {
             this.returnsMgr.FileName = null;
+            // The interview gave the new return its SIN, which is its id.
+            this.returnsMgr.CurrentReturnId = NG.SIN;
             this.returnsMgr.NewReturn();
         }
 

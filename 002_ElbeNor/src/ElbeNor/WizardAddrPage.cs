@@ -40,6 +40,10 @@ namespace ElbeNor
         {
             // after ui is loaded, we can do UI event attaching.
             base.AwakeFromNib() ;
+            // The page's NIB (absent here) holds the two tabs of each foreign-address tab view.
+            foreach (NSTabView tabs in new NSTabView[] { ForeignAddrTab, _foreignAddrTabView })
+                while (tabs.Items.Length < 2)
+                    tabs.Add(new NSTabViewItem());
             // filling the combobox of all the provice for f file boxes.
             _addressProv.RemoveAllItems();
             // This popup uses the box resource titles rather than the code lists, and PageLeave

@@ -209,7 +209,7 @@ namespace ZenleRex
 			try {
 				if (fname!=null) {
 					try {
-						int spouseSIN = this.engineMgr.SIN;
+						int spouseSIN = this.engineMgr != null ? this.engineMgr.SIN : 0;
 						int currentRetId = this.CurrentReturnId;
 						if ( openPwdFile ) {
 							bool noProductType = true;

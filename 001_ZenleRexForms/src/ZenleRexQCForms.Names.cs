@@ -129,9 +129,11 @@ namespace ZenleRex.Forms
 		private const string DB_SZ3578_FLAGS = "SZ3578_FLAGS";
 		private const string DB_T776_1 = "T776_1";
 		private const string DB_TP128 = "TP128";
-		private const string DB_TP128_PRODUCERS = "TP128_PRODUCERS";
+		// The engine's TP-128 and TP-80/T2124 tables, named as QuebecTaxProcessor.ProcessForNetfile
+		// asks GetProcessor for the same processors (TP-80 rows 0 to 17, T2124 rows 18 to 23).
+		private static readonly string DB_TP128_PRODUCERS = global::A.QH.A(22364);
 		private const string DB_TP75_INVESTMENT = "TP75_INVESTMENT";
-		private const string DB_TP80_INSURERS = "TP80_INSURERS";
+		private static readonly string DB_TP80_INSURERS = global::A.QH.A(40);
 
 		/// <summary>
 		/// Values written to BU_TYPE: summary of form 2, of form 5, or of both.

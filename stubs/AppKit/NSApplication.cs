@@ -3,10 +3,10 @@
 // ("MenuFile: 0"), sent to the first of the modal window's controller (or the modal window),
 // the main window (and its controller) and the application delegate that has a method
 // marked [Action]/[Export] with that selector (else the other objects loaded from a NIB,
-// latest first, as a control's action goes to its NIB's owner). A line "outlet = value" is what the user
-// enters into a control: the control in the outlet of that name (of the same targets, then
-// of the other objects loaded from a NIB, latest first) takes the value as typed, chosen or
-// clicked. Panels and alerts read their answers from the same input, so that a run can be
+// those on screen first, then latest first, as a control's action goes to its NIB's owner).
+// A line "outlet = value" is what the user enters into a control: the control in the outlet
+// of that name (of the same targets, then of the other objects loaded from a NIB, in the same
+// order) takes the value as typed, chosen or clicked, unless it is disabled. Panels and alerts read their answers from the same input, so that a run can be
 // scripted.
 using System;
 using System.Collections.Generic;
@@ -243,7 +243,7 @@ namespace AppKit
         /// latest first); false if none has.</summary>
         public bool SendAction(string selector, int tag)
         {
-            foreach (object target in Targets().Concat(Nib.Owners()).Distinct())
+            foreach (object target in Targets().Concat(NibOwners()).Distinct())
             {
                 MethodInfo m = FindAction(target.GetType(), selector);
                 if (m == null)
@@ -266,16 +266,20 @@ namespace AppKit
         }
 
         /// <summary>Enters a value into the control held in the named outlet, as the user
-        /// would; false if no loaded object has such an outlet.</summary>
+        /// would (unless it is disabled); false if no loaded object has such an outlet.</summary>
         public bool EnterValue(string outlet, string value)
         {
-            foreach (object owner in Targets().Concat(Nib.Owners()).Distinct())
+            foreach (object owner in Targets().Concat(NibOwners()).Distinct())
             {
                 MemberInfo m = Nib.Outlet(owner.GetType(), outlet);
                 object control = m is PropertyInfo p ? p.GetValue(owner) : (m as FieldInfo)?.GetValue(owner);
                 if (control == null)
                     continue;
-                Enter(control, value);
+                // A disabled control takes no input.
+                if (control is NSControl c && !c.Enabled || control is NSCell cell && !cell.Enabled)
+                    Console.Error.WriteLine("The control in outlet " + outlet + " is disabled");
+                else
+                    Enter(control, value);
                 return true;
             }
             return false;
@@ -350,6 +354,27 @@ namespace AppKit
             }
             if (Delegate != null)
                 yield return Delegate;
+        }
+
+        /// <summary>The objects loaded from a NIB, latest first, those on screen before the others:
+        /// of two pages that share an action or an outlet name, the control the user reaches is
+        /// on the page shown.</summary>
+        static IEnumerable<object> NibOwners()
+        {
+            return Nib.Owners().OrderBy(o =>
+            {
+                switch (o)
+                {
+                    case NSViewController c when c.LoadedView != null:
+                        return c.LoadedView.Superview != null || c.LoadedView.Window?.IsVisible == true ? 0 : 2;
+                    case NSWindowController c when c.LoadedWindow != null:
+                        return c.LoadedWindow.IsVisible ? 0 : 2;
+                    case NSWindow w:
+                        return w.IsVisible ? 0 : 2;
+                    default:
+                        return 1;
+                }
+            });
         }
 
         static MethodInfo FindAction(Type type, string selector)

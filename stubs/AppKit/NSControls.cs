@@ -237,7 +237,7 @@ namespace AppKit
         public NSButton(NSCoder coder) : base(coder) { }
         public NSButton(CGRect frameRect) : base(frameRect) { }
 
-        public string Title { get; set; } = "";
+        public virtual string Title { get; set; } = "";
         public NSAttributedString AttributedTitle { get; set; }
         public NSCellStateValue State { get; set; }
         public NSImage Image { get; set; }
@@ -300,6 +300,19 @@ namespace AppKit
         {
             get => TitleOfSelectedItem ?? "";
             set => SelectItem(value);
+        }
+
+        /// <summary>A pop-up's title is its selected item's; setting it selects the item of that
+        /// title, added first when there is none.</summary>
+        public override string Title
+        {
+            get => TitleOfSelectedItem ?? "";
+            set
+            {
+                if (IndexOfItem(value) < 0)
+                    menu.AddItem(new NSMenuItem(value));
+                SelectItem(value);
+            }
         }
     }
 
@@ -445,6 +458,12 @@ namespace AppKit
         public void InsertText(NSObject insertString)
         {
             Value += insertString is NSAttributedString a ? a.Value : insertString?.ToString();
+        }
+
+        /// <summary>Draws its text in the rectangle.</summary>
+        public override void DrawRect(CGRect dirtyRect)
+        {
+            NSGraphicsContext.Record("DrawString", Value, dirtyRect);
         }
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for the Mac framework (AppKit): printing. Nothing is rendered and no dialog is
 // shown; running a print operation asks its view for the page range and, page by page, for
-// the page's rectangle, then has the view draw it into a printing context whose CGContext
-// records the calls (between BeginPage and EndPage marks).
+// the page's rectangle, then has the view draw it, and its subviews after it, into a printing
+// context whose CGContext records the calls (between BeginPage and EndPage marks). The job
+// done is written to standard output, as alerts are, so that a scripted run shows it.
 using System;
 using CoreGraphics;
 using Foundation;
@@ -70,27 +71,51 @@ namespace AppKit
             try
             {
                 var range = new NSRange(1, 1);
+                nint pages = 1;
                 if (View.KnowsPageRange(ref range))
                 {
+                    pages = range.Length;
                     for (nint page = range.Location; page < range.Location + range.Length; page++)
                     {
                         port.Record("BeginPage", page);
-                        View.DrawRect(View.RectForPage(page));
+                        Display(View, View.RectForPage(page), port);
                         port.Record("EndPage", page);
                     }
                 }
                 else
                 {
                     port.Record("BeginPage", 1);
-                    View.DrawRect(View.Bounds);
+                    Display(View, View.Bounds, port);
                     port.Record("EndPage", 1);
                 }
+                Console.Out.WriteLine("[NSPrintOperation] " + View.GetType().Name + ": " + pages + " page(s)");
             }
             finally
             {
                 NSGraphicsContext.CurrentContext = previous;
             }
             return true;
+        }
+
+        /// <summary>Draws a view, then each of its subviews that is not hidden, in its own
+        /// coordinates, as a view hierarchy is displayed.</summary>
+        static void Display(NSView view, CGRect rect, CGContext port)
+        {
+            view.DrawRect(rect);
+            foreach (NSView sub in view.Subviews)
+            {
+                if (sub.Hidden)
+                    continue;
+                bool moved = sub.Frame.X != 0 || sub.Frame.Y != 0;
+                if (moved)
+                {
+                    port.SaveState();
+                    port.TranslateCTM(sub.Frame.X, sub.Frame.Y);
+                }
+                Display(sub, sub.Bounds, port);
+                if (moved)
+                    port.RestoreState();
+            }
         }
     }
 }

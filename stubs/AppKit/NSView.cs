@@ -122,6 +122,9 @@ namespace AppKit
             nibName = nibNameOrNull;
         }
 
+        /// <summary>The view when it is loaded, else null (without loading it).</summary>
+        internal NSView LoadedView => view;
+
         public virtual NSView View
         {
             get

@@ -110,6 +110,9 @@ namespace AppKit
             nibName = windowNibName;
         }
 
+        /// <summary>The window when it is loaded, else null (without loading it).</summary>
+        internal NSWindow LoadedWindow => window;
+
         public virtual NSWindow Window
         {
             get

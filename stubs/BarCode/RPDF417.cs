@@ -64,11 +64,12 @@ namespace BarCode
         /// first clears the surface.</summary>
         public void paintBarCode(GraphicsWrapper g, bool clear)
         {
+            int maxRows = PDFMaxRows > 0 ? Math.Min(PDFMaxRows, 90) : 90;
+            int minRows = Math.Max(3, Math.Min(PDFRows, maxRows));
             var hints = new Dictionary<EncodeHintType, object>
             {
                 { EncodeHintType.ERROR_CORRECTION, PDFECLevel },
                 { EncodeHintType.PDF417_COMPACTION, Compaction.BYTE },
-                { EncodeHintType.PDF417_DIMENSIONS, new Dimensions(PDFColumns, PDFColumns, 3, PDFMaxRows > 0 ? Math.Min(PDFMaxRows, 90) : 90) },
                 { EncodeHintType.PDF417_ASPECT_RATIO, PDF417AspectRatio.A1 },
                 { EncodeHintType.MARGIN, 0 }
             };
@@ -84,7 +85,20 @@ namespace BarCode
                     FileId = PDFMacroFileId == null ? null : string.Concat(PDFMacroFileId.Select(i => i.ToString("000")))
                 };
             }
-            var matrix = new PDF417Writer().encode(data, BarcodeFormat.PDF_417, 0, 0, hints);
+            // At least PDFRows rows and at most PDFMaxRows; data that does not fit in PDFColumns
+            // columns gets more columns (up to PDF417's 30).
+            ZXing.Common.BitMatrix matrix = null;
+            for (int columns = Math.Max(1, PDFColumns); matrix == null; columns++)
+            {
+                hints[EncodeHintType.PDF417_DIMENSIONS] = new Dimensions(columns, columns, minRows, maxRows);
+                try
+                {
+                    matrix = new PDF417Writer().encode(data, BarcodeFormat.PDF_417, 0, 0, hints);
+                }
+                catch (WriterException) when (columns < 30)
+                {
+                }
+            }
 
             if (clear)
                 g.Clear();

@@ -2,8 +2,9 @@
 // which cannot be reached from here. It listens on this machine only (a setting points the
 // program at Url), keeps every request it receives, and answers in the form the program
 // reads (CRAWebServiceHandler.ParseTransmissionReturn, TermsAndConditionsStream): a return
-// whose CONTENT holds a well-formed XML document is accepted, with a confirmation code
-// computed from that content; anything else is rejected with a reject code.
+// whose CONTENT holds one XML element (or a well-formed document escaped as text) is
+// accepted, with a confirmation code computed from that content; anything else is rejected
+// with a reject code and its text.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -82,15 +83,17 @@ namespace Stubs
             if (root.Name != "CCRA_APP_REQUEST" || root["CONTENT"] == null)
                 return Reject("10002", "The request is not a return transmission.");
 
-            string content = root["CONTENT"].InnerXml.Trim();
-            var doc = new XmlDocument { XmlResolver = null };
-            try
-            {
-                doc.LoadXml(WebUtility.HtmlDecode(content));
-            }
-            catch (XmlException)
-            {
+            // The return is CONTENT's one element, or a document escaped as its text.
+            XmlElement contentElement = root["CONTENT"];
+            string content = contentElement.InnerXml.Trim();
+            int elements = contentElement.ChildNodes.OfType<XmlElement>().Count();
+            if (elements > 1)
                 return Reject("10003", "The return in CONTENT is not a well-formed XML document.");
+            if (elements == 0)
+            {
+                var doc = new XmlDocument { XmlResolver = null };
+                try { doc.LoadXml(contentElement.InnerText); }
+                catch (XmlException) { return Reject("10003", "The return in CONTENT is not a well-formed XML document."); }
             }
 
             string code;
@@ -102,10 +105,12 @@ namespace Stubs
                    "<ns2:IdAdClFR><ns2:prptIdNm>" + WebUtility.HtmlEncode(name) + "</ns2:prptIdNm></ns2:IdAdClFR></ns2:Resp>";
         }
 
+        /// <summary>A rejection: the reject entry (code, English lines, French lines) inside the
+        /// Rnn34 block, whose page lists each entry with its text.</summary>
         static string Reject(string code, string message)
         {
-            return "<ns2:Resp xmlns:ns2=\"" + Ns + "\"><ns2:Rnn19><ns2:Cd>" + code + "</ns2:Cd><ns2:En><ns2:Ln>" + message +
-                   "</ns2:Ln></ns2:En><ns2:Fr><ns2:Ln>" + message + "</ns2:Ln></ns2:Fr></ns2:Rnn19></ns2:Resp>";
+            return "<ns2:Resp xmlns:ns2=\"" + Ns + "\"><ns2:Rnn34><ns2:Rnn19><ns2:Cd>" + code + "</ns2:Cd><ns2:En><ns2:Ln>" + message +
+                   "</ns2:Ln></ns2:En><ns2:Fr><ns2:Ln>" + message + "</ns2:Ln></ns2:Fr></ns2:Rnn19></ns2:Rnn34></ns2:Resp>";
         }
 
         public void Dispose()

@@ -375,14 +375,15 @@ namespace ZenleRex.TaxEngine
 	}
 
 	// Manitoba's dependant columns, named by a prefix and the dependant's number.
+	// The MBDep cells of a child (1 to 4), as SaskatchewanTaxProcessor names them.
 	internal static class Field
 	{
-		public const string Prefix = "Prefix";
-		public const string Birth = "Birth";
-		public const string Month = "Month";
-		public const string Day = "Day";
+		public const string Prefix = "child";
+		public const string Birth = "year";
+		public const string Month = "month";
+		public const string Day = "day";
 		public const string SIN = "SIN";
-		public const string Relationship = "Relationship";
+		public const string Relationship = "relat";
 	}
 
 	internal static class MB_C
@@ -530,9 +531,10 @@ namespace ZenleRex.TaxEngine
 		public const string L6187 = "L6187";
 		public const string L6864_TF = "L6864_TF";
 		public const string L_5839_5850 = "L_5839_5850";
-		public const string NO = "NO";
+		// The answers written to P479's Y/N cells, as BC writes them (pst holds two characters).
+		public const string NO = TaxFormProcessor.sybN;
 		public const string NULL = "NULL";
-		public const string YES = "YES";
+		public const string YES = TaxFormProcessor.sybY;
 		public const string check1 = "check1";
 		public const string check6 = "check6";
 		public const string spuccb = "spuccb";

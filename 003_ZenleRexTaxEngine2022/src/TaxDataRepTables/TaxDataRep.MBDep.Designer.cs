@@ -60,6 +60,10 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
+				// The four children's cells (child1 ... relat4) that the MB and SK processors fill.
+				for (int i = 1; i <= 4; i++)
+					foreach (string cell in new string[] { "child", "year", "month", "day", "SIN", "relat" })
+						base.Columns.Add(new DataColumn(cell + i, typeof(string), null, MappingType.Element));
 			}
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

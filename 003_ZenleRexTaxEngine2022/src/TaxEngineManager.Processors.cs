@@ -10,6 +10,10 @@ namespace ZenleRex.TaxEngine
 		// are asked for. Table names read through A.QH are matched through the same accessor.
 		private readonly Dictionary<string, TaxFormProcessor> processors = new Dictionary<string, TaxFormProcessor>();
 
+		// The return's federal and provincial processor, which also computes the provincial
+		// worksheet (PWS) in its HandleProvincialTax.
+		internal TaxProcessor ReturnProcessor;
+
 		/// <summary>
 		/// The processor of that form's row, or null for a form no processor computes or a row
 		/// the form's table does not hold.
@@ -17,6 +21,7 @@ namespace ZenleRex.TaxEngine
 		public TaxFormProcessor GetProcessor(string tableName, int row)
 		{
 			if (tableName == null || row < 0) return null;
+			if (tableName == "PWS" && row == 0) return ReturnProcessor;
 			string key = tableName + "#" + row;
 			TaxFormProcessor processor;
 			if (processors.TryGetValue(key, out processor)) return processor;

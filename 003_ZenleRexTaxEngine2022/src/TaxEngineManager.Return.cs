@@ -235,7 +235,7 @@ namespace ZenleRex.TaxEngine
 				dataCache.FS8, dataCache.FS8Q, dataCache.FedRetStatus, dataCache.ForeignAddress, dataCache.GSTC1, dataCache.GSTC2,
 				dataCache.GSTC3, dataCache.Instlmnt, dataCache.MB428A, dataCache.MB479A, dataCache.MBDep, dataCache.MBT1241,
 				dataCache.MBT1256, dataCache.MBT1256_1, dataCache.MBT1256_2, dataCache.NBT1258, dataCache.NETFILE, dataCache.NST224,
-				dataCache.NST225, dataCache.OnBen, dataCache.P428, dataCache.P479, dataCache.P479NL, dataCache.PS11,
+				dataCache.NST225, dataCache.NST1285, dataCache.NLT1129, dataCache.NLT1272, dataCache.NLT1297, dataCache.OnBen, dataCache.P428, dataCache.P428WS, dataCache.P479, dataCache.P479NL, dataCache.PS11,
 				dataCache.PS12, dataCache.PS14, dataCache.PS2, dataCache.PWS, dataCache.ProfileIncY1, dataCache.ProfileNetIncY1,
 				dataCache.RC267, dataCache.RC268, dataCache.RC269, dataCache.RC359, dataCache.RC381, dataCache.RC71,
 				dataCache.RC72, dataCache.RRSPLimit, dataCache.SK479A, dataCache.SequenceNumb, dataCache.Summery, dataCache.T1032,

@@ -366,6 +366,7 @@ namespace ZenleRex.TaxEngine
                 engMgr.SetData("USERPROVFED", "FORMTYPE", StringTable.A(17545));
                 engMgr.SetData("USERPROVFED", "PROVYEAR", StringTable.A(17567));
                 InitFieldsRelations();
+                currentEngineMgr.ReturnProcessor = this;
             }
             finally
             {

@@ -60,9 +60,10 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				// The four children's cells (child1 ... relat4) that the MB and SK processors fill.
+				// The four children's cells (child1 ... relat4) that the MB and SK processors fill, and
+				// the child care cells (FN1 ... TerPan4) of ProvincialTaxProcessor.processYoungDependants.
 				for (int i = 1; i <= 4; i++)
-					foreach (string cell in new string[] { "child", "year", "month", "day", "SIN", "relat" })
+					foreach (string cell in new string[] { "child", "year", "month", "day", "SIN", "relat", "FN", "DobY", "DobM", "DobD", "Solo", "TerPan" })
 						base.Columns.Add(new DataColumn(cell + i, typeof(string), null, MappingType.Element));
 			}
 

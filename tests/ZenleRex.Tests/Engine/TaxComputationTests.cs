@@ -11,8 +11,16 @@ namespace ZenleRex.Tests.Engine
 		{
 			engine.SIN = 46454286;
 			engine.SetData("T1_GENINFO1", "TAXPROV", province);
-			if (province == "BC") return new BCTaxProcessor(engine, engine.SIN);
-			return province == "ON" ? new OntarioTaxProcessor(engine, engine.SIN) : new AlbertaTaxProcessor(engine, engine.SIN);
+			switch (province)
+			{
+				case "ON": return new OntarioTaxProcessor(engine, engine.SIN);
+				case "BC": return new BCTaxProcessor(engine, engine.SIN);
+				case "YT": return new YukonTaxProcessor(engine, engine.SIN);
+				case "PE": return new PEITaxProcessor(engine, engine.SIN);
+				case "NS": return new NovascotiaTaxProcessor(engine, engine.SIN);
+				case "NL": return new NewfoundlandTaxProcessor(engine, engine.SIN);
+				default: return new AlbertaTaxProcessor(engine, engine.SIN);
+			}
 		}
 
 		/// <summary>
@@ -23,12 +31,21 @@ namespace ZenleRex.Tests.Engine
 		/// Ontario: 5.05% of 46226 + 9.15% of 12774 = 3503.23, less 5.05% of 11141 = 562.62,
 		/// plus the health premium of 600: 3540.61. Alberta: 10% of 59000 less 10% of 19814 = 3918.60.
 		/// British Columbia: 5.06% of 43070 + 7.7% of 15930 = 3405.95, less 5.06% of 11302 = 571.88:
-		/// 2834.07 (the low-income reduction is gone at this income).
+		/// 2834.07 (the low-income reduction is gone at this income). Yukon: 6.4% of 50197 + 9% of 8803
+		/// = 4004.88, less 6.4% of 15685 (its basic and employment amounts) = 3001.04. Prince Edward
+		/// Island: 9.8% of 31984 + 13.8% of 27016 = 6862.64, less 9.8% of 11250 = 5760.14. Nova Scotia:
+		/// 8.79% of 29590 + 14.95% of 29410 = 6997.76, less 8.79% of 9441 (8481 plus 3000 less 6% of
+		/// the income over 25000) = 6167.90. Newfoundland and Labrador: 8.7% of 39147 + 14.5% of
+		/// 19853 = 6284.48, less 8.7% of 9803 = 5431.62.
 		/// </summary>
 		[Theory]
 		[InlineData("ON", 3540.61)]
 		[InlineData("AB", 3918.60)]
 		[InlineData("BC", 2834.07)]
+		[InlineData("YT", 3001.04)]
+		[InlineData("PE", 5760.14)]
+		[InlineData("NS", 6167.90)]
+		[InlineData("NL", 5431.62)]
 		public void EmploymentIncomeAndUnionDuesGiveNetIncomeFederalAndProvincialTax(string province, double provincialTax)
 		{
 			TaxEngineManager engine = TaxApplication.NewReturn();

@@ -1,12 +1,14 @@
 // Stand-in for the Mac framework (AppKit): the open and save panels and alerts. No dialog is
 // shown: each one, when run, takes its answer from the next line of standard input (the
 // same reader the run loop uses), so that a run can be scripted. A panel takes a path (an
-// empty line or the end of input cancels); an alert writes its message to standard output
-// and takes a button number (1, 2, 3 for the first, second, third button, or the return
-// code 1000, 1001, 1002); an empty line or the end of input chooses the first button.
+// empty line or the end of input cancels); an alert writes its message and buttons to
+// standard output and takes a button number (1, 2, 3 for the first, second, third button,
+// or the return code 1000, 1001, 1002) or title; an empty line or the end of input chooses
+// the first button.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Foundation;
 
 namespace AppKit
@@ -69,16 +71,26 @@ namespace AppKit
             return b;
         }
 
+        /// <summary>Shows the message and its buttons ("1 Yes, 2 No") and reads the answer: a
+        /// button's number, return code or title; the first button otherwise.</summary>
         public nint RunModal()
         {
-            Console.Out.WriteLine("[NSAlert] " + MessageText);
-            string line = ScriptInput.ReadLine();
+            if (buttons.Count == 0)
+                AddButton("OK");
+            Console.Out.WriteLine("[NSAlert] " + MessageText + " (" + string.Join(", ", buttons.Select((b, i) => (i + 1) + " " + b.Title)) + ")");
+            string line = ScriptInput.ReadLine()?.Trim() ?? "";
             int n;
-            if (line == null || !int.TryParse(line.Trim(), out n))
-                return 1000;
-            if (n >= 1000)
-                return n;
-            return n >= 1 ? 999 + n : 1000;
+            if (int.TryParse(line, out n))
+                n = n >= 1000 ? n - 1000 : n - 1;
+            else
+                n = buttons.FindIndex(b => b.Title.Equals(line, StringComparison.OrdinalIgnoreCase));
+            if (n < 0 || n >= buttons.Count)
+            {
+                if (line.Length > 0)
+                    Console.Error.WriteLine("The alert has no button " + line);
+                n = 0;
+            }
+            return 1000 + n;
         }
 
         public nint RunSheetModal(NSWindow window) => RunModal();

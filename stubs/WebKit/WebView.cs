@@ -1,5 +1,4 @@
-// Stand-in for the Mac framework (WebKit): a web view that keeps the address it was given
-// and loads nothing.
+// Stand-in for the Mac framework (WebKit): a web view, which loads and shows nothing.
 using System;
 using AppKit;
 using CoreGraphics;

@@ -1,10 +1,10 @@
 // Stand-in for the Mac framework (AppKit): the open and save panels and alerts. No dialog is
 // shown: each one, when run, takes its answer from the next line of standard input (the
 // same reader the run loop uses), so that a run can be scripted. A panel takes a path (an
-// empty line or the end of input cancels); an alert writes its message and buttons to
-// standard output and takes a button number (1, 2, 3 for the first, second, third button,
-// or the return code 1000, 1001, 1002) or title; an empty line or the end of input chooses
-// the first button.
+// empty line or the end of input cancels; an open panel chooses only the allowed types);
+// an alert writes its message and buttons to standard output and takes a button number
+// (1, 2, 3 for the first, second, third button, or the return code 1000, 1001, 1002) or
+// title; an empty line or the end of input chooses the first button.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -32,16 +32,17 @@ namespace AppKit
             string path = line.Trim();
             if (!Path.IsPathRooted(path) && DirectoryUrl?.Path != null)
                 path = Path.Combine(DirectoryUrl.Path, path);
-            Chosen(path);
-            return 1;
+            return Chosen(path) ? 1 : 0;
         }
 
-        protected virtual void Chosen(string path)
+        /// <summary>Takes the chosen path; false when the panel cannot choose it.</summary>
+        protected virtual bool Chosen(string path)
         {
             if (AllowedFileTypes != null && AllowedFileTypes.Length > 0 && Path.GetExtension(path).TrimStart('.') == "")
                 path += "." + AllowedFileTypes[0];
             Url = NSUrl.FromFilename(path);
             NameFieldStringValue = Path.GetFileName(path);
+            return true;
         }
     }
 
@@ -51,9 +52,17 @@ namespace AppKit
 
         public bool AllowsMultipleSelection { get; set; }
 
-        protected override void Chosen(string path)
+        /// <summary>Only a file of the allowed types can be chosen.</summary>
+        protected override bool Chosen(string path)
         {
+            if (AllowedFileTypes != null && AllowedFileTypes.Length > 0 &&
+                !AllowedFileTypes.Any(t => Path.GetExtension(path).TrimStart('.').Equals(t.TrimStart('*', '.'), StringComparison.OrdinalIgnoreCase)))
+            {
+                Console.Error.WriteLine("The open panel cannot choose " + path + " (types: " + string.Join(", ", AllowedFileTypes) + ")");
+                return false;
+            }
             Url = NSUrl.FromFilename(path);
+            return true;
         }
     }
 

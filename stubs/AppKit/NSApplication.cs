@@ -4,10 +4,14 @@
 // the main window (and its controller) and the application delegate that has a method
 // marked [Action]/[Export] with that selector (else the other objects loaded from a NIB,
 // those on screen first, then latest first, as a control's action goes to its NIB's owner).
+// The sender is a menu item or button with that tag, or a new control of the AppKit class
+// named after the tag ("PrmtYes: 2 NSMatrix": a matrix whose selected cell has tag 2), or,
+// in place of the tag, the control in the outlet of that name ("ForeignAddrNASet:
+// ForeignAddrNA"), as a control sends its own action when clicked.
 // A line "outlet = value" is what the user enters into a control: the control in the outlet
 // of that name (of the same targets, then of the other objects loaded from a NIB, in the same
-// order) takes the value as typed, chosen or clicked, unless it is disabled. Panels and alerts read their answers from the same input, so that a run can be
-// scripted.
+// order) takes the value as typed, chosen or clicked, unless it is disabled. Panels and
+// alerts read their answers from the same input, so that a run can be scripted.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -228,12 +232,34 @@ namespace AppKit
                         Console.Error.WriteLine("No control in outlet " + outlet);
                     continue;
                 }
-                string[] parts = line.Split(new[] { ' ', '\t' }, 2, StringSplitOptions.RemoveEmptyEntries);
+                // "Selector: tag [Class]" sends from a new control (of that AppKit class) with
+                // that tag; "Selector: outlet" sends from the control in that outlet, as the
+                // control itself sends its action when it is clicked.
+                string[] parts = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                 string selector = parts[0].EndsWith(":") ? parts[0] : parts[0] + ":";
                 int tag = 0;
-                if (parts.Length > 1)
-                    int.TryParse(parts[1].Trim(), out tag);
-                if (!SendAction(selector, tag))
+                object control = null;
+                Type senderType = null;
+                if (parts.Length > 1 && !int.TryParse(parts[1], out tag))
+                {
+                    control = OutletControl(parts[1]);
+                    if (control == null)
+                    {
+                        Console.Error.WriteLine("No control in outlet " + parts[1]);
+                        continue;
+                    }
+                    if (control is NSControl c && !c.Enabled)
+                    {
+                        Console.Error.WriteLine("The control in outlet " + parts[1] + " is disabled");
+                        continue;
+                    }
+                }
+                else if (parts.Length > 2 && (senderType = typeof(NSApplication).Assembly.GetType("AppKit." + parts[2])) == null)
+                {
+                    Console.Error.WriteLine("No AppKit class " + parts[2]);
+                    continue;
+                }
+                if (!SendAction(selector, tag, control, senderType))
                     Console.Error.WriteLine("No target for action " + selector);
             }
         }
@@ -241,7 +267,9 @@ namespace AppKit
         /// <summary>Sends an action to the first target that has it (then, as a control in a
         /// NIB sends its action to the NIB's owner, to the other objects loaded from a NIB,
         /// latest first); false if none has.</summary>
-        public bool SendAction(string selector, int tag)
+        public bool SendAction(string selector, int tag) => SendAction(selector, tag, null, null);
+
+        bool SendAction(string selector, int tag, object control, Type senderType)
         {
             foreach (object target in Targets().Concat(NibOwners()).Distinct())
             {
@@ -251,7 +279,7 @@ namespace AppKit
                 ParameterInfo[] ps = m.GetParameters();
                 object[] args = new object[ps.Length];
                 if (ps.Length > 0)
-                    args[0] = Sender(ps[0].ParameterType, tag, target == Delegate);
+                    args[0] = control ?? Sender(senderType != null && ps[0].ParameterType.IsAssignableFrom(senderType) ? senderType : ps[0].ParameterType, tag, target == Delegate);
                 try
                 {
                     m.Invoke(target, args);
@@ -269,20 +297,29 @@ namespace AppKit
         /// would (unless it is disabled); false if no loaded object has such an outlet.</summary>
         public bool EnterValue(string outlet, string value)
         {
+            object control = OutletControl(outlet);
+            if (control == null)
+                return false;
+            // A disabled control takes no input.
+            if (control is NSControl c && !c.Enabled || control is NSCell cell && !cell.Enabled)
+                Console.Error.WriteLine("The control in outlet " + outlet + " is disabled");
+            else
+                Enter(control, value);
+            return true;
+        }
+
+        /// <summary>The object in the outlet of that name of the first target or NIB owner
+        /// that has one, else null.</summary>
+        object OutletControl(string outlet)
+        {
             foreach (object owner in Targets().Concat(NibOwners()).Distinct())
             {
                 MemberInfo m = Nib.Outlet(owner.GetType(), outlet);
                 object control = m is PropertyInfo p ? p.GetValue(owner) : (m as FieldInfo)?.GetValue(owner);
-                if (control == null)
-                    continue;
-                // A disabled control takes no input.
-                if (control is NSControl c && !c.Enabled || control is NSCell cell && !cell.Enabled)
-                    Console.Error.WriteLine("The control in outlet " + outlet + " is disabled");
-                else
-                    Enter(control, value);
-                return true;
+                if (control != null)
+                    return control;
             }
-            return false;
+            return null;
         }
 
         static void Enter(object control, string value)
@@ -392,18 +429,26 @@ namespace AppKit
         }
 
         /// <summary>The sender of an action: a menu item when it goes to the delegate (the menus'
-        /// target), else a button of the window, unless the method asks for another kind.</summary>
+        /// target), else a button of the window, just clicked (a radio button or check box is
+        /// then on), unless the method asks for another kind.</summary>
         static object Sender(Type type, int tag, bool fromMenu)
         {
             NSObject sender;
             if (type.IsAssignableFrom(typeof(NSMenuItem)) && (fromMenu || !type.IsAssignableFrom(typeof(NSButton))))
                 sender = new NSMenuItem { Tag = tag };
             else if (type.IsAssignableFrom(typeof(NSButton)))
-                sender = new NSButton { Tag = tag };
+                sender = new NSButton { Tag = tag, State = NSCellStateValue.On };
             else
             {
                 sender = Nib.Create(type) as NSObject;
-                if (sender is NSControl control)
+                if (sender is NSMatrix matrix)
+                {
+                    // A click on a matrix selects one of its cells: the cell of that tag.
+                    var cell = new NSButtonCell { Tag = tag };
+                    sender = matrix = new NSMatrix(CoreGraphics.CGRect.Empty, NSMatrixMode.Radio, cell, 1, 1) { Tag = tag };
+                    matrix.SelectCell(cell);
+                }
+                else if (sender is NSControl control)
                     control.Tag = tag;
                 else if (sender is NSMenuItem item)
                     item.Tag = tag;

@@ -266,7 +266,7 @@ namespace AppKit
 
         /// <summary>Sends an action to the first target that has it (then, as a control in a
         /// NIB sends its action to the NIB's owner, to the other objects loaded from a NIB,
-        /// latest first); false if none has.</summary>
+        /// those on screen first); false if none has.</summary>
         public bool SendAction(string selector, int tag) => SendAction(selector, tag, null, null);
 
         bool SendAction(string selector, int tag, object control, Type senderType)

@@ -38,15 +38,31 @@ namespace ElbeNor
             {
                 return;
             }
-            StringCollection errors;
-            this.SetCursor(true);
-            try
+            StringCollection errors = new StringCollection();
+            if (NG.NetfileEfileHandler == null)
             {
-                errors = NG.NetfileEfileHandler.ValidateForNetfile(NG.ProvSymbol == "QC");
+                // The return is processed (and can be checked) once the interview has given the
+                // name, SIN and province: until then, those of them that are missing are listed.
+                foreach (string column in new string[] { "FirstName", "LastName", "SIN", "TAXPROV" })
+                {
+                    // A return the interview has not named yet has no SIN (its SIN is -1).
+                    if (NG.GetString("T1_GENINFO1", column).Length == 0 || column == "SIN" && NG.SIN <= 0)
+                    {
+                        errors.Add(column + ": missing");
+                    }
+                }
             }
-            finally
+            else
             {
-                this.SetCursor(false);
+                this.SetCursor(true);
+                try
+                {
+                    errors = NG.NetfileEfileHandler.ValidateForNetfile(NG.ProvSymbol == "QC");
+                }
+                finally
+                {
+                    this.SetCursor(false);
+                }
             }
             string text = "";
             foreach (string error in errors)

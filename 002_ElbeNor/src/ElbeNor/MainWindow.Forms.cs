@@ -27,7 +27,9 @@ namespace ElbeNor
             // The forms are shared by every set, so the loaded marks of the return shown before
             // are cleared first.
             this.T.InitForms();
-            this.W = this.ProvincialForms(NG.ProvSymbol);
+            // The returns manager builds the forms before the province's processor is made, so
+            // the province is read from the return itself.
+            this.W = this.ProvincialForms(NG.GetString(ConstKeys.kSectionGeneralProperties, ConstKeys.kLineInformation2));
             if (this.W != null)
             {
                 this.W.InitForms();

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using AppKit;
 using ZenleRex.TaxEngine;
@@ -11,22 +13,48 @@ namespace ZenleRex.Tests.App
     public class MainWindowTests
     {
         /// <summary>
+        /// Standard input of a run: gives the script's lines and notes, each time the program asks
+        /// for its next line, which return is current.
+        /// </summary>
+        internal class ScriptReader : StringReader
+        {
+            public readonly List<TaxEngineManager> Current = new List<TaxEngineManager>();
+
+            public ScriptReader(string script) : base(script)
+            {
+            }
+
+            public override string ReadLine()
+            {
+                Current.Add(TaxApplication.CurrentEngineManager);
+                return base.ReadLine();
+            }
+        }
+
+        /// <summary>
         /// Runs the program's own Main with the script on standard input (README's start) and
         /// gives back what it wrote on standard output.
         /// </summary>
         internal static string Run(string script)
+        {
+            return Run(new ScriptReader(script));
+        }
+
+        internal static string Run(ScriptReader script)
         {
             MethodInfo main = typeof(ElbeNor.MainWindow).Assembly.GetType("ElbeNor.MainClass").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
             while (TaxApplication.CurrentEngineManager != null)
             {
                 TaxApplication.CurrentEngineManager.Close();
             }
+            // A launch loads the main menu afresh (the run before trimmed its own).
+            NSApplication.SharedApplication.MainMenu = new NSMenu();
             TextReader stdin = Console.In;
             TextWriter stdout = Console.Out;
             StringWriter output = new StringWriter();
             try
             {
-                Console.SetIn(new StringReader(script));
+                Console.SetIn(script);
                 Console.SetOut(output);
                 main.Invoke(null, new object[] { new string[0] });
             }
@@ -36,6 +64,22 @@ namespace ZenleRex.Tests.App
                 Console.SetOut(stdout);
             }
             return output.ToString();
+        }
+
+        /// <summary>
+        /// File > New and the interview of a single taxpayer living in that province: the SIN
+        /// is typed wrong first (its check digit is off by one), then right.
+        /// </summary>
+        internal static string NewReturnScript(string province, string sin)
+        {
+            string wrongSin = sin.Substring(0, 8) + (char)('0' + (sin[8] - '0' + 1) % 10);
+            return "MenuFile: 0\nNextClicked:\n" +
+                "_firstName = John\n_lastName = Doe\n_dobYear = 1980\n_dobMonth = 2\n_dobDay = 3\nradioForeignStatus1 = on\n" +
+                "_sin1 = " + wrongSin.Substring(0, 3) + "\n_sin2 = " + wrongSin.Substring(3, 3) + "\n_sin3 = " + wrongSin.Substring(6) + "\nSinChanged:\n\n" +
+                "_sin1 = " + sin.Substring(0, 3) + "\n_sin2 = " + sin.Substring(3, 3) + "\n_sin3 = " + sin.Substring(6) + "\nSinChanged:\nNextClicked:\n" +
+                "_addressStreet = 1 Main St\n_addressCity = Capital\n_addressProv = " + province + "\n_addressDec31Prov = " + province + "\n" +
+                "_addressPC1 = K1A\n_addressPC2 = 0B1\nValidateData:\nNextClicked:\n" +
+                "_status = Single\nStatusSelected:\nNextClicked:\nNextClicked:\nNextClicked:\nNextClicked:\nNextClicked:\nFinishClicked:\n";
         }
 
         /// <summary>The program's main window, as the run left it.</summary>

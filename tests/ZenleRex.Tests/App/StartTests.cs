@@ -45,6 +45,8 @@ namespace ZenleRex.Tests.App
             {
                 TaxApplication.CurrentEngineManager.Close();
             }
+            // A launch loads the main menu afresh (a run before trimmed its own).
+            NSApplication.SharedApplication.MainMenu = new NSMenu();
             ScriptReader script = new ScriptReader("MenuFile: 0\n");
             TextReader stdin = Console.In;
             try

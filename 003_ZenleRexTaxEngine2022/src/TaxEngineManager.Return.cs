@@ -190,6 +190,7 @@ namespace ZenleRex.TaxEngine
 					case "SpouseRetSIN": return info.SpouseSINColumn;
 					case "SpouseReturnStrictLink": return info.LinkedReturnColumn;
 				}
+				return UserInfoColumn(columnName);
 			}
 			else if (tableName == "UserInfo")
 			{
@@ -204,6 +205,7 @@ namespace ZenleRex.TaxEngine
 					case "EntryDate": return info.EntryDateColumn;
 					case "DepartureDate": return info.DepartureDateColumn;
 				}
+				return UserInfoColumn(columnName);
 			}
 			else if (tableName == "ID_T1_PERSONAL_CLIENT_INFO")
 			{
@@ -218,9 +220,36 @@ namespace ZenleRex.TaxEngine
 					case "SPOUSE_FIRST_NAME": return info.SpouseFirstNameColumn;
 					case "SPOUSE_LAST_NAME": return info.SpouseLastNameColumn;
 					case "SPOUSE_DATE_OF_BIRTH": return info.SpouseDOBColumn;
+					case "TP1_A4_PrevProvincePriorMove": return info.ResDec31Column;
+					case "TP1_A3_CurrentlyResiding": return info.ResCurColumn;
+					case "TP1_A3_SelfEmployed": return info.ResSelfColumn;
+					case "TP1_A4_Street": return info.StreetNameColumn;
+					case "TP1_A4_SectorNo": return info.StreetNumbColumn;
+					case "TP1_A4_AptNo": return info.AptNumbColumn;
+					case "TP1_A4_POBox": return info.PoBoxColumn;
+					case "TP1_A4_RRNo": return info.RRColumn;
+					case "TP1_A4_CareOfAddress": return info.CareOfColumn;
+					case "TP1_A4_City": return info.CityColumn;
+					case "TP1_A4_Province": return info.ProvTerrColumn;
+					case "TP1_A4_PostalCode": return info.PostalCodeColumn;
+					case "TP1_A4_HomePhoneNo": return info.PhoneHomeColumn;
+					case "TP1_A4_BusinessPhoneNo": return info.PhoneWorkColumn;
+					case "TP1_A4_BusinessPhoneExt": return info.PhExtColumn;
+					case "TP1_A5_Email": return info.EmailColumn;
+					case "TP1_A5_ProvChangedDate": return info.MovDtColumn;
 				}
 			}
 			return null;
+		}
+
+		/// <summary>
+		/// The UserInfo column whose typed member has that name (the columns themselves are named
+		/// through hidden strings), or null.
+		/// </summary>
+		private DataColumn UserInfoColumn(string name)
+		{
+			System.Reflection.PropertyInfo member = typeof(TaxDataRep.UserInfoDataTable).GetProperty(name + "Column");
+			return member == null ? null : member.GetValue(dataCache.UserInfo) as DataColumn;
 		}
 
 		/// <summary>
@@ -235,7 +264,7 @@ namespace ZenleRex.TaxEngine
 				dataCache.FS8, dataCache.FS8Q, dataCache.FedRetStatus, dataCache.ForeignAddress, dataCache.GSTC1, dataCache.GSTC2,
 				dataCache.GSTC3, dataCache.Instlmnt, dataCache.MB428A, dataCache.MB479A, dataCache.MBDep, dataCache.MBT1241,
 				dataCache.MBT1256, dataCache.MBT1256_1, dataCache.MBT1256_2, dataCache.NBT1258, dataCache.NETFILE, dataCache.NST224,
-				dataCache.NST225, dataCache.NST1285, dataCache.NLT1129, dataCache.NLT1272, dataCache.NLT1297, dataCache.OnBen, dataCache.P428, dataCache.P428WS, dataCache.P479, dataCache.P479NL, dataCache.PS11,
+				dataCache.NST225, dataCache.NST1285, dataCache.Tables[Tag.userPersonalInfo], dataCache.Tables["RC383CF"], dataCache.BusLoss, dataCache.T1223, dataCache.NLT1129, dataCache.NLT1272, dataCache.NLT1297, dataCache.OnBen, dataCache.P428, dataCache.P428WS, dataCache.P479, dataCache.P479NL, dataCache.PS11,
 				dataCache.PS12, dataCache.PS14, dataCache.PS2, dataCache.PWS, dataCache.ProfileIncY1, dataCache.ProfileNetIncY1,
 				dataCache.RC267, dataCache.RC268, dataCache.RC269, dataCache.RC359, dataCache.RC381, dataCache.RC71,
 				dataCache.RC72, dataCache.RRSPLimit, dataCache.SK479A, dataCache.SequenceNumb, dataCache.Summery, dataCache.T1032,

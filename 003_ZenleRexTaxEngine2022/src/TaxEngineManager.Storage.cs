@@ -73,6 +73,35 @@ namespace ZenleRex.TaxEngine
 			if (store.SaveAll(true)) Modified = false;
 		}
 
+		/// <summary>
+		/// Brings last year's return file into this return, through the storage's ImportFrom. A file
+		/// that does not open or holds no return throws.
+		/// </summary>
+		public void ImportFromLastYear(string file, string password)
+		{
+			SQLiteDbDriver driver = string.IsNullOrEmpty(password) ? new SQLiteDbDriver(file) : new SQLiteDbDriver(file, password);
+			driver.Open();
+			try
+			{
+				System.Collections.Generic.List<UserId> users = driver.ListUsers(null);
+				if (users.Count == 0)
+				{
+					throw new Exception("The file holds no return: " + file);
+				}
+				TaxEngineManager lastYear = new TaxEngineManager();
+				lastYear.Open(driver, users[0].SIN);
+				if (store == null)
+				{
+					store = new ReturnDataStore(this);
+				}
+				store.ImportFrom(lastYear);
+			}
+			finally
+			{
+				driver.Close();
+			}
+		}
+
 		public void CloseDb()
 		{
 			if (DBDriver != null)

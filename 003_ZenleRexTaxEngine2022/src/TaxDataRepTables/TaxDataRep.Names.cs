@@ -43,6 +43,27 @@ namespace ZenleRex.TaxEngine
 				string name = global::A.QH.A(456484) + i;
 				if (!T691.Columns.Contains(name)) T691.Columns.Add(new DataColumn(name, typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
 			}
+			// The travel cells ProcessNetfileOnlyLines reads on T691's rows.
+			if (!T691.Columns.Contains("costOfTransportation")) T691.Columns.Add(new DataColumn("costOfTransportation", typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
+			if (!T691.Columns.Contains("provinceOfStay")) T691.Columns.Add(new DataColumn("provinceOfStay", typeof(string), null, MappingType.Element));
+			// The accrual amounts of the business and farming statements (f11_10, h3_accrual), by
+			// which the printed statement takes its longer form, on each statement row and on the
+			// one-row CAIS table RC383CF.
+			if (!Tables.Contains("RC383CF")) Tables.Add(new DataTable("RC383CF"));
+			foreach (DataTable table in new DataTable[] { T2124P1, T2042P1, Tables["RC383CF"] })
+				foreach (string name in new string[] { "f11_10", "h3_accrual" })
+					if (!table.Columns.Contains(name)) table.Columns.Add(new DataColumn(name, typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
+			// The filer's personal cells that the NETFILE-only lines read and clear, in the table
+			// they name (one row, see TaxEngineManager.SingleRowTables).
+			if (!Tables.Contains(Tag.userPersonalInfo))
+			{
+				DataTable personal = new DataTable(Tag.userPersonalInfo);
+				foreach (string name in new string[] { "taxPayerStatus", Tag.isMarried, Tag.enableMaried, Tag.provinceOfResidence })
+					personal.Columns.Add(new DataColumn(name, typeof(string), null, MappingType.Element));
+				foreach (string name in new string[] { Tag.T5Amount, Tag.T4Amount, Tag.ratespec_jump_VALR, Tag.ratespec_jump_VALSR, Tag.ratespec_jump_VALST })
+					personal.Columns.Add(new DataColumn(name, typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
+				Tables.Add(personal);
+			}
 			for (int i = 5; i <= 14; i++)
 			{
 				foreach (string prefix in new string[] { "Line", "A", "G" })

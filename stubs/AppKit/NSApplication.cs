@@ -369,6 +369,14 @@ namespace AppKit
                 case NSArrayController array:
                     array.SelectionIndex = (ulong)n;
                     break;
+                case NSMenu menu:
+                    // The item of that title (else index) is chosen.
+                    NSMenuItem item = menu.ItemWithTitle(value) ?? (isNumber ? menu.ItemAt(n) : null);
+                    if (item == null || !item.Enabled)
+                        Console.Error.WriteLine("The menu has no enabled item " + value);
+                    else
+                        item.RaiseActivated();
+                    break;
                 default:
                     throw new InvalidOperationException("Cannot enter a value into " + control.GetType().Name);
             }

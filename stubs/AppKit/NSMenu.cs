@@ -90,5 +90,10 @@ namespace AppKit
         }
 
         public event EventHandler Activated;
+
+        internal void RaiseActivated()
+        {
+            Activated?.Invoke(this, EventArgs.Empty);
+        }
     }
 }

@@ -10,7 +10,8 @@
 // ForeignAddrNA"), as a control sends its own action when clicked.
 // A line "outlet = value" is what the user enters into a control: the control in the outlet
 // of that name (of the same targets, then of the other objects loaded from a NIB, in the same
-// order) takes the value as typed, chosen or clicked, unless it is disabled. Panels and
+// order; "outlet/3" is the fourth subview of the view in it) takes the value as typed, chosen
+// or clicked, unless it is disabled. Panels and
 // alerts read their answers from the same input, so that a run can be scripted.
 using System;
 using System.Collections.Generic;
@@ -309,15 +310,23 @@ namespace AppKit
         }
 
         /// <summary>The object in the outlet of that name of the first target or NIB owner
-        /// that has one, else null.</summary>
+        /// that has one, else null. "outlet/2/0" is the first subview of the third subview of
+        /// the view in the outlet, for controls the code makes and adds itself.</summary>
         object OutletControl(string outlet)
         {
+            string[] path = outlet.Split('/');
             foreach (object owner in Targets().Concat(NibOwners()).Distinct())
             {
-                MemberInfo m = Nib.Outlet(owner.GetType(), outlet);
+                MemberInfo m = Nib.Outlet(owner.GetType(), path[0]);
                 object control = m is PropertyInfo p ? p.GetValue(owner) : (m as FieldInfo)?.GetValue(owner);
-                if (control != null)
-                    return control;
+                if (control == null)
+                    continue;
+                foreach (string step in path.Skip(1))
+                {
+                    NSView[] subviews = (control as NSView)?.Subviews;
+                    control = subviews != null && int.TryParse(step, out int i) && i >= 0 && i < subviews.Length ? subviews[i] : null;
+                }
+                return control;
             }
             return null;
         }
@@ -378,7 +387,8 @@ namespace AppKit
                         item.RaiseActivated();
                     break;
                 default:
-                    throw new InvalidOperationException("Cannot enter a value into " + control.GetType().Name);
+                    Console.Error.WriteLine("Cannot enter a value into " + control.GetType().Name);
+                    break;
             }
         }
 

@@ -1750,7 +1750,7 @@ namespace ElbeNor
 			// clears it.
 			this._promptViewResults[(int)tempObj.SelectedCell.Tag - 1] = (tempObj.SelectedCell.State == NSCellStateValue.On) ? 1 : 0;
 			
-			if (tprmt.ColName.Equals(A.WR.A(223092)))
+			if (A.WR.A(223092).Equals(tprmt.ColName))
 			{
 				this._promptViewResults[(int)tempObj.SelectedCell.Tag - 1] = (tempObj.SelectedCell.State == NSCellStateValue.Off) ? 1 : 0;
 			}
@@ -1807,7 +1807,7 @@ namespace ElbeNor
 			// column below.
 			this._promptViewResults[(int)tempObj.SelectedCell.Tag - 1] = (tempObj.SelectedCell.State == NSCellStateValue.On) ? 0 : 1;
 			
-			if (tprmt.ColName.Equals(A.WR.A(223092)))
+			if (A.WR.A(223092).Equals(tprmt.ColName))
 			{
 				this._promptViewResults[(int)tempObj.SelectedCell.Tag - 1] = (tempObj.SelectedCell.State == NSCellStateValue.Off) ? 0 : 1;
 			}

@@ -456,17 +456,18 @@ namespace AppKit
                 sender = new NSMenuItem { Tag = tag };
             else if (type.IsAssignableFrom(typeof(NSButton)))
                 sender = new NSButton { Tag = tag, State = NSCellStateValue.On };
+            else if (type == typeof(NSMatrix))
+            {
+                // A click on a matrix selects one of its cells: the cell of that tag.
+                var cell = new NSButtonCell { Tag = tag };
+                var matrix = new NSMatrix(CoreGraphics.CGRect.Empty, NSMatrixMode.Radio, cell, 1, 1) { Tag = tag };
+                matrix.SelectCell(cell);
+                sender = matrix;
+            }
             else
             {
                 sender = Nib.Create(type) as NSObject;
-                if (sender is NSMatrix matrix)
-                {
-                    // A click on a matrix selects one of its cells: the cell of that tag.
-                    var cell = new NSButtonCell { Tag = tag };
-                    sender = matrix = new NSMatrix(CoreGraphics.CGRect.Empty, NSMatrixMode.Radio, cell, 1, 1) { Tag = tag };
-                    matrix.SelectCell(cell);
-                }
-                else if (sender is NSControl control)
+                if (sender is NSControl control)
                     control.Tag = tag;
                 else if (sender is NSMenuItem item)
                     item.Tag = tag;

@@ -5,7 +5,7 @@ namespace ZenleRex.TaxEngine
 {
 	/// <summary>
 	/// Where the return is kept: the storage that mirrors its values (ReturnDataStore) and the
-	/// file it is read from and written to. A new return gets its store when it is first saved.
+	/// file it is read from and written to.
 	/// </summary>
 	public partial class TaxEngineManager
 	{
@@ -61,16 +61,18 @@ namespace ZenleRex.TaxEngine
 		{
 			SQLiteDbDriver driver = string.IsNullOrEmpty(Password) ? new SQLiteDbDriver(fileName) : new SQLiteDbDriver(fileName, Password);
 			driver.CreateNewDb(TaxApplication.ProductType);
-			if (store == null)
-			{
-				store = new ReturnDataStore(this);
-			}
-			store.Driver = driver;
-			store.Sin = SIN;
 			DBDriver = driver;
 			FileName = fileName;
 			OnBeforeSave();
-			if (store.SaveAll(true)) Modified = false;
+			// A return opened from a file writes its store there. A new return gets none: the store
+			// finds its rows through filters read as hidden strings, so one made here would throw
+			// at the next change (see README, return files).
+			if (store != null)
+			{
+				store.Driver = driver;
+				store.Sin = SIN;
+				if (store.SaveAll(true)) Modified = false;
+			}
 		}
 
 		/// <summary>

@@ -92,7 +92,7 @@ namespace ZenleRex.Tests.Forms
 		}
 
 		[Fact]
-		public void BusinessFormPrintsItsEightPages()
+		public void BusinessFormPrintsItsLastPagesOnlyWithAccrualAmounts()
 		{
 			TaxEngineManager engine = TaxApplication.NewReturn();
 			engine.ProvSymbol = "ON";
@@ -106,6 +106,13 @@ namespace ZenleRex.Tests.Forms
 			Assert.Equal(8, printList.Count);
 			Assert.Equal(business.TaxForms.Take(8), printList.Cast<string>());
 			Assert.Equal(new int[8], rows);
+
+			// An accrual amount on the statement's row adds its three last pages.
+			engine.SetData(T2125F.TaxFormName, "h3_accrual", business.row, 0.01);
+			printList.Clear();
+			rows = business.AddPrintForms(printList);
+			Assert.Equal(business.TaxForms.Take(11), printList.Cast<string>());
+			Assert.Equal(new int[11], rows);
 		}
 
 		[Fact]

@@ -375,14 +375,15 @@ namespace ZenleRex.TaxEngine
 	}
 
 	// Manitoba's dependant columns, named by a prefix and the dependant's number.
+	// The MBDep cells of a child (1 to 4), as SaskatchewanTaxProcessor names them.
 	internal static class Field
 	{
-		public const string Prefix = "Prefix";
-		public const string Birth = "Birth";
-		public const string Month = "Month";
-		public const string Day = "Day";
+		public const string Prefix = "child";
+		public const string Birth = "year";
+		public const string Month = "month";
+		public const string Day = "day";
 		public const string SIN = "SIN";
-		public const string Relationship = "Relationship";
+		public const string Relationship = "relat";
 	}
 
 	internal static class MB_C
@@ -459,12 +460,15 @@ namespace ZenleRex.TaxEngine
 		public static readonly string[] FN_CDN_C101_DividendTitles = Names("FN_CDN_C101_DividendTitles", 3);
 		public static readonly string[] FN_US_DividendColumns = Names("FN_US_DividendColumns", 9);
 		public static readonly string[] FN_US_DividendTitles = Names("FN_US_DividendTitles", 4);
-		public const string IDX_DESC = "IDX_DESC";
-		public const string IDX_MAIN = "IDX_MAIN";
-		public const string IDX_POSITION = "IDX_POSITION";
-		public const string IDX_TABLE = "IDX_TABLE";
-		public const string IDX_TYPE = "IDX_TYPE";
-		public const string MULTIY_TYPE = "MULTIY_TYPE";
+		// The columns of the federal NETFILE table (FedNetfile.xml, NetFileTags) as
+		// SetSupportFieldForTable reads them: ColNum the table, TableName the column, Match "Y"
+		// for a value summed over the table's rows, FileNum the line.
+		public const string IDX_DESC = "FileNum";
+		public const string IDX_MAIN = "ColNum";
+		public const string IDX_POSITION = "TableName";
+		public const string IDX_TABLE = "ColNum";
+		public const string IDX_TYPE = "Match";
+		public const string MULTIY_TYPE = "Y";
 		public const string TAXYEAR_5348 = "TAXYEAR_5348";
 		public const string TAXYEAR_AB = "TAXYEAR_AB";
 		public static readonly string[] TAXYEAR_F6039_Columns = Names("TAXYEAR_F6039_Columns", 7);
@@ -545,9 +549,10 @@ namespace ZenleRex.TaxEngine
 		public const string L6187 = "L6187";
 		public const string L6864_TF = "L6864_TF";
 		public const string L_5839_5850 = "L_5839_5850";
-		public const string NO = "NO";
+		// The answers written to P479's Y/N cells, as BC writes them (pst holds two characters).
+		public const string NO = TaxFormProcessor.sybN;
 		public const string NULL = "NULL";
-		public const string YES = "YES";
+		public const string YES = TaxFormProcessor.sybY;
 		public const string check1 = "check1";
 		public const string check6 = "check6";
 		public const string spuccb = "spuccb";
@@ -774,7 +779,8 @@ namespace ZenleRex.TaxEngine
 
 	internal static class TaxXmlDef
 	{
-		public const string TAG_INFO_SPOUSE_SELF_EMPL = "TAG_INFO_SPOUSE_SELF_EMPL";
+		// The name of UserInfo's SpouseSelfEmployed column, read through the same accessor.
+		public static readonly string TAG_INFO_SPOUSE_SELF_EMPL = global::A.QH.A(678);
 	}
 
 	internal static class UserAdvance

@@ -428,6 +428,15 @@ namespace ZenleRex.TaxEngine
 			}
 		}
 
+		/// <summary>
+		/// The expense sheets of schedule J (TPZ1029MD5, totalled on its line 36) go with the
+		/// schedule when they carry an amount.
+		/// </summary>
+		public bool RequireTP1029_61_MD
+		{
+			get { return Nzero ( WO.TP_J [ 0 ].Line36 ); }
+		}
+
 		private double TPZ1029MD5Total
 		{
 			get

@@ -52,6 +52,9 @@ namespace ZenleRex.Tests.App
             TextReader stdin = Console.In;
             TextWriter stdout = Console.Out;
             StringWriter output = new StringWriter();
+            // A return the run opens sets the forms' refresh policy (MainWindow.InitT183); it is
+            // put back for the tests after.
+            int refreshOption = ZenleRex.Graphics.TaxFormPage.FormsRefreshOption;
             try
             {
                 Console.SetIn(script);
@@ -62,6 +65,7 @@ namespace ZenleRex.Tests.App
             {
                 Console.SetIn(stdin);
                 Console.SetOut(stdout);
+                ZenleRex.Graphics.TaxFormPage.FormsRefreshOption = refreshOption;
             }
             return output.ToString();
         }

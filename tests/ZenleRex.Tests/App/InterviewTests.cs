@@ -1,0 +1,29 @@
+using ZenleRex.TaxEngine;
+using Xunit;
+
+namespace ZenleRex.Tests.App
+{
+    [Collection("App")]
+    public class InterviewTests
+    {
+        /// <summary>
+        /// The interview of a new return, scripted on standard input: a SIN failing the mod-10
+        /// check is refused (BadSIN, boxes emptied), then the name, SIN, address, province and
+        /// marital status typed in are those of the return.
+        /// </summary>
+        [Fact]
+        public void InterviewEntersTheTaxpayerOfANewReturn()
+        {
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544"));
+            string output = MainWindowTests.Run(script);
+
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(output, "BadSIN"));
+            TaxEngineManager engine = System.Linq.Enumerable.Last(script.Current, e => e != null);
+            Assert.Equal("Doe", engine.GetString("T1_GENINFO1", "LastName"));
+            Assert.Equal(130692544, engine.SIN);
+            Assert.Equal("Capital", engine.GetString("ID_T1_PERSONAL_CLIENT_INFO", "TP1_A4_City"));
+            Assert.Equal("ON", engine.GetString("T1_GENINFO1", "TAXPROV"));
+            Assert.Equal("6", engine.GetString("T1_GENINFO1", "MaritalStatus"));
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Reflection;
+using ZenleRex.TaxEngine;
+using Xunit;
+
+namespace ZenleRex.Tests.App
+{
+    [Collection("App")]
+    public class ReturnsMgrTests
+    {
+        static TaxProcessor ProcessorOfNewReturn(string province)
+        {
+            MainWindowTests.Run(MainWindowTests.NewReturnScript(province, "130692544"));
+            object returnsMgr = typeof(ElbeNor.MainWindow).GetField("returnsMgr", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(MainWindowTests.Window());
+            return ((TaxReturnsMgr)returnsMgr).taxProcessor;
+        }
+
+        /// <summary>
+        /// The returns manager processes a new return with the processor of the province the
+        /// interview gave it (Ontario's for ON).
+        /// </summary>
+        [Fact]
+        public void NewReturnGetsTheProcessorOfItsProvince()
+        {
+            Assert.IsType<OntarioTaxProcessor>(ProcessorOfNewReturn("ON"));
+        }
+    }
+}

@@ -157,15 +157,19 @@ namespace ZenleRex.TaxEngine
 
 		public double GetDetailedAmount(DataTable table)
 		{
-			if (table == null) return 0;
+			return table == null ? 0 : GetMultiValue(table, AmountColumn(table));
+		}
+
+		/// <summary>
+		/// The amount column of a list of detailed amounts: its first amount column, or null.
+		/// </summary>
+		private static DataColumn AmountColumn(DataTable table)
+		{
 			foreach (DataColumn column in table.Columns)
 			{
-				if (column.DataType == typeof(double))
-				{
-					return GetMultiValue(table, column);
-				}
+				if (column.DataType == typeof(double)) return column;
 			}
-			return 0;
+			return null;
 		}
 
 		/// <summary>
@@ -178,7 +182,7 @@ namespace ZenleRex.TaxEngine
 		internal DataColumn AliasColumn(string tableName, string columnName)
 		{
 			TaxDataRep.UserInfoDataTable info = dataCache.UserInfo;
-			if (tableName == "T1_GENINFO1")
+			if (tableName == "T1_GENINFO1" || tableName == "Person1")
 			{
 				switch (columnName)
 				{
@@ -237,6 +241,38 @@ namespace ZenleRex.TaxEngine
 					case "TP1_A4_BusinessPhoneExt": return info.PhExtColumn;
 					case "TP1_A5_Email": return info.EmailColumn;
 					case "TP1_A5_ProvChangedDate": return info.MovDtColumn;
+				}
+			}
+			else if (tableName == "WSI_I" || tableName == "WSI")
+			{
+				// The NETFILE web service's records of the filer and of the filing's confirmation.
+				switch (columnName)
+				{
+					case "I_SIN": return info.SINColumn;
+					case "I_F_NAME": return info.FirstNameColumn;
+					case "I_L_NAME": return info.LastNameColumn;
+					case "I_ANSWER_11": return info.FileTmDtColumn;
+					case "TRANSPORT_CODE": return info.ConfirmationColumn;
+					case "WSI_YEAR_FINISH": return info.Columns["TaxYearEnd"];
+					case "payment": return info.Columns["payment"];
+				}
+			}
+			else
+			{
+				// The spouse optimizer's names (002 Optimizer, DonationOptimizer) for the donations it
+				// can move, in the order schedule 9 takes them (CalculateSchedule9: box 46 of the T4 and
+				// T4A slips and box 103 of the T5013 slips, the detailed receipts, last year's
+				// carry-forward), the medical expenses, and the filer's name.
+				switch (tableName + "." + columnName)
+				{
+					case "15.OptimizeGroup1Lines": case "UserCredits.Line349": return dataCache.T4.Line46Column;
+					case "23.OptimizeGroup1Lines": case "UserOAS.Line349": return dataCache.UserT4A.Line46Column;
+					case "24.OptimizeGroup2Lines": case "UserT3T5.Line626": return dataCache.T5013.Line103Column;
+					case "30.OptimizeGroup3Lines": case "UserSchedule11.Line390": return AmountColumn(dataCache.S9Items);
+					case "25.OptimizeLine190": return dataCache.UserSchedule9.FromLastYColumn;
+					case "BXX_406.OptimizeMaxUsage": return dataCache.UserFederalTax.Line330Column;
+					case "PI.TP": return info.FirstNameColumn;
+					case "PI.LF": return info.LastNameColumn;
 				}
 			}
 			return null;

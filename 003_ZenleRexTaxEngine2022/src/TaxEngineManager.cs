@@ -456,6 +456,7 @@ namespace ZenleRex.TaxEngine
 
 		public object GetData(DataTable table, DataColumn column, int row)
 		{
+			column = ColumnOf(table, column);
 			if (table == null || column == null)
 			{
 				return "";
@@ -635,7 +636,13 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		public double GetMultiValue(string tableName, string columnName)
 		{
-			return GetMultiValue(FindTable(tableName), columnName);
+			DataTable table = FindTable(tableName);
+			if (table == null || !table.Columns.Contains(columnName))
+			{
+				DataColumn alias = AliasColumn(tableName, columnName);
+				if (alias != null) return GetMultiValue(alias.Table, alias);
+			}
+			return GetMultiValue(table, columnName);
 		}
 
 		public double GetMultiValue(DataTable table, string columnName)
@@ -774,8 +781,19 @@ namespace ZenleRex.TaxEngine
 		/// raises ProcessMemDbColumnChanged and then ProcessColumnChanged. A row of -1 writes the
 		/// first row of a single row table.
 		/// </summary>
+		/// <summary>
+		/// The table's own column of that name: the processors reach the spouse's return with this
+		/// return's typed column objects.
+		/// </summary>
+		private static DataColumn ColumnOf(DataTable table, DataColumn column)
+		{
+			if (table == null || column == null || column.Table == table) return column;
+			return table.Columns[column.ColumnName];
+		}
+
 		public void SetData(DataTable table, DataColumn column, int row, object value)
 		{
+			column = ColumnOf(table, column);
 			if (table == null || column == null)
 			{
 				return;

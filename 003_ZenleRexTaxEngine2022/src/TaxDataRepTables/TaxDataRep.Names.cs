@@ -64,6 +64,14 @@ namespace ZenleRex.TaxEngine
 					personal.Columns.Add(new DataColumn(name, typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
 				Tables.Add(personal);
 			}
+			// The NETFILE web service's records of the filer (TaxEngineManager.AliasColumn, WSI): the
+			// last day of the return's tax year (yyyymmdd) and the payment cleared on confirmation.
+			if (!UserInfo.Columns.Contains("TaxYearEnd"))
+			{
+				string year = "ISNULL([" + UserInfo.TaxYearColumn.ColumnName + "], 0)";
+				UserInfo.Columns.Add(new DataColumn("TaxYearEnd", typeof(string), "Convert(IIF(" + year + " > 0, " + year + ", " + TaxApplication.TaxYear + "), 'System.String') + '1231'"));
+				UserInfo.Columns.Add(new DataColumn("payment", typeof(string), null, MappingType.Element));
+			}
 			for (int i = 5; i <= 14; i++)
 			{
 				foreach (string prefix in new string[] { "Line", "A", "G" })
@@ -135,6 +143,8 @@ namespace ZenleRex.TaxEngine
 		{
 			public string UCCBTableName { get { return TableName; } }
 			public string SpouceUCCBColumnName { get { return SpouceUCCBColumn.ColumnName; } }
+			public DataColumn FileTmDtColumn { get { return this.columnFileTmDt; } }
+			public DataColumn ConfirmationColumn { get { return this.columnConfirmation; } }
 		}
 
 		public partial class UserIncomeDataTable
@@ -156,14 +166,23 @@ namespace ZenleRex.TaxEngine
 			return row[column].ToString();
 		}
 
+		// The table's own column of that name: the processors read the spouse's return with this
+		// return's typed column objects.
+		private static DataColumn Own(DataTable table, DataColumn column)
+		{
+			return column.Table == table ? column : table.Columns[column.ColumnName];
+		}
+
 		public static string GetString(this DataTable table, DataColumn column)
 		{
+			column = Own(table, column);
 			if (table.Rows.Count == 0 || table.Rows[0].IsNull(column)) return "";
 			return table.Rows[0][column].ToString();
 		}
 
 		public static double GetValue(this DataTable table, DataColumn column)
 		{
+			column = Own(table, column);
 			if (table.Rows.Count == 0 || table.Rows[0].IsNull(column)) return 0;
 			return Convert.ToDouble(table.Rows[0][column]);
 		}
@@ -171,6 +190,7 @@ namespace ZenleRex.TaxEngine
 		public static double GetMultiValue(this DataTable table, DataColumn column)
 		{
 			double sum = 0;
+			column = Own(table, column);
 			foreach (DataRow row in table.Rows)
 			{
 				if (row.RowState != DataRowState.Deleted && !row.IsNull(column)) sum += Convert.ToDouble(row[column]);

@@ -95,5 +95,43 @@ namespace ZenleRex.Tests.Engine
 				engine.Close();
 			}
 		}
+
+		/// <summary>
+		/// Linked spouses, both Ontario, each with employment income: 800 of donations (T4 box 46)
+		/// on the filer's return, 300 of them sent to the spouse. The filer claims 500: 15% of 200
+		/// + 29% of 300 = 117; the spouse's return receives the 300 and claims 15% of 200 + 29% of
+		/// 100 = 59.
+		/// </summary>
+		[Fact]
+		public void DonationsSentToTheSpouseAreClaimedOnTheLinkedSpouseReturn()
+		{
+			TaxEngineManager spouse = TaxApplication.NewReturn();
+			TaxProcessor spouseProcessor = OpenReturn(spouse, "ON");
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			engine.SIN = 123456782;
+			engine.SetData("T1_GENINFO1", "TAXPROV", "ON");
+			TaxProcessor processor = new OntarioTaxProcessor(engine, engine.SIN);
+			try
+			{
+				engine.LinkReturns(spouse.SIN);
+				spouse.LinkReturns(engine.SIN);
+				spouse.SetData("T4", "Line14", 40000.0);
+				engine.SetData("T4", "Line14", 50000.0);
+				engine.SetData(engine.DataCache.T4, engine.DataCache.T4.Line46Column, 0, 800.0);
+				engine.SetData(engine.DataCache.UserSchedule9, engine.DataCache.UserSchedule9.ToSpColumn, 0, 300.0);
+
+				Assert.Equal(500.0, engine.DataCache.UserSchedule9[0].Claim, 2);
+				Assert.Equal(117.0, engine.DataCache.UserSchedule9[0].Line32, 2);
+				Assert.Equal(300.0, spouse.DataCache.UserSchedule9[0].FromSp, 2);
+				Assert.Equal(59.0, spouse.DataCache.UserSchedule9[0].Line32, 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+				spouseProcessor.Deactivate();
+				spouse.Close();
+			}
+		}
 	}
 }

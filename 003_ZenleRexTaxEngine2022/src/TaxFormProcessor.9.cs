@@ -742,9 +742,7 @@ namespace ZenleRex.TaxEngine
 					str = str.Substring(1, (str.Length) - 1);
 				}
 
-				// The pattern ' to \s inside the class is a character range, so it keeps more than
-				// letters, apostrophes and hyphens.
-				string regexp = @"[^a-zA-Z'-\s]";
+				string regexp = @"[^a-zA-Z'\s-]";
 				return Regex.Replace(str, regexp, string.Empty);
 			}
 		} // end MakeValidName
@@ -788,7 +786,7 @@ namespace ZenleRex.TaxEngine
 			else
 			{
 				string str = val;
-				string regexp = @"[^a-zA-Z'-\s]";
+				string regexp = @"[^a-zA-Z'\s-]";
 				return Regex.Replace(str, regexp, string.Empty);
 			}
 		}

@@ -16,12 +16,13 @@ namespace ZenleRex.Tests.App
 
         /// <summary>
         /// The returns manager processes a new return with the processor of the province the
-        /// interview gave it (Ontario's for ON).
+        /// interview gave it: Ontario's for ON, Quebec's for QC.
         /// </summary>
         [Fact]
         public void NewReturnGetsTheProcessorOfItsProvince()
         {
             Assert.IsType<OntarioTaxProcessor>(ProcessorOfNewReturn("ON"));
+            Assert.IsType<QuebecTaxProcessor>(ProcessorOfNewReturn("QC"));
         }
     }
 }

@@ -139,5 +139,34 @@ namespace ZenleRex.Tests.Forms
 			Assert.Contains("Schedules", labels);
 			Assert.Contains("S2", labels);
 		}
+
+		[Fact]
+		public void QuebecReturnPrintsTheFormItsInputRequires()
+		{
+			// A Quebec return as the program opens one: its Quebec data and processor, then the
+			// federal set and the Quebec set, which swaps the federal pages it replaces.
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			engine.ProvSymbol = "QC";
+			engine.AddQuebecDB();
+			QuebecTaxProcessor processor = new QuebecTaxProcessor(engine, 0, true);
+			ZenleRexFedForms.ClearFormsCache();
+			ZenleRexFedForms fed = new ZenleRexFedForms(engine, new Tabs(), 850, 1100);
+			ZenleRexQCForms qc = new ZenleRexQCForms(engine, new Tabs(), 850, 1100);
+			fed.InitForms();
+			qc.InitForms();
+			qc.ReplaceFedForms(fed);
+			fed.AddForms();
+			qc.AddForms();
+
+			StringCollection printList = qc.GetPrintForms(processor);
+			Assert.Contains("QCForms.MAIN_LETTER", printList.Cast<string>());
+			Assert.DoesNotContain("QCForms.COMMON_AE", printList.Cast<string>());
+
+			// An amount on line 121 of TP-1029.AE requires its common page, which is then printed.
+			engine.SetData("TP1029_AE", "L121", 0, 500.0);
+			printList = qc.GetPrintForms(processor);
+			Assert.Contains("QCForms.COMMON_AE", printList.Cast<string>());
+			Assert.Contains(qc.AllForms, f => f.name == "QCForms.COMMON_AE");
+		}
 	}
 }

@@ -105,7 +105,7 @@ namespace ElbeNor
             spouseEngine.SetData("T1_GENINFO1", "SpouseRetSIN", NG.SIN);
             NG.SetData("T1_GENINFO1", "SpouseReturnStrictLink", "true");
             spouseEngine.SetData("T1_GENINFO1", "SpouseReturnStrictLink", "true");
-            this.taxExplorer.LinkReturn(spouse.FirstName + " " + spouse.LastName, NG.SIN);
+            this.taxExplorer.LinkReturn(spouse.FirstName + " " + spouse.LastName, spouse.SIN);
             NG.RefreshReturn();
             TaxApplication.MarkModified();
         }

@@ -19,6 +19,9 @@ namespace ZenleRex.Tests.App
         internal class ScriptReader : StringReader
         {
             public readonly List<TaxEngineManager> Current = new List<TaxEngineManager>();
+            // What the user does outside the script's windows (typing into a form) at a line
+            // "#name" of the script.
+            public readonly Dictionary<string, Action<TaxEngineManager>> Steps = new Dictionary<string, Action<TaxEngineManager>>();
 
             public ScriptReader(string script) : base(script)
             {
@@ -27,7 +30,13 @@ namespace ZenleRex.Tests.App
             public override string ReadLine()
             {
                 Current.Add(TaxApplication.CurrentEngineManager);
-                return base.ReadLine();
+                string line = base.ReadLine();
+                if (line != null && line.StartsWith("#") && Steps.ContainsKey(line.Substring(1)))
+                {
+                    Steps[line.Substring(1)](TaxApplication.CurrentEngineManager);
+                    return this.ReadLine();
+                }
+                return line;
             }
         }
 
@@ -76,6 +85,14 @@ namespace ZenleRex.Tests.App
         /// </summary>
         internal static string NewReturnScript(string province, string sin)
         {
+            return NewReturnScript(province, sin, "_status = Single\nStatusSelected:\nNextClicked:\n");
+        }
+
+        /// <summary>
+        /// The same with the marital status page's lines given (they end with its Next).
+        /// </summary>
+        internal static string NewReturnScript(string province, string sin, string maritalStatus)
+        {
             string wrongSin = sin.Substring(0, 8) + (char)('0' + (sin[8] - '0' + 1) % 10);
             return "MenuFile: 0\nNextClicked:\n" +
                 "_firstName = John\n_lastName = Doe\n_dobYear = 1980\n_dobMonth = 2\n_dobDay = 3\nradioForeignStatus1 = on\n" +
@@ -83,7 +100,7 @@ namespace ZenleRex.Tests.App
                 "_sin1 = " + sin.Substring(0, 3) + "\n_sin2 = " + sin.Substring(3, 3) + "\n_sin3 = " + sin.Substring(6) + "\nSinChanged:\nNextClicked:\n" +
                 "_addressStreet = 1 Main St\n_addressCity = Capital\n_addressProv = " + province + "\n_addressDec31Prov = " + province + "\n" +
                 "_addressPC1 = K1A\n_addressPC2 = 0B1\nValidateData:\nNextClicked:\n" +
-                "_status = Single\nStatusSelected:\nNextClicked:\nNextClicked:\nNextClicked:\nNextClicked:\nNextClicked:\nFinishClicked:\n";
+                maritalStatus + "NextClicked:\nNextClicked:\nNextClicked:\nNextClicked:\nFinishClicked:\n";
         }
 
         /// <summary>The program's main window, as the run left it.</summary>

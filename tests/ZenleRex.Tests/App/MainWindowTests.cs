@@ -61,9 +61,10 @@ namespace ZenleRex.Tests.App
             TextReader stdin = Console.In;
             TextWriter stdout = Console.Out;
             StringWriter output = new StringWriter();
-            // A return the run opens sets the forms' refresh policy (MainWindow.InitT183); it is
-            // put back for the tests after.
+            // A return the run opens sets the forms' refresh policy (MainWindow.InitT183) and a
+            // print the watermark flag; they are put back for the tests after.
             int refreshOption = ZenleRex.Graphics.TaxFormPage.FormsRefreshOption;
+            bool waterMark = ZenleRex.Graphics.TaxComponentCollection.WaterMarkNeeded;
             try
             {
                 Console.SetIn(script);
@@ -75,6 +76,7 @@ namespace ZenleRex.Tests.App
                 Console.SetIn(stdin);
                 Console.SetOut(stdout);
                 ZenleRex.Graphics.TaxFormPage.FormsRefreshOption = refreshOption;
+                ZenleRex.Graphics.TaxComponentCollection.WaterMarkNeeded = waterMark;
             }
             return output.ToString();
         }

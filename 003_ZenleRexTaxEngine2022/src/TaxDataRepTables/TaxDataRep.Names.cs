@@ -43,6 +43,13 @@ namespace ZenleRex.TaxEngine
 				string name = global::A.QH.A(456484) + i;
 				if (!T691.Columns.Contains(name)) T691.Columns.Add(new DataColumn(name, typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
 			}
+			// The lists of detailed amounts: a description and an amount a row, which
+			// GetDetailedAmount sums and the amount list window edits.
+			foreach (DataTable table in new DataTable[] { L104Items, L130Items, L221_2Items, L232Items, L476Items, MedItems, RRSP1Items, RRSP2Items, S9Items })
+			{
+				if (!table.Columns.Contains("Description")) table.Columns.Add(new DataColumn("Description", typeof(string), null, MappingType.Element));
+				if (!table.Columns.Contains("Amount")) table.Columns.Add(new DataColumn("Amount", typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
+			}
 			// The travel cells ProcessNetfileOnlyLines reads on T691's rows.
 			if (!T691.Columns.Contains("costOfTransportation")) T691.Columns.Add(new DataColumn("costOfTransportation", typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
 			if (!T691.Columns.Contains("provinceOfStay")) T691.Columns.Add(new DataColumn("provinceOfStay", typeof(string), null, MappingType.Element));

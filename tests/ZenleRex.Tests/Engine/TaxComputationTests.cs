@@ -71,6 +71,38 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// Other employment income entered as an itemized list (line 104's details) is summed into
+		/// line 104 and total income.
+		/// </summary>
+		[Fact]
+		public void ItemizedOtherEmploymentIncomeIsAddedToLine104()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			TaxProcessor processor = OpenReturn(engine, "ON");
+			try
+			{
+				TaxDataRep.L104ItemsDataTable items = engine.DataCache.L104Items;
+				foreach (double amount in new double[] { 1200.0, 300.5 })
+				{
+					System.Data.DataRow item = items.NewRow();
+					item["SIN"] = engine.SIN;
+					item["Description"] = "tips";
+					item["Amount"] = amount;
+					items.Rows.Add(item);
+				}
+				engine.SetData("T4", "Line14", 60000.0);
+
+				Assert.Equal(1500.5, engine.GetValue("UserIncome", "Line104"), 2);
+				Assert.Equal(61500.5, engine.GetValue("UserIncome", "Line150"), 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
 		/// An Ontario return may not be sent by NETFILE without the organ donor answer; once it is
 		/// answered the error is gone.
 		/// </summary>

@@ -83,11 +83,12 @@ namespace ZenleRex.Tests.App
 
         /// <summary>
         /// File > New and the interview of a single taxpayer living in that province: the SIN
-        /// is typed wrong first (its check digit is off by one), then right.
+        /// is typed wrong first (its check digit is off by one), then right. Next and Finish are
+        /// pressed as the user can, only while the page has them on.
         /// </summary>
         internal static string NewReturnScript(string province, string sin)
         {
-            return NewReturnScript(province, sin, "_status = Single\nStatusSelected:\nNextClicked:\n");
+            return NewReturnScript(province, sin, "_status = Single\nStatusSelected:\nNextClicked: _buttonNext\n");
         }
 
         /// <summary>
@@ -96,13 +97,13 @@ namespace ZenleRex.Tests.App
         internal static string NewReturnScript(string province, string sin, string maritalStatus)
         {
             string wrongSin = sin.Substring(0, 8) + (char)('0' + (sin[8] - '0' + 1) % 10);
-            return "MenuFile: 0\nNextClicked:\n" +
+            return "MenuFile: 0\nNextClicked: _buttonNext\n" +
                 "_firstName = John\n_lastName = Doe\n_dobYear = 1980\n_dobMonth = 2\n_dobDay = 3\nradioForeignStatus1 = on\n" +
                 "_sin1 = " + wrongSin.Substring(0, 3) + "\n_sin2 = " + wrongSin.Substring(3, 3) + "\n_sin3 = " + wrongSin.Substring(6) + "\nSinChanged:\n\n" +
-                "_sin1 = " + sin.Substring(0, 3) + "\n_sin2 = " + sin.Substring(3, 3) + "\n_sin3 = " + sin.Substring(6) + "\nSinChanged:\nNextClicked:\n" +
+                "_sin1 = " + sin.Substring(0, 3) + "\n_sin2 = " + sin.Substring(3, 3) + "\n_sin3 = " + sin.Substring(6) + "\nSinChanged:\nNextClicked: _buttonNext\n" +
                 "_addressStreet = 1 Main St\n_addressCity = Capital\n_addressProv = " + province + "\n_addressDec31Prov = " + province + "\n" +
-                "_addressPC1 = K1A\n_addressPC2 = 0B1\nValidateData:\nNextClicked:\n" +
-                maritalStatus + "NextClicked:\nNextClicked:\nNextClicked:\nNextClicked:\nFinishClicked:\n";
+                "_addressPC1 = K1A\n_addressPC2 = 0B1\nValidateData:\nNextClicked: _buttonNext\n" +
+                maritalStatus + "NextClicked: _buttonNext\nNextClicked: _buttonNext\nNextClicked: _buttonNext\nNextClicked: _buttonNext\nFinishClicked: _buttonFinish\n";
         }
 
         /// <summary>The program's main window, as the run left it.</summary>

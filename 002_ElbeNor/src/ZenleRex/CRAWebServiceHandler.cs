@@ -839,7 +839,14 @@ namespace ZenleRex
 		/// <param name="xmlStream">Xml stream.</param>
 		string GetXMLContent(string xmlStream)
 		{
-			// If either marker is missing, Substring throws. The caller reports that as a software
+			// A return the engine generates (GenNetFile, GenRefile) is the document itself,
+			// with no request around it: the document after its XML declaration is the content.
+			if (xmlStream.IndexOf("<CONTENT xmlns") < 0)
+			{
+				int declarationEnd = xmlStream.IndexOf("?>");
+				return (declarationEnd < 0 ? xmlStream : xmlStream.Substring(declarationEnd + 2)).Trim();
+			}
+			// If the end marker is missing, Substring throws. The caller reports that as a software
 			// error.
 			string content = xmlStream.Substring(xmlStream.IndexOf("<CONTENT xmlns"));
 			content = content.Substring(0, content.IndexOf("</CCRA_APP_REQUEST>"));

@@ -25,6 +25,11 @@ namespace ElbeNor
 
         partial void ProcessNewReturn()
         {
+            // A return closed while the interview was open has nothing left to process.
+            if (NG == null)
+            {
+                return;
+            }
             this.returnsMgr.FileName = null;
             // The interview gave the new return its SIN, which is its id.
             this.returnsMgr.CurrentReturnId = NG.SIN;

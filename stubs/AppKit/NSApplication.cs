@@ -230,7 +230,7 @@ namespace AppKit
                 {
                     string outlet = line.Substring(0, eq).Trim();
                     if (!EnterValue(outlet, line.Substring(eq + 1).Trim()))
-                        Console.Error.WriteLine("No control in outlet " + outlet);
+                        Console.Error.WriteLine("No control in outlet " + outlet + WhileModal());
                     continue;
                 }
                 // "Selector: tag [Class]" sends from a new control (of that AppKit class) with
@@ -246,7 +246,7 @@ namespace AppKit
                     control = OutletControl(parts[1]);
                     if (control == null)
                     {
-                        Console.Error.WriteLine("No control in outlet " + parts[1]);
+                        Console.Error.WriteLine("No control in outlet " + parts[1] + WhileModal());
                         continue;
                     }
                     if (control is NSControl c && !c.Enabled)
@@ -261,9 +261,11 @@ namespace AppKit
                     continue;
                 }
                 if (!SendAction(selector, tag, control, senderType))
-                    Console.Error.WriteLine("No target for action " + selector);
+                    Console.Error.WriteLine("No target for action " + selector + WhileModal());
             }
         }
+
+        string WhileModal() => ModalWindow == null ? "" : " (" + (ModalWindow.WindowController ?? (object)ModalWindow).GetType().Name + " runs modally)";
 
         /// <summary>Sends an action to the first target that has it (then, as a control in a
         /// NIB sends its action to the NIB's owner, to the other objects loaded from a NIB,
@@ -272,7 +274,7 @@ namespace AppKit
 
         bool SendAction(string selector, int tag, object control, Type senderType)
         {
-            foreach (object target in Targets().Concat(NibOwners()).Distinct())
+            foreach (object target in Receivers())
             {
                 MethodInfo m = FindAction(target.GetType(), selector);
                 if (m == null)
@@ -315,7 +317,7 @@ namespace AppKit
         object OutletControl(string outlet)
         {
             string[] path = outlet.Split('/');
-            foreach (object owner in Targets().Concat(NibOwners()).Distinct())
+            foreach (object owner in Receivers())
             {
                 MemberInfo m = Nib.Outlet(owner.GetType(), path[0]);
                 object control = m is PropertyInfo p ? p.GetValue(owner) : (m as FieldInfo)?.GetValue(owner);
@@ -392,23 +394,56 @@ namespace AppKit
             }
         }
 
-        IEnumerable<object> Targets()
+        /// <summary>The objects an action or an entry can reach, in order: while a modal session
+        /// runs, only the modal window (see ModalReceivers); else the main window and its
+        /// controller, the application delegate, then the other objects loaded from a NIB.</summary>
+        IEnumerable<object> Receivers()
         {
             NSWindow modal = ModalWindow;
             if (modal != null)
-            {
-                if (modal.WindowController != null)
-                    yield return modal.WindowController;
-                yield return modal;
-            }
+                return ModalReceivers(modal);
+            var targets = new List<object>();
             if (MainWindow != null)
             {
-                yield return MainWindow;
+                targets.Add(MainWindow);
                 if (MainWindow.WindowController != null)
-                    yield return MainWindow.WindowController;
+                    targets.Add(MainWindow.WindowController);
             }
             if (Delegate != null)
-                yield return Delegate;
+                targets.Add(Delegate);
+            return targets.Concat(NibOwners()).Distinct();
+        }
+
+        /// <summary>While a window runs modally, the other windows and the menus take no
+        /// events: the modal window's controller, the window, the object that holds it in an
+        /// outlet (a panel run by its owner) and the pages shown in it (view controllers whose
+        /// view is inside one of its views) are all that can be reached.</summary>
+        static IEnumerable<object> ModalReceivers(NSWindow modal)
+        {
+            var receivers = new List<object>();
+            if (modal.WindowController != null)
+                receivers.Add(modal.WindowController);
+            receivers.Add(modal);
+            var views = new HashSet<NSView>(receivers.SelectMany(Nib.OutletValues).OfType<NSView>()) { modal.ContentView };
+            foreach (object owner in Nib.Owners())
+            {
+                if (receivers.Contains(owner))
+                    continue;
+                if (Nib.OutletValues(owner).Contains(modal))
+                    receivers.Add(owner);
+                else if (owner is NSViewController c && c.LoadedView != null)
+                {
+                    for (NSView v = c.LoadedView.Superview; v != null; v = v.Superview)
+                    {
+                        if (views.Contains(v))
+                        {
+                            receivers.Add(owner);
+                            break;
+                        }
+                    }
+                }
+            }
+            return receivers;
         }
 
         /// <summary>The objects loaded from a NIB, latest first, those on screen before the others:

@@ -36,6 +36,24 @@ namespace Foundation
             return null;
         }
 
+        /// <summary>The objects in the owner's outlets.</summary>
+        public static IEnumerable<object> OutletValues(object owner)
+        {
+            for (Type t = owner.GetType(); t != null && t != typeof(object); t = t.BaseType)
+            {
+                foreach (PropertyInfo p in t.GetProperties(Members))
+                {
+                    if (p.GetCustomAttribute<OutletAttribute>() != null && p.CanRead && p.GetIndexParameters().Length == 0)
+                        yield return p.GetValue(owner);
+                }
+                foreach (FieldInfo f in t.GetFields(Members))
+                {
+                    if (f.GetCustomAttribute<OutletAttribute>() != null)
+                        yield return f.GetValue(owner);
+                }
+            }
+        }
+
         /// <summary>Fills the owner's empty outlets; returns the objects created.</summary>
         public static List<object> FillOutlets(object owner)
         {

@@ -1,9 +1,11 @@
 // Stand-in for the Mac framework (AppKit): the application object and its run loop.
 // Events are lines on standard input, each an action selector and an optional tag
-// ("MenuFile: 0"), sent to the first of the modal window's controller (or the modal window),
-// the main window (and its controller) and the application delegate that has a method
-// marked [Action]/[Export] with that selector (else the other objects loaded from a NIB,
-// those on screen first, then latest first, as a control's action goes to its NIB's owner).
+// ("MenuFile: 0"), sent to the first of the main window (and its controller) and the
+// application delegate that has a method marked [Action]/[Export] with that selector (else
+// the other objects loaded from a NIB, those on screen first, then latest first, as a
+// control's action goes to its NIB's owner). While a window runs modally only it takes
+// events: its controller, the window, the object holding it in an outlet and the pages shown
+// in it; the menus and the other windows are refused.
 // The sender is a menu item or button with that tag, or a new control of the AppKit class
 // named after the tag ("PrmtYes: 2 NSMatrix": a matrix whose selected cell has tag 2), or,
 // in place of the tag, the control in the outlet of that name ("ForeignAddrNASet:

@@ -13,8 +13,8 @@
 // A line "outlet = value" is what the user enters into a control: the control in the outlet
 // of that name (of the same targets, then of the other objects loaded from a NIB, in the same
 // order; "outlet/3" is the fourth subview of the view in it) takes the value as typed, chosen
-// or clicked, unless it is disabled. Panels and
-// alerts read their answers from the same input, so that a run can be scripted.
+// or clicked, unless it is disabled. Panels and alerts read their answers from the same
+// input, so that a run can be scripted.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -19,9 +19,6 @@ namespace ZenleRex.Tests.App
         internal class ScriptReader : StringReader
         {
             public readonly List<TaxEngineManager> Current = new List<TaxEngineManager>();
-            // What the user does outside the script's windows (typing into a form) at a line
-            // "#name" of the script.
-            public readonly Dictionary<string, Action<TaxEngineManager>> Steps = new Dictionary<string, Action<TaxEngineManager>>();
 
             public ScriptReader(string script) : base(script)
             {
@@ -30,13 +27,7 @@ namespace ZenleRex.Tests.App
             public override string ReadLine()
             {
                 Current.Add(TaxApplication.CurrentEngineManager);
-                string line = base.ReadLine();
-                if (line != null && line.StartsWith("#") && Steps.ContainsKey(line.Substring(1)))
-                {
-                    Steps[line.Substring(1)](TaxApplication.CurrentEngineManager);
-                    return this.ReadLine();
-                }
-                return line;
+                return base.ReadLine();
             }
         }
 

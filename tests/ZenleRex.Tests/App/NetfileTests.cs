@@ -43,41 +43,5 @@ namespace ZenleRex.Tests.App
                 }
             }
         }
-
-        /// <summary>
-        /// CRA > NETFILE on a new Alberta return, scripted: through the wizard's pages (no
-        /// exclusion applies, the prompts answered No, no access code, the terms accepted) the
-        /// return's XML is generated and kept in the file asked for, then transmitted to the
-        /// server the CRAServer setting names (the replacement server here), which accepts it.
-        /// </summary>
-        [Fact(Skip = "waits on 003: TaxFormProcessor.ENCODING is the placeholder QH10075, no encoding name, and SerializeObjectCRA adds the prefix xmlns:xml:xml (NEEDS 002 21:10/21:27)")]
-        public void NetfileWizardGeneratesTheReturnAndTransmitsIt()
-        {
-            string xmlFile = Path.Combine(Path.GetTempPath(), "zenlerex-" + Guid.NewGuid().ToString("N") + ".xml");
-            using (Stubs.CraReplacementServer server = new Stubs.CraReplacementServer())
-            {
-                ApplicationStorage.SetProperty("CRAServer", server.Url);
-                try
-                {
-                    MainWindowTests.Run(MainWindowTests.NewReturnScript("AB", "130692544") +
-                        "MenuCRA: 1\nNextClicked: _nextButton\nNextClicked: _nextButton\n_infoChgConfirmCheck = on\nInfoChgConfirmCheck:\nNextClicked: _nextButton\n" +
-                        "_netfileExclusionRadioNO = on\nNextClicked: _nextButton\n" +
-                        "PrmtYes: 1 NSMatrix\nPrmtYes: 2 NSMatrix\nPrmtYes: 3 NSMatrix\nPrmtYes: 4 NSMatrix\nPrmtYes: 5 NSMatrix\nNextClicked: _nextButton\n" +
-                        "emailRadioNo = on\nEmailRadioChange:\n_NacCheckBox = on\nNACCheckBox:\n\n" +
-                        "_netfileBrowseCheckBox = on\nNetfileBrowseCheckBox:\n_filePathText = " + xmlFile + "\nNextClicked: _nextButton\n" +
-                        "_termCondAckCheck = on\nLinkPressBnt:\nTermCndCheck:\nNextClicked: _nextButton\n" +
-                        "CRAWebServTransmitBnt: _craWebServTrsmtBnt\nNextClicked: _nextButton\nFinishClicked: _finishButton\nMenuFile: 2\n2\n");
-
-                    Assert.Contains("130692544", File.ReadAllText(xmlFile));
-                    string sent = server.Received.Single(r => r.Contains("<CCRA_APP_REQUEST>"));
-                    Assert.Contains("130692544", sent);
-                }
-                finally
-                {
-                    ApplicationStorage.SetProperty("CRAServer", "");
-                    File.Delete(xmlFile);
-                }
-            }
-        }
     }
 }

@@ -777,11 +777,6 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>
-		/// Writes the value (rows up to the given one are added when missing) and, if it changed,
-		/// raises ProcessMemDbColumnChanged and then ProcessColumnChanged. A row of -1 writes the
-		/// first row of a single row table.
-		/// </summary>
-		/// <summary>
 		/// The table's own column of that name: the processors reach the spouse's return with this
 		/// return's typed column objects.
 		/// </summary>
@@ -791,6 +786,11 @@ namespace ZenleRex.TaxEngine
 			return table.Columns[column.ColumnName];
 		}
 
+		/// <summary>
+		/// Writes the value (rows up to the given one are added when missing) and, if it changed,
+		/// raises ProcessMemDbColumnChanged and then ProcessColumnChanged. A row of -1 writes the
+		/// first row of a single row table.
+		/// </summary>
 		public void SetData(DataTable table, DataColumn column, int row, object value)
 		{
 			column = ColumnOf(table, column);

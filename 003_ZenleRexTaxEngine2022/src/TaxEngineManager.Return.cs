@@ -177,7 +177,7 @@ namespace ZenleRex.TaxEngine
 		/// general information table of the return (T1_GENINFO1) and the interview's client table
 		/// (ID_T1_PERSONAL_CLIENT_INFO). Both stand for the UserInfo table; this gives the UserInfo
 		/// column a name of theirs stands for, or null. The processors also read some UserInfo
-		/// columns under names of their own.
+		/// columns under names of their own; a name that is a UserInfo member's stands for its column.
 		/// </summary>
 		internal DataColumn AliasColumn(string tableName, string columnName)
 		{
@@ -186,10 +186,6 @@ namespace ZenleRex.TaxEngine
 			{
 				switch (columnName)
 				{
-					case "FirstName": return info.FirstNameColumn;
-					case "LastName": return info.LastNameColumn;
-					case "SIN": return info.SINColumn;
-					case "MaritalStatus": return info.MaritalStatusColumn;
 					case "TAXPROV": return info.ResDec31Column;
 					case "SpouseRetSIN": return info.SpouseSINColumn;
 					case "SpouseReturnStrictLink": return info.LinkedReturnColumn;
@@ -200,14 +196,12 @@ namespace ZenleRex.TaxEngine
 			{
 				switch (columnName)
 				{
-					case "ProvTerr": case "ProvinceTerritory": return info.ProvTerrColumn;
+					case "ProvinceTerritory": return info.ProvTerrColumn;
 					case "ProvTerrYearEnd": return info.ResDec31Column;
 					case "HomePhoneNumber": return info.PhoneHomeColumn;
 					case "BusPhoneNumber": return info.PhoneWorkColumn;
 					case "EMailAddress": return info.EmailColumn;
 					case "SpouseName": return info.SpouseFirstNameColumn;
-					case "EntryDate": return info.EntryDateColumn;
-					case "DepartureDate": return info.DepartureDateColumn;
 				}
 				return UserInfoColumn(columnName);
 			}

@@ -16,10 +16,15 @@ namespace ZenleRex.TaxEngine
 			{
 				for (int c = 1; c <= columns; c++)
 				{
-					string name = prefix + r + "_" + c;
-					if (!table.Columns.Contains(name)) table.Columns.Add(new DataColumn(name, typeof(double), null, MappingType.Element));
+					AddColumn(table, prefix + r + "_" + c, typeof(double));
 				}
 			}
+		}
+
+		/// <summary>The column of that name and type, unless the table holds it already.</summary>
+		private static void AddColumn(DataTable table, string name, Type type)
+		{
+			if (!table.Columns.Contains(name)) table.Columns.Add(new DataColumn(name, type, null, MappingType.Element));
 		}
 
 		/// <summary>
@@ -28,47 +33,37 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		internal void AddBuiltColumns()
 		{
-			// An amount cell of a new row starts at 0, as the processors read cells straight.
-			foreach (DataTable table in Tables)
-			{
-				foreach (DataColumn column in table.Columns)
-				{
-					if (column.DataType == typeof(double)) column.DefaultValue = 0.0;
-					else if (column.DataType == typeof(int) && column.ColumnName != "SIN") column.DefaultValue = 0;
-				}
-			}
 			// T691 lines 96 to 107, which the minimum tax form names by a prefix read through A.QH.
 			for (int i = 96; i <= 107; i++)
 			{
-				string name = global::A.QH.A(456484) + i;
-				if (!T691.Columns.Contains(name)) T691.Columns.Add(new DataColumn(name, typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
+				AddColumn(T691, global::A.QH.A(456484) + i, typeof(double));
 			}
 			// The lists of detailed amounts: a description and an amount a row, which
 			// GetDetailedAmount sums and the amount list window edits.
 			foreach (DataTable table in new DataTable[] { L104Items, L130Items, L221_2Items, L232Items, L476Items, MedItems, RRSP1Items, RRSP2Items, S9Items })
 			{
-				if (!table.Columns.Contains("Description")) table.Columns.Add(new DataColumn("Description", typeof(string), null, MappingType.Element));
-				if (!table.Columns.Contains("Amount")) table.Columns.Add(new DataColumn("Amount", typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
+				AddColumn(table, "Description", typeof(string));
+				AddColumn(table, "Amount", typeof(double));
 			}
 			// The travel cells ProcessNetfileOnlyLines reads on T691's rows.
-			if (!T691.Columns.Contains("costOfTransportation")) T691.Columns.Add(new DataColumn("costOfTransportation", typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
-			if (!T691.Columns.Contains("provinceOfStay")) T691.Columns.Add(new DataColumn("provinceOfStay", typeof(string), null, MappingType.Element));
+			AddColumn(T691, "costOfTransportation", typeof(double));
+			AddColumn(T691, "provinceOfStay", typeof(string));
 			// The accrual amounts of the business and farming statements (f11_10, h3_accrual), by
 			// which the printed statement takes its longer form, on each statement row and on the
 			// one-row CAIS table RC383CF.
 			if (!Tables.Contains("RC383CF")) Tables.Add(new DataTable("RC383CF"));
 			foreach (DataTable table in new DataTable[] { T2124P1, T2042P1, Tables["RC383CF"] })
 				foreach (string name in new string[] { "f11_10", "h3_accrual" })
-					if (!table.Columns.Contains(name)) table.Columns.Add(new DataColumn(name, typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
+					AddColumn(table, name, typeof(double));
 			// The filer's personal cells that the NETFILE-only lines read and clear, in the table
 			// they name (one row, see TaxEngineManager.SingleRowTables).
 			if (!Tables.Contains(Tag.userPersonalInfo))
 			{
 				DataTable personal = new DataTable(Tag.userPersonalInfo);
 				foreach (string name in new string[] { "taxPayerStatus", Tag.isMarried, Tag.enableMaried, Tag.provinceOfResidence })
-					personal.Columns.Add(new DataColumn(name, typeof(string), null, MappingType.Element));
+					AddColumn(personal, name, typeof(string));
 				foreach (string name in new string[] { Tag.T5Amount, Tag.T4Amount, Tag.ratespec_jump_VALR, Tag.ratespec_jump_VALSR, Tag.ratespec_jump_VALST })
-					personal.Columns.Add(new DataColumn(name, typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
+					AddColumn(personal, name, typeof(double));
 				Tables.Add(personal);
 			}
 			// The NETFILE web service's records of the filer (TaxEngineManager.AliasColumn, WSI): the
@@ -77,13 +72,22 @@ namespace ZenleRex.TaxEngine
 			{
 				string year = "ISNULL([" + UserInfo.TaxYearColumn.ColumnName + "], 0)";
 				UserInfo.Columns.Add(new DataColumn("TaxYearEnd", typeof(string), "Convert(IIF(" + year + " > 0, " + year + ", " + TaxApplication.TaxYear + "), 'System.String') + '1231'"));
-				UserInfo.Columns.Add(new DataColumn("payment", typeof(string), null, MappingType.Element));
+				AddColumn(UserInfo, "payment", typeof(string));
 			}
 			for (int i = 5; i <= 14; i++)
 			{
 				foreach (string prefix in new string[] { "Line", "A", "G" })
 				{
-					if (!T657P3.Columns.Contains(prefix + i)) T657P3.Columns.Add(new DataColumn(prefix + i, typeof(double), null, MappingType.Element) { DefaultValue = 0.0 });
+					AddColumn(T657P3, prefix + i, typeof(double));
+				}
+			}
+			// An amount cell of a new row starts at 0, as the processors read cells straight.
+			foreach (DataTable table in Tables)
+			{
+				foreach (DataColumn column in table.Columns)
+				{
+					if (column.DataType == typeof(double)) column.DefaultValue = 0.0;
+					else if (column.DataType == typeof(int) && column.ColumnName != "SIN") column.DefaultValue = 0;
 				}
 			}
 		}

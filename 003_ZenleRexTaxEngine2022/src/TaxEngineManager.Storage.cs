@@ -59,7 +59,7 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		public void SaveAs(string fileName)
 		{
-			SQLiteDbDriver driver = string.IsNullOrEmpty(Password) ? new SQLiteDbDriver(fileName) : new SQLiteDbDriver(fileName, Password);
+			SQLiteDbDriver driver = new SQLiteDbDriver(fileName, Password);
 			driver.CreateNewDb(TaxApplication.ProductType);
 			DBDriver = driver;
 			FileName = fileName;
@@ -81,7 +81,7 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		public void ImportFromLastYear(string file, string password)
 		{
-			SQLiteDbDriver driver = string.IsNullOrEmpty(password) ? new SQLiteDbDriver(file) : new SQLiteDbDriver(file, password);
+			SQLiteDbDriver driver = new SQLiteDbDriver(file, password);
 			driver.Open();
 			try
 			{

@@ -48,9 +48,9 @@ namespace ZenleRex.TaxEngine
             tp128.Z11 = value.Length > 30 ? value.Substring(0, 30) : value;
             if (this.part1 == null)
                 return tp128;
-            value = this.MakeValidAddress(this.GetString(this.part1, "PrAddr"));
+            value = this.MakeValidAddress(this.GetString(this.part1, "PrAddr"), 30);
             if (value.Length != 0)
-                tp128.Z14 = value.Length > 30 ? value.Substring(0, 30) : value;
+                tp128.Z14 = value;
             value = this.MakeQCValidName(this.GetString(this.part1, "PrCity"));
             if (value.Length != 0)
                 tp128.Z18 = value.Length > 30 ? value.Substring(0, 30) : value;

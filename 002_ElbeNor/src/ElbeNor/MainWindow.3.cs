@@ -310,6 +310,20 @@ namespace ElbeNor
             int retVal = (int)NSApplication.SharedApplication.RunModalForWindow(_softActivatePanel);
         }
 
+        [Action("SoftActivate:")]
+        void SoftActivatePressed(NSObject sender) {
+            // The entered keys go to the licence server (a stand-in here, which always refuses);
+            // its answer comes back to SoftActivateCallback.
+            Stubs.LicenseServer.Activate(_softActivateLicText.StringValue, _sofActivationKey.StringValue, SoftActivateCallback);
+        }
+
+        [Action("SoftActivateClose:")]
+        void SoftActivateClosePressed(NSObject sender) {
+            NSApplication.SharedApplication.StopModal();
+            NSApplication.SharedApplication.EndSheet(_softActivatePanel);
+            _softActivatePanel.OrderOut(sender);
+        }
+
         private void SoftActivateCallback(string noteText) {
             // An empty noteText means activation succeeded; any other text is the error to show.
             if (noteText.Length == 0) {

@@ -141,8 +141,13 @@ namespace ZenleRex
 			lock (this)
 			{
 				// The "CRAServer" setting, when present, sends every request to that address
-				// instead (a server on this machine).
-				string serverSetting = ApplicationStorage.GetProperty("CRAServer");
+				// instead (a server on this machine); an environment variable of that name, given
+				// on the command line, comes before the stored setting.
+				string serverSetting = Environment.GetEnvironmentVariable("CRAServer");
+				if (string.IsNullOrEmpty(serverSetting))
+				{
+					serverSetting = ApplicationStorage.GetProperty("CRAServer");
+				}
 				if (!string.IsNullOrEmpty(serverSetting))
 				{
 					server = serverSetting;

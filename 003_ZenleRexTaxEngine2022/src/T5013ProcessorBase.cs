@@ -23,7 +23,8 @@ namespace ZenleRex.TaxEngine
 		public T5013ProcessorBase(TaxEngineManager currentEngineMgr) : base (currentEngineMgr)
 		{
 			JV = engMgr.DataCache.T5013;
-			string pvN = currentEngineMgr.ProvSymbol;
+			// A return's own processor is built before ProvincialTaxProcessor hands its symbol to the engine.
+			string pvN = this is TaxProcessor ? ProvSymbol : currentEngineMgr.ProvSymbol;
 			this._useT1163 = pvN.Equals(TaxFormProcessor.sybON) || pvN.Equals(TaxFormProcessor.sybMB) || 
 							pvN.Equals(TaxFormProcessor.sybSK) || pvN.Equals(TaxFormProcessor.sybAB);
 			isON = pvN.Equals(TaxFormProcessor.sybON);

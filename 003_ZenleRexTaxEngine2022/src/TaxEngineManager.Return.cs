@@ -308,7 +308,7 @@ namespace ZenleRex.TaxEngine
 				dataCache.UserT1Line130, dataCache.UserT778, dataCache.UserTaxResult, dataCache.UserTaxableIncome, dataCache.YTS14,
 				dataCache.FS12, dataCache.FS13, dataCache.ON428A, dataCache.ONTR, dataCache.OnSup, dataCache.T1163P2,
 				dataCache.T1163P3, dataCache.T5004, dataCache.UserT2204, dataCache.UserT4A,
-				dataCache.BCT1014, dataCache.BCT1014_1, dataCache.BCT1014_2, dataCache.PWS_EXT, dataCache.T1231
+				dataCache.BCT1014, dataCache.BCT1014_1, dataCache.BCT1014_2, dataCache.PWS_EXT, dataCache.T1231, dataCache.T2222Att
 				};
 			}
 		}
@@ -321,6 +321,14 @@ namespace ZenleRex.TaxEngine
 			foreach (DataTable table in SingleRowTables)
 			{
 				if (table.Rows.Count == 0)
+				{
+					AddRow(table);
+				}
+			}
+			// The six farming statements (parts 1 and 2) that ProcessT2042Forms reads.
+			foreach (DataTable table in new DataTable[] { dataCache.T2042P1, dataCache.T2042P2 })
+			{
+				while (table.Rows.Count < 6)
 				{
 					AddRow(table);
 				}

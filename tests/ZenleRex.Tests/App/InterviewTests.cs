@@ -25,5 +25,21 @@ namespace ZenleRex.Tests.App
             Assert.Equal("ON", engine.GetString("T1_GENINFO1", "TAXPROV"));
             Assert.Equal("6", engine.GetString("T1_GENINFO1", "MaritalStatus"));
         }
+
+        /// <summary>
+        /// Tools > Interview on an Ontario return: the interview runs again through its pages to
+        /// Finish, then the return's processor is chosen again and recomputes the return without
+        /// ending the program, which goes on to close the return (File > Close, not saved).
+        /// </summary>
+        [Fact]
+        public void ToolsInterviewRunsToFinishOnAnOntarioReturn()
+        {
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544") +
+                "MenuTools: 0\nNextClicked: _buttonNext\nNextClicked: _buttonNext\nNextClicked: _buttonNext\nNextClicked: _buttonNext\nNextClicked: _buttonNext\nFinishClicked: _buttonFinish\nMenuFile: 2\n2\n");
+            string output = MainWindowTests.Run(script);
+
+            Assert.DoesNotContain("runs modally", output);
+            Assert.Equal(-1, script.Peek());
+        }
     }
 }

@@ -97,6 +97,12 @@ namespace ZenleRex.TaxEngine
 				else if (tableName == d.UserT4A.TableName) ProcessT4AColumnChange(ProcessingColName);
 				else if (tableName == d.UserT2204.TableName) T724(HQ);
 				else if (tableName == d.T1032.TableName) PreProcessT1032();
+				else if (tableName == d.T777.TableName) engMgr.GetProcessor(tableName, row)?.ProcessForm();
+				else if (tableName.StartsWith("T2124"))
+				{
+					engMgr.GetProcessor("T2124", row)?.ProcessForm();
+					SetBusinessFields(); SetCommisionFields(); SetProfessionalFields(); SetFishingFields();
+				}
 				if (HandleProvincialTax(tableName, ProcessingColName, row)) return;
 				RecalculateFederalTax();
 			}

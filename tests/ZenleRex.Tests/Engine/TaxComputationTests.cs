@@ -103,6 +103,42 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// The form calculators carry what is entered on them to the return: the business
+		/// statement (T2125: 2000 of heat less 500 personal use of the home gives 1500; its net
+		/// income of 18500) to line 135, the employment expenses (T777: 1000 of office expenses) to
+		/// line 229, and a capital gain of 3400 on a T3 slip (box 21), half of it taxable, through
+		/// schedule 3 to line 127. Total income 18500 + 1700 = 20200, net income 19200. Line 126
+		/// stops at T776's hidden column names (README, Known limits).
+		/// </summary>
+		[Fact]
+		public void FormCalculatorsCarryBusinessEmploymentExpenseAndCapitalGainAmountsToTheReturn()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			TaxProcessor processor = OpenReturn(engine, "ON");
+			try
+			{
+				TaxDataRep d = engine.DataCache;
+				engine.SetData("T2124P2", "Heat", 0, 2000.0);
+				engine.SetData("T2124P2", "Pers", 0, 500.0);
+				engine.SetData(d.T2124P4, d.T2124P4.ResultColumn, 0, 18500.0);
+				engine.SetData(d.T777, d.T777.L8810Column, 0, 1000.0);
+				engine.SetData("UserT3", "Line21", 0, 3400.0);
+
+				Assert.Equal(1500.0, engine.GetValue("T2124P2", "Sub2", 0), 2);
+				Assert.Equal(18500.0, engine.GetValue("UserIncome", "Line135"), 2);
+				Assert.Equal(1000.0, engine.GetValue("UserNetIncome", "Line229"), 2);
+				Assert.Equal(1700.0, engine.GetValue("UserIncome", "Line127"), 2);
+				Assert.Equal(20200.0, engine.GetValue("UserIncome", "Line150"), 2);
+				Assert.Equal(19200.0, engine.GetValue("UserNetIncome", "Line236"), 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
 		/// An Ontario return may not be sent by NETFILE without the organ donor answer; once it is
 		/// answered the error is gone.
 		/// </summary>

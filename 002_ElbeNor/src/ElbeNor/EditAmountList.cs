@@ -83,9 +83,9 @@ namespace ElbeNor
         public bool ShowModal(NSWindow parent)
         {
             accepted = false;
+            NSApplication.SharedApplication.BeginSheet(Window, parent);
             Refresh();
             _description.Enabled = _amount.Enabled = !readOnly;
-            NSApplication.SharedApplication.BeginSheet(Window, parent);
             NSApplication.SharedApplication.RunModalForWindow(Window);
             return accepted;
         }

@@ -132,10 +132,10 @@ namespace ElbeNor {
             childInfoList = new ChildInfoCollection();
             ChildInfo.Init(childInfoList);
 
-            // Rows are read by position from the engine's "DEPENDANTS" table. This assumes
+            // Rows are read by position from the engine's dependants table. This assumes
             // ChildInfo.Init filled childInfoList with at least rowCount entries in the same
             // order.
-            int rowCount = EngineManager.RowCount("DEPENDANTS");
+            int rowCount = EngineManager.RowCount(EngineManager.DataCache.DEPENDANT_TABLE);
             for (int ii = 0; ii < rowCount; ii ++)
             {
                 // Only named entries get a list row. Unnamed entries stay in childInfoList but

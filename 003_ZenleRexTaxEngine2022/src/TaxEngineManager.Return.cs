@@ -267,6 +267,24 @@ namespace ZenleRex.TaxEngine
 					case "BXX_406.OptimizeMaxUsage": return dataCache.UserFederalTax.Line330Column;
 					case "PI.TP": return info.FirstNameColumn;
 					case "PI.LF": return info.LastNameColumn;
+					// The line 115 and 130 dialogs' (002 T1Dialogs) names for the parts of their lines, in
+					// the order the processors fill them (CalculatePensionIncome, ComputeOtherPensionIncome),
+					// and for the lines themselves.
+					case "T1Line115.FromT4A": return dataCache.UserT1Line115.Line01Column;
+					case "T1Line115.FromT4RIF": return dataCache.UserT1Line115.Line02Column;
+					case "T1Line115.FromT5": return dataCache.UserT1Line115.Line03Column;
+					case "T1Line115.FromT3": return dataCache.UserT1Line115.Line04Column;
+					case "T1Line115.FromSecurity": return dataCache.UserT1Line115.Line05Column;
+					case "T1Line115.FromSecurityHalf": return dataCache.UserT1Line115.Line05_1Column;
+					case "T1Line115.FromForeign": return dataCache.UserT1Line115.Line06Column;
+					case "T1Line115.FromOther": return dataCache.UserT1Line115.Line07Column;
+					case "T1Line130.FromT4A": return dataCache.UserT1Line130.Line01Column;
+					case "T1Line130.FromT3": return dataCache.UserT1Line130.Line02Column;
+					case "T1Line130.FromT4RIF": return dataCache.UserT1Line130.Line03Column;
+					case "T1Line130.FromRecovery": return dataCache.UserT1Line130.L6810Column;
+					case "T1Line130.FromOtherProperty": return dataCache.UserT1Line130.L6811Column;
+					case "T1.Line115": return dataCache.UserIncome.Line115Column;
+					case "T1.Line130": return dataCache.UserIncome.Line130Column;
 				}
 			}
 			return null;

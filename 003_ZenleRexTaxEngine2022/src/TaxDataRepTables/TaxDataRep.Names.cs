@@ -55,6 +55,13 @@ namespace ZenleRex.TaxEngine
 			foreach (DataTable table in new DataTable[] { T2124P1, T2042P1, Tables["RC383CF"] })
 				foreach (string name in new string[] { "f11_10", "h3_accrual" })
 					AddColumn(table, name, typeof(double));
+			// The records of the entry dialogs that no processor reads, a row each, with the cells the
+			// dialog reads and writes: Manitoba line 6130's qualification (002 MBL6130Info).
+			foreach (string[] names in new string[][] { new string[] { "T777MB", "QualificationType", "ERS", "FormComplete" } })
+			{
+				if (!Tables.Contains(names[0])) Tables.Add(new DataTable(names[0]));
+				for (int i = 1; i < names.Length; i++) AddColumn(Tables[names[0]], names[i], typeof(string));
+			}
 			// The filer's personal cells that the NETFILE-only lines read and clear, in the table
 			// they name (one row, see TaxEngineManager.SingleRowTables).
 			if (!Tables.Contains(Tag.userPersonalInfo))

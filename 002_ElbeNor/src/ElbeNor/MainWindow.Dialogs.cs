@@ -86,6 +86,8 @@ namespace ElbeNor
         partial void ShowMaritalStatusChange()
         {
             MaritalStatusChange dialog = new MaritalStatusChange();
+            // The return's status, read as the form links read it (M married, W widowed, ...).
+            dialog.MStatus = (NG.GetString(TaxDef.T1, TaxDef.MaritalStatus) + " ")[0];
             this.RunDialog(dialog.Window, () => dialog.ShowModal(this));
         }
 

@@ -56,8 +56,11 @@ namespace ZenleRex.TaxEngine
 				foreach (string name in new string[] { "f11_10", "h3_accrual" })
 					AddColumn(table, name, typeof(double));
 			// The records of the entry dialogs that no processor reads, a row each, with the cells the
-			// dialog reads and writes: Manitoba line 6130's qualification (002 MBL6130Info).
-			foreach (string[] names in new string[][] { new string[] { "T777MB", "QualificationType", "ERS", "FormComplete" } })
+			// dialog reads and writes: Manitoba line 6130's qualification (002 MBL6130Info), the
+			// computer instructions and the 321 segment of the marital status change (TaxConstants).
+			foreach (string[] names in new string[][] { new string[] { "T777MB", "QualificationType", "ERS", "FormComplete" },
+				new string[] { "instruct", "childcare_exception", "flag_identify_deceased_spouse", "exceptioneventdate", "flag_confirm", "marital_status_confirm" },
+				new string[] { "321", "deceasedspousedod" } })
 			{
 				if (!Tables.Contains(names[0])) Tables.Add(new DataTable(names[0]));
 				for (int i = 1; i < names.Length; i++) AddColumn(Tables[names[0]], names[i], typeof(string));

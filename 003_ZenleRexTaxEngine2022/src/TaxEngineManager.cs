@@ -958,11 +958,11 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>
-		/// Drops the most recent file from the list (the one that could not be opened).
+		/// Drops this return's file from the list of recent files (a new return has none).
 		/// </summary>
 		public void RemoveFileFromHistory()
 		{
-			if (TaxApplication.RecentFiles.Count > 0) TaxApplication.RecentFiles.RemoveAt(0);
+			TaxApplication.RecentFiles.Remove(FileName);
 		}
 
 		/// <summary>

@@ -669,6 +669,7 @@ namespace ZenleRex
 				}
 				this.ProcessReturn(true, false);
 				string clientName = this.engineMgr.GetData("T1_GENINFO1", "FirstName")?.ToString() + " " + this.engineMgr.GetData("T1_GENINFO1", "LastName")?.ToString();
+				this.engineMgr.ReturnName = clientName;
 				this.engineMgr.SetData("TaxSummary", "Version", TaxFormProcessor.CurrentVersion);
 				this.returnsMgrInt.SetTitle((this.returnsMgrInt.Enterprise ? "Studio File: " : "TaxStart File: ") + clientName);
 				this.engineMgr.RemoveFileFromHistory();

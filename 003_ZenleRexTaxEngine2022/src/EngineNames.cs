@@ -742,7 +742,7 @@ namespace ZenleRex.TaxEngine
 	{
 		public const string DocType_Id = "DocType_Id";
 		public const string No = "No";
-		public const string ON = "ON";
+		public const string ON = "QC";
 		public const string Yes = "Yes";
 	}
 

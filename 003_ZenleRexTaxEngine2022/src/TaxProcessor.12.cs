@@ -375,7 +375,7 @@ namespace ZenleRex.TaxEngine
                     rowFS8.Line3_1 = DolMultiply(CppPensionableInc, rowFS8.LineA / 12.0);
 
                 double temp18 = 0, temp23 = 0;
-                VRA(age, rowFS8.LineA, rowFS8Q.LineA, out temp18, out temp23);
+                VRA(dolT2204Base, LCPP2Inc, out temp18, out temp23);
                 rowFS8.Line3_2 = temp18;
                 rowFS8Q.Line2_2 = temp23;
                 if (LCPP2Inc > CppPensionableInc)

@@ -312,11 +312,11 @@ namespace ZenleRex.TaxEngine
 			return Math.Min(amount, CppPensionableInc);
 		}
 
-		/// <summary>The CPP and QPP basic exemptions for the months of each plan.</summary>
-		private void VRA(int age, double cppMonths, double qppMonths, out double cppExemption, out double qppExemption)
+		/// <summary>The pensionable earnings of the CPP and of the QPP slips, each at most the year's maximum.</summary>
+		private void VRA(double cppEarnings, double qppEarnings, out double cppPensionable, out double qppPensionable)
 		{
-			cppExemption = DolMultiply(T2204MaxLine2, cppMonths / 12.0);
-			qppExemption = DolMultiply(T2204MaxLine2, qppMonths / 12.0);
+			cppPensionable = XAA(cppEarnings);
+			qppPensionable = XAA(qppEarnings);
 		}
 
 		/// <summary>The GST/HST credit lines, emptied before they are computed again.</summary>

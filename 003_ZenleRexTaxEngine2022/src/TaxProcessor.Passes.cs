@@ -113,10 +113,14 @@ namespace ZenleRex.TaxEngine
 
 		#region Federal passes
 
-		/// <summary>The whole federal return, from total income to the refund or balance owing.</summary>
+		/// <summary>
+		/// The whole federal return, from total income to the refund or balance owing; schedule 7
+		/// first, whose repayments are income (line 12900) and whose deduction is line 20800.
+		/// </summary>
 		private void RecalculateFederalTax()
 		{
 			if (OptimizerIsOn) return;
+			CalculateSchedule7();
 			ProcessIncome(true);
 			ProcessNetIncome(false);
 			ProcessTaxableIncome();

@@ -95,7 +95,7 @@ namespace ZenleRex.TaxEngine
 				else if (tableName == d.T1223.TableName) ProcessT1223();
 				else if (tableName == d.FS13.TableName) ProcessAMT();
 				else if (tableName == d.UserT4A.TableName) ProcessT4AColumnChange(ProcessingColName);
-				else if (tableName == d.UserT2204.TableName) T724(HQ);
+				else if (tableName == d.UserT2204.TableName || tableName == d.T4.TableName) T724(HQ);
 				else if (tableName == d.T1032.TableName) PreProcessT1032();
 				if (HandleProvincialTax(tableName, ProcessingColName, row)) return;
 				RecalculateFederalTax();

@@ -168,6 +168,7 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		protected void ProcessFederalTax()
 		{
+			ProcessMedicalExpenses();
 			TaxDataRep.UserFederalTaxRow f = userFederalTax;
 			TaxDataRep.UserFederalTaxDataTable t = engMgr.DataCache.UserFederalTax;
 			double income = userTaxableIncome.Line260;
@@ -211,6 +212,27 @@ namespace ZenleRex.TaxEngine
 			double balance = t.Line435 - t.Line482;
 			t.Line484 = balance < 0 ? -balance : 0;
 			t.Line485 = balance > 0 ? balance : 0;
+		}
+
+		/// <summary>
+		/// Medical expenses (lines 33099 to 33200), as Ontario's form 428 takes them at its own caps:
+		/// the list of expenses (the other expenses), attendant care, van and moving costs at the
+		/// federal caps, the premiums of T4 box 85 and T4A box 135 and the dependants' expenses, less
+		/// what is transferred; less 3% of net income, at most the year's threshold; plus the other
+		/// dependants' allowable amount of the worksheet (line 33199).
+		/// </summary>
+		private void ProcessMedicalExpenses()
+		{
+			TaxDataRep.UserFederalTaxRow f = userFederalTax;
+			f.Line330_O = GetDetailedAmount(engMgr.DataCache.MedItems);
+			double total = Math.Min(f.Line330_A, TaxGlobalContants.MedicalExpAtt) + Math.Min(f.Line330_A2, TaxGlobalContants.MedicalExpAtt)
+				+ Math.Min(f.Line330_V, TaxGlobalContants.MedicalExpVan) + Math.Min(f.Line330_V2, TaxGlobalContants.MedicalExpVan)
+				+ Math.Min(f.Line330_M, TaxGlobalContants.MedicalExpMov) + Math.Min(f.Line330_M2, TaxGlobalContants.MedicalExpMov)
+				+ f.Line330_O + GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line85Column) + GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line135Column)
+				+ f.Line330_PS + f.Line330_DP + f.Line330QC;
+			f.Line330 = Math.Max(total - f.Line330_TP, 0);
+			f.Line331 = FWS.Line331_4;
+			f.Line332 = Sub(f.Line330, Math.Min(DolMultiply(userNetIncome.Line236, 0.03), ZA)) + f.Line331;
 		}
 
 		/// <summary>The credits' worksheets, as net income now stands.</summary>

@@ -207,6 +207,8 @@ namespace ZenleRex.TaxEngine
 			TaxDataRep.UserTaxResultRow t = userTaxResult;
 			t.Line437 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line22Column) + GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line22Column);
 			t.Line435 = t.Line420 + t.Line421 + t.Line422 + t.Line428 + t.Line430;
+			// Quebec's refundable abatement (line 44000): 16.5% of basic federal tax (line 42900).
+			t.Line440 = HQ ? DolMultiply(userNetFederalTax.Line429, 0.165) : 0;
 			t.Line482 = t.Line437 + t.Line438 + t.Line440 + t.Line448 + t.Line450 + t.Line452 + t.Line453 + t.Line454
 				+ t.Line456 + t.Line457 + t.Line476 + t.Line479;
 			double balance = t.Line435 - t.Line482;

@@ -17,7 +17,7 @@ namespace ZenleRex.TaxEngine
       // --- Particular eligible transit # -----------------
       if (GetString( "PI", "PartClaimClientTransit" ).Length == 0)
       {
-        string provSymbol = GetString( "FormInfo", "ProvSymbol" );
+        string provSymbol = engMgr.ProvSymbol;
         // AB filers never get this prompt, even when no transit number was entered.
         if (!provSymbol.Equals("AB"))
         {

@@ -70,14 +70,15 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>
-		/// The filer has a spouse or common-law partner, as the processors' married status reads it.
+		/// The filer has a spouse or common-law partner, as the processors' married status reads it:
+		/// the interview's status code is 1 (married) or 2 (living common-law).
 		/// </summary>
 		public bool IsMaried
 		{
 			get
 			{
 				if (Info == null || Info.IsMaritalStatusNull()) return false;
-				return Info.MaritalStatus.Equals("YES_COMMON_LAW") || Info.MaritalStatus.Equals("YES_SEPARATED");
+				return Info.MaritalStatus.Equals("1") || Info.MaritalStatus.Equals("2");
 			}
 		}
 
@@ -267,6 +268,7 @@ namespace ZenleRex.TaxEngine
 					case "BXX_406.OptimizeMaxUsage": return dataCache.UserFederalTax.Line330Column;
 					case "PI.TP": return info.FirstNameColumn;
 					case "PI.LF": return info.LastNameColumn;
+					case "T1.MaritalStatus": return info.Columns["MaritalLetter"];
 				}
 			}
 			return null;

@@ -781,7 +781,7 @@ namespace ZenleRex.TaxEngine
 
 		protected void InitMarriedStatus()
 		{
-			U = !userInfo.IsMaritalStatusNull() && (userInfo.MaritalStatus.Equals("YES_COMMON_LAW") || userInfo.MaritalStatus.Equals("YES_SEPARATED"));
+			U = !userInfo.IsMaritalStatusNull() && (userInfo.MaritalStatus.Equals("1") || userInfo.MaritalStatus.Equals("2"));
 			bool is5522 = !(Netfile.IsL5522_1Null()) && Netfile.L5522_1.Equals("YES");
 			if (engMgr.IsLinkedReturns && !is5522 && !userInfo.IsSpouseDODNull())
 			{

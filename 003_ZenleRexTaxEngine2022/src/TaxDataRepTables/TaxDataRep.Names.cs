@@ -74,6 +74,13 @@ namespace ZenleRex.TaxEngine
 				UserInfo.Columns.Add(new DataColumn("TaxYearEnd", typeof(string), "Convert(IIF(" + year + " > 0, " + year + ", " + TaxApplication.TaxYear + "), 'System.String') + '1231'"));
 				AddColumn(UserInfo, "payment", typeof(string));
 			}
+			// The interview's marital status code as the T1's links read it (TaxEngineManager.AliasColumn):
+			// M for 1 (married), L for 2 (living common-law); the other codes have no letter a reader tests.
+			if (!UserInfo.Columns.Contains("MaritalLetter"))
+			{
+				string status = "[" + UserInfo.MaritalStatusColumn.ColumnName + "]";
+				UserInfo.Columns.Add(new DataColumn("MaritalLetter", typeof(string), "IIF(" + status + " = '1', 'M', IIF(" + status + " = '2', 'L', ''))"));
+			}
 			for (int i = 5; i <= 14; i++)
 			{
 				foreach (string prefix in new string[] { "Line", "A", "G" })

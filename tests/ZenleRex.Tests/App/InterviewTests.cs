@@ -25,5 +25,25 @@ namespace ZenleRex.Tests.App
             Assert.Equal("ON", engine.GetString("T1_GENINFO1", "TAXPROV"));
             Assert.Equal("6", engine.GetString("T1_GENINFO1", "MaritalStatus"));
         }
+
+        /// <summary>
+        /// A married filer through the interview (status Married, the spouse's name and SIN, then
+        /// the spouse's income page): the engine's married test, the processor's and the return's,
+        /// takes the return as married, and the T1's links read the status as M.
+        /// </summary>
+        [Fact]
+        public void InterviewOfAMarriedFilerIsMarriedToTheEngine()
+        {
+            string married = "_status = Married\nStatusSelected:\n_spouseFirstName = Jane\n_spouseLastName = Doe\n_spouseSin = 123456782\nSpouseSinChanged:\nNextClicked: _buttonNext\nNextClicked: _buttonNext\n";
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544", married));
+            MainWindowTests.Run(script);
+
+            TaxEngineManager engine = System.Linq.Enumerable.Last(script.Current, e => e != null);
+            object returnsMgr = typeof(ElbeNor.MainWindow).GetField("returnsMgr", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(MainWindowTests.Window());
+            Assert.Equal("1", engine.GetString("T1_GENINFO1", "MaritalStatus"));
+            Assert.True(engine.IsMaried);
+            Assert.True(((TaxFormProcessor)((TaxReturnsMgr)returnsMgr).taxProcessor).IsMaried);
+            Assert.Equal("M", engine.GetString("T1", "MaritalStatus"));
+        }
     }
 }

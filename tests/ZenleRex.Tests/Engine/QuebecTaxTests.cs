@@ -49,5 +49,42 @@ namespace ZenleRex.Tests.Engine
 				engine.Close();
 			}
 		}
+
+		/// <summary>
+		/// Two Quebec employments (T4 slips of 40000 and 20000, employed in Quebec, with their RL-1
+		/// slips): federal tax is 7529.55 + 20.5% of (60000 - 50197) = 9539.16 (the code's rounding of
+		/// 2009.615 gives 2009.61), less 15% of the basic personal and Canada employment amounts
+		/// (14398 + 1287) = 2352.75: basic federal tax (line 42900) 7186.41, of which the refundable
+		/// Quebec abatement (line 44000) is 16.5%, 1185.76.
+		/// </summary>
+		[Fact]
+		public void TwoQuebecEmploymentsGiveTheFederalQuebecAbatement()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			engine.SIN = 46454286;
+			engine.SetData("T1_GENINFO1", "TAXPROV", "QC");
+			engine.SetData("ID_T1_PERSONAL_CLIENT_INFO", "DATE_OF_BIRTH", "19800115");
+			QuebecTaxProcessor processor = new QuebecTaxProcessor(engine, engine.SIN, true);
+			try
+			{
+				TaxDataRep d = engine.DataCache;
+				double[] incomes = { 40000.0, 20000.0 };
+				for (int i = 0; i < incomes.Length; i++)
+				{
+					engine.SetData(d.T4, d.T4.Line10Column, i, "QC");
+					engine.SetData(d.T4, d.T4.Line14Column, i, incomes[i]);
+					engine.SetData(d.RL1, d.RL1.LineAColumn, i, incomes[i]);
+				}
+
+				Assert.Equal(60000.0, ((TaxQCDataRep)engine.WA).TP_D[0].Line101, 2);
+				Assert.Equal(7186.41, d.UserNetFederalTax[0].Line429, 2);
+				Assert.Equal(1185.76, engine.GetValue("UserTaxResult", "Line440"), 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
 	}
 }

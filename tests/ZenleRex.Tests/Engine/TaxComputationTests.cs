@@ -71,6 +71,68 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// Two T4 slips (52000 and 18000 of income and of CPP pensionable earnings; CPP 2764.50 and 826.50;
+		/// EI 821.60 and 284.40; tax 7000 and 2000; union dues 600 and 200), RRSP receipts of 3000 and 2500
+		/// with a deduction limit of 10000 and 6000 typed as the deduction, and 3200 of medical expenses,
+		/// on an Ontario return of a filer born in 1980 (2022 rules). The RRSP deduction (line 20800) is
+		/// the 5500 contributed. CPP: the earnings are capped at 64900, less the 3500 exemption, 61400:
+		/// base 4.95% = 3039.30 (line 30800), enhanced 0.75% = 460.50 (line 22215), and of the 3591 paid,
+		/// 91.20 is overpaid (line 44800). EI: 1.58% of the 60300 maximum = 952.74 (line 31200). Net income
+		/// 70000 - 5500 - 800 - 460.50 = 63239.50; medical expenses less 3% of it (1897.19) = 1302.81 (line
+		/// 33200). Federal tax 7529.55 + 20.5% of 13042.50 = 10203.26, less 15% of 14398 + 3039.30 + 952.74
+		/// + 1287 + 1302.81 = 3146.98: 7056.28 (line 42000). An Ontario slip is not copied into an RL-1.
+		/// </summary>
+		[Fact]
+		public void TwoT4SlipsRrspAndMedicalExpensesGiveTheFederalDeductionsCreditsAndNetTax()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			engine.SetData("ID_T1_PERSONAL_CLIENT_INFO", "DATE_OF_BIRTH", "19800203");
+			TaxProcessor processor = OpenReturn(engine, "ON");
+			try
+			{
+				TaxDataRep d = engine.DataCache;
+				foreach (double amount in new double[] { 3000.0, 2500.0 })
+				{
+					System.Data.DataRow receipt = d.RRSP1Items.NewRow();
+					receipt["SIN"] = engine.SIN;
+					receipt["Amount"] = amount;
+					d.RRSP1Items.Rows.Add(receipt);
+				}
+				System.Data.DataRow medical = d.MedItems.NewRow();
+				medical["SIN"] = engine.SIN;
+				medical["Amount"] = 3200.0;
+				d.MedItems.Rows.Add(medical);
+				double[][] slips = { new double[] { 52000.0, 2764.50, 821.60, 7000.0, 600.0 }, new double[] { 18000.0, 826.50, 284.40, 2000.0, 200.0 } };
+				for (int i = 0; i < slips.Length; i++)
+				{
+					engine.SetData(d.T4, d.T4.Line10Column, i, "ON");
+					engine.SetData(d.T4, d.T4.Line14Column, i, slips[i][0]);
+					engine.SetData(d.T4, d.T4.Line26Column, i, slips[i][0]);
+					engine.SetData(d.T4, d.T4.Line16Column, i, slips[i][1]);
+					engine.SetData(d.T4, d.T4.Line18Column, i, slips[i][2]);
+					engine.SetData(d.T4, d.T4.Line22Column, i, slips[i][3]);
+					engine.SetData(d.T4, d.T4.Line44Column, i, slips[i][4]);
+				}
+				engine.SetData(d.UserSchedule7, d.UserSchedule7.LimitColumn, 0, 10000.0);
+				engine.SetData(d.UserSchedule7, d.UserSchedule7.Line10Column, 0, 6000.0);
+
+				Assert.Equal(0, d.RL1.Rows.Count);
+				Assert.Equal(5500.0, engine.GetValue("UserNetIncome", "Line208"), 2);
+				Assert.Equal(460.50, d.UserNetIncome[0].L22215, 2);
+				Assert.Equal(3039.30, d.UserFederalTax[0].Line308, 2);
+				Assert.Equal(952.74, d.UserFederalTax[0].Line312, 2);
+				Assert.Equal(1302.81, d.UserFederalTax[0].Line332, 2);
+				Assert.Equal(7056.28, engine.GetValue("UserTaxResult", "Line420"), 2);
+				Assert.Equal(91.20, engine.GetValue("UserTaxResult", "Line448"), 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
 		/// Other employment income entered as an itemized list (line 104's details) is summed into
 		/// line 104 and total income.
 		/// </summary>
@@ -120,6 +182,29 @@ namespace ZenleRex.Tests.Engine
 
 				engine.SetData("NETFILE", "Organ", "1");
 				Assert.DoesNotContain(missing, processor.ValidateForNetfile(false).Cast<string>());
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
+		/// Before filing, a filer who gave no transit number is asked about it, except in Alberta.
+		/// </summary>
+		[Theory]
+		[InlineData("ON", true)]
+		[InlineData("AB", false)]
+		public void NetfilePromptsAskForTheTransitNumberOutsideAlberta(string province, bool asked)
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			TaxProcessor processor = OpenReturn(engine, province);
+			try
+			{
+				engine.SetData("T4", "Line14", 60000.0);
+
+				Assert.Equal(asked, processor.GetNetfilePrompts().Cast<NetfilePrompt>().Any(p => p.InfoId == NetfilePrompt.NetfilePromptForT2091));
 			}
 			finally
 			{

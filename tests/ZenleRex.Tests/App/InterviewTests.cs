@@ -28,18 +28,21 @@ namespace ZenleRex.Tests.App
 
         /// <summary>
         /// A married filer through the interview (status Married, the spouse's name and SIN, then
-        /// the spouse's income page): the engine's married test, the processor's and the return's,
-        /// takes the return as married, and the T1's links read the status as M.
+        /// the spouse's income) to its end: the engine's married test, the processor's and the
+        /// return's, takes the return as married, and the T1's links read the status as M.
         /// </summary>
         [Fact]
         public void InterviewOfAMarriedFilerIsMarriedToTheEngine()
         {
-            string married = "_status = Married\nStatusSelected:\n_spouseFirstName = Jane\n_spouseLastName = Doe\n_spouseSin = 123456782\nSpouseSinChanged:\nNextClicked: _buttonNext\nNextClicked: _buttonNext\n";
-            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544", married));
-            MainWindowTests.Run(script);
+            string married = "_status = Married\nStatusSelected:\n_spouseFirstName = Jane\n_spouseLastName = Doe\n_spouseSin = 123456782\nSpouseSinChanged:\nNextClicked: _buttonNext\n" +
+                "_incomeTxt = 30000\nIncomeChanged:\nNextClicked: _buttonNext\n";
+            // Tools > Validate reaches the main window only once the interview is finished.
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544", married) + "MenuTools: 4\n\n");
+            string output = MainWindowTests.Run(script);
 
             TaxEngineManager engine = System.Linq.Enumerable.Last(script.Current, e => e != null);
             object returnsMgr = typeof(ElbeNor.MainWindow).GetField("returnsMgr", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(MainWindowTests.Window());
+            Assert.Contains("problems were found", output);
             Assert.Equal("1", engine.GetString("T1_GENINFO1", "MaritalStatus"));
             Assert.True(engine.IsMaried);
             Assert.True(((TaxFormProcessor)((TaxReturnsMgr)returnsMgr).taxProcessor).IsMaried);

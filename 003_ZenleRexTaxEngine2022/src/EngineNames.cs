@@ -187,13 +187,13 @@ namespace ZenleRex.TaxEngine
 		public const string ADS_SEARCH = "ADS_SEARCH";
 		public const string BC_ENTIRE_YEAR = "BC_ENTIRE_YEAR";
 		public const string BC_PART_OF_YEAR = "BC_PART_OF_YEAR";
-		public const string COMMON_LAW = "COMMON_LAW";
+		public const string COMMON_LAW = "2";
 		public const string DISABLED_BOTH = "DISABLED_BOTH";
 		public const string DISABLED_SELF = "DISABLED_SELF";
 		public const string FOREIGN_INCOME_ADDED = "FOREIGN_INCOME_ADDED";
 		public const string LARGE_PHONE = "LARGE_PHONE";
 		public const string MANITOBA = "MANITOBA";
-		public const string MARRIED = "MARRIED";
+		public const string MARRIED = "1";
 		public const string NO = "NO";
 		public const string NO_ANSWER = "NO_ANSWER";
 		public const string NUNAVUT = "NUNAVUT";
@@ -219,7 +219,7 @@ namespace ZenleRex.TaxEngine
 		public const string RESIDE_FROM_JAN_1_TO_DEC_8 = "RESIDE_FROM_JAN_1_TO_DEC_8";
 		public const string SCHEDULE_5011 = "SCHEDULE_5011";
 		public const string SELF_EMPLOYED_CONTRI_CPP = "SELF_EMPLOYED_CONTRI_CPP";
-		public const string SEPARATED = "SEPARATED";
+		public const string SEPARATED = "5";
 		public const string SOCIAL_ASSIS_ADDED = "SOCIAL_ASSIS_ADDED";
 		public const string TRUST_BANK_ADDED = "TRUST_BANK_ADDED";
 		public const string YES = "YES";

@@ -6,6 +6,18 @@ namespace ZenleRex.Tests.Engine
 	public class QuebecTaxTests
 	{
 		/// <summary>
+		/// A Quebec return opened as the program opens one (TaxReturnsMgr: the Quebec processor on
+		/// a new return) for a filer born in 1980 (entered as the interview enters it).
+		/// </summary>
+		private static QuebecTaxProcessor OpenReturn(TaxEngineManager engine)
+		{
+			engine.SIN = 46454286;
+			engine.SetData("T1_GENINFO1", "TAXPROV", "QC");
+			engine.SetData("ID_T1_PERSONAL_CLIENT_INFO", "DATE_OF_BIRTH", "19800115");
+			return new QuebecTaxProcessor(engine, engine.SIN, true);
+		}
+
+		/// <summary>
 		/// A Quebec return opened as the program opens one (TaxReturnsMgr: the Quebec processor
 		/// on a new return) for a filer born in 1980 (entered as the interview enters it), with
 		/// 60000 of employment income on an RL-1 slip (box A). Line 101 is 60000; the deduction for workers (line 201) is 6% of it capped at 1235, so net and
@@ -20,10 +32,7 @@ namespace ZenleRex.Tests.Engine
 		public void EmploymentIncomeGivesQuebecTaxAndThePrescriptionDrugPremium()
 		{
 			TaxEngineManager engine = TaxApplication.NewReturn();
-			engine.SIN = 46454286;
-			engine.SetData("T1_GENINFO1", "TAXPROV", "QC");
-			engine.SetData("ID_T1_PERSONAL_CLIENT_INFO", "DATE_OF_BIRTH", "19800115");
-			QuebecTaxProcessor processor = new QuebecTaxProcessor(engine, engine.SIN, true);
+			QuebecTaxProcessor processor = OpenReturn(engine);
 			try
 			{
 				// 10000 of income less the 600 deduction for workers is under the exemption threshold.
@@ -61,10 +70,7 @@ namespace ZenleRex.Tests.Engine
 		public void TwoQuebecEmploymentsGiveTheFederalQuebecAbatement()
 		{
 			TaxEngineManager engine = TaxApplication.NewReturn();
-			engine.SIN = 46454286;
-			engine.SetData("T1_GENINFO1", "TAXPROV", "QC");
-			engine.SetData("ID_T1_PERSONAL_CLIENT_INFO", "DATE_OF_BIRTH", "19800115");
-			QuebecTaxProcessor processor = new QuebecTaxProcessor(engine, engine.SIN, true);
+			QuebecTaxProcessor processor = OpenReturn(engine);
 			try
 			{
 				TaxDataRep d = engine.DataCache;

@@ -95,7 +95,7 @@ namespace ZenleRex.TaxEngine
 				else if (tableName == d.T1223.TableName) ProcessT1223();
 				else if (tableName == d.FS13.TableName) ProcessAMT();
 				else if (tableName == d.UserT4A.TableName) ProcessT4AColumnChange(ProcessingColName);
-				else if (tableName == d.UserT2204.TableName) T724(HQ);
+				else if (tableName == d.UserT2204.TableName || tableName == d.T4.TableName) T724(HQ);
 				else if (tableName == d.T1032.TableName) PreProcessT1032();
 				else if (tableName == d.T777.TableName) engMgr.GetProcessor(tableName, row)?.ProcessForm();
 				else if (tableName.StartsWith("T2124"))
@@ -119,10 +119,14 @@ namespace ZenleRex.TaxEngine
 
 		#region Federal passes
 
-		/// <summary>The whole federal return, from total income to the refund or balance owing.</summary>
+		/// <summary>
+		/// The whole federal return, from total income to the refund or balance owing; schedule 7
+		/// first, whose repayments are income (line 12900) and whose deduction is line 20800.
+		/// </summary>
 		private void RecalculateFederalTax()
 		{
 			if (OptimizerIsOn) return;
+			CalculateSchedule7();
 			ProcessIncome(true);
 			ProcessNetIncome(false);
 			ProcessTaxableIncome();
@@ -170,6 +174,7 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		protected void ProcessFederalTax()
 		{
+			ProcessMedicalExpenses();
 			TaxDataRep.UserFederalTaxRow f = userFederalTax;
 			TaxDataRep.UserFederalTaxDataTable t = engMgr.DataCache.UserFederalTax;
 			double income = userTaxableIncome.Line260;
@@ -208,11 +213,34 @@ namespace ZenleRex.TaxEngine
 			TaxDataRep.UserTaxResultRow t = userTaxResult;
 			t.Line437 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line22Column) + GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line22Column);
 			t.Line435 = t.Line420 + t.Line421 + t.Line422 + t.Line428 + t.Line430;
+			// Quebec's refundable abatement (line 44000): 16.5% of basic federal tax (line 42900).
+			t.Line440 = HQ ? DolMultiply(userNetFederalTax.Line429, 0.165) : 0;
 			t.Line482 = t.Line437 + t.Line438 + t.Line440 + t.Line448 + t.Line450 + t.Line452 + t.Line453 + t.Line454
 				+ t.Line456 + t.Line457 + t.Line476 + t.Line479;
 			double balance = t.Line435 - t.Line482;
 			t.Line484 = balance < 0 ? -balance : 0;
 			t.Line485 = balance > 0 ? balance : 0;
+		}
+
+		/// <summary>
+		/// Medical expenses (lines 33099 to 33200), as Ontario's form 428 takes them at its own caps:
+		/// the list of expenses (the other expenses), attendant care, van and moving costs at the
+		/// federal caps, the premiums of T4 box 85 and T4A box 135 and the dependants' expenses, less
+		/// what is transferred; less 3% of net income, at most the year's threshold; plus the other
+		/// dependants' allowable amount of the worksheet (line 33199).
+		/// </summary>
+		private void ProcessMedicalExpenses()
+		{
+			TaxDataRep.UserFederalTaxRow f = userFederalTax;
+			f.Line330_O = GetDetailedAmount(engMgr.DataCache.MedItems);
+			double total = Math.Min(f.Line330_A, TaxGlobalContants.MedicalExpAtt) + Math.Min(f.Line330_A2, TaxGlobalContants.MedicalExpAtt)
+				+ Math.Min(f.Line330_V, TaxGlobalContants.MedicalExpVan) + Math.Min(f.Line330_V2, TaxGlobalContants.MedicalExpVan)
+				+ Math.Min(f.Line330_M, TaxGlobalContants.MedicalExpMov) + Math.Min(f.Line330_M2, TaxGlobalContants.MedicalExpMov)
+				+ f.Line330_O + GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line85Column) + GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line135Column)
+				+ f.Line330_PS + f.Line330_DP + f.Line330QC;
+			f.Line330 = Math.Max(total - f.Line330_TP, 0);
+			f.Line331 = FWS.Line331_4;
+			f.Line332 = Sub(f.Line330, Math.Min(DolMultiply(userNetIncome.Line236, 0.03), ZA)) + f.Line331;
 		}
 
 		/// <summary>The credits' worksheets, as net income now stands.</summary>
@@ -318,11 +346,11 @@ namespace ZenleRex.TaxEngine
 			return Math.Min(amount, CppPensionableInc);
 		}
 
-		/// <summary>The CPP and QPP basic exemptions for the months of each plan.</summary>
-		private void VRA(int age, double cppMonths, double qppMonths, out double cppExemption, out double qppExemption)
+		/// <summary>The pensionable earnings of the CPP and of the QPP slips, each at most the year's maximum.</summary>
+		private void VRA(double cppEarnings, double qppEarnings, out double cppPensionable, out double qppPensionable)
 		{
-			cppExemption = DolMultiply(T2204MaxLine2, cppMonths / 12.0);
-			qppExemption = DolMultiply(T2204MaxLine2, qppMonths / 12.0);
+			cppPensionable = XAA(cppEarnings);
+			qppPensionable = XAA(qppEarnings);
 		}
 
 		/// <summary>The GST/HST credit lines, emptied before they are computed again.</summary>

@@ -47,51 +47,24 @@ namespace ZenleRex.Tests.App
         }
 
         /// <summary>
-        /// A run's script where a line "#KEY" clicks the form link KEY (as a form's field does,
-        /// through TaxApplication.OnGotoForm) and "#listed" notes the names the dependants dialog
-        /// shown lists.
-        /// </summary>
-        class LinkScript : MainWindowTests.ScriptReader
-        {
-            public string[] Listed;
-
-            public LinkScript(string script) : base(script)
-            {
-            }
-
-            public override string ReadLine()
-            {
-                string line = base.ReadLine();
-                if (line == "#listed")
-                {
-                    object client = typeof(ElbeNor.GenericDialog).GetField("client", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(NSApplication.SharedApplication.ModalWindow.WindowController);
-                    Listed = MainWindowTests.Outlet<NSArrayController>(client, "_depArrayControler").ArrangedObjects().Select(o => ((NSDictionary)o)["first"].ToString()).ToArray();
-                }
-                else if (line == null || !line.StartsWith("#"))
-                {
-                    return line;
-                }
-                else
-                {
-                    TaxApplication.OnGotoForm(null, line.Substring(1));
-                }
-                return this.ReadLine();
-            }
-        }
-
-        /// <summary>
         /// The dependants dialog (form link T1Line21400) of a new return: two dependants entered
         /// and OK, the dialog opened again lists them.
         /// </summary>
         [Fact]
         public void DependantsDialogListsTheSavedDependantsWhenReopened()
         {
-            LinkScript script = new LinkScript(MainWindowTests.NewReturnScript("ON", "130692544") +
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544") +
                 "#T1Line21400\nAddBnt:\n_depFirstName = Ann\n_depLastName = Doe\nDepOKBnt:\n_netIncome = 300\n" +
-                "AddBnt:\n_depFirstName = Ben\n_depLastName = Doe\nDepOKBnt:\nOKPressed:\n#T1Line21400\n#listed\nCancelPressed:\n");
+                "AddBnt:\n_depFirstName = Ben\n_depLastName = Doe\nDepOKBnt:\nOKPressed:\n#T1Line21400\n#\nCancelPressed:\n");
+            string[] listed = null;
+            script.Steps.Enqueue(() =>
+            {
+                object client = typeof(ElbeNor.GenericDialog).GetField("client", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(NSApplication.SharedApplication.ModalWindow.WindowController);
+                listed = MainWindowTests.Outlet<NSArrayController>(client, "_depArrayControler").ArrangedObjects().Select(o => ((NSDictionary)o)["first"].ToString()).ToArray();
+            });
             MainWindowTests.Run(script);
 
-            Assert.Equal(new[] { "Ann Doe", "Ben Doe" }, script.Listed);
+            Assert.Equal(new[] { "Ann Doe", "Ben Doe" }, listed);
         }
     }
 }

@@ -14,11 +14,13 @@ namespace ZenleRex.Tests.App
     {
         /// <summary>
         /// Standard input of a run: gives the script's lines and notes, each time the program asks
-        /// for its next line, which return is current.
+        /// for its next line, which return is current. A line "#KEY" clicks the form link KEY (as
+        /// a form's field does, through TaxApplication.OnGotoForm), a line "#" runs the next step.
         /// </summary>
         internal class ScriptReader : StringReader
         {
             public readonly List<TaxEngineManager> Current = new List<TaxEngineManager>();
+            public readonly Queue<Action> Steps = new Queue<Action>();
 
             public ScriptReader(string script) : base(script)
             {
@@ -27,7 +29,13 @@ namespace ZenleRex.Tests.App
             public override string ReadLine()
             {
                 Current.Add(TaxApplication.CurrentEngineManager);
-                return base.ReadLine();
+                string line = base.ReadLine();
+                if (line == null || !line.StartsWith("#"))
+                {
+                    return line;
+                }
+                if (line == "#") Steps.Dequeue()(); else TaxApplication.OnGotoForm(null, line.Substring(1));
+                return this.ReadLine();
             }
         }
 
@@ -107,6 +115,12 @@ namespace ZenleRex.Tests.App
         internal static T Outlet<T>(object owner, string name)
         {
             return (T)owner.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>An outlet of the window that runs modally (a dialog's or a sheet's).</summary>
+        internal static T ModalOutlet<T>(string name)
+        {
+            return Outlet<T>(NSApplication.SharedApplication.ModalWindow.WindowController, name);
         }
 
         /// <summary>

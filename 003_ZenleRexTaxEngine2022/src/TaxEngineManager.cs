@@ -324,10 +324,12 @@ namespace ZenleRex.TaxEngine
 		// ---- tables ----
 
 		/// <summary>
-		/// The table of that name in DataCache, or null when there is none.
+		/// The table of that name in DataCache, or null when there is none. The line 130 dialog's
+		/// (002 T1Dialogs) list of other income, Line130, is L130Items.
 		/// </summary>
 		public DataTable FindTable(string tableName)
 		{
+			if (tableName == "Line130") return dataCache.L130Items;
 			if (tableName == null || !dataCache.Tables.Contains(tableName))
 			{
 				return FindProvincialTable(tableName);

@@ -10,13 +10,14 @@ namespace ElbeNor
     /// <summary>
     /// Edits the itemized amounts behind one line (a detailed-amount table of the return, one row
     /// an item: its first text column the description, its first number column the amount).
-    /// Changes stay in the dialog until Commit writes them to the table.
+    /// Changes stay in the dialog until Commit writes them to the table, which OK does itself
+    /// when the list was opened to commit.
     /// </summary>
     [Register("EditAmountList")]
     public class EditAmountList : NSWindowController
     {
         readonly string tableName;
-        readonly bool readOnly;
+        readonly bool commitOnOK;
         readonly List<KeyValuePair<string, double>> items = new List<KeyValuePair<string, double>>();
         bool accepted;
 
@@ -24,10 +25,10 @@ namespace ElbeNor
         {
         }
 
-        public EditAmountList(string tableName, bool readOnly) : base("EditAmountList")
+        public EditAmountList(string tableName, bool commitOnOK) : base("EditAmountList")
         {
             this.tableName = tableName;
-            this.readOnly = readOnly;
+            this.commitOnOK = commitOnOK;
             DataTable table = Table;
             if (table != null)
             {
@@ -85,7 +86,6 @@ namespace ElbeNor
             accepted = false;
             NSApplication.SharedApplication.BeginSheet(Window, parent);
             Refresh();
-            _description.Enabled = _amount.Enabled = !readOnly;
             NSApplication.SharedApplication.RunModalForWindow(Window);
             return accepted;
         }
@@ -96,7 +96,7 @@ namespace ElbeNor
         public bool AddItem(string description, string amount)
         {
             double value;
-            if (readOnly || !double.TryParse(amount, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out value))
+            if (!double.TryParse(amount, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out value))
             {
                 return false;
             }
@@ -107,7 +107,7 @@ namespace ElbeNor
 
         public void RemoveItem(int index)
         {
-            if (!readOnly && index >= 0 && index < items.Count)
+            if (index >= 0 && index < items.Count)
             {
                 items.RemoveAt(index);
                 Refresh();
@@ -120,7 +120,7 @@ namespace ElbeNor
         public void Commit()
         {
             DataTable table = Table;
-            if (table == null || readOnly)
+            if (table == null)
             {
                 return;
             }
@@ -195,6 +195,7 @@ namespace ElbeNor
         void OkPressed(NSObject sender)
         {
             accepted = true;
+            if (commitOnOK) Commit();
             Close(sender);
         }
 

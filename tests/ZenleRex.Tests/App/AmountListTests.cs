@@ -1,4 +1,5 @@
 using System.Linq;
+using AppKit;
 using ZenleRex.TaxEngine;
 using Xunit;
 
@@ -24,6 +25,37 @@ namespace ZenleRex.Tests.App
             Assert.Equal(2, engine.RowCount("RRSP1Items"));
             Assert.Equal(350.5, engine.GetDetailedAmount("RRSP1Items"));
             Assert.Equal("Broker", engine.GetString("RRSP1Items", "Description", 1));
+        }
+
+        static string[] Listed()
+        {
+            return MainWindowTests.ModalOutlet<NSPopUpButton>("_itemList").Menu.Items.Select(i => i.Title.Trim()).ToArray();
+        }
+
+        /// <summary>
+        /// The line 130 dialog (form link T1Line46500), Other income: two items (an amount that is
+        /// not a number refused between them), OK and OK. They are the return's L130Items, their
+        /// total is in the dialog's box and in line 13000 recomputed, and the list opened again
+        /// shows them.
+        /// </summary>
+        [Fact]
+        public void Line130OtherIncomeItemsAreStoredAndCountedInTheLine()
+        {
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544") +
+                "#T1Line46500\nOtherIncomeClicked:\n_description = Prize\n_amount = 100\nAddItem:\n_description = Gift\n_amount = 2,50x\nAddItem:\n" +
+                "_amount = 250.5\nAddItem:\nOKPressed:\n#\nOKClicked:\n#T1Line46500\nOtherIncomeClicked:\n#\nCancelPressed:\nCancelClicked:\n");
+            string box = null;
+            string[] listed = null;
+            script.Steps.Enqueue(() => box = MainWindowTests.ModalOutlet<NSTextField>("fromOther").StringValue);
+            script.Steps.Enqueue(() => listed = Listed());
+            MainWindowTests.Run(script);
+
+            TaxEngineManager engine = script.Current.Last(e => e != null);
+            engine.RefreshReturn();
+            Assert.Equal(2, engine.RowCount("L130Items"));
+            Assert.Equal("350.5", box);
+            Assert.Equal(350.5, engine.GetValue("UserIncome", "Line130"));
+            Assert.Equal(new[] { "Prize 100", "Gift 250.5" }, listed);
         }
     }
 }

@@ -9,9 +9,9 @@ namespace ElbeNor
 {
     /// <summary>
     /// Edits the itemized amounts behind one line (a detailed-amount table of the return, one row
-    /// an item: its first text column the description, its first number column the amount).
-    /// Changes stay in the dialog until Commit writes them to the table, which OK does itself
-    /// when the list was opened to commit.
+    /// an item: its first text column the description, its first number column the amount; a
+    /// slip's amount is the first of its boxes that holds one). Changes stay in the dialog until
+    /// Commit writes them to the table, which OK does itself when the list was opened to commit.
     /// </summary>
     [Register("EditAmountList")]
     public class EditAmountList : NSWindowController
@@ -172,8 +172,9 @@ namespace ElbeNor
 
         static double Amount(DataRow row)
         {
-            DataColumn c = AmountColumn(row.Table);
-            return c == null || row.IsNull(c) ? 0 : Convert.ToDouble(row[c]);
+            foreach (DataColumn c in row.Table.Columns)
+                if ((c.DataType == typeof(double) || c.DataType == typeof(decimal)) && !row.IsNull(c) && Convert.ToDouble(row[c]) != 0) return Convert.ToDouble(row[c]);
+            return 0;
         }
 
         [Action("AddItem:")]

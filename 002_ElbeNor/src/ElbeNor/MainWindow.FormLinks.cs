@@ -76,9 +76,12 @@ namespace ElbeNor
             this.ShowAmountList("L104Items");
         }
 
+        /// <summary>
+        /// Shows the slips' amounts behind a line; they are left as they are.
+        /// </summary>
         public void ShowDetailedAmount(string table, string msgE, string msgF)
         {
-            this.ShowAmountList(table);
+            new EditAmountList(table, false).ShowModal(this);
         }
 
         /// <summary>

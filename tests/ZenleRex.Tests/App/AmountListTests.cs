@@ -33,6 +33,30 @@ namespace ZenleRex.Tests.App
         }
 
         /// <summary>
+        /// T1 line 118's detail (form link T1Line118) on a return with two T5 slips lists their
+        /// box 13 amounts; OK leaves the slips as they were, and line 12100 with them.
+        /// </summary>
+        [Fact]
+        public void SlipDetailListsTheT5AmountsAndLeavesTheSlips()
+        {
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544") + "#\n#T1Line118\n#\nOKPressed:\n");
+            string[] listed = null;
+            script.Steps.Enqueue(() =>
+            {
+                TaxApplication.CurrentEngineManager.SetData("T5", "Line13", 0, 312.18);
+                TaxApplication.CurrentEngineManager.SetData("T5", "Line13", 1, 50.0);
+            });
+            script.Steps.Enqueue(() => listed = Listed());
+            MainWindowTests.Run(script);
+
+            TaxEngineManager engine = script.Current.Last(e => e != null);
+            engine.RefreshReturn();
+            Assert.Equal(new[] { "312.18", "50" }, listed);
+            Assert.Equal(130692544, engine.GetValue("T5", "SIN", 1));
+            Assert.Equal(362.18, engine.GetValue("UserIncome", "Line121"), 2);
+        }
+
+        /// <summary>
         /// The line 130 dialog (form link T1Line46500), Other income: two items (an amount that is
         /// not a number refused between them), OK and OK. They are the return's L130Items, their
         /// total is in the dialog's box and in line 13000 recomputed, and the list opened again

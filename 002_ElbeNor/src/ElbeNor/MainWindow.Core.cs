@@ -112,7 +112,7 @@ namespace ElbeNor
 
         /// <summary>
         /// Starts a new return: a blank return becomes current, the interview wizard fills in the
-        /// taxpayer, and the return is processed once name and SIN are entered. From the File
+        /// taxpayer, and the return is processed once the interview is finished. From the File
         /// menu, a current return with unsaved changes is offered for saving first.
         /// </summary>
         public void NewReturn(bool fromMenu)
@@ -123,7 +123,6 @@ namespace ElbeNor
             }
             TaxApplication.NewReturn();
             this.RunWizard(true);
-            this.ProcessNewReturn();
         }
 
         /// <summary>

@@ -13,7 +13,8 @@ namespace ElbeNor
     {
         /// <summary>
         /// Runs the interview wizard, for a new return or on the current one. On the current
-        /// return the processor is chosen again afterwards, since the province may have changed.
+        /// return the processor is chosen again afterwards, since the province may have changed;
+        /// a new return is processed unless the interview was cancelled.
         /// </summary>
         partial void RunWizard(bool newReturn)
         {
@@ -35,6 +36,10 @@ namespace ElbeNor
             if (!newReturn)
             {
                 this.ReprocessReturn();
+            }
+            else if (!wizard.CancelPressed)
+            {
+                this.ProcessNewReturn();
             }
         }
     }

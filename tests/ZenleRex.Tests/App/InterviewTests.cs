@@ -27,6 +27,21 @@ namespace ZenleRex.Tests.App
         }
 
         /// <summary>
+        /// File > New, the interview cancelled after its SIN page: the program goes on, the return
+        /// left unprocessed (Tools > Validate lists the province it lacks).
+        /// </summary>
+        [Fact]
+        public void InterviewCancelledAfterTheSinPageLeavesTheProgramRunning()
+        {
+            string interview = MainWindowTests.NewReturnScript("ON", "130692544");
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(interview.Substring(0, interview.IndexOf("_addressStreet")) + "CancelClicked:\nMenuTools: 4\n\n");
+            MainWindowTests.Run(script);
+
+            Assert.Equal("TAXPROV: missing\n", MainWindowTests.Outlet<AppKit.NSTextView>(MainWindowTests.Window(), "_messagesTextView").Value);
+            Assert.Equal(-1, script.Peek());
+        }
+
+        /// <summary>
         /// Tools > Interview on an Ontario return: the interview runs again through its pages to
         /// Finish, then the return's processor is chosen again and recomputes the return without
         /// ending the program, which goes on to close the return (File > Close, not saved).

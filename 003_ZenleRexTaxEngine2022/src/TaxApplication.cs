@@ -37,14 +37,20 @@ namespace ZenleRex.TaxEngine
 		public const int MAX_RECENT_FILES = 4;
 
 		private static readonly Dictionary<int, TaxEngineManager> engines = new Dictionary<int, TaxEngineManager>();
-		private static readonly List<string> recentFiles = new List<string>();
+		private static readonly List<string> recentFiles = new List<string>(ApplicationStorage.GetProperty("RecentFiles").Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries));
 
 		/// <summary>
-		/// The files last opened or saved, the most recent first.
+		/// The files last opened or saved, the most recent first, read from the settings store at
+		/// start; SaveRecentFiles keeps them there for the next start.
 		/// </summary>
 		public static List<string> RecentFiles
 		{
 			get { return recentFiles; }
+		}
+
+		public static void SaveRecentFiles()
+		{
+			ApplicationStorage.SetProperty("RecentFiles", string.Join("\n", recentFiles));
 		}
 
 		public static TaxEngineManager CurrentEngineManager { get; set; }

@@ -957,6 +957,7 @@ namespace ZenleRex.TaxEngine
 			{
 				recent.RemoveAt(recent.Count - 1);
 			}
+			TaxApplication.SaveRecentFiles();
 		}
 
 		/// <summary>
@@ -965,6 +966,7 @@ namespace ZenleRex.TaxEngine
 		public void RemoveFileFromHistory()
 		{
 			TaxApplication.RecentFiles.Remove(FileName);
+			TaxApplication.SaveRecentFiles();
 		}
 
 		/// <summary>

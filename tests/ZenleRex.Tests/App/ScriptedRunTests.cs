@@ -33,5 +33,32 @@ namespace ZenleRex.Tests.App
                 File.Delete(file + ".bak");
             }
         }
+
+        /// <summary>
+        /// A new return saved as a file, then the program quit: the settings store read afresh
+        /// (as at the next start) holds the file first, and the next start names it in the
+        /// welcome page's first slot and in File > Open Recent.
+        /// </summary>
+        [Fact]
+        public void SavedReturnIsTheFirstRecentFileAtTheNextStart()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "zenlerex-" + Guid.NewGuid().ToString("N") + ".tax");
+            string before = ApplicationStorage.GetProperty("RecentFiles");
+            try
+            {
+                MainWindowTests.Run(MainWindowTests.NewReturnScript("ON", "130692544") + "MenuFile: 4\n" + file + "\nMenuFile: 2\n2\n");
+                MainWindowTests.Run("");
+
+                Assert.StartsWith(file + "\n", new ApplicationStorage()["RecentFiles"] + "\n");
+                Assert.Equal(Path.GetFileName(file), MainWindowTests.Outlet<AppKit.NSTextField>(MainWindowTests.Window(), "FineName1").StringValue);
+                Assert.Equal(Path.GetFileName(file), MainWindowTests.Outlet<AppKit.NSMenu>(AppKit.NSApplication.SharedApplication.Delegate, "_openRecentMenu").Items[0].Title);
+            }
+            finally
+            {
+                ApplicationStorage.SetProperty("RecentFiles", before);
+                File.Delete(file);
+                File.Delete(file + ".bak");
+            }
+        }
     }
 }

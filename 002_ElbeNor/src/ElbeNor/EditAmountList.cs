@@ -157,10 +157,13 @@ namespace ElbeNor
             return null;
         }
 
-        static DataColumn AmountColumn(DataTable table)
+        /// <summary>
+        /// The table's first number column; given a row, the first that holds an amount in it.
+        /// </summary>
+        static DataColumn AmountColumn(DataTable table, DataRow row = null)
         {
             foreach (DataColumn c in table.Columns)
-                if (c.DataType == typeof(double) || c.DataType == typeof(decimal)) return c;
+                if ((c.DataType == typeof(double) || c.DataType == typeof(decimal)) && (row == null || !row.IsNull(c) && Convert.ToDouble(row[c]) != 0)) return c;
             return null;
         }
 
@@ -172,9 +175,8 @@ namespace ElbeNor
 
         static double Amount(DataRow row)
         {
-            foreach (DataColumn c in row.Table.Columns)
-                if ((c.DataType == typeof(double) || c.DataType == typeof(decimal)) && !row.IsNull(c) && Convert.ToDouble(row[c]) != 0) return Convert.ToDouble(row[c]);
-            return 0;
+            DataColumn c = AmountColumn(row.Table, row);
+            return c == null ? 0 : Convert.ToDouble(row[c]);
         }
 
         [Action("AddItem:")]

@@ -270,7 +270,8 @@ namespace ZenleRex.TaxEngine
 					case "PI.LF": return info.LastNameColumn;
 					// The line 115 and 130 dialogs' (002 T1Dialogs) names for the parts of their lines, in
 					// the order the processors fill them (CalculatePensionIncome, ComputeOtherPensionIncome),
-					// and for the lines themselves.
+					// and for the lines themselves. The line 130 dialog reads line 115's first four names
+					// into its T4A, T3, T4RIF and other income boxes: Line01 to Line04 in that order.
 					case "T1Line115.FromT4A": return dataCache.UserT1Line115.Line01Column;
 					case "T1Line115.FromT4RIF": return dataCache.UserT1Line115.Line02Column;
 					case "T1Line115.FromT5": return dataCache.UserT1Line115.Line03Column;
@@ -280,8 +281,9 @@ namespace ZenleRex.TaxEngine
 					case "T1Line115.FromForeign": return dataCache.UserT1Line115.Line06Column;
 					case "T1Line115.FromOther": return dataCache.UserT1Line115.Line07Column;
 					case "T1Line130.FromT4A": return dataCache.UserT1Line130.Line01Column;
-					case "T1Line130.FromT3": return dataCache.UserT1Line130.Line02Column;
-					case "T1Line130.FromT4RIF": return dataCache.UserT1Line130.Line03Column;
+					case "T1Line130.FromT4RIF": return dataCache.UserT1Line130.Line02Column;
+					case "T1Line130.FromT5": return dataCache.UserT1Line130.Line03Column;
+					case "T1Line130.FromT3": return dataCache.UserT1Line130.Line04Column;
 					case "T1Line130.FromRecovery": return dataCache.UserT1Line130.L6810Column;
 					case "T1Line130.FromOtherProperty": return dataCache.UserT1Line130.L6811Column;
 					case "T1.Line115": return dataCache.UserIncome.Line115Column;

@@ -81,5 +81,30 @@ namespace ZenleRex.Tests.App
             Assert.Equal(350.5, engine.GetValue("UserIncome", "Line130"));
             Assert.Equal(new[] { "Prize 100", "Gift 250.5" }, listed);
         }
+
+        /// <summary>
+        /// The line 130 dialog on a return with a T3 slip (box 26: 200), a T4RIF slip (box 16:
+        /// 300) and one other income item (500) shows each part of line 13000 in its own box.
+        /// </summary>
+        [Fact]
+        public void Line130DialogShowsEachPartInItsBox()
+        {
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544") + "#\n#T1Line46500\n#\nCancelClicked:\n");
+            string[] boxes = null;
+            script.Steps.Enqueue(() =>
+            {
+                TaxEngineManager engine = TaxApplication.CurrentEngineManager;
+                System.Data.DataRow item = engine.DataCache.L130Items.NewRow();
+                item["SIN"] = engine.SIN;
+                item["Amount"] = 500.0;
+                engine.DataCache.L130Items.Rows.Add(item);
+                engine.SetData("UserT3", "Line26", 0, 200.0);
+                engine.SetData("UserT4RIF", "Line16", 0, 300.0);
+            });
+            script.Steps.Enqueue(() => boxes = new[] { "fromT3Val", "fromT4RIF", "fromOther" }.Select(n => MainWindowTests.ModalOutlet<NSTextField>(n).StringValue).ToArray());
+            MainWindowTests.Run(script);
+
+            Assert.Equal(new[] { "200", "300", "500" }, boxes);
+        }
     }
 }

@@ -98,6 +98,7 @@ namespace ZenleRex.TaxEngine
 				else if (tableName == d.UserT2204.TableName || tableName == d.T4.TableName) T724(HQ);
 				else if (tableName == d.T1032.TableName) PreProcessT1032();
 				else if (tableName == d.T777.TableName) engMgr.GetProcessor(tableName, row)?.ProcessForm();
+				else if (tableName == d.T5013.TableName && row >= 0) ProcessT5013(ProcessingColName, row);
 				else if (tableName.StartsWith("T2124"))
 				{
 					engMgr.GetProcessor("T2124", row)?.ProcessForm();

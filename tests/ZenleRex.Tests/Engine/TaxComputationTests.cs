@@ -201,6 +201,30 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// A T5013 slip's rental net income (its Line26) of 1000 is line 12600 and raises total
+		/// income (line 15000) by as much.
+		/// </summary>
+		[Fact]
+		public void T5013RentalIncomeIsCarriedToLine126()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			TaxProcessor processor = OpenReturn(engine, "ON");
+			try
+			{
+				engine.SetData("T4", "Line14", 60000.0);
+				engine.SetData(engine.DataCache.T5013, engine.DataCache.T5013.Line26Column, 0, 1000.0);
+
+				Assert.Equal(1000.0, engine.GetValue("UserIncome", "Line126"), 2);
+				Assert.Equal(61000.0, engine.GetValue("UserIncome", "Line150"), 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
 		/// An Ontario return may not be sent by NETFILE without the organ donor answer; once it is
 		/// answered the error is gone.
 		/// </summary>

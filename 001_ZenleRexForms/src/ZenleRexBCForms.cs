@@ -213,9 +213,8 @@ namespace ZenleRex.Forms
         {
             get
             {
-                // BC page 2 comes from the BC folder (Pf1). ReplaceFedForms and T1RCP2 use
-                // TAX_FORM_DIR instead.
-                return Pf1 + TaxApplication.ResString(TaxResID.F1T2BC);
+                // BC page 2 comes from TAX_FORM_DIR, the same path ReplaceFedForms and T1RCP2 use.
+                return TaxApplication.ResString(TaxResID.TAX_FORM_DIR) + System.IO.Path.DirectorySeparatorChar + TaxApplication.ResString(TaxResID.F1T2BC);
             }
         }
 

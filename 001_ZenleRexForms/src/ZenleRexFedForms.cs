@@ -529,9 +529,9 @@ namespace ZenleRex.Forms
 				// keeps the same ID whichever variant is in use.
 				if (pv.Equals(R.U(1053)))
 				{
-					// The scan starts at index 4, so the first four cached entries are never
-					// swapped even if their names match.
-					for (int i = 4; i < formsCache.GetLength(0); i++)
+					// The scan starts at index 0, so every cached entry whose name matches is
+					// swapped.
+					for (int i = 0; i < formsCache.GetLength(0); i++)
 					{
 						string formName = formsCache[i].name;
 						if (formName == R.U(1857))

@@ -415,6 +415,9 @@ namespace ZenleRex.Forms
         /// </summary>
         public void Dispose()
         {
+            TaxApplication.ProcessEndProcessing -= new TaxApplication.ProcessEndProcessingEventHandler(this.OnProcessEndProcessing);
+            TaxApplication.ProcessStartLoading -= new TaxApplication.ProcessStartLoadingEventHandler(this.OnProcessStartLoading);
+            TaxApplication.ProcessEndLoading -= new TaxApplication.ProcessEndLoadingEventHandler(this.OnProcessEndLoading);
             ZenleRexForm[] al = AllForms;
             for (int i = 0; i < al.Length; i++)
             {

@@ -82,9 +82,12 @@ namespace ZenleRex.Forms
 				}
 
                 if (PrintAll)
+                {
+                    c.Add("428-W");
                     return c;
+                }
 
-                // Not reached under PrintAll, so 428-W and NBT5016 print only when their lines are
+                // Not reached under PrintAll; otherwise 428-W and NBT5016 print only when their lines are
                 // non-zero.
                 if (GetValue("428-W", F428.M07_428_14381) != 0 || 
 					Nzero(GetValue("428-W", F428.M07_428_14831)) ||

@@ -22,7 +22,7 @@ namespace ZenleRex.Forms
         /// </summary>
         private static int MU = 20;
         private ZenleRexForm[] DU = new ZenleRexForm[] {
-            new ZenleRexForm(MU++, "428-NL", -1, KU, Resource.NL428_2019P3_En, Resource.NL428_2019P3_Fr, false), //1
+            new ZenleRexForm((MU = 21) - 1, "428-NL", -1, KU, Resource.NL428_2019P3_En, Resource.NL428_2019P3_Fr, false), //1
             new ZenleRexForm(MU++, "NLT5016", UU + "NLT5006.xml", Resource.NLT5016_EN_LABEL, Resource.NLT5016_FR_LABEL, false), //2
             new ZenleRexForm(MU++, "428", UU + "428.xml", s2Enlabel, s2Frlabel, true), //3
             new ZenleRexForm(MU++, "428-W", UU + "428-W.xml", UU + "428-WA.xml", s11Enlabel, s11Frlabel, true), //4

@@ -446,7 +446,7 @@ namespace ZenleRex.Forms
 				rows = provNetFileTab.Select(TaxResID.TableCol_IsPrintsCond.ToString() + " >= 0 AND " +
                     TaxResID.TableCol_ColumnName.ToString() + " = '" + TaxResID.Form_428 + "' AND " +
                     TaxResID.TableCol_RowName.ToString() + " not in ('" + TaxResID.F428_R38.ToString()
-					+ "','" + TaxResID.F428_R40 + "','" + TaxResID.F428_R44 + "','" + TaxResID.F428_R43
+					+ "','" + TaxResID.F428_R40 + "','" + TaxResID.F428_R44
 					+ "','" + TaxResID.F428_R41 + "','" + TaxResID.F428_R42 + "','" + TaxResID.F428_R461 + "')",
 																TaxResID.TableCol_SortOrder.ToString() + " asc");
 			}

@@ -366,7 +366,7 @@ namespace ZenleRex.Forms
 					"TP1140_Fr.kyb", "TP1140_En.kyb", true), 
 				new ZenleRexForm(DefaultFormId++, "QCForms.TP1140_2", 
 					1, PENSION_FILES, 
-					"TP1140_2_Fr.kyb", "TP1140_En.kyb", true), 
+					"TP1140_2_Fr.kyb", "TP1140_2_En.kyb", true), 
 				new ZenleRexForm(DefaultFormId++, QR_COMMON_AE, 
 					0, COMMON_FILES, 
 					"T1167_Fr.kyb", "T1167_En.kyb", true), 

@@ -287,13 +287,13 @@ namespace A
 		}
 		private static void CopyCareRecipient(TaxFormWinFormComponent component, int recordIndex, TaxEngineManager manager)
 		{
-			// If the person does not qualify, the method returns after StartTransaction without
-			// committing or refreshing.
-			manager.StartTransaction();
+			// If the person does not qualify, the method returns before any transaction starts,
+			// without writing or refreshing.
 			if (!IsQualifyingPerson(manager, recordIndex, component.ColumnName))
 			{
 				return;
 			}
+			manager.StartTransaction();
 			WriteCareRecipient(component.ColumnName, recordIndex, manager);
 			manager.CommitTransaction();
 			manager.RefreshTable(component.TableName);
@@ -479,15 +479,15 @@ namespace A
 		}
 		private static void CopyStudent(TaxFormWinFormComponent component, int recordIndex, TaxEngineManager manager)
 		{
-			manager.StartTransaction();
 			// Only columns that start with the first-column base are handled, and their suffix is
 			// taken from index 7 on. The first-column base must therefore be seven characters long
-			// for the suffix to line up. As in CopyCareRecipient, this early return leaves the
-			// transaction open.
+			// for the suffix to line up. As in CopyCareRecipient, this early return comes before
+			// any transaction starts.
 			if (!component.ColumnName.StartsWith(WR.A(26010)))
 			{
 				return;
 			}
+			manager.StartTransaction();
 			string suffix = component.ColumnName.Substring(7);
 			string firstColumn = WR.A(26010) + suffix;
 			string secondColumn = WR.A(26025) + suffix;
@@ -502,11 +502,11 @@ namespace A
 		}
 		private static void ClearStudent(TaxFormWinFormComponent component, TaxEngineManager manager)
 		{
-			manager.StartTransaction();
 			if (!component.ColumnName.StartsWith(WR.A(26010)))
 			{
 				return;
 			}
+			manager.StartTransaction();
 			string suffix = component.ColumnName.Substring(7);
 			string firstColumn = WR.A(26010) + suffix;
 			string secondColumn = WR.A(26025) + suffix;
@@ -540,14 +540,16 @@ namespace A
 				}
 				try
 				{
-					// The stored record is found by the name and id read from the table's default
-					// row, not the slot being cleared. This lookup runs before the transaction
-					// starts.
-					int recordIndex = engineManager.FindT778Index(engineManager.GetString(WR.A(10251), WR.A(26055)), engineManager.GetString(WR.A(10251), WR.A(26068)));
+					// The stored record is found by the name and id held in the slot being
+					// cleared. This lookup runs before the transaction starts.
+					int recordIndex = engineManager.FindT778Index(engineManager.GetString(WR.A(10251), prefix + WR.A(25192) + suffix), engineManager.GetString(WR.A(10251), prefix + WR.A(25197) + suffix));
 					engineManager.StartTransaction();
 					engineManager.SetData(WR.A(10251), prefix + WR.A(25192) + suffix, 0, "");
 					engineManager.SetData(WR.A(10251), prefix + WR.A(25197) + suffix, 0, "");
-					engineManager.SetData(WR.A(9998), WR.A(25298), recordIndex, "");
+					if (recordIndex != -1)
+					{
+						engineManager.SetData(WR.A(9998), WR.A(25298), recordIndex, "");
+					}
 					engineManager.CommitTransaction();
 					engineManager.RefreshTable(WR.A(10251));
 				}

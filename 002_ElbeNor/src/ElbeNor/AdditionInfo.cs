@@ -1,6 +1,7 @@
 using Foundation;
 using System;
 using System.Collections.Specialized;
+using System.Collections.Generic;
 using AppKit;
 using CoreGraphics;
 using ZenleRex;
@@ -41,10 +42,12 @@ namespace ElbeNor
         #endregion
 
         /// <summary>
-        /// Created on the first press of a BONDDATA button and reused for later presses. It is
-        /// committed and disposed only on OK.
+        /// The editor of the last pressed BONDDATA table. Each table's editor is created on its
+        /// first press and reused for later presses of that table. They are committed and disposed
+        /// only on OK.
         /// </summary>
         private EditAmountList detailedList;                // interchangable inputter
+        private readonly Dictionary<string, EditAmountList> _detailedLists = new Dictionary<string, EditAmountList>();
 
         /// <summary>
         /// -1 means each row is read and written at its own index from column 5; any other value is
@@ -182,7 +185,7 @@ namespace ElbeNor
                         // The tag holds the info-table row, so the handler does not depend on the
                         // loop variable.
                         var k = (int)(((NSButton)parameter).Tag);
-                        var ii = Convert.ToInt32(_infoList[k, 5]);
+                        var ii = _rowCount == -1 ? Convert.ToInt32(_infoList[k, 5]) : _rowCount;
                         if (button.State == NSCellStateValue.On)
                         {
                             TaxEngine.SetData(_infoList[k, 2], _infoList[k, 3], ii, "Y");
@@ -194,7 +197,7 @@ namespace ElbeNor
                     };
 
                     // Any stored value starting with "Y" counts as checked.
-                    if (TaxEngine.GetData(_infoList[i, 2], _infoList[i, 3]).ToString().StartsWith("Y"))
+                    if (TaxEngine.GetData(_infoList[i, 2], _infoList[i, 3], _rowCount == -1 ? Convert.ToInt32(_infoList[i, 5]) : _rowCount).ToString().StartsWith("Y"))
                     {
                         button.State = NSCellStateValue.On;
                     }
@@ -438,6 +441,11 @@ namespace ElbeNor
                                 // Email is stored without a row index.
                                 TaxEngine.SetData(_infoList[i, 2], _infoList[i, 3], (_InputList[i].StringValue.Length != 0) ? _InputList[i].StringValue : "");
                             }
+                            else if (_infoList[i, 4].Equals("NAME"))
+                            {
+                                // The name is stored at the row it was read from.
+                                TaxEngine.SetData(_infoList[i, 2], _infoList[i, 3], _rowCount == -1 ? Convert.ToInt32(_infoList[i, 5]) : _rowCount, _InputList[i].StringValue);
+                            }
                         }
                     }
                     else
@@ -467,12 +475,13 @@ namespace ElbeNor
                         TaxEngine.SetData(_infoList[last, 2], _infoList[last, 3], _rowCount, newamount);
                     }
                 }
-                if (detailedList != null)
+                foreach (var list in _detailedLists.Values)
                 {
-                    // Itemised amounts from the detail editor are stored only here, on OK.
-                    detailedList.Commit();
-                    detailedList.Dispose();
+                    // Itemised amounts from the detail editors are stored only here, on OK.
+                    list.Commit();
+                    list.Dispose();
                 }
+                _detailedLists.Clear();
                 detailedList = null;
                 // Tables are refreshed after all values and details have been written.
                 foreach (string tableKey in tableRefreshList)
@@ -519,8 +528,11 @@ namespace ElbeNor
             }
             // The tag holds the info-table row of the BONDDATA field to update.
             var tag = Convert.ToInt32((long)but.Tag);
-            if (detailedList == null)
+            if (!_detailedLists.TryGetValue(_infoList[tag, 2], out detailedList))
+            {
                 detailedList = new EditAmountList(_infoList[tag, 2], false);
+                _detailedLists[_infoList[tag, 2]] = detailedList;
+            }
             if (detailedList.ShowModal(Window))
             {
                 // Only a confirmed editor updates the field. The total is recalculated in both

@@ -91,16 +91,16 @@ namespace ElbeNor
         }
 
         /// <summary>
-        /// Only the first name is kept and the rest are ignored. This method only stores the name,
-        /// so it takes effect only if DidFinishLaunching runs afterwards. An empty array leaves any
+        /// Only the first name is kept and the rest are ignored. The name is handled as in OpenFile,
+        /// so it is opened at once if the window exists and stored otherwise. An empty array leaves any
         /// stored name unchanged.
         /// </summary>
         public override void OpenFiles(NSApplication sender, string[] filenames)
         {
-            // Handle when we get a list of files to open: remember the first one
+            // Handle when we get a list of files to open: open the first one
             if (filenames.Length > 0)
             {
-                this.filename_to_open = filenames[0];
+                this.OpenFile(sender, filenames[0]);
             }
         }
 

@@ -675,10 +675,10 @@ namespace ElbeNor {
             // the table row and the matching Expenses entry are updated in place.
             if (curExpenseModify != -1)
             {
-                // The amount must parse as a positive double. The board field may be empty (giving
-                // 0) or must parse as an int. Input that fails is not saved, but the sheet still
+                // The amount must parse as a positive currency amount, as the table shows it. The
+                // board field may be empty (giving 0) or must parse as an int. Input that fails is not saved, but the sheet still
                 // closes below.
-                if (_expAddExp.StringValue.Length > 0 && double.TryParse(_expAddExp.StringValue, out explength) && explength > 0)
+                if (_expAddExp.StringValue.Length > 0 && double.TryParse(_expAddExp.StringValue, System.Globalization.NumberStyles.Currency, null, out explength) && explength > 0)
                 {
                     if (_expAddBoard.StringValue.Length == 0 || int.TryParse(_expAddBoard.StringValue, out boardLength))
                     {
@@ -688,9 +688,10 @@ namespace ElbeNor {
                         data[IDS_OR] = new NSString(_expAddOrg.StringValue);
                         data[IDS_BOARD] = new NSString(_expAddBoard.StringValue);
                         
-                        curChildInfoTemp.Expenses[curExpenseModify].Org = _expAddOrg.StringValue;
-                        curChildInfoTemp.Expenses[curExpenseModify].Exp = explength;
-                        curChildInfoTemp.Expenses[curExpenseModify].Board = boardLength;
+                        int expIndex = ExpIndexForRow(curExpenseModify);
+                        curChildInfoTemp.Expenses[expIndex].Org = _expAddOrg.StringValue;
+                        curChildInfoTemp.Expenses[expIndex].Exp = explength;
+                        curChildInfoTemp.Expenses[expIndex].Board = boardLength;
                         
                         _expRemoveBnt.Enabled = _expModifyBnt.Enabled = true;
                         updated = true;
@@ -777,7 +778,7 @@ namespace ElbeNor {
             
             // The expense is cleared rather than removed from Expenses. The table row is removed,
             // so later rows shift position in the table but not in Expenses.
-            curChildInfoTemp.Expenses[(int)_expArrayControler.SelectionIndex].ClearContent();
+            curChildInfoTemp.Expenses[ExpIndexForRow((int)_expArrayControler.SelectionIndex)].ClearContent();
             
             _expArrayControler.RemoveAt((int)_expArrayControler.SelectionIndex);
 
@@ -1836,11 +1837,11 @@ namespace ElbeNor {
                 if (sender != null)
                 {
                     // Strips the letter C from the edited field and replaces anything that will
-                    // not parse as a double with "0". This runs on every Changed event.
+                    // not parse as a currency amount with "0". This runs on every Changed event.
                     sender.StringValue = sender.StringValue.Replace("C","");
 
                     double temp;
-                    if (!double.TryParse(sender.StringValue, out temp)) {
+                    if (!double.TryParse(sender.StringValue, System.Globalization.NumberStyles.Currency, null, out temp)) {
                         sender.StringValue = "0";
                     }
                 }
@@ -2005,8 +2006,8 @@ namespace ElbeNor {
         #region chilCareExpPanel
         /// <summary>
         /// Only expenses with a nonzero amount get a table row. Table rows then line up with
-        /// Expenses positions only while no zero-amount or cleared expense sits before them, and
-        /// ExpAddOK, ExpModify and ExpRemove index Expenses by table row.
+        /// Expenses positions only while no zero-amount or cleared expense sits before them, so
+        /// ExpAddOK and ExpRemove map a table row to Expenses through ExpIndexForRow.
         /// </summary>
         void InitChildCareExpTable()
         {
@@ -2045,6 +2046,19 @@ namespace ElbeNor {
                     _expModifyBnt.Enabled = true;
                 }
             }
+        }
+        /// <summary>
+        /// Returns the Expenses position shown at the given table row, skipping zero-amount entries.
+        /// </summary>
+        private int ExpIndexForRow(int row)
+        {
+            int seen = 0;
+            for (int ii = 0; ii < curChildInfoTemp.Expenses.Count; ii ++)
+            {
+                if (curChildInfoTemp.Expenses[ii].Exp != 0 && seen++ == row)
+                    return ii;
+            }
+            return row;
         }
         /// <summary>
         /// Sums Exp over all of the entry's expenses, including cleared ones. Zero amounts add

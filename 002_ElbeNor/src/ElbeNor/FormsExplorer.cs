@@ -96,6 +96,7 @@ namespace ElbeNor
             if (remFrm != null)
             {
                 Forms[0].Children.Remove(remFrm);
+                refresh();
             }
         }
 
@@ -121,6 +122,7 @@ namespace ElbeNor
             if (remFrm != null)
             {
                 bool res = Forms[1].Children.Remove(remFrm);
+                refresh();
             }
         }
 

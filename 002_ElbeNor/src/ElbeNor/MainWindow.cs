@@ -330,9 +330,13 @@ namespace ElbeNor
         [Action("TslipsNavNumb:")]
         void TslipsNavNumbPressed(NSObject sender)
         {
-            // Convert.ToInt32 throws on non-numeric text. Values below 1 are raised to 1, so the
+            // Non-numeric text is ignored. Values below 1 are raised to 1, so the
             // index passed on is at least 0.
-            int j = System.Convert.ToInt32(this._tslipsNavNum.StringValue);
+            int j;
+            if (!int.TryParse(this._tslipsNavNum.StringValue, out j))
+            {
+                return;
+            }
             if (j < 1)
             {
                 j = 1;

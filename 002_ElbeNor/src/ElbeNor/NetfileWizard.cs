@@ -182,6 +182,9 @@ namespace ElbeNor
 		/// </summary>
 		void fillInHelpText(NSView page)
 		{
+			if (page == this._surveyView)
+				this.setSurveyPageAt(this._currentPage);
+
 			string pageID = page.ToolTip;
 
 			if (pageID == A.WR.A(211908))
@@ -351,6 +354,31 @@ namespace ElbeNor
 				if (this._infoChgPagesStr[i].Length != 0) {
 					this._surveyView.ToolTip = this._infoChgPagesStr[i];
 					return;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Points the shared survey view at the survey matching its position among the survey
+		/// entries in _pages, whichever direction the page was reached from.
+		/// </summary>
+		private void setSurveyPageAt(int pageIndex)
+		{
+			int n = 0;
+			for (int p = 0; p < pageIndex; p++)
+			{
+				if (this._pages[p] == this._surveyView)
+					n++;
+			}
+
+			for (int i = 0; i < 5; i++)
+			{
+				if (this._infoChgPagesStr[i] != null && this._infoChgPagesStr[i].Length != 0) {
+					if (n == 0) {
+						this._surveyView.ToolTip = this._infoChgPagesStr[i];
+						return;
+					}
+					n--;
 				}
 			}
 		}

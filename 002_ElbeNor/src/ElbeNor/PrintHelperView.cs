@@ -135,6 +135,7 @@ namespace ElbeNor {
 			{
 				return;
 			}
+			bool rotated = false;
 
 			try 
 			{
@@ -142,6 +143,7 @@ namespace ElbeNor {
                 {
 					//Rotate when landscape
 					NSGraphicsContext.CurrentContext.GraphicsPort.SaveState();
+					rotated = true;
 					NSGraphicsContext.CurrentContext.GraphicsPort.RotateCTM((float)Math.PI / 2f);
 					// After the quarter turn the page is shifted by the paper width so the
 					// landscape form lands back on the sheet; the 25 is an extra offset in that
@@ -160,6 +162,7 @@ namespace ElbeNor {
 				if (this.tfp.IsLandscape)
                 {
 					NSGraphicsContext.CurrentContext.GraphicsPort.RestoreState();
+					rotated = false;
 				}
 
 				if (!this.PartialReturn)
@@ -177,6 +180,11 @@ namespace ElbeNor {
 			}
 			finally
 			{
+				TaxComponentCollection.WaterMarkNeeded = false;
+				if (rotated)
+				{
+					NSGraphicsContext.CurrentContext.GraphicsPort.RestoreState();
+				}
 				// Reset on every page so the slip flag set by PrepareReport does not leak into the
 				// next page or into screen drawing.
 				TaxFormComponent.IsT1KFS = false;
@@ -523,6 +531,7 @@ namespace ElbeNor {
             }
 			catch(Exception e)
 			{
+				this.tfp = null;
 				string strError = e.Message + "\n";
 				strError += e.StackTrace;
 				DateTime now = DateTime.Now;
@@ -1071,8 +1080,11 @@ namespace ElbeNor {
 				var response = this.printOperation.RunOperation();
 				TaxFormComponent.IsT1KFS = false;
 			}
-            catch (Exception)
+            catch (Exception e)
             {
+                var alert = new NSAlert();
+                alert.MessageText = e.Message;
+                alert.RunModal();
             }
 			finally
 			{
@@ -1190,9 +1202,12 @@ namespace ElbeNor {
 				var val = this.printOperation.RunOperation();
 				TaxFormComponent.IsT1KFS = false;
 			}
-			catch (Exception)
+			catch (Exception e)
 			{
 				TaxFormPage.IsPrinting = false;
+				var alert = new NSAlert();
+				alert.MessageText = e.Message;
+				alert.RunModal();
 				return;
 			}
 			finally
@@ -1330,7 +1345,7 @@ namespace ElbeNor {
 			}
 			try
 			{
-				this.tfp.Reload();
+				if (this.tfp != null) this.tfp.Reload();
 			}
 			catch (Exception)
 			{
@@ -1344,7 +1359,7 @@ namespace ElbeNor {
 					this._taxApp.DisableNotification = false;
 				}
 			}
-            this.AddSubview(this.tfp);
+            if (this.tfp != null) this.AddSubview(this.tfp);
             // Every page reports the same 576 x 792 rectangle regardless of form; landscape forms
             // are rotated inside DrawRect instead of getting a wider rect.
             return new CGRect(0, 0, 576, 792);

@@ -281,9 +281,9 @@ namespace ZenleRex.TaxEngine
 					case "T1Line115.FromForeign": return dataCache.UserT1Line115.Line06Column;
 					case "T1Line115.FromOther": return dataCache.UserT1Line115.Line07Column;
 					case "T1Line130.FromT4A": return dataCache.UserT1Line130.Line01Column;
-					case "T1Line130.FromT4RIF": return dataCache.UserT1Line130.Line02Column;
-					case "T1Line130.FromT5": return dataCache.UserT1Line130.Line03Column;
-					case "T1Line130.FromT3": return dataCache.UserT1Line130.Line04Column;
+					case "T1Line130.FromT3": return dataCache.UserT1Line130.Line02Column;
+					case "T1Line130.FromT4RIF": return dataCache.UserT1Line130.Line03Column;
+					case "T1Line130.FromOther": return dataCache.UserT1Line130.Line04Column;
 					case "T1Line130.FromRecovery": return dataCache.UserT1Line130.L6810Column;
 					case "T1Line130.FromOtherProperty": return dataCache.UserT1Line130.L6811Column;
 					case "T1.Line115": return dataCache.UserIncome.Line115Column;

@@ -64,13 +64,13 @@ namespace ElbeNor
             // Only this box goes through AmountToString. The others show the engine value's raw
             // ToString().
             fromT4AVal.StringValue = AdditionInfo.AmountToString(engine.GetValue("T1Line130", "FromT4A"));
-            fromT3Val.StringValue = engine.GetData("T1Line130", "FromT4RIF").ToString();
-            fromT4RIF.StringValue = engine.GetData("T1Line130", "FromT5").ToString();
+            fromT3Val.StringValue = engine.GetData("T1Line130", "FromT3").ToString();
+            fromT4RIF.StringValue = engine.GetData("T1Line130", "FromT4RIF").ToString();
 
             fromRecovery.StringValue = engine.GetData("T1Line130", "FromRecovery").ToString();
             fromOtherProp.StringValue = engine.GetData("T1Line130", "FromOtherProperty").ToString();
 
-            fromOther.StringValue = engine.GetData("T1Line130", "FromT3").ToString();
+            fromOther.StringValue = engine.GetData("T1Line130", "FromOther").ToString();
         }
         /// <summary>
         /// Runs the sheet modally. The call does not return until StopModal is called by Cancel, by

@@ -378,8 +378,8 @@ namespace ElbeNor
 
         /// <summary>
         /// Links the return with the given SIN to the currently selected one under a new couple
-        /// node. Both are removed by reference from the top level, so if either is already inside a
-        /// couple, that couple is left unchanged.
+        /// node. Both are taken out of where they sit; a couple that loses a member is dissolved
+        /// and its other member goes back to the top level as a single.
         /// </summary>
         public void LinkReturn(String name, Int32 sin)
         {
@@ -388,8 +388,8 @@ namespace ElbeNor
             TaxPayer linked = SelectedRow;
             if (linked == null) return;
 
-            TaxPayers[0].Children.Remove(linkee);
-            TaxPayers[0].Children.Remove(linked);
+            Detach(linkee);
+            Detach(linked);
 
             TaxPayer newentry = new TaxPayer(name, "",0, null);
             newentry.Children.Add(linkee);
@@ -399,6 +399,21 @@ namespace ElbeNor
             Init();
             tree_view.SelectRow(TPRow(linked), false);
 
+        }
+
+        private void Detach(TaxPayer tp)
+        {
+            if (TaxPayers[0].Children.Remove(tp)) return;
+            foreach (TaxPayer couple in TaxPayers[0].Children)
+            {
+                if (couple.Children.Contains(tp))
+                {
+                    couple.Children.Remove(tp);
+                    TaxPayers[0].Children.Remove(couple);
+                    TaxPayers[0].Children.Add(couple.Children[0]);
+                    return;
+                }
+            }
         }
 
         /// <summary>
@@ -472,22 +487,24 @@ namespace ElbeNor
         public void Select(Int32 idx)
         {
             Int32 count = 0;
+            Int32 couples = 0;
             foreach(TaxPayer tp in TaxPayers[0].Children)
             {
                 if (tp.Children.Count != 0)
                 {
                     if (count == idx)
                     {
-                        tree_view.SelectRow(count + 2, false);
+                        tree_view.SelectRow(count + couples + 2, false);
                         break;
                     }
                     count += 2;
+                    couples++;
                 }
                 else 
                 {
                     if (count == idx)
                     {
-                        tree_view.SelectRow(count + 1, false);
+                        tree_view.SelectRow(count + couples + 1, false);
                         break;
                     }
                     count++;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 
 using Foundation;
@@ -23,6 +24,7 @@ namespace ElbeNor
         static bool iml = false;
 
         TaxExplorer explorer;
+        bool refreshing = false;
 
         public TaxExplorerDelegate(TaxExplorer main)
         {
@@ -53,6 +55,17 @@ namespace ElbeNor
 
         public override void SelectionDidChange(NSNotification notification)
         {
+            if (refreshing) return;
+            refreshing = true;
+            try
+            {
+                // Reload and re-expand the tree so row icons follow the new selection.
+                explorer.Refresh();
+            }
+            finally
+            {
+                refreshing = false;
+            }
         }
 
         public override void ItemWillExpand(NSNotification notification)
@@ -88,11 +101,11 @@ namespace ElbeNor
             }
             else if(tp.SIN == 0)
             {
-                // Only the root is named "Households". The root normally has no two children, so
-                // this indexing runs on the root row whenever it is not the selected row.
+                // Only the root is named "Households". Its icon tells whether the selection is
+                // one of its first two children; a root with fewer children checks those it has.
                 if (tp.FirstName.Contains("Households"))
                 {
-                    if (tp.Children[0].SIN == explorer.SelectedRow.SIN || tp.Children[1].SIN == explorer.SelectedRow.SIN)
+                    if (tp.Children.Take(2).Any(c => c.SIN == explorer.SelectedRow.SIN))
                     {
                         ic.Image = file_image;
                     }
@@ -110,8 +123,6 @@ namespace ElbeNor
             {
                 ic.Image = children_image; 
             }
-            // This reloads and re-expands the tree from inside a cell draw callback.
-            explorer.Refresh();
 
         }
     }

@@ -335,7 +335,7 @@ namespace ElbeNor
         public void PageLeave()
         {
             // An exception stops the save at that step. Fields after it are not written, and
-            // nothing is reported.
+            // the error is shown to the user.
             try
             {
                 TaxMgr.SetData(StringResources.taxpayerTable, StringResources.TP1_A4_City, 0, _addressCity.StringValue);
@@ -346,7 +346,8 @@ namespace ElbeNor
                 TaxMgr.SetData(StringResources.taxpayerTable, StringResources.TP1_A4_RRNo, 0, _textRR.StringValue);
 
                 TaxMgr.SetData(StringResources.taxpayerTable, StringResources.TP1_A4_CareOfAddress, 0, _textCareOfAddress.StringValue);
-                TaxMgr.SetData(StringResources.taxpayerTable, StringResources.TP1_A4_Province, 0, _addressProv.SelectedItem.Title);
+                if (_addressProv.SelectedItem != null)
+                    TaxMgr.SetData(StringResources.taxpayerTable, StringResources.TP1_A4_Province, 0, _addressProv.SelectedItem.Title);
                 //canada post code: join string together
                 if (_addressPC1.StringValue.Length == 3 && _addressPC2.StringValue.Length == 3)
                 {
@@ -457,8 +458,9 @@ namespace ElbeNor
                 else
                     TaxMgr.SetData(StringResources.taxpayerTable, StringResources.TP1_A5_ProvChangedDate, "");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Utilities.ShowMessage(_mainParent, ex.Message, StringResources.msgCaptionOK, MessageBoxButtons.Close, MessageBoxIcon.Error);
             }
         }
         
@@ -627,6 +629,11 @@ namespace ElbeNor
             // first, save user selection.
             TaxMgr.SetData(StringResources.foreignAddressTable, StringResources.TP1_A6_ForeignAddress,
                 this.radioForeignAddressYes.State == NSCellStateValue.On ? StringResources.yes : StringResources.NO);
+            if (this.radioForeignAddressNo.State == NSCellStateValue.On)
+            {
+                ClearForeignAddressContent();
+                return;
+            }
             //
             // update foreign address data
             //

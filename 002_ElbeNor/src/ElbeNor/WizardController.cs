@@ -221,8 +221,8 @@ namespace ElbeNor
             char[] chars = ins.ToCharArray();
             int upper = chars.Length - 1;
 
-            if (!Char.IsLetter(chars[upper]) || !Char.IsNumber(chars[upper]) ||
-                !Char.IsLetter(chars[0]) || !Char.IsNumber(chars[0]))
+            if ((!Char.IsLetter(chars[upper]) && !Char.IsNumber(chars[upper])) ||
+                (!Char.IsLetter(chars[0]) && !Char.IsNumber(chars[0])))
                 return false;
 
             for (int i = 0; i <= upper; i++)

@@ -593,7 +593,7 @@ namespace ElbeNor
 
 
 			//Check nac value;
-			if (_NacValue.StringValue.Length == 8)
+			if (_NacValue.StringValue.Length == 8 || _NacValue.StringValue.Length == 0)
 			{
 				CurrentEngineMgr.SetData ("ID_TAXLOCKOPTION", "NacControlValue", 0, _NacValue.StringValue);
 			}

@@ -273,6 +273,25 @@ namespace ElbeNor
                 _deceasedCheck.State = NSCellStateValue.Off;
             }
 
+            // The bankruptcy date is stored as the string-table prefix followed by MMDD.
+            s = EB.GetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203244))/*BankrupcyDate*/.ToString();
+            var bankrupcyPrefix = ZenleRex.Migration.Hack.GetString(41083);
+            if (s.Length == bankrupcyPrefix.Length + 4 && s.StartsWith(bankrupcyPrefix, StringComparison.Ordinal))
+            {
+                var mm = Convert.ToInt32(s.Substring(bankrupcyPrefix.Length, 2));
+                var dd = Convert.ToInt32(s.Substring(bankrupcyPrefix.Length + 2, 2));
+
+                _prebankruptCheck.State = NSCellStateValue.On;
+                _bankrupcyDate.Enabled = true;
+                _bankrupcyDate.DateValue = Utilities.DateTimeToNSDate(2023, mm, dd);
+                _postBankrupcyIncTxt.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), EB.GetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203273))/*PostBankruptcyIncome*/.ToString());
+            }
+            else
+            {
+                _prebankruptCheck.State = NSCellStateValue.Off;
+                _bankrupcyDate.Enabled = false;
+            }
+
             // This runs after the checkboxes are restored, because the rules depend on the
             // entry-date check.
             ValidateInfo();

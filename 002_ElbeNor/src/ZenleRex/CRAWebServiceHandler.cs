@@ -66,6 +66,7 @@ namespace ZenleRex
 	<AGREEMENT_ID>123456</AGREEMENT_ID>
 	<CONF_CODE></CONF_CODE>
 	<CHANGE_DESCRIPTION>This is a modified return</CHANGE_DESCRIPTION>
+	<REISSUANCE_CODE></REISSUANCE_CODE>
 	<CONTENT xmlns = ""http://www.cra-arc.gc.ca/xmlns/cr-b/osd/t1135"">{3}</CONTENT>
 </CCRA_APP_REQUEST>
 ";

@@ -115,7 +115,9 @@ namespace ZenleRex
         /// </summary>
         public void ClearContent()
         {
+            ChildCareExpCollection exps = _expenses;
             Init();
+            _expenses = exps;
             for (int i = 0; i < _expenses.Count; i++)
             {
                 _expenses[i].Org = "";
@@ -123,6 +125,7 @@ namespace ZenleRex
                 _expenses[i].Exp = 0.0;
                 _expenses[i].ExpQC = 0.0;
                 _expenses[i].ExpFed = 0.0;
+                _expenses[i].isDeleted = true;
             }
         }
         public DependTrsfer transfer;
@@ -167,7 +170,7 @@ namespace ZenleRex
             Expenses.Clear();
             for (int i = 0; i < cp.Expenses.Count; i++)
             {
-                Expenses.Add(new ChildCareExp(cp.SEQ, cp.Expenses[i].Org, cp.Expenses[i].Board, cp.Expenses[i].Exp, cp.Expenses[i].ExpQC, cp.Expenses[i].ExpFed));
+                Expenses.Add(new ChildCareExp(cp.Expenses[i].SEQ, cp.Expenses[i].Org, cp.Expenses[i].Board, cp.Expenses[i].Exp, cp.Expenses[i].ExpQC, cp.Expenses[i].ExpFed));
             }
         }
         
@@ -260,7 +263,7 @@ namespace ZenleRex
                     // less.
                     ChildInfos[pos].tuitionTrsf_claim = (!engMgr.GetString(tbl, tbl.TuiTrClColumn, seq).Equals(ZenleRex.TaxEngine.TaxDataCache.NO_BOOL) && ChildInfos[pos].tuitionTrsf > 0);
                     ChildInfos[pos].tuitionTrsf_P = engMgr.GetValue(tbl, tbl.TuiTr_pColumn, seq);
-                    ChildInfos[pos].tuitionTrsf_P_claim = (!engMgr.GetString(tbl, tbl.TuiTr_pClColumn, seq).Equals(ZenleRex.TaxEngine.TaxDataCache.NO_BOOL) && ChildInfos[pos].tuitionTrsf > 0);
+                    ChildInfos[pos].tuitionTrsf_P_claim = (!engMgr.GetString(tbl, tbl.TuiTr_pClColumn, seq).Equals(ZenleRex.TaxEngine.TaxDataCache.NO_BOOL) && ChildInfos[pos].tuitionTrsf_P > 0);
                     ChildInfos[pos].tuitionTrsf_P2 = engMgr.GetValue(tbl, tbl.TuiTr_p2Column, seq);
                     ChildInfos[pos].fitness = engMgr.GetValue(tbl, tbl.FitnColumn, seq);
                     ChildInfos[pos].arts = engMgr.GetValue(tbl, tbl.ArtColumn, seq);

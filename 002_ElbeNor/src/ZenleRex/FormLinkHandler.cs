@@ -538,9 +538,9 @@ namespace ZenleRex
 							// The optimizer opens only when all three hold: linked returns, the
 							// dependant flag, and F1028Line7 above zero. Any other path ends at
 							// message 0541.
-							if (EngineMgr.IsChecked(toForm, TaxDef.QCDependant))
+							if (EngineMgr.IsChecked("T1", TaxDef.QCDependant))
 							{
-								if (EngineMgr.GetValue(toForm, TaxDef.F1028Line7) > 0)
+								if (EngineMgr.GetValue(TaxFormNames.F1028, TaxDef.F1028Line7) > 0)
 								{
 									_driver.ShowPensionOptimizer(false);
 									break;

@@ -163,9 +163,9 @@ namespace ZenleRex
 				string html = "";
 				IDbConnection connection = TaxApplication.CurrentEngineManager.DBDriver.Connection;
 				string query = "" + Convert.ToString (TaxApplication.CurrentEngineManager.SIN);
-				IDbCommand command = connection.CreateCommand ();
+				using (IDbCommand command = connection.CreateCommand ()) {
 				command.CommandText = query;
-				IDataReader reader = command.ExecuteReader ();
+				using (IDataReader reader = command.ExecuteReader ()) {
 				html = html + ZenleRex.TaxEngine.SlipImportExport.TABLES_START;
 				html = html + ZenleRex.TaxEngine.SlipImportExport.TABLE_HEADER_START;
 				if (isEnglish)
@@ -187,6 +187,8 @@ namespace ZenleRex
 				// exception thrown above.
 				if (!empty)
 					return MessageHeader + html + MessageTail;
+				}
+				}
 			} catch (Exception) {
 			}
 			// Reached when there are no rows or on any failure, including opening the connection;

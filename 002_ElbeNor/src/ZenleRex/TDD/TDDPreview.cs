@@ -775,7 +775,7 @@ namespace ZenleRex.TDD
                     column3 = row[global::A.WR.A(60449) + session].ToString();
                 if (row[global::A.WR.A(60458) + session] != null)
                     column4 = row[global::A.WR.A(60458) + session].ToString();
-                if (row[global::A.WR.A(60467) + session] != null)
+                if (!row.IsNull(global::A.WR.A(60467) + session))
                     amount = FormatAmount((double)row[global::A.WR.A(60467) + session]);
 
                 // skip empty sessions

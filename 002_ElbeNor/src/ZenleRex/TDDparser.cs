@@ -2746,6 +2746,8 @@ namespace ZenleRex
 		/// </summary>
 		public TDD.Schema.TDDDataRep GetDataRep(string id)
 		{
+			if (taxPayers == null)
+				return null;
 			foreach (TaxPayerData taxPayer in taxPayers)
 			{
 				if (taxPayer.user_id.Equals(id))

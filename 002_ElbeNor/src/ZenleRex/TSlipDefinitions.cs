@@ -685,7 +685,7 @@ namespace ZenleRex
 				{
 					// Only amount boxes ("d") count toward a slip being filled. Text, date and
 					// flag boxes are ignored here.
-					if (!codesOptions[j, 4].Equals("d"))
+					if (!"d".Equals(codesOptions[j, 4]))
 					{
 						continue;
 					}
@@ -1000,6 +1000,7 @@ namespace ZenleRex
 			for (int i = 0; i < dataTable.Rows.Count; i++)
 			{
 				int seq = taxEngineMgr.GetSeq(dataTable, i);
+				flag = false;
 				TslipInfoCollection tslipInfos = new TslipInfoCollection();
 				for (int j = 1; j < codesOptions.GetLength(0); j++)
 				{

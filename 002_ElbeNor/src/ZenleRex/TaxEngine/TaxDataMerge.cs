@@ -300,13 +300,13 @@ namespace ZenleRex.TaxEngine
 
         }
         /// <summary>
-        /// Returns true only if every row of the table has this exact "By" text and this amount. An
-        /// empty table also gives true, since the flag starts true and no row clears it. Any
+        /// Returns true once any row of the table has this exact "By" text and this amount. An
+        /// empty table gives false, since the flag starts false and no row sets it. Any
         /// exception gives false.
         /// </summary>
         private bool CheckRecordSet(string source, string filler, double amount)
         {
-            bool bReturn = true;
+            bool bReturn = false;
 
             try
             {
@@ -316,12 +316,11 @@ namespace ZenleRex.TaxEngine
                     int nline = (int)rs.Rows[i]["NUM_LINE"];
                     double val = TaxApplication.CurrentEngineManager.GetValue(source, "Instalment", nline);
                     string sCompare = TaxApplication.CurrentEngineManager.GetString(source, "By", nline);
-                    if (filler != sCompare) { bReturn = false; break; }
+                    if (filler != sCompare) { continue; }
 
-                    if (amount == val) { }
-                    else
+                    if (amount == val)
                     {
-                        bReturn = false;
+                        bReturn = true;
                         break;
                     }
 

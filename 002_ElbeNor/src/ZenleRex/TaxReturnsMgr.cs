@@ -67,7 +67,9 @@ namespace ZenleRex
 
 		private void ProcessReturn(bool newTaxProcess, bool clearInputs) {
 			this.taxProcessor = TaxProcessorFromFile(newTaxProcess, CurrentReturnId, clearInputs);
-			this.engineMgr.PrintMappingTable = ((TaxFormProcessor) this.taxProcessor).GetProvNetFileTable();
+			if (this.taxProcessor != null) {
+				this.engineMgr.PrintMappingTable = ((TaxFormProcessor) this.taxProcessor).GetProvNetFileTable();
+			}
 		}
 
 		/// <summary>
@@ -296,7 +298,7 @@ namespace ZenleRex
 													returnsMgrInt.OpeningBackupFile = true;
 													return false;
 												}
-												continue;
+												break;
 											}
 										}
 										if (returnsMgrInt.OpeningBackupFile) {
@@ -327,6 +329,8 @@ namespace ZenleRex
 											}
 											driver = new SQLiteDbDriver(fname, password);
 											driver.Open();
+											productType = driver.ProductType;
+											SchemaVersion.VersionCheck(driver, ProductVersionType.Year2022v1);
 											noProductType = false;
 										}
 										catch (System.Exception exc)

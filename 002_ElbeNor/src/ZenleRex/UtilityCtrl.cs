@@ -414,18 +414,18 @@ namespace ZenleRex
             // one.
             string row1DetailTemplate = "<tr " +
                     "style=\"background-color:#FF3690;height:18px;\"><th align=\"left\">{0}</th><th align=\"right\">{1}</th>" +
-                    "<th align=\"right\">veryyyyyyy yyyyyyy yyyyyy</th><th align=\"right\">{2}</th>" +
-                    "<th align=\"right\">{3}</th></tr>";
+                    "<th align=\"right\">{2}</th><th align=\"right\">{3}</th>" +
+                    "<th align=\"right\">{4}</th></tr>";
             // This template is for lines present only in the new filing. Its previous-value column
             // shows the REFILEDIFF_ZERO text.
             string row2DetailTemplate = "<tr style=\"background-color:#edf1fa;height:18px;\"><th align=\"left\">{0}</th><th align" +
-                    "=\"right\">{1}</th><th align=\"right\">veryyyyyyy yyyyyyy yyyyyy</th>" +
-                    "<th align=\"right\">{2}</th><th align=\"right\">{3}</th></tr>";
+                    "=\"right\">{1}</th><th align=\"right\">{2}</th>" +
+                    "<th align=\"right\">{3}</th><th align=\"right\">{4}</th></tr>";
             // This template is for lines in both filings whose values differ. Its columns show the
             // previous value, the new value and the new value minus the previous one.
             string row3DetailTemplate = "<tr style=\"background-color:#edf1fa;height:18px;\"><th align=\"left\">{0}</th><th align" +
                     "=\"right\">{1}</th><th align=\"right\">{2}</th><th align=\"" +
-                    "right\">veryyyyyyy yyyyyyy yyyyyy</th>" + "<th align=\"right\">{3}</th></tr>";
+                    "right\">{3}</th>" + "<th align=\"right\">{4}</th></tr>";
 
             TaxEngine.TaxDataRep.FilingsValuesDataTable flValues = EEvent.FilingsValues;
             // Rows are keyed by field number, so the sorted dictionary prints them in ascending

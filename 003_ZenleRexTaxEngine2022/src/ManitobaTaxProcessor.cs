@@ -1730,7 +1730,7 @@ namespace ZenleRex.TaxEngine
 
 			P428.Line72		= MBT1256.Line7;
 
-			MBT1256.Line10	= Sub(MBT1256.Line4 , MBT1256.Line6);
+			MBT1256.Line10	= Sub(MBT1256.Line4 , MBT1256.Line7);
 		}
 
 		private void ZGA()

@@ -1432,7 +1432,7 @@ namespace ZenleRex.TaxEngine
 			}
 			// check2, check4 and check5 mirror one choice. Editing one rewrites the others.
 			// Exceptions are swallowed, and notifications are restored afterwards.
-			if (this.ProcessingColName.StartsWith("L479.check"))
+			if (this.ProcessingColName.Equals("check4") || this.ProcessingColName.Equals("check5") || this.ProcessingColName.Equals("on479SPO1a0c1"))
 			{
 				bool enableInMemDbNotification = this.engMgr.EnableInMemDbNotification;
 				this.engMgr.EnableInMemDbNotification = true;
@@ -1685,12 +1685,12 @@ namespace ZenleRex.TaxEngine
 			TaxDataRep.SummeryRow summeryRow = (TaxDataRep.SummeryRow)this.engMgr.DataCache.Summery.Rows[this.rowId];
 			double num = 0.0;
 			int num2 = count6 + count17;
-			// At family income up to 23044 each child gets 125.75. Above that, each gets 1509 less
+			// At family income up to 23044 each child gets 1509. Above that, each gets 1509 less
 			// 4% of the excess. Example: 40000 gives 1509-678.24 = 830.76 per child. Monthly
 			// totals include the spouse's amount on linked returns.
 			if (famInc <= 23044.0)
 			{
-				num = (double)num2 * 125.75;
+				num = (double)num2 * 1509.0;
 			}
 			else
 			{

@@ -1124,6 +1124,9 @@ namespace ZenleRex.TaxEngine
               }
           }
 
+          if (bankrupt)
+            pws.Line5840_6 = DolMultiply(pws.Line5840_6, prorateBF);
+
          }
         catch (Exception)
         {

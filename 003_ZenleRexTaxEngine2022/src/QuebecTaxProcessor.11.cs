@@ -275,10 +275,9 @@ namespace ZenleRex.TaxEngine
                         engMgr.SetData(WO.RL16, WO.RL16.LineIColumn, id, (T3Row.Line50 + T3Row.Line32) * percPartic);
                         engMgr.SetData(WO.RL16, WO.RL16.LineC1Column, id, T3Row.Line50 * percPartic / dividDeterm);
                         engMgr.SetData(WO.RL16, WO.RL16.LineC2Column, id, T3Row.Line32 * percPartic / dividOrdin);
-                        // Line J is the only RL16 amount computed without percPartic. It grosses
-                        // up lines 50 and 32 by dividDeterm and dividOrdin and weights them by AO
-                        // and NO.
-                        engMgr.SetData(WO.RL16, WO.RL16.LineJColumn, id, (T3Row.Line50/dividDeterm*AO+T3Row.Line32/dividOrdin*NO));
+                        // Line J grosses up lines 50 and 32 by dividDeterm and dividOrdin and
+                        // weights them by AO and NO, scaled by percPartic like the other amounts.
+                        engMgr.SetData(WO.RL16, WO.RL16.LineJColumn, id, (T3Row.Line50/dividDeterm*AO+T3Row.Line32/dividOrdin*NO) * percPartic);
                         engMgr.SetData(WO.RL16, WO.RL16.LineAColumn, id, (T3Row.Line21 - T3Row.Line37) * percPartic);
                         engMgr.SetData(WO.RL16, WO.RL16.LineHColumn, id, (T3Row.Line30 + T3Row.Line30_1) * percPartic);
                         engMgr.SetData(WO.RL16, WO.RL16.LineBColumn, id, T3Row.Line22 * percPartic);

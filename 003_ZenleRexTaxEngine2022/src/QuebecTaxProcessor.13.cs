@@ -83,10 +83,13 @@ namespace ZenleRex.TaxEngine
 				foreach (TaxDataRep.UserT4RIFRow item2 in list2)
 				{
 					int num2 = item2.RLId - 1;
-					engMgr.SetData(Data.RL2, Data.RL2.LineB1Column, num2, 0.0);
-					engMgr.SetData(Data.RL2, Data.RL2.LineGColumn, num2, 0.0);
-					engMgr.SetData(Data.RL2, Data.RL2.LineHColumn, num2, 0.0);
-					engMgr.SetData(Data.RL2, Data.RL2.LineEColumn, num2, 0.0);
+					if (!IsChecked(engMgr.GetString(Data.RL2, Data.RL2.UnlnkColumn, num2)))
+					{
+						engMgr.SetData(Data.RL2, Data.RL2.LineB1Column, num2, 0.0);
+						engMgr.SetData(Data.RL2, Data.RL2.LineGColumn, num2, 0.0);
+						engMgr.SetData(Data.RL2, Data.RL2.LineHColumn, num2, 0.0);
+						engMgr.SetData(Data.RL2, Data.RL2.LineEColumn, num2, 0.0);
+					}
 				}
 			}
 			catch (Exception)
@@ -105,7 +108,7 @@ namespace ZenleRex.TaxEngine
 			{
 				double num = 0.0;
 				DataTable rL = WO.RL5;
-				for (int i = 0; i < rL.Rows.Count; i++)
+				for (int i = 0; i < ((DataTable)engMgr.DataCache.UserT5007).Rows.Count; i++)
 				{
 					int num2 = i;
 					if (engMgr.GetSeq(engMgr.DataCache.UserT5007, i) != -1 && (num2 >= rL.Rows.Count || !IsChecked(rL, WO.RL5.UnlnkColumn, num2)))

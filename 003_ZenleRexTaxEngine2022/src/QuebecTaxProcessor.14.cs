@@ -62,21 +62,6 @@ namespace ZenleRex.TaxEngine
 			double annual = DolMultiplyQC(value, TaxProcessor.PPIPRatefEmply);
 			if (annual > TD)
 				annual = TD;
-			// The part of Line97 above the capped annual amount goes to Line457. When Line97 is
-			// under the cap and the base is below 2000, Line457 is Line97 minus Line439. Line439
-			// is set later in this method, so the value used here is the one left over from the
-			// previous pass.
-			if (DblGreater(XO.Line97, annual))
-			{
-				XO.Line457 = Sub(XO.Line97, annual);
-			}
-			else if (value < 2000)
-			{
-				XO.Line457 = XO.Line97;
-				XO.Line457 = Sub(XO.Line457, XO.Line439);
-			}
-			else
-				XO.Line457 = 0;
 			XO.Line96 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line16Column);
 			XO.Line98 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line17Column);
 
@@ -473,6 +458,20 @@ namespace ZenleRex.TaxEngine
 				}
 			XO.Line439 = GetValue(WO.TP_R, WO.TP_R.Line24Column)
 				+ GetValue(WO.TP_R, WO.TP_R.Line44Column);
+			// The part of Line97 above the capped annual amount goes to Line457. When Line97 is
+			// under the cap and the base is below 2000, Line457 is Line97 minus Line439, so it is
+			// set after Line439.
+			if (DblGreater(XO.Line97, annual))
+			{
+				XO.Line457 = Sub(XO.Line97, annual);
+			}
+			else if (value < 2000)
+			{
+				XO.Line457 = XO.Line97;
+				XO.Line457 = Sub(XO.Line457, XO.Line439);
+			}
+			else
+				XO.Line457 = 0;
 
 			XO.Line441 = GetMultiValue(WO.RL19, WO.RL19.LineAColumn)
 				+ GetMultiValue(WO.RL19, WO.RL19.LineBColumn)

@@ -73,8 +73,8 @@ namespace ZenleRex.TaxEngine
                     }
                     // Splits the capped L28 across its two expense lines in proportion to each
                     // line's share of the total.
-                    tP_D462Row.L28_1N = DolMultiplyQC(tP_D462Row.L28, tP_D462Row.L28_1 / eligibleExpenses);
-                    tP_D462Row.L28_2N = DolMultiplyQC(tP_D462Row.L28, tP_D462Row.L28_2 / eligibleExpenses);
+                    tP_D462Row.L28_1N = Zero(eligibleExpenses) ? 0.0 : DolMultiplyQC(tP_D462Row.L28, tP_D462Row.L28_1 / eligibleExpenses);
+                    tP_D462Row.L28_2N = Zero(eligibleExpenses) ? 0.0 : DolMultiplyQC(tP_D462Row.L28, tP_D462Row.L28_2 / eligibleExpenses);
                 }
                 else
                 {

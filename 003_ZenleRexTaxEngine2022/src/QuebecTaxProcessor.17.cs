@@ -400,9 +400,10 @@ namespace ZenleRex.TaxEngine
                     if (engMgr.IsLinkedReturns) {
                         engMgr.SpouseEngineMgr.RefreshTable(ResString.L20939);
                     }
+                    PF = false;
+                    return true;
                 }
             }
-            PF = false;
             // Order matters: the slip handlers above always run first, and tables on this list
             // return here before any of the specific checks below.
             if (VF.Contains(tableName)){    // P428.Line-380 is dependant on all these tables

@@ -205,10 +205,10 @@ namespace ZenleRex.TaxEngine
             TaxQCDataRep.TP_SDRow psd = (TaxQCDataRep.TP_SDRow)WO.TP_SD.Rows[0];
 
 
-            // A nonzero total on Line268 or Line454 requires at least one of L4, L6, L8 or L10 to
+            // A nonzero total on Line268 or Line454 requires at least one of L2, L4, L6 or L8 to
             // be checked.
             if ((Nzero(ph.Line268) || Nzero(ph.Line454))
-                && !IsChecked(ph, "L4") && !IsChecked(ph, "L6") && !IsChecked(ph, "L8") && !IsChecked(ph, "L10"))
+                && !IsChecked(ph, "L2") && !IsChecked(ph, "L4") && !IsChecked(ph, "L6") && !IsChecked(ph, "L8"))
             {
                 Errors.Add(TaxEngineNLS.ErrorMessage(MSGID.AnnexeH_Line2));
             }

@@ -155,8 +155,8 @@ namespace ZenleRex.TaxEngine
 				// Line 78 takes the larger of the two columns. The second column stays 0 when it
 				// does not apply.
 				bf.Line78_1 = bf.L78 = bf.Line77_1_1;
-				if (bf.Line78_1 < bf.Line77_1_2)
-					bf.Line78_1 = bf.L78 = bf.Line77_1_2;
+				if (bf.Line78_1 < bf.L77_1_2)
+					bf.Line78_1 = bf.L78 = bf.L77_1_2;
 				bf.Line79 = bf.Line78_1;
 			} else {
 				bf.Line71_2_1 = bf.L71_1_1 = EO.Line76_2_1;
@@ -174,8 +174,8 @@ namespace ZenleRex.TaxEngine
 					bf.Line77_2_2 = bf.L77_1_2 = Sub (bf.Line71_2_2, bf.Line75_2_2);
 				}
 				bf.Line78_2 = bf.L78 = bf.Line77_2_1;
-				if (bf.Line78_2 < bf.Line77_2_2)
-					bf.Line78_2 = bf.L78 = bf.Line77_2_2;
+				if (bf.Line78_2 < bf.L77_1_2)
+					bf.Line78_2 = bf.L78 = bf.L77_1_2;
 				bf.Line79 = bf.Line78_2;
 			}
 
@@ -364,9 +364,8 @@ namespace ZenleRex.TaxEngine
 			if (!IsMaried)
 				useTable = tableMaried;
 			
-			// Income below the first cap returns the first percentage. Income exactly at the first
-			// cap fails every test below and falls through to 0.
-			if (income < useTable [0, 0]) {
+			// Income at or below the first cap returns the first percentage.
+			if (income <= useTable [0, 0]) {
 				return useTable[0, 1];
 			}
 			if (income > useTable [nrofrows - 1, 0]) {

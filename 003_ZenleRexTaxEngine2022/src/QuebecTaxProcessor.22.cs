@@ -348,7 +348,7 @@ namespace ZenleRex.TaxEngine {
 			if (CO) {
 				TaxQCDataRep.TP_LRow rowSL = TO.TP_L[rowId];
 				TaxQCDataRep.TP_D154Row rowSD = TO.TP_D154[0];
-				rowP.Line30 = Sub(YO.Line101 + YO.Line105,
+				rowP.Line30 = Sub(YO.Line101 + Math.Max(YO.Line105, 0.0D),
 													 GetMultiValue(spouseEngMgr.DataCache.RL1, "301"));
 				rowP.Line32 = YO.Line107;
 				rowP.Line33 = rowSD.Line3_1;
@@ -564,7 +564,7 @@ namespace ZenleRex.TaxEngine {
 					}
 
 					EO.Line72_2_2 = Sub(EO.Line68_2_2, EO.Line70_2_2);
-					if(rowP.IsLine50_1Null() || rowP.Line50_1.Equals("")){
+					if(rowP.IsLine50_2Null() || rowP.Line50_2.Equals("")){
 						EO.Line75_2_2 = "16%";
 						rowP.P75 = 13.6;
 						EO.Line76_2_2 = DolMultiply(EO.Line72_2_2, rowP.P75/100);

@@ -561,13 +561,12 @@ namespace ZenleRex.TaxEngine
                 error = global::A.QH.A(19714);
 
                 // Each non-empty date whose first four characters differ from the expected year
-                // text is reported. The Length > 1 test does not guarantee four characters, so a
-                // two- or three-character value makes Substring throw.
+                // text is reported. A value of two or three characters is reported as well.
                 if (!tp.IsDtNull())
                 {
                     if (tp.Dt.Length > 1)
                     {
-                        if (!tp.Dt.Substring(0, 4).Equals(global::A.QH.A(363)))
+                        if (tp.Dt.Length < 4 || !tp.Dt.Substring(0, 4).Equals(global::A.QH.A(363)))
                         {
                             sc.Add(string.Format(error, tp.Dt, global::A.QH.A(363)));
                         }
@@ -577,7 +576,7 @@ namespace ZenleRex.TaxEngine
                 {
                     if (tp.DTo.Length > 1)
                     {
-                        if (!tp.DTo.Substring(0, 4).Equals(global::A.QH.A(363)))
+                        if (tp.DTo.Length < 4 || !tp.DTo.Substring(0, 4).Equals(global::A.QH.A(363)))
                         {
                             sc.Add(string.Format(error, tp.DTo, global::A.QH.A(363)));
                         }
@@ -587,7 +586,7 @@ namespace ZenleRex.TaxEngine
                 {
                     if (tp.DFrom.Length > 1)
                     {
-                        if (!tp.DFrom.Substring(0, 4).Equals(global::A.QH.A(363)))
+                        if (tp.DFrom.Length < 4 || !tp.DFrom.Substring(0, 4).Equals(global::A.QH.A(363)))
                         {
                             sc.Add(string.Format(error, tp.DFrom, global::A.QH.A(363)));
                         }

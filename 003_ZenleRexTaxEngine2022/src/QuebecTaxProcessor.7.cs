@@ -56,7 +56,7 @@ namespace ZenleRex.TaxEngine
                             string text2 = Convert.ToString(dateNum);
                             if (text2.Length == 8 && (text2.StartsWith("1") || text2.StartsWith("2")))
                             {
-                                text2 = text2 + "-01-01" + text2;
+                                text2 = ToQCDate(text2);
                             }
 
                             exConjoint.TP224 = text2;

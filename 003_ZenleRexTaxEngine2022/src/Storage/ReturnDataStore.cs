@@ -540,7 +540,7 @@ namespace ZenleRex.TaxEngine.Storage
 								DataRow dataRow = (DataRow)enumerator2.Current;
 								if (flag)
 								{
-									num = (int)dataRow[QH.A(3470)];
+									num = dataRow.IsNull(QH.A(3470)) ? -1 : (int)dataRow[QH.A(3470)];
 								}
 								IEnumerator enumerator3 = dataTable.Columns.GetEnumerator();
 								try
@@ -1047,6 +1047,7 @@ namespace ZenleRex.TaxEngine.Storage
 		/// </summary>
 		public bool Save()
 		{
+			bool saved = false;
 			try
 			{
 				if (this.driver == null || !this.db.HasChanges())
@@ -1119,6 +1120,7 @@ namespace ZenleRex.TaxEngine.Storage
 				catch (Exception)
 				{
 				}
+				saved = true;
 				return true;
 			}
 			finally
@@ -1132,7 +1134,10 @@ namespace ZenleRex.TaxEngine.Storage
 				catch (Exception)
 				{
 				}
-				this.savedSin = this.currentSin;
+				if (saved)
+				{
+					this.savedSin = this.currentSin;
+				}
 			}
 		}
 
@@ -1173,6 +1178,10 @@ namespace ZenleRex.TaxEngine.Storage
 					{
 						disposable.Dispose();
 					}
+				}
+				foreach (DataRow deletedRow in table.Select(null, null, DataViewRowState.Deleted))
+				{
+					deletedRow.AcceptChanges();
 				}
 			}
 			IEnumerator enumerator2 = table.Rows.GetEnumerator();

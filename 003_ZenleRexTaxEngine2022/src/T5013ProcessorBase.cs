@@ -155,9 +155,9 @@ namespace ZenleRex.TaxEngine
 					 
 					isOV = ! uT2042P2.IsL5B_OVNull() && uT2042P2.L5B_OV.StartsWith(TaxFormProcessor.sybY);
 
-					// isZero was fixed before the T1163 step, so a sibling may still enter this
-					// branch after the T1163 claim has used up the whole remaining amount.
-					if ( !isZero  &&  uT2042P2.L9898 +  uT2042P2.L9937 + uT2042P2.L9938 > 0.0    &&    uT2042P1.partperc > 0.0  )  {
+					// The remaining amount is tested as it stands now, so a sibling enters this
+					// branch only while some of it is left.
+					if ( !Zero(remaining)  &&  uT2042P2.L9898 +  uT2042P2.L9937 + uT2042P2.L9938 > 0.0    &&    uT2042P1.partperc > 0.0  )  {
 
 						if ( !isOV) {
 							uT2042P2.L9974b = remaining ; 
@@ -514,9 +514,8 @@ namespace ZenleRex.TaxEngine
 			
 			}
 			
-			// The commission group tests Line162 for gross instead of Line166, so a non-zero
-			// Line162 alone can add a second 2.
-			if (Nzero(sum) || (!row.IsLine162Null() && Nzero(row.Line162)))	{
+			// The commission group tests Line166 for gross.
+			if (Nzero(sum) || (!row.IsLine166Null() && Nzero(row.Line166)))	{
 			
 				types.Add(2);
 			

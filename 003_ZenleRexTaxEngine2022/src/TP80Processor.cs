@@ -401,7 +401,7 @@ namespace ZenleRex.TaxEngine
             this.p2Row.L240 = num5;
             if (this.tp1086Row != null)
                 this.tp1086Row.Amt_T = this.tp1086Row.Amt_1 + this.tp1086Row.Amt_2 + this.tp1086Row.Amt_3 + this.tp1086Row.Amt_4 + this.tp1086Row.Amt_5 + this.tp1086Row.Amt_6 + this.tp1086Row.Amt_7 + this.tp1086Row.Amt_8;
-            if (this.tp1086ARow != null)
+            if (this.tp1086ARow != null && this.tp1086Row != null)
                 this.tp1086Row.Amt_T = this.tp1086Row.Amt_T + (this.tp1086ARow.Amt_3 + this.tp1086ARow.Amt_4 + this.tp1086ARow.Amt_5 + this.tp1086ARow.Amt_6 + this.tp1086ARow.Amt_7);
             // The share percentage L38 is capped at 100.
             if (this.p1Row.L38 <= 100.0)
@@ -987,7 +987,7 @@ namespace ZenleRex.TaxEngine
                 {
                     if (column.DataType == typeof(double))
                         currentEngineManager.SetData(wa.KEY80, column.ColumnName, row, (object)0.0);
-                    if (column.DataType == typeof(int))
+                    else if (column.DataType == typeof(int))
                         currentEngineManager.SetData(wa.KEY80, column.ColumnName, row, (object)0);
                     else
                         currentEngineManager.SetData(wa.KEY80, column.ColumnName, row, (object)"");
@@ -1095,7 +1095,7 @@ namespace ZenleRex.TaxEngine
                         {
                             if (column.DataType == typeof(double))
                                 this.engMgr.SetData(this.qcData.KEY80, column.ColumnName, idx, (object)0.0);
-                            if (column.DataType == typeof(int))
+                            else if (column.DataType == typeof(int))
                                 this.engMgr.SetData(this.qcData.KEY80, column.ColumnName, idx, (object)0);
                             else
                                 this.engMgr.SetData(this.qcData.KEY80, column.ColumnName, idx, (object)"");

@@ -47,11 +47,20 @@ public class TaxFormGST370Processor : TaxFormProcessor
         }
 
         row.HSTE = total;
-        // HSTB and CCA_B are set to zero just below, so Line7_2 and Line9 always come out as 0
-        // here.
+        // HSTB and CCA_B come from the 12 percent table, summed the same way as the 13 and 14
+        // tables below, and feed Line7_2 and Line9.
         row.CCA_E = row.HSTD1 - row.HSTD2;
-        row.HSTB = 0.0;
-        row.CCA_B = 0.0;
+        total = 0.0;
+        for (int m = 1; m <= 20; m++)
+        {
+            string index = Convert.ToString(m);
+            amount = Convert.ToDouble(hst12Row[A.QH.A(471551) + index]) - Convert.ToDouble(hst12Row[A.QH.A(471562) + index]);
+            hst12Row[A.QH.A(471573) + index] = amount;
+            total += amount;
+        }
+
+        row.HSTB = total;
+        row.CCA_B = Sub(Convert.ToDouble(hst12Row["CCA_1"]), Convert.ToDouble(hst12Row["CCA_2"]));
         total = 0.0;
         // The 13 and 14 tables reuse the same column prefixes as the main row but hold their own
         // twenty rows. Each row stores its net back into its own table.

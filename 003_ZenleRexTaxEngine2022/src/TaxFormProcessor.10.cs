@@ -56,7 +56,9 @@ namespace ZenleRex.TaxEngine {
                 anotherCommand.CommandText = "SELECT * FROM FileHistory LIMIT 0,5";
                 // This checks that the table exists by reading one row. An empty table, or one
                 // that throws, also leads to CreateTable being called.
-                fileHistoryExist = anotherCommand.ExecuteReader().Read();
+                using (IDataReader existReader = anotherCommand.ExecuteReader()) {
+                    fileHistoryExist = existReader.Read();
+                }
             } catch (Exception) {
             }
 
@@ -275,7 +277,7 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 //Backup Values table
-                String sql = "INSERT INTO FilingsHistoryValues(FSIN,FflId,Fseq,Ftid,Ffn,Ftv) " + "VALUES (?FSIN,?Flid,?FSeq,?Ftid,?Ffn,?Ftv)";
+                String sql = "INSERT INTO FilingsHistoryValues(FSIN,FflId,Fseq,Ftid,Ffn,Ftv) " + "VALUES (?FSIN,?Fflid,?FSeq,?Ftid,?Ffn,?Ftv)";
                 IDbCommand cmdV = cn.CreateCommand();
                 cmdV.CommandText = sql;
                 IDbDataParameter parV = cmdV.CreateParameter();
@@ -405,7 +407,7 @@ namespace ZenleRex.TaxEngine {
                     parV.Size = 0;
                     parV.Value = engMgr.SIN;
                     cmdV.Parameters.Add(parV);
-                    IDataReader rV = cmdV.ExecuteReader();
+                    using (IDataReader rV = cmdV.ExecuteReader()) {
 
                     // The cache table is cleared just before reading, so it holds only this SIN's
                     // stored rows.
@@ -414,12 +416,13 @@ namespace ZenleRex.TaxEngine {
                     while (rV.Read()) {
                         TaxDataRep.FilingsValuesRow filingRow = engMgr.DataCache.FilingsValues.NewFilingsValuesRow();
 
-                        filingRow.Seq = rV.GetInt32(0);
+                        filingRow.Seq = rV.GetInt32(2);
                         filingRow.Flid = rV.GetInt32(1);
-                        filingRow.Tid = rV.GetInt32(2);
-                        filingRow.Fn = rV.GetInt32(3);
-                        filingRow.Tv = rV.GetDouble(4);
+                        filingRow.Tid = rV.GetInt32(3);
+                        filingRow.Fn = rV.GetInt32(4);
+                        filingRow.Tv = rV.GetDouble(5);
                         engMgr.DataCache.FilingsValues.Rows.Add(filingRow);
+                    }
                     }
 
                     engMgr.DataCache.FilingsValues.AcceptChanges();
@@ -541,7 +544,7 @@ namespace ZenleRex.TaxEngine {
 
                     //convert to integer
 
-                    String valv = System.Convert.ToString(Math.Abs(v));
+                    String valv = System.Convert.ToString(Math.Abs(v), System.Globalization.CultureInfo.InvariantCulture);
 
                     if (valv.IndexOf('.') == -1) {
                         valv += "00";

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
@@ -149,7 +150,7 @@ namespace ZenleRex.TaxEngine
             // The XPath searches every descendant of the root at any depth, so an existing node
             // anywhere below it is overwritten; only when none matches is a new element appended
             // directly under the root.
-            XmlNode xnode = _root.SelectSingleNode(@"//"+_root.Name+@"//"+ name);
+            XmlNode xnode = _root.SelectSingleNode(@"//"+_root.Name+@"//"+ ElemName(name));
 
             if (xnode != null)
             {
@@ -158,8 +159,8 @@ namespace ZenleRex.TaxEngine
             }
 
             // Only the created element goes through ElemName, so a name starting with a digit
-            // becomes "_" plus the name, e.g. "10100" becomes "_10100"; the search above still
-            // uses the bare name.
+            // becomes "_" plus the name, e.g. "10100" becomes "_10100"; the search above uses
+            // the same name.
             XmlNode newNode = xdoc.CreateElement(ElemName(name));
             newNode.InnerText = value;
             XmlNode camNode = _root.AppendChild(newNode);
@@ -172,9 +173,9 @@ namespace ZenleRex.TaxEngine
             // deserialized into a new instance of the same runtime type, so callers must use the
             // returned object rather than xroot.
             XmlDocument xdoc = XmlDoc(SerializeObject(xroot));
-            // The value is written with two decimals in the current culture, e.g. 1234.5 becomes
+            // The value is written with two decimals in the invariant culture, e.g. 1234.5 becomes
             // "1234.50".
-            svalue = string.Format("{0:F2}", value);
+            svalue = string.Format(CultureInfo.InvariantCulture, "{0:F2}", value);
             AddNode(xdoc, name, svalue);
             return DeserializeObject(xdoc, new XmlSerializer(xroot.GetType()));
         }
@@ -260,7 +261,7 @@ namespace ZenleRex.TaxEngine
                 // entry, other versions add TX25 and TX19.
                 if (TaxApplication.ProductVersion == 0)
                 {
-                    xsNamespaces.Add("xmlns:xml:xml", "http://www.w3.org/XML/1998/namespace");
+                    xsNamespaces.Add("xml", "http://www.w3.org/XML/1998/namespace");
                 }
                 else
                 {

@@ -30,7 +30,7 @@ namespace ZenleRex.TaxEngine
 			try
 			{
 				resStr = row[col].ToString().Replace("-", "").Replace(" ", "").Replace("(", "").Replace(")", "");
-				Convert.ToInt32(resStr);
+				Convert.ToInt64(resStr);
 
 				return resStr;
 			} catch (Exception)
@@ -609,7 +609,7 @@ namespace ZenleRex.TaxEngine
 				{
 					try
 					{
-						resVal += Convert.ToInt32(dt.Rows[i][columnName]);
+						resVal = Math.Max(resVal, Convert.ToInt32(dt.Rows[i][columnName]));
 					}
 					catch (Exception)
 					{

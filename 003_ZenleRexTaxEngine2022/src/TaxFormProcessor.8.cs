@@ -216,12 +216,6 @@ namespace ZenleRex.TaxEngine
 
 				t936.L6813 = (t936.L5334 > 1 || t936.L5365 > 1 || t936.Line6 > 1 || t936.Line11 > 1 || t936.Line12 > 1) ? 1 : 0;
 
-				// The 0.01 placeholder written further down becomes 1 in the P copies. Any other
-				// value is copied as it is.
-				Netfile.L5033P = this.DblEqual(Netfile.L5033, 0.01) ? 1 : Netfile.L5033;
-
-				Netfile.L5034P = this.DblEqual(Netfile.L5034, 0.01) ? 1 : Netfile.L5034;
-
 				if (this.NzeroDol(this.userNetIncome.Line224))
 				{
 					if (this.ZeroDol(this.GetValue(Tag.userDisplayFlags, Tag.U1)))
@@ -408,17 +402,17 @@ namespace ZenleRex.TaxEngine
 				// zero. Each is also subtracted from the totals in L433 and L431.
 				if ((int)t2209.ForIcn1N == 0)
 				{
-					t2209.ForTcn1N = 0; t2209.L433 = this.Sub(t2209.L433, t2209.ForIcn1N); t2209.L431 = this.Sub(t2209.L431, t2209.ForTcn1N);
+					t2209.L433 = this.Sub(t2209.L433, t2209.ForIcn1N); t2209.L431 = this.Sub(t2209.L431, t2209.ForTcn1N); t2209.ForTcn1N = 0;
 				}
 
 				if ((int)t2209.ForIcn2N == 0)
 				{
-					t2209.ForTcn2N = 0; t2209.L433 = this.Sub(t2209.L433, t2209.ForIcn2N); t2209.L431 = this.Sub(t2209.L431, t2209.ForTcn2N);
+					t2209.L433 = this.Sub(t2209.L433, t2209.ForIcn2N); t2209.L431 = this.Sub(t2209.L431, t2209.ForTcn2N); t2209.ForTcn2N = 0;
 				}
 
 				if ((int)t2209.ForIcn3N == 0)
 				{
-					t2209.ForTcn3N = 0; t2209.L433 = this.Sub(t2209.L433, t2209.ForIcn3N); t2209.L431 = this.Sub(t2209.L431, t2209.ForTcn3N);
+					t2209.L433 = this.Sub(t2209.L433, t2209.ForIcn3N); t2209.L431 = this.Sub(t2209.L431, t2209.ForTcn3N); t2209.ForTcn3N = 0;
 				}
 
 				// When total foreign income is zero, all per-country amounts and the L431 total
@@ -819,6 +813,12 @@ namespace ZenleRex.TaxEngine
 						this.Netfile.L5034 = 0.01;
 					}
 				}
+
+				// The 0.01 placeholder written above becomes 1 in the P copies. Any other
+				// value is copied as it is.
+				Netfile.L5033P = this.DblEqual(Netfile.L5033, 0.01) ? 1 : Netfile.L5033;
+
+				Netfile.L5034P = this.DblEqual(Netfile.L5034, 0.01) ? 1 : Netfile.L5034;
 
 				#endregion L5033-L5034 END
             }

@@ -375,9 +375,9 @@ namespace ZenleRex.TaxEngine
 
 				if((GetValue(NetIncomeTax.TABLE_NAME, NetIncomeTax.T2042_CHECKBOX)==1 && (int)userIncome.Line126 < 0) || (NzeroDol(userIncome.Line160) && ZeroDol(userIncome.Line126)))
 				{
-					// This inner test only passes when the checkbox is already zero, so the
-					// assignment below leaves the value unchanged.
-					if(ZeroDol(GetValue(NetIncomeTax.TABLE_NAME, NetIncomeTax.T2042_CHECKBOX)))
+					// This inner test only passes when the checkbox is set, so the assignment
+					// below clears it.
+					if(NzeroDol(GetValue(NetIncomeTax.TABLE_NAME, NetIncomeTax.T2042_CHECKBOX)))
 					{
 						SetValue(NetIncomeTax.TABLE_NAME, NetIncomeTax.T2042_CHECKBOX, 0);
 					}
@@ -1040,7 +1040,7 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		protected static string ToDolCents(double dblVal)
 		{
-			string val = Convert.ToString(dblVal);
+			string val = Convert.ToString(dblVal, System.Globalization.CultureInfo.InvariantCulture);
 			if (val.IndexOf(".") == -1)
 			{
 				val += ".00";

@@ -395,10 +395,10 @@ namespace ZenleRex.TaxEngine
                 if (recordTypes[selected] == 1)
                 {
                     int slipIndex = 0;
-                    // When both slots come from T5013 data, the second barcode asks for the second
+                    // When both slots come from the same T5013 row, the second barcode asks for the second
                     // slip of its row. Example: one row with two records gives (row 0, slip 0) and
                     // then (row 0, slip 1).
-                    if (!first && (recordTypes[0] == 1))
+                    if (!first && (recordTypes[0] == 1) && (t5013Indexes[0] == t5013Indexes[selected]))
                     {
                         slipIndex = 1;
                     }

@@ -559,9 +559,8 @@ namespace ZenleRex.TaxEngine
                                 }
                             }
                         }
-                        // Convert.ToInt32 throws on a DBNull box 81. The catch then skips the rest
-                        // of this row, including the Line17 test below.
-                        int line81 = Convert.ToInt32(t4Table.Rows[i]["T4_Field_081"]);
+                        // A DBNull box 81 is read as 0, so the Line17 test below still runs.
+                        int line81 = t4Table.Rows[i].IsNull("T4_Field_081") ? 0 : Convert.ToInt32(t4Table.Rows[i]["T4_Field_081"]);
                         // Box 81 code 11 splits on Line12: a zero amount raises T4L81Missing, and
                         // a nonzero one sets the non-QC flag.
                         if (line81 == 11)

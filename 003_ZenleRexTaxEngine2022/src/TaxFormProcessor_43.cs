@@ -312,9 +312,9 @@ namespace ZenleRex.TaxEngine {
 			}
 			if (ProvSymbol.Equals("YT")) {
 				string settlementCode = GetString(userInfo, "F_IdentFirstNation");
-				// The length check needs 5 characters, while every case label is 6 ("YT0010"). The
+				// The length check needs 6 characters, matching every case label ("YT0010"). The
 				// default branch clears Specified for any code that is not listed.
-				if (settlementCode.Length == 5) {
+				if (settlementCode.Length == 6) {
 					taxpayer.TaxpayerResidenceData.YukonFirstNationsSettlementNumberSpecified = true;
 					switch (settlementCode) {
 						case "YT0010": taxpayer.TaxpayerResidenceData.YukonFirstNationsSettlementNumber = CRAXML.YukonFirstNationsSettlementNumber.Item11001; break;
@@ -576,10 +576,10 @@ namespace ZenleRex.TaxEngine {
 					// Both amounts are multiplied by 100 and so passed in cents.
 					returnLines.Add(RTLine100("685", userTaxResult.Line484 * 100, "T1174", -1));
 					returnLines.Add(RTLine100("686", GetValue("T1174", "L100") * 100, "T1174", -1));
-					// The parentheses make this true when any one of the three parts has its
-					// expected length. The concatenation may then join partial account pieces.
-					if (GetString("T1174","F_BDestAccNum").Length == 4 || (GetString("T1174","F_LineDestAccNum")
-															.Length == 2 || GetString("T1174","F_TransitDestAccNum").Length == 2)) {
+					// This is true only when all three parts have their expected length, so the
+					// concatenation joins complete account pieces.
+					if (GetString("T1174","F_BDestAccNum").Length == 4 && (GetString("T1174","F_LineDestAccNum")
+															.Length == 2 && GetString("T1174","F_TransitDestAccNum").Length == 2)) {
 						returnLines.Add(RTLine("687", GetString("T1174","F_BDestAccNum") + 
 							GetString("T1174","F_LineDestAccNum") + GetString("T1174","F_TransitDestAccNum")));
 					}

@@ -20,8 +20,8 @@ public class TaxFormS3Processor : TaxFormProcessor
     }
 
     /// <summary>
-    /// Totals T5008 slips into column 8 of the capital gain row. With no slips, only proceeds and
-    /// gain are reset, so AC_8 and OE_8 keep their earlier values.
+    /// Totals T5008 slips into column 8 of the capital gain row. With no slips, proceeds, gain,
+    /// AC_8 and OE_8 are all reset to zero.
     /// </summary>
     public void GetT5008Amounts()
     {
@@ -31,6 +31,8 @@ public class TaxFormS3Processor : TaxFormProcessor
         double totalGain = 0.0;
         if (engMgr.DataCache.T5008 == null || ((DataTable)engMgr.DataCache.T5008).Rows == null || ((InternalDataCollectionBase)((DataTable)engMgr.DataCache.T5008).Rows).Count == 0)
         {
+            capitalGainRow.AC_8 = totalCost;
+            capitalGainRow.OE_8 = totalExpenses;
             capitalGainRow.Line131_8 = totalProceeds;
             capitalGainRow.Line132_8 = totalGain;
             return;

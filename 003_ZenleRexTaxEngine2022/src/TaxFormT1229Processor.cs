@@ -74,11 +74,10 @@ namespace ZenleRex.TaxEngine
             // Non - Capital Losses  
             line = 0;
             rowDb.ce31 = rowDb.cce3t;
-            // Six cep columns are summed. ce31 is assigned just above but is read here only if it
-            // is one of the cep columns.
+            // Six cep columns are summed and ce31, assigned just above, is added to the total.
             for (i = 1; i <= 6; ++i)
                 line += ToDbl(rowDb["cep" + i.ToString()]);
-            rowDb.ce3T = line;
+            rowDb.ce3T = rowDb.ce31 + line;
 
             // Net - Capital Losses 
             rowDb.cd31 = rowDb.cde3t;
@@ -152,8 +151,8 @@ namespace ZenleRex.TaxEngine
             // ITC
             rowDb.L41 = rowDb.itc1t;
             rowDb.L41_1 = rowDb.itc3t;
-            // L43 is a plain difference and can go negative, while L43_1 goes through Sub.
-            rowDb.L43 = rowDb.L41 - rowDb.L42;
+            // L43 and L43_1 both go through Sub.
+            rowDb.L43 = Sub(rowDb.L41, rowDb.L42);
             rowDb.L43_1 = Sub(rowDb.L41_1, rowDb.L42_1);
             SetValue("NetIncome", "Line412", rowDb.L43);
             SetValue("NetIncome", "Line410", rowDb.L43_1);

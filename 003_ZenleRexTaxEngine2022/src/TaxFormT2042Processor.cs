@@ -816,7 +816,7 @@ namespace ZenleRex.TaxEngine
                 part4.Result = amount;
                 return;
             }
-            if (T1139.IsElectNull())
+            if (T1139 == null || T1139.IsElectNull())
             {
                 part4.LineI = 0.0;
                 part4.LineG = 0.0;

@@ -24,7 +24,7 @@ namespace ZenleRex.TaxEngine
 		private void QCA (TaxDataRep.T2222Row cRow)
 		{
 			// With no attachment row at rowId, the totals on cRow are left unchanged.
-			TaxDataRep.T2222AttRow caRow = engMgr.DataCache.T2222Att.Rows[rowId] as TaxDataRep.T2222AttRow;
+			TaxDataRep.T2222AttRow caRow = rowId < engMgr.DataCache.T2222Att.Rows.Count ? engMgr.DataCache.T2222Att.Rows[rowId] as TaxDataRep.T2222AttRow : null;
 			if (caRow == null)
 				return;
 

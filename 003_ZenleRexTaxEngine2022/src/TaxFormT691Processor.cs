@@ -152,12 +152,12 @@ namespace ZenleRex.TaxEngine {
 				K.L24 = K.L17 - K.L23;	// L17 - L23
 				K.La = K.L24 * 0.3;
 				K.Lb = userIncome.Line127;
-				if ( K.L24 > 0) {
+				if ( K.L24 <= 0) {
 					K.L25 = K.La;
 				} else{
 					K.L25 = K.La;
-					// L25 is limited to Lb only when L24 is zero or negative. When L24 is
-					// positive, L25 is the full 30% of L24.
+					// L25 is limited to Lb only when L24 is positive. When L24 is
+					// zero or negative, L25 is the full 30% of L24.
 					if ( K.L25 > K.Lb) {
 						K.L25 = K.Lb;
 					}
@@ -214,7 +214,7 @@ namespace ZenleRex.TaxEngine {
 			K.L64 = K.L61 + K.L62 + K.L63;
 			K.L65 = Sub(K.L60, K.L64);	// L60.1 - L64
 			// DCA fills L124 and also calls HCA. HCA reads L67, L70, L88 and L89, which are only
-			// set after DCA returns, so on this call HCA sees the values those lines already held.
+			// set after DCA returns, so DCA is called again once those lines are set.
 			this.DCA(K);
 			K.L66 = K.L124;
 			K.L67 = K.L65 - K.L66;	// L65 - L66
@@ -251,6 +251,7 @@ namespace ZenleRex.TaxEngine {
 				K.L88 = K.L70;
 			}
 			K.L89 = K.L59;
+			this.DCA(K);
 			K.L90 = K.L88;
 			K.L91 = Sub(K.L89, K.L90);		// L89 - L90
 			K.L92 = K.L78;

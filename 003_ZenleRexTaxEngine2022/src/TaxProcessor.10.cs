@@ -106,7 +106,7 @@ namespace ZenleRex.TaxEngine
                         row.L382 = "1"; row.L394 = "1";
                     }
                 }
-                else
+                else if (!IsMaried)
                 {
                     if (!row.IsL382Null())
                     {

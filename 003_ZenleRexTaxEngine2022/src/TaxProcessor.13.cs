@@ -213,6 +213,7 @@ namespace ZenleRex.TaxEngine
             Net -= l81;
 
             bool hasSelfEmployment = HasSelfEmployment;
+            if (K) RC381.Line4_3 = 0.0;
             if (hasSelfEmployment)
             {
                 if (!K)
@@ -288,7 +289,7 @@ namespace ZenleRex.TaxEngine
                 // the maximum, and the last applies only between ages 18 and 70 with Line28_1 not
                 // checked.
                 if (Zero(t4pen)) t4pen = row.Line26;
-                if (Zero(t4pen) && !row.IsLine28_1Null() && !IsChecked(row.Line28_1) && UserAge() >= 18 && UserAge() <= 70)
+                if (Zero(t4pen) && (row.IsLine28_1Null() || !IsChecked(row.Line28_1)) && UserAge() >= 18 && UserAge() <= 70)
                 {
                     t4pen = row.Line14;
                     t4pen += row.Line81;
@@ -325,6 +326,12 @@ namespace ZenleRex.TaxEngine
                 RC381.LineB = LineB;
             }
 
+            if (K && HasSelfEmployment)
+            {
+                RC381.Line4_1 = DolMultiply(TP_L_Line27 - l81, RC381.LineB / 12.0);
+                RC381.Line4_3 = RC381.Line4_1 + RC381.Line4_2;
+                if (RC381.Line4_3 < 0) RC381.Line4_3 = 0.0;
+            }
             RC381.Line1_1 = DolMultiply(CppPensionableInc, RC381.LineA / 12.0);
             RC381.Line1_2 = DolMultiply(CppPensionableInc, RC381.LineB / 12.0);
 

@@ -653,15 +653,14 @@ namespace ZenleRex.TaxEngine
             if (OptimizerIsOn) return;
             engMgr.SetData(Data.FS5List, Data.FS5List.L307RLColumn, K,
                 engMgr.GetData(engMgr.DataCache.Dependant, "surname", index));
-            string v1 = engMgr.GetData(engMgr.DataCache.Dependant, "firstname", index).ToString();
+            string v1 = engMgr.GetData(engMgr.DataCache.Dependant, "dob", index).ToString();
             // An 8-character value is cut to its first 4 characters before being written as the
             // year.
             if (v1.Length == 8)
                 v1 = v1.Substring(0, 4);
             engMgr.SetData(Data.FS5List, Data.FS5List.L307yearColumn, K, v1);
             string v2 = engMgr.GetData(engMgr.DataCache.Dependant, "strMailAdd", index).ToString();
-            // Uses the same split rule as PKA. A short address goes to L307AD2 here, not to the
-            // first line.
+            // Uses the same split rule as PKA. A short address goes to the first line, L307AD1.
             if (v2.Length > 25)
             {
                 int val = v2.IndexOf(" ", 20, v2.Length - 20);
@@ -672,7 +671,7 @@ namespace ZenleRex.TaxEngine
                 }
                 else engMgr.SetData(Data.FS5List, Data.FS5List.L307AD1Column, K, v2.Substring(0, 25));
             }
-            else engMgr.SetData(Data.FS5List, Data.FS5List.L307AD2Column, K, v2);
+            else engMgr.SetData(Data.FS5List, Data.FS5List.L307AD1Column, K, v2);
         }
         protected virtual bool CanClainEligibleDependant
         {

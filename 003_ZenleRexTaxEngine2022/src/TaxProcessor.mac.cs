@@ -359,9 +359,9 @@ namespace ZenleRex.TaxEngine
                     userTaxResult.Line432 = 0.0;
                 }
                 taxYearText = Convert.ToString(2022);
-                // Only an Ontario return uses the lower instalment threshold, and Line6 of the
+                // Only a Quebec return uses the lower instalment threshold, and Line6 of the
                 // instalment worksheet reads Line439 instead of Line437.
-                isReducedInstalmentThreshold = ProvSymbol.Equals("ON");
+                isReducedInstalmentThreshold = ProvSymbol.Equals("QC");
                 engMgr.SetData("USERPROVFED", "PROVCODE", StringTable.A(466));
                 engMgr.SetData("USERPROVFED", "FORMTYPE", StringTable.A(17545));
                 engMgr.SetData("USERPROVFED", "PROVYEAR", StringTable.A(17567));
@@ -632,7 +632,7 @@ namespace ZenleRex.TaxEngine
             instlmntRow.Line20 = userTaxResult.Line421;
             instlmntRow.Line21 = userTaxResult.Line430;
             // Line22 always keeps the full sum. Only the local base used for payments drops to
-            // zero when net tax owing (Line19) is at or below the threshold, 1800 for Ontario and
+            // zero when net tax owing (Line19) is at or below the threshold, 1800 for Quebec and
             // 3000 otherwise.
             double instalmentBase = instlmntRow.Line22 = instlmntRow.Line19 + instlmntRow.Line20 + instlmntRow.Line21;
             if (instlmntRow.Line19 <= threshold)

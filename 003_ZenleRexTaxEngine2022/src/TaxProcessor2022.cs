@@ -367,9 +367,10 @@ namespace ZenleRex.TaxEngine {
             {
                 t2209Row.Line5_1 = t2209Row.Line5_2;
             }
-            // L5_x keep their earlier values when Line5_2 is not positive, because only Line5 is
-            // reset here.
+            // Line5 and L5_x are reset here, so they stay at zero when Line5_2 is not
+            // positive.
             t2209Row.Line5 = 0.0;
+            t2209Row.L5_1 = (t2209Row.L5_2 = (t2209Row.L5_3 = 0.0));
             if (t2209Row.Line5_2 > 0.0)
             {
                 t2209Row.L5_1 = t2209Row.L51_1 / t2209Row.Line5_2 * t2209Row.Line5_3;

@@ -720,6 +720,10 @@ namespace ZenleRex
 				{
 					return 78;
 				}
+				if (K == KG[0, 0])
+				{
+					return KG[0, 1];
+				}
 				if (K >= KG[y - 1, 0])
 				{
 					return 67;

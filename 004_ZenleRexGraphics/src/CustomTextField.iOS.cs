@@ -75,6 +75,10 @@ namespace ZenleRex.Graphics
             Boolean resignFocus = true;
             if (resignFocus)
             {
+                if (ProcessLostFocus != null)
+                {
+                    ProcessLostFocus();
+                }
                 DrawsBackground = false;
             }
             return resignFocus;

@@ -315,7 +315,7 @@ namespace ZenleRex.Graphics
 			string FunctionForCheck = FunctionName;
 
 			if (FunctionForCheck == "LETTER") {
-				if (!IsNumber (entry))
+				if (!char.IsLetter (entry))
 					return false;
 			} else if (FunctionForCheck == "NUMBER" || FunctionForCheck == "Num9") {
 				if (!IsNumber (entry))

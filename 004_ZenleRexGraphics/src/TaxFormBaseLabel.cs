@@ -81,16 +81,19 @@ namespace ZenleRex.Graphics
             outFile.Write("LABEL", label);
             outFile.Write("SIZE", size);
             outFile.Write("F_FAMILY", fontFamily);
-            // Write stores only 0 or 1 in ATTRIB, but Read treats any ATTRIB value above 1 as a
-            // LinkId instead of a bold flag.
-            outFile.Write("ATTRIB", isBold ? 1 : 0);
-            // MASK bits: 1 = italic, 2 = underline. Read also checks bit 4 (T1GenID) and bit 8
-            // (bold), but this method never sets them.
+            // ATTRIB holds the LinkId when it is above 1, otherwise 0 or 1 for the bold flag,
+            // matching how Read interprets it.
+            outFile.Write("ATTRIB", LinkId > 1 ? LinkId : (isBold ? 1 : 0));
+            // MASK bits: 1 = italic, 2 = underline, 4 = T1GenID, 8 = bold.
             int mask = 0;
             if (isItalic)
                 mask = 1;
             if (isUnderline)
                 mask = mask | 2;
+            if (IsT1GenID)
+                mask = mask | 4;
+            if (isBold)
+                mask = mask | 8;
             outFile.Write("MASK", mask);
             base.Write(outFile);
         }

@@ -287,7 +287,7 @@ namespace ZenleRex.Graphics
 					return false;
 				// When text is present, the first digit must agree with the second: 1 before 9, 2
 				// before 0. Because c[1] is read, text must then hold at least two characters.
-				if(c.Length>0)
+				if(c.Length>1)
 				{
 					if((c[1]=='9' && ch!='1') || (c[1]=='0' && ch!='2'))
 						return false;

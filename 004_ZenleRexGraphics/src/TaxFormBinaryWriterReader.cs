@@ -106,7 +106,7 @@ namespace ZenleRex.Graphics
 
 		public override int GetNewFormId(string name)
 		{
-			return ReadInt(name);
+			return ReadByte(name);
 		}
 		
 		public override string ReadString(string name)

@@ -153,6 +153,7 @@ namespace ZenleRex.Graphics
 			// The box is checked only when the value's text equals this box's name; any other
 			// value unchecks it.
 			checkBox.Title = ! this.name.Equals(val.ToString()) ? TaxForm.UNCHECKED : TaxForm.CHECKED;
+			checkBox.Tag = checkBox.Title.Equals (TaxForm.CHECKED) ? 1 : 0;
 			NSMutableAttributedString x = new NSMutableAttributedString(checkBox.Title);
 			// Only the first character is coloured, so the title must be non-empty.
 			x.AddAttribute(NSStringAttributeKey.ForegroundColor, NSColor.Black,new NSRange(0,1));

@@ -13,7 +13,7 @@ namespace ZenleRex.Graphics
 		public TaxFormClearArea () : base()
 		{
 			// Both constructors set the same defaults. Clone relies on this one, then copies the
-			// points and colour.
+			// points, colour and language.
 			FormColor = TaxForm.CLEAR_AREA_COLOR;
 			roundCorners = false;
 			deltaOff = 30;
@@ -36,7 +36,8 @@ namespace ZenleRex.Graphics
 			{
 				point1 = new STPoint (this.point1.X, this.point1.Y),
 				point2 = new STPoint (this.point2.X, this.point2.Y),
-				FormColor = this.FormColor
+				FormColor = this.FormColor,
+				FormLanguage = this.FormLanguage
 			};
 		}
 		

@@ -200,6 +200,9 @@ namespace ZenleRex.Graphics
 
         override public void Print(TaxFormDrawContext ctx, int xoff, int yoff)
         {
+            if ((FormLanguage != TaxFormLanguage.Bilingual) && (FormLanguage != ctx.drawLg))
+                return;
+
             TaxFormMacDrawContext cusDrwCtxt = (TaxFormMacDrawContext)ctx;
             CGPoint convertedOrigin = new CGPoint(origin.X * (nfloat)ctx.xScale, ((nfloat)cusDrwCtxt.WorldHeight - origin.Y - size.Height) * (nfloat)ctx.yScale);
 

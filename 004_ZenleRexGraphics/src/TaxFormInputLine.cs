@@ -158,14 +158,14 @@ namespace ZenleRex.Graphics
 		/// <summary>
 		/// Normalises typed text before parsing. NF_SPACE is removed. An NF_DOT sitting third from
 		/// the end is taken as the cents mark and becomes NF_COMMA. Any other NF_DOT is treated as
-		/// grouping and dropped.
+		/// grouping and dropped. The text is then read with NF_COMMA as the decimal mark.
 		/// </summary>
 		void textEdit()
 		{
             string txtValue = _text.StringValue.Trim();
             string StrVal = txtValue;
             StrVal = StrVal.Replace(NF.NF_SPACE, "");
-            if (StrVal.Length > 3 && StrVal.Substring(StrVal.Length - 3, 1).Equals(NF.NF_DOT))
+            if (StrVal.Length >= 3 && StrVal.Substring(StrVal.Length - 3, 1).Equals(NF.NF_DOT))
             {
                 StrVal = StrVal.Substring(0, StrVal.LastIndexOf(NF.NF_DOT)).Trim() + NF.NF_COMMA + StrVal.Substring(StrVal.LastIndexOf(NF.NF_DOT) + 1);
             }
@@ -178,7 +178,7 @@ namespace ZenleRex.Graphics
             recursive = true;
 
             // Text that still does not parse stores zero.
-            if (!Double.TryParse(StrVal, out v))
+            if (!Double.TryParse(StrVal, System.Globalization.NumberStyles.Float, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = NF.NF_COMMA }, out v))
 			{
 				base.SetValue(0d);
 			}

@@ -140,6 +140,12 @@ namespace ZenleRex.Graphics
                         fontFamily = MX.MX_TIME_NEW_ROMAN;
                     }
                 }
+                else if (fontFamily.Equals(MX.MX_FONT_SYMBOLS) && label.Equals(Convert.ToString(Convert.ToChar(235))))
+                {
+                    label = TAPI.TAPI_STRING_INF_DS;
+                    fontFamily = MX.MX_TIME_NEW_ROMAN;
+                    size *= 2;
+                }
             }
         }
         

@@ -201,6 +201,8 @@ namespace ZenleRex.Graphics
             {
                 return TaxComponentWinCollection.WHITE_cl;
             }
+            else if (colorName.Equals(A.PV.U(5133)))
+                return new CoreGraphics.CGColor(CGColorSpace.CreateDeviceRGB(), new nfloat[] { .85882354F, .94509804F, .8F, 1F });
             else if (colorName == A.PV.U(5136))
                 return TaxComponentWinCollection.BLACK_cl;
             else if (colorName == A.PV.U(3543))

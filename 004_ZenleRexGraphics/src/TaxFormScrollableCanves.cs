@@ -84,6 +84,14 @@ namespace ZenleRex.Graphics
 
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            TaxApplication.ProcessEndProcessing -= new TaxApplication.ProcessEndProcessingEventHandler(TaxApplication_ProcessEndProcessing);
+            EndRefresh -= new ProcessEndRefresh(TaxFormScrollableCanves_EndRefresh);
+            RequireRefresh -= new ProcessRequireRefresh(TaxFormScrollableCanves_RequireRefresh);
+            base.Dispose(disposing);
+        }
+
         void doScrollTop()
         {
             if (HasVerticalScroller)

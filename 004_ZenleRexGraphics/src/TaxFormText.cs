@@ -447,7 +447,7 @@ namespace ZenleRex.Graphics
 					try {
 						Double d;
 						if (!Double.TryParse (this.textField.StringValue, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture, out d))
-							d = 0;
+							throw new FormatException ();
 						// Trims trailing zeros and then the dot: "12.500" becomes "12.5" and
 						// "12.0" becomes "12". Text without a dot is left alone.
 						if (_isDouble2) {
@@ -465,7 +465,7 @@ namespace ZenleRex.Graphics
 						this.textField.StringValue = this.textField.StringValue.Replace ("-", "").Trim ();
 						long d;
 						if (!Int64.TryParse (this.textField.StringValue, out d))
-							d = 0;
+							throw new FormatException ();
 					} catch (Exception) {
 						if (this.textField.StringValue.IndexOf (".") != -1) {
 							this.textField.StringValue = this.textField.StringValue.Substring (0, this.textField.StringValue.IndexOf ("."));
@@ -723,7 +723,7 @@ namespace ZenleRex.Graphics
 			case 0:
 				if (chars.Length == 0 && move != '1' && move != '2')
 					return false;
-				if (chars.Length > 0)
+				if (chars.Length > 1)
 					if ((chars [1] == '9' && move != '1') || (chars [1] == '0' && move != '2'))
 						return false;
 				break;

@@ -549,7 +549,7 @@ namespace ZenleRex.Graphics
 			if (_runInit)
 				return;
 
-			if (ComponentFieldType == FieldType.InputOnly || ComponentFieldType == FieldType.LinkedOnly)
+			if ((ComponentFieldType == FieldType.InputOnly || ComponentFieldType == FieldType.LinkedOnly) && TaxApplication.CurrentEngineManager != null)
 			{
 				TaxApplication.CurrentEngineManager.EntryColumnName = _strColumnName;
 				TaxApplication.CurrentEngineManager.EntryTableName = _strTableName;
@@ -590,7 +590,7 @@ namespace ZenleRex.Graphics
 			}
 
 			_runInit = false;
-			if (ComponentFieldType == FieldType.InputOnly)
+			if (ComponentFieldType == FieldType.InputOnly && TaxApplication.CurrentEngineManager != null)
 			{
 				TaxApplication.CurrentEngineManager.EntryColIndex = -1;
 				TaxApplication.CurrentEngineManager.EntryColumnName = "";

@@ -83,6 +83,31 @@ namespace ZenleRex.Tests.Graphics
 			Assert.Contains(printed, c => c.StartsWith("DrawString(Jane Roe,"));
 			Assert.Contains(printed, c => c.StartsWith("DrawString(1234.50 ,"));
 		}
+		[Fact]
+		public void AmountTypedWithOnlyCentsIsStoredAsCents()
+		{
+			TaxDataRep rep = new TaxDataRep();
+			DataTable table = new DataTable("PageTest");
+			table.Columns.Add("Line150", typeof(decimal));
+			rep.Tables.Add(table);
+			TaxEngineManager engine = new TaxEngineManager(rep);
+			engine.IsOpen = true;
+			TaxApplication.CurrentEngineManager = engine;
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 850, 1100);
+			TaxFormInputLine amount = new TaxFormInputLine();
+			amount.TableName = "PageTest";
+			amount.ColumnName = "Line150";
+			amount.ComponentFieldType = FieldType.InputOnly;
+			layout.Add(amount);
+			string file = Path.GetTempFileName();
+			layout.Save(file);
+			TaxFormPage page = new TaxFormPage(engine, 0, 850, 1100, 0f, file, true);
+			File.Delete(file);
+
+			page.Subviews.OfType<CustomTextField>().Single().Edit(".50");
+
+			Assert.Equal(0.5m, engine.GetData("PageTest", "Line150", 0));
+		}
 			[Fact]
 		public void MissingFormFileIsReportedAndThePageDrawsNothing()
 		{

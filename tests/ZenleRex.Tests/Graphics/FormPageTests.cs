@@ -209,6 +209,36 @@ namespace ZenleRex.Tests.Graphics
 			print.RunOperation();
 			Assert.DoesNotContain(print.Context.GraphicsPort.Calls, c => c.StartsWith("DrawString("));
 		}
+		[Fact]
+		public void ClickOnABoxCheckedFromTheEngineUnchecksIt()
+		{
+			TaxDataRep rep = new TaxDataRep();
+			DataTable table = new DataTable("BoxTest");
+			table.Columns.Add("Status", typeof(string));
+			rep.Tables.Add(table);
+			TaxEngineManager engine = new TaxEngineManager(rep);
+			engine.IsOpen = true;
+			TaxApplication.CurrentEngineManager = engine;
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 850, 1100);
+			TaxFormCheckBox box = new TaxFormCheckBox(new STPoint(100, 400), new STPoint(112, 412), "married");
+			box.TableName = "BoxTest";
+			box.ColumnName = "Status";
+			box.ComponentFieldType = FieldType.InputOnly;
+			layout.Add(box);
+			string file = Path.GetTempFileName();
+			layout.Save(file);
+			TaxFormPage page = new TaxFormPage(engine, 0, 850, 1100, 0f, file, true);
+			File.Delete(file);
+			engine.SetData("BoxTest", "Status", "married");
+			page.Reload();
+
+			// The user's click on the box.
+			NSButton button = page.Subviews.OfType<NSButton>().Single();
+			typeof(NSControl).GetMethod("RaiseActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(button, null);
+
+			Assert.Equal("", engine.GetData("BoxTest", "Status", 0));
+			Assert.Equal(TaxForm.UNCHECKED, button.Title);
+		}
 			[Fact]
 		public void EveryComponentKindComesBackAsSavedAndDraws()
 		{

@@ -58,6 +58,26 @@ namespace ZenleRex.Tests.App
         }
 
         /// <summary>
+        /// A US foreign address entered in the interview, then Tools > Interview again with "no
+        /// foreign address" chosen on the address page: the stored foreign address is cleared.
+        /// </summary>
+        [Fact]
+        public void InterviewAnsweredNoForeignAddressClearsTheStoredOne()
+        {
+            string interview = MainWindowTests.NewReturnScript("ON", "130692544");
+            int address = interview.IndexOf("ValidateData:");
+            string again = "MenuTools: 0\nNextClicked: _buttonNext\nNextClicked: _buttonNext\nradioForeignAddressNo = on\nForeignAddRadioNo:\n\n" +
+                "NextClicked: _buttonNext\nNextClicked: _buttonNext\nNextClicked: _buttonNext\nNextClicked: _buttonNext\nFinishClicked: _buttonFinish\n";
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(interview.Substring(0, address) +
+                "radioForeignAddressYes = on\nForeignAddRadioYes:\nForeignUSStreet = 12 Elm Street\nForeignUSCity = Boston\nForeignUSState = MA\nForeignUSZip = 02101\n" +
+                interview.Substring(address) + again);
+            MainWindowTests.Run(script);
+
+            TaxEngineManager engine = System.Linq.Enumerable.Last(script.Current, e => e != null);
+            Assert.Equal("", engine.GetString(engine.DataCache.ForeignAddress, engine.DataCache.ForeignAddress.StNameColumn));
+        }
+
+        /// <summary>
         /// A married filer through the interview (status Married, the spouse's name and SIN, then
         /// the spouse's income) to its end: the engine's married test, the processor's and the
         /// return's, takes the return as married, and the T1's links read the status as M.

@@ -47,6 +47,64 @@ namespace ZenleRex.Tests.App
         }
 
         /// <summary>
+        /// A saved dependant with a child care expense, removed as the dialog removes one
+        /// (ClearContent) and saved again: the stored expense row is blanked too.
+        /// </summary>
+        [Fact]
+        public void RemovingADependantBlanksItsStoredChildCareExpense()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn();
+            try
+            {
+                ChildInfoCollection entered = new ChildInfoCollection();
+                ChildInfo.Init(entered);
+                ChildInfo ann = ChildInfo.AddChild(entered, "Ann", "Doe");
+                int expSeq = ChildCareExp.nextExpSeq++;
+                ann.Expenses.Add(new ChildCareExp(expSeq, "Daycare", 0, 3000, 0, 0));
+                ChildInfo.CommitChanges(entered);
+
+                ChildInfoCollection loaded = new ChildInfoCollection();
+                ChildInfo.Init(loaded);
+                loaded[0].ClearContent();
+                ChildInfo.CommitChanges(loaded);
+
+                Assert.Equal(0, engine.GetValue(engine.DataCache.DependExp, engine.DataCache.DependExp.expColumn, expSeq));
+            }
+            finally
+            {
+                engine.Close();
+            }
+        }
+
+        /// <summary>
+        /// A dependant's provincial tuition transfer, claimed, is loaded back as claimed, also when
+        /// no federal tuition is transferred.
+        /// </summary>
+        [Fact]
+        public void ProvincialTuitionTransferClaimIsLoadedBack()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn();
+            try
+            {
+                ChildInfoCollection entered = new ChildInfoCollection();
+                ChildInfo.Init(entered);
+                ChildInfo ann = ChildInfo.AddChild(entered, "Ann", "Doe");
+                ann.tuitionTrsf_P = 500;
+                ann.tuitionTrsf_P_claim = true;
+                ChildInfo.CommitChanges(entered);
+
+                ChildInfoCollection loaded = new ChildInfoCollection();
+                ChildInfo.Init(loaded);
+
+                Assert.True(loaded[0].tuitionTrsf_P_claim);
+            }
+            finally
+            {
+                engine.Close();
+            }
+        }
+
+        /// <summary>
         /// The dependants dialog (form link T1Line21400) of a new return: two dependants entered
         /// and OK, the dialog opened again lists them.
         /// </summary>

@@ -198,6 +198,8 @@ namespace ZenleRex.TaxEngine
                     SQLiteDataReader reader = (new SQLiteCommand("select * from RootDataTable", this.sqlDb)).ExecuteReader();
                     if (reader == null || !reader.HasRows)
                     {
+                        if (reader != null)
+                            reader.Close();
                         return;
                     }
                     // One key/value row each, as CreateNewDb writes them.
@@ -211,6 +213,7 @@ namespace ZenleRex.TaxEngine
                         else if (rowData.StartsWith("DB_MINOR_VERSION:")) db_minor_version = Convert.ToInt32(value);
                         else if (rowData.StartsWith("hrwrId:")) hardwareId = value;
                     }
+                    reader.Close();
                 }
                 else
                 {
@@ -692,6 +695,9 @@ namespace ZenleRex.TaxEngine
             SQLiteDataReader reader = cmd.ExecuteReader();
             if (reader == null || !reader.HasRows)
             {
+                if (reader != null)
+                    reader.Close();
+                cmd.Dispose();
                 return;
             }
 

@@ -293,12 +293,12 @@ namespace ZenleRex.TaxEngine
                     }
                     // Fallback order: RL-1 box G, then Line26, then Line14 plus Line81 capped at
                     // the yearly maximum. The last one is used only for ages 18 to 70 when
-                    // Line28_1 is present and unchecked.
+                    // Line28_1 is not checked.
                     if (Zero(RC381_L16_Base))
                         RC381_L16_Base = rowT4.Line26;
                     if (Zero(RC381_L16_Base))
                     {
-                        if (!rowT4.IsLine28_1Null() && !IsChecked(rowT4.Line28_1))
+                        if (rowT4.IsLine28_1Null() || !IsChecked(rowT4.Line28_1))
                         {
                             if (UserAge() >= 18 && UserAge() <= 70)
                             {

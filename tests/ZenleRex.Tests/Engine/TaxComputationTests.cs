@@ -133,6 +133,36 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// A T4 slip without box 26 (CPP pensionable earnings) and with the CPP exempt box left
+		/// unset: its 30000 of employment income are the pensionable earnings. Less the 3500
+		/// exemption, 26500: base 4.95% = 1311.75 (line 30800), enhanced 0.75% = 198.75 (line
+		/// 22215), and of the 1800 paid, 289.50 is overpaid (line 44800).
+		/// </summary>
+		[Fact]
+		public void T4WithoutBox26TakesItsEmploymentIncomeAsCppPensionableEarnings()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			engine.SetData("ID_T1_PERSONAL_CLIENT_INFO", "DATE_OF_BIRTH", "19800203");
+			TaxProcessor processor = OpenReturn(engine, "ON");
+			try
+			{
+				TaxDataRep d = engine.DataCache;
+				engine.SetData(d.T4, d.T4.Line10Column, 0, "ON");
+				engine.SetData(d.T4, d.T4.Line14Column, 0, 30000.0);
+				engine.SetData(d.T4, d.T4.Line16Column, 0, 1800.0);
+
+				Assert.Equal(1311.75, d.UserFederalTax[0].Line308, 2);
+				Assert.Equal(198.75, d.UserNetIncome[0].L22215, 2);
+				Assert.Equal(289.50, engine.GetValue("UserTaxResult", "Line448"), 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
 		/// Other employment income entered as an itemized list (line 104's details) is summed into
 		/// line 104 and total income.
 		/// </summary>

@@ -304,6 +304,40 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// An Ontario filer with 20000 of employment income and one child born in 2020: the family
+		/// income is at most 23044, so the Ontario child benefit that the summary shows once the
+		/// return is saved is the full 1509 a year (125.75 a month).
+		/// </summary>
+		[Fact]
+		public void OntarioChildBenefitOfALowIncomeFamilyIsTheFullYearlyAmountPerChild()
+		{
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			TaxProcessor processor = OpenReturn(engine, "ON");
+			try
+			{
+				TaxDataRep d = engine.DataCache;
+				System.Data.DataRow child = d.Dependant.NewRow();
+				child["SIN"] = engine.SIN;
+				child["fname"] = "Ann";
+				child["lname"] = "Doe";
+				child["dob"] = "20200315";
+				d.Dependant.Rows.Add(child);
+				engine.SetData("T4", "Line14", 20000.0);
+				engine.SaveAs(file);
+
+				Assert.Equal(1509.0, d.Summery[0].OCB, 2);
+				Assert.Equal(125.75, d.Summery[0].OCBM, 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+				System.IO.File.Delete(file);
+			}
+		}
+
+		/// <summary>
 		/// Linked spouses, both Ontario, each with employment income: 800 of donations (T4 box 46)
 		/// on the filer's return, 300 of them sent to the spouse. The filer claims 500: 15% of 200
 		/// + 29% of 300 = 117; the spouse's return receives the 300 and claims 15% of 200 + 29% of

@@ -60,6 +60,34 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// A filer born in 1950 (72 in 2022) with 20000 of employment income on an RL-1 slip is
+		/// under the income limit of the credit for recreational activities of seniors (line 462,
+		/// code 28) but has no eligible expenses: the credit is 0 and so are the two lines it is
+		/// split into, not NaN.
+		/// </summary>
+		[Fact]
+		public void SeniorWithoutActivityExpensesGetsZeroOnTheSplitCreditLines()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			QuebecTaxProcessor processor = OpenReturn(engine);
+			try
+			{
+				engine.SetData("ID_T1_PERSONAL_CLIENT_INFO", "DATE_OF_BIRTH", "19500115");
+				engine.SetData("RL1", "LineA", 20000.0);
+
+				TaxQCDataRep.TP_D462Row credits = ((TaxQCDataRep)engine.WA).TP_D462[0];
+				Assert.Equal(0.0, credits.L28);
+				Assert.Equal(0.0, credits.L28_1N);
+				Assert.Equal(0.0, credits.L28_2N);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
 		/// Two Quebec employments (T4 slips of 40000 and 20000, employed in Quebec, with their RL-1
 		/// slips): federal tax is 7529.55 + 20.5% of (60000 - 50197) = 9539.16 (the code's rounding of
 		/// 2009.615 gives 2009.61), less 15% of the basic personal and Canada employment amounts

@@ -88,6 +88,35 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// A T3 slip held at 50% (linked to RL-16 slip 1, as a saved return links them) with 1380
+		/// of taxable eligible dividends (box 50): the RL-16 gets half of every amount, 690 on box
+		/// I, 500 actual dividends on box C1 (1380 / 1.38 / 2), and on box J the dividend tax
+		/// credit on that half, 16.146% of 500 = 80.73.
+		/// </summary>
+		[Fact]
+		public void SharedT3SlipGivesTheShareOfEveryRL16Amount()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			QuebecTaxProcessor processor = OpenReturn(engine);
+			try
+			{
+				engine.SetData("UserT3", "RLId", 0, 1);
+				engine.SetData("UserT3", "Perc", 0, 50.0);
+				engine.SetData("UserT3", "Line50", 0, 1380.0);
+
+				TaxQCDataRep.RL16DataTable rl16 = ((TaxQCDataRep)engine.WA).RL16;
+				Assert.Equal(690.0, engine.GetValue(rl16, rl16.LineIColumn, 0), 2);
+				Assert.Equal(500.0, engine.GetValue(rl16, rl16.LineC1Column, 0), 2);
+				Assert.Equal(80.73, engine.GetValue(rl16, rl16.LineJColumn, 0), 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
 		/// Two Quebec employments (T4 slips of 40000 and 20000, employed in Quebec, with their RL-1
 		/// slips): federal tax is 7529.55 + 20.5% of (60000 - 50197) = 9539.16 (the code's rounding of
 		/// 2009.615 gives 2009.61), less 15% of the basic personal and Canada employment amounts

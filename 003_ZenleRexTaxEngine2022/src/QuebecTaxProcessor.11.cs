@@ -82,12 +82,14 @@ namespace ZenleRex.TaxEngine
                     }
                 }
 
-                // Clearing runs after copying. In this path the provincial unlink box is not
-                // consulted, so a linked row that is checked is still zeroed.
+                // Clearing runs after copying. A provincial slip whose unlink box is checked keeps
+                // its amounts here too.
                 foreach (TaxDataRep.UserT4PSRow T3Row in delrows)
                 {
                     double val = 0.00;
                     int id = T3Row.RLId - 1;
+                    if (IsChecked(engMgr.GetString(WO.RL25, WO.RL25.UnlnkColumn, id)))
+                        continue;
                     engMgr.SetData(WO.RL25, WO.RL25.LineBColumn, id, val);
                     engMgr.SetData(WO.RL25, WO.RL25.LineDColumn, id, val);
                     engMgr.SetData(WO.RL25, WO.RL25.LineD3Column, id, val);
@@ -192,6 +194,8 @@ namespace ZenleRex.TaxEngine
                 {
                     double val = 0.00;
                     int id = T3Row.RLId - 1;
+                    if (IsChecked(engMgr.GetString(WO.RL3, WO.RL3.UnlnkColumn, id)))
+                        continue;
                     engMgr.SetData(WO.RL3, WO.RL3.LineDColumn, id, val);
                     engMgr.SetData(WO.RL3, WO.RL3.LineIColumn, id, val);
                     engMgr.SetData(WO.RL3, WO.RL3.LineEColumn, id, val);
@@ -294,6 +298,8 @@ namespace ZenleRex.TaxEngine
                 {
                     double val = 0.00;
                     int id = T3Row.RLId - 1;
+                    if (IsChecked(engMgr.GetString(WO.RL16, WO.RL16.UnlnkColumn, id)))
+                        continue;
 
                     engMgr.SetData(WO.RL16, WO.RL16.LineIColumn, id, val);
                     engMgr.SetData(WO.RL16, WO.RL16.LineC1Column, id, val);
@@ -379,6 +385,8 @@ namespace ZenleRex.TaxEngine
                 foreach (TaxDataRep.UserT5007Row T3Row in delrows)
                 {
                     int id = T3Row.RLId - 1;
+                    if (IsChecked(engMgr.GetString(WO.RL5, WO.RL5.UnlnkColumn, id)))
+                        continue;
                     engMgr.SetData(WO.RL5, WO.RL5.LineAColumn, id, 0.00);
                     engMgr.SetData(WO.RL5, WO.RL5.DescColumn, id, "");
                 }

@@ -382,8 +382,8 @@ namespace ZenleRex.TaxEngine {
                         rl = TaxProcessor.getNextRLId(userdata1T4AP, engMgr.DataCache.RL1.LPColumn.ColumnName, t4ARow.Seq, engMgr);
 
                     string r2unlnk = engMgr.GetString((DataTable)Data.RL2, Data.RL2.UnlnkColumn, rl);
-                    // A checked unlink flag on the RL2 slip keeps its values as they are. The
-                    // clearing loop below does not check this flag.
+                    // A checked unlink flag on the RL2 slip keeps its values as they are, here
+                    // and in the clearing loop below.
                     if ((!IsChecked(r2unlnk))) {
                         // C1 sums lines 14, 15, 16, 17 and 19. Line 18 goes to C2 on its own.
                         engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineC1Column, rl, t4ARow.Line14 + t4ARow.Line15 + t4ARow.Line16 + t4ARow.Line17 + t4ARow.Line19);
@@ -393,6 +393,8 @@ namespace ZenleRex.TaxEngine {
 
                 foreach (TaxDataRep.UserT4APRow t4ARow in remrlpline) {
                     int rl = t4ARow.RLId - 1;
+                    if (IsChecked(engMgr.GetString((DataTable)Data.RL2, Data.RL2.UnlnkColumn, rl)))
+                        continue;
                     engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineC1Column, rl, 0.0);
                     engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineC2Column, rl, 0.0);
                 }
@@ -451,6 +453,8 @@ namespace ZenleRex.TaxEngine {
 
                 foreach (TaxDataRep.UserT4RSPRow t4ARow in remrlpline) {
                     int rl = t4ARow.RLId - 1;
+                    if (IsChecked(engMgr.GetString((DataTable)Data.RL2, Data.RL2.UnlnkColumn, rl)))
+                        continue;
                     engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineC2Column, rl, (double)0);
                     engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineDColumn, rl, (double)0);
                     engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineFColumn, rl, (double)0);

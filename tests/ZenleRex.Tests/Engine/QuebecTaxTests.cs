@@ -117,6 +117,36 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// A T4RIF slip (linked to RL-2 slip 1, as a saved return links them) with 500 on box 16
+		/// fills box B.1 of the RL-2. Once the user checks the RL-2's unlink box and enters 700 of
+		/// their own there, emptying the T4RIF leaves the 700 as it is.
+		/// </summary>
+		[Fact]
+		public void UnlinkedRL2KeepsItsOwnAmountWhenItsT4RIFIsEmptied()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			QuebecTaxProcessor processor = OpenReturn(engine);
+			try
+			{
+				TaxDataRep.RL2DataTable rl2 = engine.DataCache.RL2;
+				engine.SetData("UserT4RIF", "RLId", 0, 1);
+				engine.SetData("UserT4RIF", "Line16", 0, 500.0);
+				Assert.Equal(500.0, engine.GetValue(rl2, rl2.LineB1Column, 0), 2);
+
+				engine.SetData(rl2, rl2.UnlnkColumn, 0, "1");
+				engine.SetData(rl2, rl2.LineB1Column, 0, 700.0);
+				engine.SetData("UserT4RIF", "Line16", 0, 0.0);
+
+				Assert.Equal(700.0, engine.GetValue(rl2, rl2.LineB1Column, 0), 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
 		/// Two Quebec employments (T4 slips of 40000 and 20000, employed in Quebec, with their RL-1
 		/// slips): federal tax is 7529.55 + 20.5% of (60000 - 50197) = 9539.16 (the code's rounding of
 		/// 2009.615 gives 2009.61), less 15% of the basic personal and Canada employment amounts

@@ -60,6 +60,93 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// A filer born in 1950 (72 in 2022) with 20000 of employment income on an RL-1 slip is
+		/// under the income limit of the credit for recreational activities of seniors (line 462,
+		/// code 28) but has no eligible expenses: the credit is 0 and so are the two lines it is
+		/// split into, not NaN.
+		/// </summary>
+		[Fact]
+		public void SeniorWithoutActivityExpensesGetsZeroOnTheSplitCreditLines()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			QuebecTaxProcessor processor = OpenReturn(engine);
+			try
+			{
+				engine.SetData("ID_T1_PERSONAL_CLIENT_INFO", "DATE_OF_BIRTH", "19500115");
+				engine.SetData("RL1", "LineA", 20000.0);
+
+				TaxQCDataRep.TP_D462Row credits = ((TaxQCDataRep)engine.WA).TP_D462[0];
+				Assert.Equal(0.0, credits.L28);
+				Assert.Equal(0.0, credits.L28_1N);
+				Assert.Equal(0.0, credits.L28_2N);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
+		/// A T3 slip held at 50% (linked to RL-16 slip 1, as a saved return links them) with 1380
+		/// of taxable eligible dividends (box 50): the RL-16 gets half of every amount, 690 on box
+		/// I, 500 actual dividends on box C1 (1380 / 1.38 / 2), and on box J the dividend tax
+		/// credit on that half, 16.146% of 500 = 80.73.
+		/// </summary>
+		[Fact]
+		public void SharedT3SlipGivesTheShareOfEveryRL16Amount()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			QuebecTaxProcessor processor = OpenReturn(engine);
+			try
+			{
+				engine.SetData("UserT3", "RLId", 0, 1);
+				engine.SetData("UserT3", "Perc", 0, 50.0);
+				engine.SetData("UserT3", "Line50", 0, 1380.0);
+
+				TaxQCDataRep.RL16DataTable rl16 = ((TaxQCDataRep)engine.WA).RL16;
+				Assert.Equal(690.0, engine.GetValue(rl16, rl16.LineIColumn, 0), 2);
+				Assert.Equal(500.0, engine.GetValue(rl16, rl16.LineC1Column, 0), 2);
+				Assert.Equal(80.73, engine.GetValue(rl16, rl16.LineJColumn, 0), 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
+		/// A T4RIF slip (linked to RL-2 slip 1, as a saved return links them) with 500 on box 16
+		/// fills box B.1 of the RL-2. Once the user checks the RL-2's unlink box and enters 700 of
+		/// their own there, emptying the T4RIF leaves the 700 as it is.
+		/// </summary>
+		[Fact]
+		public void UnlinkedRL2KeepsItsOwnAmountWhenItsT4RIFIsEmptied()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			QuebecTaxProcessor processor = OpenReturn(engine);
+			try
+			{
+				TaxDataRep.RL2DataTable rl2 = engine.DataCache.RL2;
+				engine.SetData("UserT4RIF", "RLId", 0, 1);
+				engine.SetData("UserT4RIF", "Line16", 0, 500.0);
+				Assert.Equal(500.0, engine.GetValue(rl2, rl2.LineB1Column, 0), 2);
+
+				engine.SetData(rl2, rl2.UnlnkColumn, 0, "1");
+				engine.SetData(rl2, rl2.LineB1Column, 0, 700.0);
+				engine.SetData("UserT4RIF", "Line16", 0, 0.0);
+
+				Assert.Equal(700.0, engine.GetValue(rl2, rl2.LineB1Column, 0), 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
 		/// Two Quebec employments (T4 slips of 40000 and 20000, employed in Quebec, with their RL-1
 		/// slips): federal tax is 7529.55 + 20.5% of (60000 - 50197) = 9539.16 (the code's rounding of
 		/// 2009.615 gives 2009.61), less 15% of the basic personal and Canada employment amounts

@@ -1,6 +1,0 @@
-using ZenleRex.Graphics;
-
-
-namespace ZenleRex.Forms
-{
-}

@@ -12,7 +12,7 @@ namespace ZenleRex.TaxEngine
 		// ReturnLines' part markers beside "1" and "2".
 		private const string PartThree = "3", PartFour = "4";
 		private const string EMPTYSTR = "";
-		// Part 1 (identification), whose columns are named in TaxDataRep.7.cs.
+		// Part 1 (identification), whose columns are named in TaxDataRep.T2042P1DataTable.cs.
 		private static readonly string FarmNameColumn = global::A.QH.A(21123), AddressColumn = global::A.QH.A(475612),
 			CityColumn = global::A.QH.A(475698), ProvinceColumn = global::A.QH.A(475687), PostalCodeColumn = global::A.QH.A(475605),
 			FiscalStartColumn = global::A.QH.A(17536), FiscalEndColumn = global::A.QH.A(17562), FinalYearCheck = global::A.QH.A(475579),

@@ -57,7 +57,7 @@ namespace ZenleRex.Tests.Engine
 		/// child's names, birth date and amounts, and is checked against Revenu Quebec's schemas,
 		/// which refuse a child's SIN that is not nine digits. The return has other income
 		/// (RL-1 box O, line 154): with line 154 at zero the slips' filter, a hidden
-		/// string, stops the document (QuebecTaxProcessor.8.cs FilterRelevesTable).
+		/// string, stops the document (QuebecTaxProcessor.RelevesXml.cs FilterRelevesTable).
 		/// </summary>
 		[Fact]
 		public void QuebecDocumentCarriesTheChildAndItsSchemaRefusesABadSin()

@@ -8,9 +8,8 @@ namespace ZenleRex.TaxEngine
 	public partial class QuebecTaxProcessor : ProvincialTaxProcessor
 	{
 		/// <summary>
-		/// True when any listed schedule L amount is non-zero, or when line 40 and line 12 are both
-		/// non-zero; false only when every tested line is zero and lines 40 and 12 are not both
-		/// non-zero.
+		/// True when any listed schedule L amount is non-zero, line 40 or line 12 among them; false
+		/// only when every tested line is zero.
 		/// </summary>
 		public bool RequireSL
 		{

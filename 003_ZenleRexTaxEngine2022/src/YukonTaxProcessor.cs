@@ -827,9 +827,6 @@ namespace ZenleRex.TaxEngine
             TaxDataRep.UserFedWorkSheetRow fedWRow = engMgr.DataCache.UserFedWorkSheet.Rows[rowId] as TaxDataRep.UserFedWorkSheetRow;
             return ProcessDisabilityTransfer(fedWRow, false);
         }
-		/// <summary>
-		/// #669278
-		/// </summary>
 		protected override double Line440NoMinimumTax
         {
             get
@@ -918,7 +915,7 @@ namespace ZenleRex.TaxEngine
 					p479Row.Line40 = userNetFederalTax.Line429;
 				}
 				p479Row.Line41 = DolMultiply(p479Row.Line40, rate / 100);
-				userTaxResult.Line441 = p479Row.Line41; //#669278
+				userTaxResult.Line441 = p479Row.Line41;
 				p479Row.Line42 = P428.Line58;
 				// For example, Line42 = 1000 gives Line45 = 950.
 				p479Row.Line45 = DolMultiply(p479Row.Line42, 0.95);
@@ -929,7 +926,7 @@ namespace ZenleRex.TaxEngine
 			{
 				p479Row.Line46 = userTaxResult.Line432 = p479Row.Line45 = p479Row.Line44 = p479Row.Line43 =
 					p479Row.Line42 = p479Row.Line41 = p479Row.Line40 = 0.0;
-				userTaxResult.Line441 = 0.0; //#669278
+				userTaxResult.Line441 = 0.0;
 			}
 
         }

@@ -579,7 +579,7 @@ namespace ZenleRex.Graphics
 				}
 				else if (_Row != -1 && _rowId != -1)
 				{
-					TaxApplication.CurrentEngineManager.EntryColIndex = Row;    //Bug #3435
+					TaxApplication.CurrentEngineManager.EntryColIndex = Row;
 					TaxApplication.CurrentEngineManager.SetData(_strTableName, _strColumnName, Row, val);
 				}
 				else

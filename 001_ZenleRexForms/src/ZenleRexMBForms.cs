@@ -12,25 +12,25 @@ namespace ZenleRex.Forms
 	/// </summary>
 	public class ZenleRexMBForms : ZenleRexProvForms
 	{
-		private static string UU = "MBForms" + System.IO.Path.DirectorySeparatorChar;
-		private static string[] SU = { UU + "MB428P5.xml", UU + "MB428P6.xml", UU + "MB428P7.xml" };
-		private static string[] OU = { UU + "T1WS-MB.xml", UU + "T1WS-MB1.xml", UU + "T1WS-MB2.xml" };
-		private static string[] FU = { UU + "428-MBP9.xml", UU + "428-MBP10.xml", UU + "428-MBP11.xml", UU + "428-MBP12.xml", UU + "428-MBP13.xml" };
+		private static string formsDir = "MBForms" + System.IO.Path.DirectorySeparatorChar;
+		private static string[] form428Files = { formsDir + "MB428P5.xml", formsDir + "MB428P6.xml", formsDir + "MB428P7.xml" };
+		private static string[] worksheetFiles = { formsDir + "T1WS-MB.xml", formsDir + "T1WS-MB1.xml", formsDir + "T1WS-MB2.xml" };
+		private static string[] form428P9To13Files = { formsDir + "428-MBP9.xml", formsDir + "428-MBP10.xml", formsDir + "428-MBP11.xml", formsDir + "428-MBP12.xml", formsDir + "428-MBP13.xml" };
 		/// <summary>
 		/// Form names here must match the strings PrintForms and GetNonCondensedPrintForms add, or
 		/// those forms are looked up under a name with no entry. Two entries share id 28.
 		/// </summary>
-		private static ZenleRexForm[] CU = new ZenleRexForm[] {
-			new ZenleRexForm(20, "428-MB", -1, SU, Resource.M07_428P5_ENLABEL, Resource.M07_428P5_FRLABEL, false),
-			new ZenleRexForm(21, "428-MBP11/12", -1, FU, Resource.M07_428P9_ENLABEL, Resource.M07_428P9_FRLABEL, false),
-			new ZenleRexForm(22, "428-MBP1", UU + "428-MBP1.xml", Resource.Form428MBP1En, Resource.Form428MBP1Fr, false),
-			new ZenleRexForm(23, "MB479",  UU + "479-MB.xml", s2Enlabel, s2Frlabel, true),
-			new ZenleRexForm(24, "MB5016",  UU + "MB5006.xml", UU + "MB5006A.xml", s11Enlabel, s11Frlabel, true),
-			new ZenleRexForm(26, "P428S1",  UU + "428-MBS1.xml", Resource.Form428St1En, Resource.Form428St1Fr, true),
-			new ZenleRexForm(27, "P428S2",  UU + "428-MBS2.xml", Resource.Form428St2En, Resource.Form428St2Fr, true),
-			new ZenleRexForm(28, "P428S3", UU + "428-MBS3.xml", Resource.Form428St3En, Resource.Form428St3Fr, true),
-			new ZenleRexForm(28, "MBT5008", UU + "MBT5008P1.xml", UU + "MBT5008P2.xml", Resource.MBT5008ENLABEL, Resource.MBT5008FRLABEL, true),
-			new ZenleRexForm(30, "T1WS-MB", -1, OU, wrkEnLabel, wrkFrLabel, false)
+		private static ZenleRexForm[] allForms = new ZenleRexForm[] {
+			new ZenleRexForm(20, "428-MB", -1, form428Files, Resource.M07_428P5_ENLABEL, Resource.M07_428P5_FRLABEL, false),
+			new ZenleRexForm(21, "428-MBP11/12", -1, form428P9To13Files, Resource.M07_428P9_ENLABEL, Resource.M07_428P9_FRLABEL, false),
+			new ZenleRexForm(22, "428-MBP1", formsDir + "428-MBP1.xml", Resource.Form428MBP1En, Resource.Form428MBP1Fr, false),
+			new ZenleRexForm(23, "MB479",  formsDir + "479-MB.xml", s2Enlabel, s2Frlabel, true),
+			new ZenleRexForm(24, "MB5016",  formsDir + "MB5006.xml", formsDir + "MB5006A.xml", s11Enlabel, s11Frlabel, true),
+			new ZenleRexForm(26, "P428S1",  formsDir + "428-MBS1.xml", Resource.Form428St1En, Resource.Form428St1Fr, true),
+			new ZenleRexForm(27, "P428S2",  formsDir + "428-MBS2.xml", Resource.Form428St2En, Resource.Form428St2Fr, true),
+			new ZenleRexForm(28, "P428S3", formsDir + "428-MBS3.xml", Resource.Form428St3En, Resource.Form428St3Fr, true),
+			new ZenleRexForm(28, "MBT5008", formsDir + "MBT5008P1.xml", formsDir + "MBT5008P2.xml", Resource.MBT5008ENLABEL, Resource.MBT5008FRLABEL, true),
+			new ZenleRexForm(30, "T1WS-MB", -1, worksheetFiles, wrkEnLabel, wrkFrLabel, false)
         };
 
 		public ZenleRexMBForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight) 
@@ -41,7 +41,7 @@ namespace ZenleRex.Forms
 		{
 			get
 			{
-				return CU;
+				return allForms;
 			}
 		}
 		/// <summary>

@@ -16,22 +16,22 @@ namespace ZenleRex.Forms
 		/// NBForms is the prefix for every NB path below; the separator makes the paths work on the
 		/// host file system.
 		/// </summary>
-		private static string UU = "NBForms" + System.IO.Path.DirectorySeparatorChar;
-		private static string[] OU = new string[] { UU + "T1WS-NB.xml", UU + "T1WS-NB1.xml", UU + "T1WS-NB2.xml" };
-        private static string[] EU = new string[] { UU + "428-NBP1_2011.xml", UU + "428-NBP2_2011.xml", UU + "428-NBP3_2012.xml", UU + "428-NBP4_2011.xml" };
+		private static string formsDir = "NBForms" + System.IO.Path.DirectorySeparatorChar;
+		private static string[] worksheetFiles = new string[] { formsDir + "T1WS-NB.xml", formsDir + "T1WS-NB1.xml", formsDir + "T1WS-NB2.xml" };
+        private static string[] form428Files = new string[] { formsDir + "428-NBP1_2011.xml", formsDir + "428-NBP2_2011.xml", formsDir + "428-NBP3_2012.xml", formsDir + "428-NBP4_2011.xml" };
 
 		/// <summary>
 		/// Instance array, unlike the static arrays in the Manitoba class, so each ZenleRexNBForms
 		/// gets its own form objects.
 		/// </summary>
-		private ZenleRexForm[] BU = new ZenleRexForm[] {
-			new ZenleRexForm(20, "428-NB", -1, EU, Resource.M07_428P1_2011ENLABEL, Resource.M07_428P1_2011FRLABEL, false),
-			new ZenleRexForm(21, "428", UU + "428.xml", s2Enlabel, s2Frlabel, true),
-			new ZenleRexForm(22, "428-W", UU + "428-W.xml", UU + "428-WA.xml", s11Enlabel, s11Frlabel, true),
-			new ZenleRexForm(23, FormNameEnergySavingS12, UU + "NBT5006.xml", Resource.M07_428T5ENLABEL, Resource.M07_428T5FRLABEL, true),
+		private ZenleRexForm[] allForms = new ZenleRexForm[] {
+			new ZenleRexForm(20, "428-NB", -1, form428Files, Resource.M07_428P1_2011ENLABEL, Resource.M07_428P1_2011FRLABEL, false),
+			new ZenleRexForm(21, "428", formsDir + "428.xml", s2Enlabel, s2Frlabel, true),
+			new ZenleRexForm(22, "428-W", formsDir + "428-W.xml", formsDir + "428-WA.xml", s11Enlabel, s11Frlabel, true),
+			new ZenleRexForm(23, FormNameEnergySavingS12, formsDir + "NBT5006.xml", Resource.M07_428T5ENLABEL, Resource.M07_428T5FRLABEL, true),
 			new ZenleRexS12AttachForm(24, true, true),
-			new ZenleRexForm(25, "428-NBR1", UU + "428-NBR1.xml", Resource.Form428R1_2011_En, Resource.Form428R1_2011_Fr, true),
-			new ZenleRexForm(26, "T1WS", -1, OU, wrkEnLabel, wrkFrLabel, true)
+			new ZenleRexForm(25, "428-NBR1", formsDir + "428-NBR1.xml", Resource.Form428R1_2011_En, Resource.Form428R1_2011_Fr, true),
+			new ZenleRexForm(26, "T1WS", -1, worksheetFiles, wrkEnLabel, wrkFrLabel, true)
         };
 		#endregion 
 
@@ -46,7 +46,7 @@ namespace ZenleRex.Forms
             TaxFormBaseLabel.T1GenID_Value_PROV = Resource.NB_REG_Number;
 		}
 
-		public override ZenleRexForm[] AllForms { get { return BU; } }
+		public override ZenleRexForm[] AllForms { get { return allForms; } }
 
         public override void ReplaceFedForms(ZenleRexForms forms)
         {

@@ -13,19 +13,19 @@ namespace ZenleRex.Forms
 		/// <summary>
 		/// NUForms is the prefix for every NU path below.
 		/// </summary>
-		private static string UU = "NUForms" + System.IO.Path.DirectorySeparatorChar;
-		private static string[] OU = new string[] { UU + "T1WS-NU.xml", UU + "T1WS-NU1.xml" };
-		private static string[] ZU = new string[] { UU + "428-NUP2.xml", UU + "428-NUP3.xml", UU + "428-NUP4.xml" };
+		private static string formsDir = "NUForms" + System.IO.Path.DirectorySeparatorChar;
+		private static string[] worksheetFiles = new string[] { formsDir + "T1WS-NU.xml", formsDir + "T1WS-NU1.xml" };
+		private static string[] form428Files = new string[] { formsDir + "428-NUP2.xml", formsDir + "428-NUP3.xml", formsDir + "428-NUP4.xml" };
 
 		/// <summary>
 		/// Ids run 20, 21, 23, 24, 25; 22 is not used.
 		/// </summary>
-		private ZenleRexForm[] AU = new ZenleRexForm[] {
-			new ZenleRexForm(20, "428-NU", -1, ZU, Resource.M07_428P2_EN, Resource.M07_428P2_FR, false),
-			new ZenleRexForm(21, "428-BD", UU + "N1BD428.xml", UU + "428BD4.xml", "Form 428-BD", "Annex 428-BD", false),
-			new ZenleRexForm(23, "428", UU + "428.xml", s2Enlabel, s2Frlabel, true),
-			new ZenleRexForm(24, "428-W", UU + "428-W.xml", UU + "428-WA.xml", s11Enlabel, s11Frlabel, true),
-			new ZenleRexForm(25, "T1WS", -1, OU, wrkEnLabel, wrkFrLabel, true)
+		private ZenleRexForm[] allForms = new ZenleRexForm[] {
+			new ZenleRexForm(20, "428-NU", -1, form428Files, Resource.M07_428P2_EN, Resource.M07_428P2_FR, false),
+			new ZenleRexForm(21, "428-BD", formsDir + "N1BD428.xml", formsDir + "428BD4.xml", "Form 428-BD", "Annex 428-BD", false),
+			new ZenleRexForm(23, "428", formsDir + "428.xml", s2Enlabel, s2Frlabel, true),
+			new ZenleRexForm(24, "428-W", formsDir + "428-W.xml", formsDir + "428-WA.xml", s11Enlabel, s11Frlabel, true),
+			new ZenleRexForm(25, "T1WS", -1, worksheetFiles, wrkEnLabel, wrkFrLabel, true)
 		};
 		#endregion 
 
@@ -36,7 +36,7 @@ namespace ZenleRex.Forms
 			TaxFormBaseLabel.T1GenID_Value_FR = Resource.T1GenID_Number_2016_FR;
 			TaxFormBaseLabel.T1GenID_Value_PROV = Resource.NU_REG_Number;
 		}
-		public override ZenleRexForm[] AllForms { get { return AU; } }
+		public override ZenleRexForm[] AllForms { get { return allForms; } }
 
 		public override System.Collections.Specialized.StringCollection PrintForms
 		{

@@ -10,7 +10,8 @@ namespace A
     /// nothing to half of the transferring spouse's eligible pension (T1032 line 19) in Steps
     /// equal steps and keeps the one with the lowest combined result of the two returns (a
     /// balance owing counts positive, a refund negative). The rows are put back after the
-    /// search; EA applies the best split, PA restores the original one, ZA commits the best.
+    /// search; ApplyOptimized applies the best split, RestoreOriginal restores the original one,
+    /// CommitOptimized commits the best.
     /// </summary>
     internal class RN
     {
@@ -29,14 +30,14 @@ namespace A
         double originalSplit;
         double optimizedSplit;
 
-        /// <summary>T1032 of the principal (K) and of the spouse (A).</summary>
-        public T1032Row K;
-        public T1032Row A;
-        /// <summary>Tax results of the principal (N) and of the spouse (R).</summary>
-        public UserTaxResultRow N;
-        public UserTaxResultRow R;
+        /// <summary>T1032 of the principal and of the spouse.</summary>
+        public T1032Row PrincipalT1032;
+        public T1032Row SpouseT1032;
+        /// <summary>Tax results of the principal and of the spouse.</summary>
+        public UserTaxResultRow PrincipalTaxResult;
+        public UserTaxResultRow SpouseTaxResult;
         /// <summary>True when either return repays OAS (the clawback of line 235).</summary>
-        public bool QA;
+        public bool HasOASClawback;
 
         public RN(IPensionOptimizerManager manager)
         {
@@ -46,16 +47,16 @@ namespace A
         /// <summary>
         /// Loads both returns' rows and the current split.
         /// </summary>
-        public void GA()
+        public void Initialize()
         {
             principal = TaxApplication.CurrentEngineManager;
             spouse = principal.SpouseEngineMgr;
-            K = principal.FedTables["T1032"].Rows[0] as T1032Row;
-            A = spouse.FedTables["T1032"].Rows[0] as T1032Row;
-            N = principal.FedTables["UserTaxResult"].Rows[0] as UserTaxResultRow;
-            R = spouse.FedTables["UserTaxResult"].Rows[0] as UserTaxResultRow;
-            QA = Clawback(principal) > 0.001 || Clawback(spouse) > 0.001;
-            optimizedSplit = originalSplit = K.L_E;
+            PrincipalT1032 = principal.FedTables["T1032"].Rows[0] as T1032Row;
+            SpouseT1032 = spouse.FedTables["T1032"].Rows[0] as T1032Row;
+            PrincipalTaxResult = principal.FedTables["UserTaxResult"].Rows[0] as UserTaxResultRow;
+            SpouseTaxResult = spouse.FedTables["UserTaxResult"].Rows[0] as UserTaxResultRow;
+            HasOASClawback = Clawback(principal) > 0.001 || Clawback(spouse) > 0.001;
+            optimizedSplit = originalSplit = PrincipalT1032.L_E;
         }
 
         static double Clawback(TaxEngineManager engine)
@@ -68,15 +69,15 @@ namespace A
             return row.Line484 > row.Line485 ? row.Line484 : -row.Line485;
         }
 
-        /// <summary>Result of the principal's return (WA) and of the spouse's (TA).</summary>
-        public double WA
+        /// <summary>Result of the principal's return and of the spouse's.</summary>
+        public double PrincipalResult
         {
-            get { return Net(N); }
+            get { return Net(PrincipalTaxResult); }
         }
 
-        public double TA
+        public double SpouseResult
         {
-            get { return Net(R); }
+            get { return Net(SpouseTaxResult); }
         }
 
         /// <summary>
@@ -86,7 +87,7 @@ namespace A
         double Trial(double amount, bool ignoreOAS)
         {
             SetSplit(amount);
-            double result = WA + TA;
+            double result = PrincipalResult + SpouseResult;
             if (ignoreOAS)
             {
                 result -= Clawback(principal) + Clawback(spouse);
@@ -96,8 +97,8 @@ namespace A
 
         void SetSplit(double amount)
         {
-            K.L_E = amount;
-            A.L_E = amount;
+            PrincipalT1032.L_E = amount;
+            SpouseT1032.L_E = amount;
             principal.RefreshTable("T1032");
             spouse.RefreshTable("T1032");
         }
@@ -105,9 +106,9 @@ namespace A
         /// <summary>
         /// Searches the best split; the rows keep the original split afterwards.
         /// </summary>
-        public AN VA(bool ignoreOAS)
+        public AN Optimize(bool ignoreOAS)
         {
-            double eligible = Math.Max(K.Line19, 0.0);
+            double eligible = Math.Max(PrincipalT1032.Line19, 0.0);
             double best = Trial(originalSplit, ignoreOAS);
             double bestSplit = originalSplit;
             for (int i = 0; i <= Steps; i++)
@@ -129,17 +130,17 @@ namespace A
             return bestSplit == originalSplit ? AN.A : AN.K;
         }
 
-        public void EA()
+        public void ApplyOptimized()
         {
             SetSplit(optimizedSplit);
         }
 
-        public void PA()
+        public void RestoreOriginal()
         {
             SetSplit(originalSplit);
         }
 
-        public void ZA()
+        public void CommitOptimized()
         {
             SetSplit(optimizedSplit);
             originalSplit = optimizedSplit;

@@ -165,16 +165,16 @@ namespace ElbeNor
             // - OASC
             // Pension.
             opPen = new A.RN(new MacPensionOptEvent(this));
-            opPen.GA();
+            opPen.Initialize();
             // The OAS clawback box, its ignore checkbox and help button are shown only when the
             // pension optimizer reports QA.
-            _boxOASClawback.Hidden = _checkIgnoreOAS.Hidden = !opPen.QA;
-            _helpOASClawback.Hidden = !opPen.QA;
+            _boxOASClawback.Hidden = _checkIgnoreOAS.Hidden = !opPen.HasOASClawback;
+            _helpOASClawback.Hidden = !opPen.HasOASClawback;
 
             // Must follow GA, since the T1032 rows are read from the optimizer after it has
             // loaded.
-            oT1032 = opPen.K;
-            sT1032 = opPen.A;
+            oT1032 = opPen.PrincipalT1032;
+            sT1032 = opPen.SpouseT1032;
 
             // Others.
             ZenleRex.TaxEngine.TaxEngineManager data = ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager;
@@ -191,10 +191,10 @@ namespace ElbeNor
             _checkT1032.Enabled = HasPensionIncome;
             _checkDonation.Enabled = HasDone;
             _checkMedical.Enabled = HasMedical;
-            diffPrimary = opPen.N.Line484;
-            diffPrimary -= opPen.N.Line485;
-            diffSpouse = opPen.R.Line484;
-            diffSpouse -= opPen.R.Line485;
+            diffPrimary = opPen.PrincipalTaxResult.Line484;
+            diffPrimary -= opPen.PrincipalTaxResult.Line485;
+            diffSpouse = opPen.SpouseTaxResult.Line484;
+            diffSpouse -= opPen.SpouseTaxResult.Line485;
 
             // Parent controllers bind to the data and prepare the manager to be used.
             data.SuspendProcessing();
@@ -219,16 +219,16 @@ namespace ElbeNor
             ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.SpouseEngineMgr.RefreshTable("T1032");
             // Primary Panel.
             textLineE1B.StringValue = ConvertToString(oT1032.L_E);
-            textL484B1.StringValue = ConvertToString(opPen.N.Line484);
-            textL485B1.StringValue = ConvertToString(opPen.N.Line485);
-            taxPri = opPen.N.Line484;
-            avlPri = -opPen.N.Line485;
+            textL484B1.StringValue = ConvertToString(opPen.PrincipalTaxResult.Line484);
+            textL485B1.StringValue = ConvertToString(opPen.PrincipalTaxResult.Line485);
+            taxPri = opPen.PrincipalTaxResult.Line484;
+            avlPri = -opPen.PrincipalTaxResult.Line485;
             // Spouse Panel.
             textLineE2B.StringValue = ConvertToString(sT1032.L_E);
-            textL484B2.StringValue = ConvertToString(opPen.R.Line484);
-            textL485B2.StringValue = ConvertToString(opPen.R.Line485);
-            taxSpo = opPen.R.Line484;
-            avlSpo = -opPen.R.Line485;
+            textL484B2.StringValue = ConvertToString(opPen.SpouseTaxResult.Line484);
+            textL485B2.StringValue = ConvertToString(opPen.SpouseTaxResult.Line485);
+            taxSpo = opPen.SpouseTaxResult.Line484;
+            avlSpo = -opPen.SpouseTaxResult.Line485;
             // Total Panel
             var pct = 0.0;
             if (oT1032.Line19 != 0)
@@ -236,7 +236,7 @@ namespace ElbeNor
             labBeforePerc.StringValue = ConvertToString(pct) + " % of ";
             labAfterPec.StringValue = "";
 
-            var oasChange = opPen.WA + opPen.TA;
+            var oasChange = opPen.PrincipalResult + opPen.SpouseResult;
             oasExpand = 0.0;
             oasShrink = 0.0;
             // The label carries the sign; the amount is shown as a positive number.
@@ -269,11 +269,11 @@ namespace ElbeNor
         internal void UpdateAll(A.IR ir)
         {
             // Primary Panel.
-            textL484A1.StringValue = ConvertToString(opPen.N.Line484);
-            textL485A1.StringValue = ConvertToString(opPen.N.Line485);
+            textL484A1.StringValue = ConvertToString(opPen.PrincipalTaxResult.Line484);
+            textL485A1.StringValue = ConvertToString(opPen.PrincipalTaxResult.Line485);
             // Spouse Panel.
-            textL484A2.StringValue = ConvertToString(opPen.R.Line484);
-            textL485A2.StringValue = ConvertToString(opPen.R.Line485);
+            textL484A2.StringValue = ConvertToString(opPen.SpouseTaxResult.Line484);
+            textL485A2.StringValue = ConvertToString(opPen.SpouseTaxResult.Line485);
 
             // Each optimizer reports back through here with its own IR value, so only its own
             // after columns are refreshed.
@@ -327,13 +327,13 @@ namespace ElbeNor
 
             // Primary Panel.
             textLineE1A.StringValue = ConvertToString(oT1032.L_E);
-            textL484A1.StringValue = ConvertToString(opPen.N.Line484);
-            textL485A1.StringValue = ConvertToString(opPen.N.Line485);
+            textL484A1.StringValue = ConvertToString(opPen.PrincipalTaxResult.Line484);
+            textL485A1.StringValue = ConvertToString(opPen.PrincipalTaxResult.Line485);
 
             // Spouse Panel.
             textLineE2A.StringValue = ConvertToString(sT1032.L_E);
-            textL484A2.StringValue = ConvertToString(opPen.R.Line484);
-            textL485A2.StringValue = ConvertToString(opPen.R.Line485);
+            textL484A2.StringValue = ConvertToString(opPen.SpouseTaxResult.Line484);
+            textL485A2.StringValue = ConvertToString(opPen.SpouseTaxResult.Line485);
 
             // Total Panel
             var pct = 0.0;
@@ -341,8 +341,8 @@ namespace ElbeNor
                 pct = (oT1032.L_E / oT1032.Line19) * 100;
             labAfterPec.StringValue = ConvertToString(pct) + " % of ";
 
-            var primaryDiff = opPen.WA; 
-            var spouseDiff = opPen.TA;
+            var primaryDiff = opPen.PrincipalResult; 
+            var spouseDiff = opPen.SpouseResult;
             var newTotal = primaryDiff + spouseDiff;
             var total = newTotal - oasExpand - oasShrink;
 
@@ -373,10 +373,10 @@ namespace ElbeNor
                 double ret = 0;
                 // Shows the larger side: a balance owing (line 484) as positive, otherwise a
                 // refund (line 485) as negative.
-                if (opPen.N.Line484 > opPen.N.Line485)
-                    ret += opPen.N.Line484;
+                if (opPen.PrincipalTaxResult.Line484 > opPen.PrincipalTaxResult.Line485)
+                    ret += opPen.PrincipalTaxResult.Line484;
                 else
-                	ret -= opPen.N.Line485;				
+                	ret -= opPen.PrincipalTaxResult.Line485;				
                 return ret;
             }
         }
@@ -386,10 +386,10 @@ namespace ElbeNor
             get 
             {
                 double ret = 0;
-                if (opPen.R.Line484 > opPen.R.Line485)
-                    ret += opPen.R.Line484;
+                if (opPen.SpouseTaxResult.Line484 > opPen.SpouseTaxResult.Line485)
+                    ret += opPen.SpouseTaxResult.Line484;
                 else
-                	ret -= opPen.R.Line485;				
+                	ret -= opPen.SpouseTaxResult.Line485;				
                 return ret;
             }
         }
@@ -421,7 +421,7 @@ namespace ElbeNor
                 // engine in optimizer mode.
                 ZenleRex.TaxEngine.TaxProcessor.OptimizerIsOn = true;
 
-                var allocState = opPen.VA(_checkIgnoreOAS.State == NSCellStateValue.On);
+                var allocState = opPen.Optimize(_checkIgnoreOAS.State == NSCellStateValue.On);
                 // Displays the results before any prompt, so the user sees the outcome when asked.
                 UpdateAll(A.IR.K);
 
@@ -446,17 +446,17 @@ namespace ElbeNor
 
         public void ApplyResult()
         {
-            opPen.EA();
+            opPen.ApplyOptimized();
         }
 
         public void Reset()
         {
-            opPen.PA();
+            opPen.RestoreOriginal();
         }
 
         public void Accept()
         {
-            opPen.ZA();
+            opPen.CommitOptimized();
         }
 
         string ConvertToString(double value)

@@ -102,11 +102,11 @@ namespace ZenleRex.Forms
 				Graphics.TaxFormComponent comp = (Graphics.TaxFormComponent)obj;
 				if (top.Y > this.lineDown)
 				{
-					comp.MinusY((float)(top.Y - this.lineDown));
+					comp.MinusY(top.Y - this.lineDown);
 				}
 				else
 				{
-					comp.PlusY((float)(this.lineDown - top.Y));
+					comp.PlusY(this.lineDown - top.Y);
 				}
 				this.currPage.Add(comp);
 			}

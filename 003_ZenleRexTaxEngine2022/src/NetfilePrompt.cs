@@ -73,7 +73,7 @@ public class NetfilePrompt
     /// <summary>
     /// A prompt with no answer to store and no form to go to: it only informs.
     /// </summary>
-    public NetfilePrompt(string prmt) : this(prmt, (byte)0)
+    public NetfilePrompt(string prmt) : this(prmt, 0)
     {
     }
 

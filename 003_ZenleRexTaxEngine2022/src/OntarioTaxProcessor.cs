@@ -1346,7 +1346,7 @@ namespace ZenleRex.TaxEngine
 					}
 				}
 				// Example: 4000 of expenses at 63% gives 2520.
-				row.Line49 = DolMultiply(row.Line56, (double)row.Line11_1 / 100.0);
+				row.Line49 = DolMultiply(row.Line56, row.Line11_1 / 100.0);
 				row.Line1 = row.Line49;
 				return;
 			}

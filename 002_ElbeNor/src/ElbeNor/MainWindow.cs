@@ -285,7 +285,7 @@ namespace ElbeNor
                 // The entry table, column and row are published on the engine manager just for the
                 // duration of this SetData call, then reset to empty and 0. The other panel OK
                 // handlers follow the same order.
-                NG.SetData(this.IB.TableName, this.IB.ColumnName, this.IB.Row, (object)CountryIdText2Row(this._tslipCountryList.Title));
+                NG.SetData(this.IB.TableName, this.IB.ColumnName, this.IB.Row, CountryIdText2Row(this._tslipCountryList.Title));
                 IB.Title = this._tslipCountryList.Title;
 
 

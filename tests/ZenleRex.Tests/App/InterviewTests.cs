@@ -96,7 +96,7 @@ namespace ZenleRex.Tests.App
             Assert.Contains("problems were found", output);
             Assert.Equal("1", engine.GetString("T1_GENINFO1", "MaritalStatus"));
             Assert.True(engine.IsMaried);
-            Assert.True(((TaxFormProcessor)((TaxReturnsMgr)returnsMgr).taxProcessor).IsMaried);
+            Assert.True(((TaxReturnsMgr)returnsMgr).taxProcessor.IsMaried);
             Assert.Equal("M", engine.GetString("T1", "MaritalStatus"));
         }
     }

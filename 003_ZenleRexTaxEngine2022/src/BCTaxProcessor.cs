@@ -99,7 +99,7 @@ namespace ZenleRex.TaxEngine
 			P479.Cel1 = P479.Cel2 = P479.Cel3 = 0;
 			Line5860 = 0;
 
-			TaxDataRep.PS2Row ps2Row = engMgr.DataCache.PS2[rowId] as TaxDataRep.PS2Row;
+			TaxDataRep.PS2Row ps2Row = engMgr.DataCache.PS2[rowId];
 			// Without a PS2 row the method returns here, so ClearT1163 is also skipped.
 			if (ps2Row == null) return;
 			ps2Row.Line1 = ps2Row.Line2 = ps2Row.Line3 = ps2Row.Line4 = ps2Row.Line5 =
@@ -372,7 +372,7 @@ namespace ZenleRex.TaxEngine
 		override protected void ProcessP428()
 		{
 			double dim = 0;
-			TaxDataRep.P428Row P428Row = engMgr.DataCache.P428[this.rowId] as TaxDataRep.P428Row;
+			TaxDataRep.P428Row P428Row = engMgr.DataCache.P428[this.rowId];
 			if (P428Row == null) return;
 			ClearTaxCalLines();
 			P428Row.Line3_3 = (double)43070;
@@ -541,8 +541,8 @@ namespace ZenleRex.TaxEngine
 			P428Row.Tot6 = P428Row.Tot5 + P428Row.Line21 + P428Row.Line22 + P428Row.L5860_1 + P428Row.Line24;
 			P428Row.Line30 = P428Row.Tot6 + P428Row.Line29 + L5120;
 			P428Row.Line32 = DolMultiply(P428Row.Line30, .0506);
-			TaxDataRep.PWS_EXTRow pwsRow = engMgr.DataCache.PWS_EXT[this.rowId] as TaxDataRep.PWS_EXTRow;
-			TaxDataRep.UserSchedule9Row US9Row = engMgr.DataCache.UserSchedule9[this.rowId] as TaxDataRep.UserSchedule9Row;
+			TaxDataRep.PWS_EXTRow pwsRow = engMgr.DataCache.PWS_EXT[this.rowId];
+			TaxDataRep.UserSchedule9Row US9Row = engMgr.DataCache.UserSchedule9[this.rowId];
 			// The donation credit is split three ways. The first 200 is credited at 5.06%. The
 			// part of the rest that does not exceed taxable income above 227091 is credited at
 			// 20.5%. Anything left is credited at 16.8%. For example, gifts 1200 and taxable
@@ -656,9 +656,9 @@ namespace ZenleRex.TaxEngine
 		}
 		override protected void ProcessP479()
 		{
-			TaxDataRep.P479Row P479 = engMgr.DataCache.P479[this.rowId] as TaxDataRep.P479Row;
-			TaxDataRep.BCT1014_1Row BCT1014_1 = (TaxDataRep.BCT1014_1Row)engMgr.DataCache.BCT1014_1[this.rowId];
-			TaxDataRep.BCT1014_2Row BCT1014_2 = (TaxDataRep.BCT1014_2Row)engMgr.DataCache.BCT1014_2[this.rowId];
+			TaxDataRep.P479Row P479 = engMgr.DataCache.P479[this.rowId];
+			TaxDataRep.BCT1014_1Row BCT1014_1 = engMgr.DataCache.BCT1014_1[this.rowId];
+			TaxDataRep.BCT1014_2Row BCT1014_2 = engMgr.DataCache.BCT1014_2[this.rowId];
 			if (P479 == null) return;
 			P479.Line1 = Sub(userNetIncome.Line236, S3Line124Offset);
 			bool hasSpouse = false;
@@ -769,7 +769,7 @@ namespace ZenleRex.TaxEngine
 		}
 		private void ProcessT1014()
 		{
-			TaxDataRep.BCT1014Row BCT1014Row = engMgr.DataCache.BCT1014[this.rowId] as TaxDataRep.BCT1014Row;
+			TaxDataRep.BCT1014Row BCT1014Row = engMgr.DataCache.BCT1014[this.rowId];
 			if (BCT1014Row == null) return;
 			BCT1014Row.Line1 = IsChecked(BCT1014Row, "Level1") ? 1000 : 0;
 			BCT1014Row.Line2 = IsChecked(BCT1014Row, "Level2") ? 1000 : 0;
@@ -795,7 +795,7 @@ namespace ZenleRex.TaxEngine
 
 		private void Process1231()
 		{
-			TaxDataRep.T1231Row T1231Row = engMgr.DataCache.T1231[this.rowId] as TaxDataRep.T1231Row;
+			TaxDataRep.T1231Row T1231Row = engMgr.DataCache.T1231[this.rowId];
 			if (T1231Row == null) return;
 			T1231Row.Line3 = T1231Row.Line1 * 0.20;
 			T1231Row.Line4 = T1231Row.Line3;

@@ -20,9 +20,9 @@ namespace ZenleRex.TaxEngine
         {
             this.userTaxResult.Line479 = 0.0;
             int num1 = 1150;
-            this.politicalContib.limitcontrib = (double)num1;
+            this.politicalContib.limitcontrib = num1;
             int num2 = 500;
-            this.politicalContib.limitclaim = (double)num2;
+            this.politicalContib.limitclaim = num2;
             double num3 = 0.0;
             this.politicalContib.col12 = num3;
             double num4 = 0.75;
@@ -299,7 +299,7 @@ namespace ZenleRex.TaxEngine
                     // Both P479NL rows must exist, or the access throws.
                     if (this.DblGreater(row.Line5 + spouserow.Line5, 2000))
                     {
-                        int num = engineMessageCollection1.Add(TaxEngineNLS.ErrorMessage1(MSGID.NL_ActivityCreditTooHigh, string.Format("FED_NETFILE_2000: {0}", (object)(row.Line5 + spouserow.Line5))));
+                        int num = engineMessageCollection1.Add(TaxEngineNLS.ErrorMessage1(MSGID.NL_ActivityCreditTooHigh, string.Format("FED_NETFILE_2000: {0}", row.Line5 + spouserow.Line5)));
                     }
                 }
                 return engineMessageCollection1;
@@ -451,7 +451,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                return this.IsChecked((System.Data.DataRow)this.P428, "CBSPS");
+                return this.IsChecked(this.P428, "CBSPS");
             }
         }
 
@@ -604,7 +604,7 @@ namespace ZenleRex.TaxEngine
             // Without the override flag, Line13 follows the worksheet. With it, a user value is
             // kept but lowered to the worksheet amount, except during loading, so that saved
             // values are not altered.
-            if (!this.IsChecked((System.Data.DataRow)K, "L5820Over"))
+            if (!this.IsChecked(K, "L5820Over"))
             {
                 if (!this.DblEqual(K.Line13, this.PWS.Line5820_6))
                 {
@@ -615,7 +615,7 @@ namespace ZenleRex.TaxEngine
             {
                 K.Line13 = this.PWS.Line5820_6;
             }
-            if (!this.IsChecked((System.Data.DataRow)K, "L5840Over"))
+            if (!this.IsChecked(K, "L5840Over"))
             {
                 if (!this.DblEqual(K.Line18, this.PWS.Line5840_6))
                 {
@@ -790,7 +790,7 @@ namespace ZenleRex.TaxEngine
             this.engMgr.EnableInMemDbNotification = true;
             try
             {
-                if (!this.IsChecked((System.Data.DataRow)K, "IsAdopt") || !this.IsMaried)
+                if (!this.IsChecked(K, "IsAdopt") || !this.IsMaried)
                 {
                     this.SetL5833(K, this.GetProvAdoptionExpenses());
                     // In linked returns, the adoption amount is kept only by the higher-income
@@ -890,7 +890,7 @@ namespace ZenleRex.TaxEngine
             }
             // A nonzero spouse transfer is dropped unless the L5522a6 box is checked. Bankruptcy
             // has already zeroed it above.
-            if (!this.IsMariedNo5522 && this.Nzero(K.Line60) && !this.IsChecked((System.Data.DataRow)this.Netfile, "L5522a6"))
+            if (!this.IsMariedNo5522 && this.Nzero(K.Line60) && !this.IsChecked(this.Netfile, "L5522a6"))
             {
                 K.Line60 = 0.0;
             }
@@ -912,7 +912,7 @@ namespace ZenleRex.TaxEngine
             // line is zero and CBSPS is checked, and never in bankruptcy. For example, with no
             // spouse or dependant and a family income of 25,000, the reduction is 886 − (25,000 −
             // 21,196) × 0.16 = 277.36. Sub is assumed to floor this at zero.
-            if ((!this.IsMaried || this.Zero(K.Line60) && this.IsChecked((System.Data.DataRow)K, "CBSPS")) && !this.engMgr.IsBankrupt)
+            if ((!this.IsMaried || this.Zero(K.Line60) && this.IsChecked(K, "CBSPS")) && !this.engMgr.IsBankrupt)
             {
                 K.Line62 = 886.0;
                 if (this.IsMaried)
@@ -1040,7 +1040,7 @@ namespace ZenleRex.TaxEngine
             {
                 // Sums the Amount of every NL479Att row in the table, not only the rows for this
                 // return.
-                for (; enumerator.MoveNext(); num1 += ((TaxDataRep.NL479AttRow)((object)enumerator.Current)).Amount)
+                for (; enumerator.MoveNext(); num1 += ((TaxDataRep.NL479AttRow)enumerator.Current).Amount)
                 {
                 }
             }

@@ -1176,7 +1176,7 @@ namespace ZenleRex.TaxEngine
             // B is reset to 1 here, so the young child amount is never scaled for bankruptcy. The
             // month cap above is the only limit on it.
             B = 1.0;
-            row428.Line18_1 = DolMultiply((double)row428.Line14_1 * YoungChildMonthlyAmount, B);
+            row428.Line18_1 = DolMultiply(row428.Line14_1 * YoungChildMonthlyAmount, B);
 
             AA = row428.Line9;
             AA += row428.Line10;

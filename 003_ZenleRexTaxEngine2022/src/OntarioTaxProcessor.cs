@@ -1168,14 +1168,14 @@ namespace ZenleRex.TaxEngine
 					// computed count replaces the entry.
 					if (!this.P428.IsCheck1Null() && this.IsChecked(this.P428.Check1))
 					{
-						if (row.Line62_1 > (double)num)
+						if (row.Line62_1 > num)
 						{
-							row.Line62_1 = (double)num;
+							row.Line62_1 = num;
 						}
 					}
 					else
 					{
-						row.Line62_1 = (double)num;
+						row.Line62_1 = num;
 					}
 				}
 				else if (this.engMgr.IsLinkedReturns)
@@ -1185,7 +1185,7 @@ namespace ZenleRex.TaxEngine
 				num = this.DependantDisabledOrInfirmCount;
 				if (num >= 0)
 				{
-					row.Line63_1 = (double)num;
+					row.Line63_1 = num;
 					if (this.engMgr.IsLinkedReturns && Nzero(this.engMgr.GetValue(this.engMgr.DataCache.PS2, this.engMgr.DataCache.PS2.Line3Column)) && Nzero(this.engMgr.GetValue(this.engMgr.DataCache.PS2, this.engMgr.DataCache.PS2.Line12Column)))
 					{
 						// On linked returns, an extra disabled dependant is added when the
@@ -1338,7 +1338,7 @@ namespace ZenleRex.TaxEngine
 					{
 						// Both table bounds are strict, so incomes exactly equal to a bound (for
 						// example 22500) match no row and keep the previous Line11_1.
-						if (row.Line55 > (double)OntarioTaxProcessor.ChildCareRateTable[i, 0] && row.Line55 < (double)OntarioTaxProcessor.ChildCareRateTable[i, 1])
+						if (row.Line55 > OntarioTaxProcessor.ChildCareRateTable[i, 0] && row.Line55 < OntarioTaxProcessor.ChildCareRateTable[i, 1])
 						{
 							row.Line11_1 = OntarioTaxProcessor.ChildCareRateTable[i, 2];
 							break;
@@ -1695,7 +1695,7 @@ namespace ZenleRex.TaxEngine
 			else
 			{
 				double num3 = base.Sub(1509.0, DolMultiply(famInc - 23044.0, 0.04));
-				num = (double)num2 * num3;
+				num = num2 * num3;
 			}
 			summeryRow.OCB = num;
 			summeryRow.OCBM = summeryRow.OCB;
@@ -1790,7 +1790,7 @@ namespace ZenleRex.TaxEngine
 						}
 					}
 				}
-				onTRRow.Line13_1 = (double)num7;
+				onTRRow.Line13_1 = num7;
 				if (flag3 || onTRRow.Line13_1 > 0.0)
 				{
 					onTRRow.Line36 = 31144.0;
@@ -2168,7 +2168,7 @@ namespace ZenleRex.TaxEngine
 			catch (Exception)
 			{
 			}
-			double num2 = (double)num * 3000.0;
+			double num2 = num * 3000.0;
 			if (onSupRow.L2_12 > num2)
 			{
 				onSupRow.L2_12 = num2;

@@ -60,7 +60,7 @@ namespace ZenleRex.TaxEngine
 
 		public override void ClearInputFields()
 		{
-			TaxDataRep.P428Row row = ( TaxDataRep.P428Row ) ( ( DataTable ) engMgr.DataCache.P428 ).Rows[ rowId ];
+			TaxDataRep.P428Row row = ( TaxDataRep.P428Row ) engMgr.DataCache.P428.Rows[ rowId ];
 			row.Line13 = 0;
 			row.Line18 = 0; row.Line20 = 0;
 			row.Line21 = 0;
@@ -68,7 +68,7 @@ namespace ZenleRex.TaxEngine
 			row.LowTax = "350";
 			row.Line21 = 0;
 			row.Line68 = row.Line72 = 0;
-			TaxDataRep.PS2Row s2dRow = ( TaxDataRep.PS2Row ) ( ( DataTable ) engMgr.DataCache.PS2 ).Rows[ rowId ];
+			TaxDataRep.PS2Row s2dRow = ( TaxDataRep.PS2Row ) engMgr.DataCache.PS2.Rows[ rowId ];
 			if( s2dRow == null ) return;
 			s2dRow.Line6 = s2dRow.Line7 = 0;
 			s2dRow.Line4 = 0;
@@ -411,7 +411,7 @@ namespace ZenleRex.TaxEngine
 		protected override void ProcessP428()
 		{
 			ProcessWorkSheet();
-			TaxDataRep.P428Row row = ( TaxDataRep.P428Row ) ( ( DataTable ) engMgr.DataCache.P428 ).Rows[ rowId ];
+			TaxDataRep.P428Row row = ( TaxDataRep.P428Row ) engMgr.DataCache.P428.Rows[ rowId ];
 			if( row == null ) return;
 			ClearTaxCalLines();
 			// The thresholds and the tax on each lower band are set here, before any bracket
@@ -533,8 +533,8 @@ namespace ZenleRex.TaxEngine
 			row.Line22 = userFederalTax.Line319;
 			row.Line23 = PS11.Line13;
 			row.Line25 = DolMultiply( PS2.Line12 , engMgr.IsBankrupt ? prorateFactor : 1 );
-			row.Line34_1 = GetValue( ( DataTable ) Data.UserSchedule9 , Data.UserSchedule9.Line16Column );
-			row.Line35_1 = GetValue( ( DataTable ) Data.UserSchedule9 , Data.UserSchedule9.Line17Column );
+			row.Line34_1 = GetValue( Data.UserSchedule9 , Data.UserSchedule9.Line16Column );
+			row.Line35_1 = GetValue( Data.UserSchedule9 , Data.UserSchedule9.Line17Column );
 			if( row.Line21 > 500 ) row.Line21 = 500;
 			double line;
 			if( row.Line1 <= row.Line3_3 )
@@ -648,9 +648,9 @@ namespace ZenleRex.TaxEngine
 			row.Line45 = row.Line42 + row.Line44;
 			row.Line46 = Sub( row.Tot7 , row.Line45 );
 
-			if( Nzero( GetValue( ( DataTable ) engMgr.DataCache.T691 , engMgr.DataCache.T691.L95Column ) ) )
+			if( Nzero( GetValue( engMgr.DataCache.T691 , engMgr.DataCache.T691.L95Column ) ) )
 			{
-				row.Line47_1 = GetValue( ( DataTable ) engMgr.DataCache.T691 , engMgr.DataCache.T691.L117Column );
+				row.Line47_1 = GetValue( engMgr.DataCache.T691 , engMgr.DataCache.T691.L117Column );
 			}
 			else
 			{
@@ -680,7 +680,7 @@ namespace ZenleRex.TaxEngine
 			// Bankruptcy then forces Line51 to zero, so the bankruptcy check must stay last.
 			if( engMgr.IsLinkedReturns )
 			{
-				row.Line51 = spouseEngMgr.GetValue( ( DataTable ) spouseEngMgr.DataCache.P428 , "L15Spouse" );
+				row.Line51 = spouseEngMgr.GetValue( spouseEngMgr.DataCache.P428 , "L15Spouse" );
 			}
 			if( engMgr.IsBankrupt )
 			{
@@ -763,7 +763,7 @@ namespace ZenleRex.TaxEngine
 			// Foreign tax is computed on the Line67 from before T2209. Line65 and Line67 are then
 			// recomputed with T2209 LP5, so this order matters.
 			ProvincialForeignTax(row.Line67);
-			row.Line64 = DataExtensions.GetValue( ( DataTable ) Data.T2209 , Data.T2209.LP5Column );
+			row.Line64 = DataExtensions.GetValue( Data.T2209 , Data.T2209.LP5Column );
 			row.Line65 = Sub( row.Line63, row.Line64 );
 			row.Line67 = Sub( row.Line65, row.Line66 );
 			row.Line73 = row.Line68 + row.Line72;

@@ -688,7 +688,7 @@ namespace ZenleRex.TaxEngine
         {
             XmlNamespaceManager xmlNamespaceManager = new XmlNamespaceManager(xsl.NameTable);
             xmlNamespaceManager.AddNamespace("udt", "http://www.revenuquebec.ca/efi-in/udt/v_2010-09-01");
-            foreach (XmlNode item in ((XmlNode)xsl).SelectNodes("//udt:CanadianPostalCode", xmlNamespaceManager))
+            foreach (XmlNode item in xsl.SelectNodes("//udt:CanadianPostalCode", xmlNamespaceManager))
             {
                 item.Attributes["value"].InnerText = item.Attributes["value"].InnerText.PadLeft(4, '0');
             }

@@ -9,7 +9,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                TaxQCDataRep.TP_D462Row tP_D462Row = ((DataTable)WO.TP_D462).Rows[0] as TaxQCDataRep.TP_D462Row;
+                TaxQCDataRep.TP_D462Row tP_D462Row = WO.TP_D462.Rows[0] as TaxQCDataRep.TP_D462Row;
                 double total = 0.0;
                 tP_D462Row.L03 = 0.0;
                 GFA();
@@ -211,7 +211,7 @@ namespace ZenleRex.TaxEngine
             // off, so the couple's combined claim stays within one computed credit.
             if (engMgr.IsLinkedReturns)
             {
-                TaxQCDataRep.TP_D462Row linkedRow = ((DataTable)TO.TP_D462).Rows[0] as TaxQCDataRep.TP_D462Row;
+                TaxQCDataRep.TP_D462Row linkedRow = TO.TP_D462.Rows[0] as TaxQCDataRep.TP_D462Row;
                 credit = Sub(credit, linkedRow.L25);
             }
             // If the override box is not checked, L25 always follows the computed credit. If it is
@@ -255,7 +255,7 @@ namespace ZenleRex.TaxEngine
 
         private void NFA()
         {
-            TaxQCDataRep.TP_JRow tP_JRow = ((DataTable)WO.TP_J).Rows[0] as TaxQCDataRep.TP_JRow;
+            TaxQCDataRep.TP_JRow tP_JRow = WO.TP_J.Rows[0] as TaxQCDataRep.TP_JRow;
             MO.L466_1 = GetMultiValue(WO.RL19, "L15_2_N");
             MO.L466_2_1 = tP_JRow.Line89;
             // Converts the annual Line89 amount to a monthly figure. Example: 1200 gives 100.
@@ -310,10 +310,10 @@ namespace ZenleRex.TaxEngine
 
         private void QFA()
         {
-            TaxQCDataRep.LE35Row lE35Row = ((DataTable)WO.LE35).Rows[0] as TaxQCDataRep.LE35Row;
+            TaxQCDataRep.LE35Row lE35Row = WO.LE35.Rows[0] as TaxQCDataRep.LE35Row;
             // The RC381 row is selected by rowId, while the other rows are always row 0.
-            TaxDataRep.RC381Row rC381Row = ((DataTable)engMgr.DataCache.RC381).Rows[rowId] as TaxDataRep.RC381Row;
-            TaxQCDataRep.TP_LRow tP_LRow = ((DataTable)WO.TP_L).Rows[0] as TaxQCDataRep.TP_LRow;
+            TaxDataRep.RC381Row rC381Row = engMgr.DataCache.RC381.Rows[rowId] as TaxDataRep.RC381Row;
+            TaxQCDataRep.TP_LRow tP_LRow = WO.TP_L.Rows[0] as TaxQCDataRep.TP_LRow;
             lE35Row.Line1 = rC381Row.Line1_1;
             lE35Row.Line2 = rC381Row.Line1_2;
             lE35Row.Line3 = XO.Line96_1;

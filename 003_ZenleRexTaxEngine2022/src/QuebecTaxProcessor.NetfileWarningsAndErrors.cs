@@ -36,7 +36,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string lObj = System.Convert.ToString(((DataTable)engMgr.DataCache.UserInfo).Rows[rowId]["MaritalStatus"]);
+                string lObj = System.Convert.ToString(engMgr.DataCache.UserInfo.Rows[rowId]["MaritalStatus"]);
                 try
                 {
                     // Under 18 and not married is never low income. If UserAge throws, the answer
@@ -54,7 +54,7 @@ namespace ZenleRex.TaxEngine
                     return false;
                 }
                 // With AG + KB = 2 and married, the threshold is 2 * 2283 + 63351 = 67917.
-                double num = ((double)(AG + KB)) * 2283.0;
+                double num = (AG + KB) * 2283.0;
                 if (IsQcMaried)
                 {
                     num += 63351.0;

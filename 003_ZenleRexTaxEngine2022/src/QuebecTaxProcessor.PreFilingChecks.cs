@@ -29,7 +29,7 @@ namespace ZenleRex.TaxEngine
             int rl1Index;
             TaxDataRep.RL1Row rl1Row;
 
-           if ((object)t4Table != null)
+           if (t4Table != null)
              {
               // The whole T4 and RL-2 block is skipped when this flag starts with the tested
               // prefix, and any exception thrown inside it is swallowed, so a failure there drops

@@ -88,17 +88,17 @@ namespace ZenleRex.TaxEngine {
                     engMgr.SetData(table1b, engMgr.DataCache.RL1.LO8Column, rl, t4ARow.Line201_1);
                     engMgr.SetData(table1b, engMgr.DataCache.RL1.LO9Column, rl, t4ARow.Line201);
                     engMgr.SetData(table1b, engMgr.DataCache.RL1.LO10Column, rl, t4ARow.Line211);
-                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRNColumn, rl, (double)t4ARow.Line107);
-                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineCAColumn, rl, (double)t4ARow.Line132); //travelcothostqcarc 
-                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineCCColumn, rl, (double)t4ARow.Line131); //pensionplanunioncontarc
-                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRDColumn, rl, (double)(t4ARow.Line48 + t4ARow.Line48P)); //commissionsqcarc
-                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRCColumn, rl, (double)t4ARow.Line104); //sevtimeelectwagesqcarc
-                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRBColumn, rl, (double)t4ARow.Line105); //GrossWagePensQuebec
-                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRUColumn, rl, (double)t4ARow.Line42); //otherTaxableallocationsqcarc
-                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRVColumn, rl, (double)t4ARow.Line40); //taxableAllowancesqcarc
-                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRKColumn, rl, (Double)t4ARow.Line106); //otherEmpincomeqcarc taxable atuos qc 
-                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRXColumn, rl, (double)t4ARow.Line130); // insurance premiumsqcarc
-                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRYColumn, rl, (double)t4ARow.Line205); // interestqcarc
+                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRNColumn, rl, t4ARow.Line107);
+                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineCAColumn, rl, t4ARow.Line132); //travelcothostqcarc 
+                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineCCColumn, rl, t4ARow.Line131); //pensionplanunioncontarc
+                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRDColumn, rl, t4ARow.Line48 + t4ARow.Line48P); //commissionsqcarc
+                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRCColumn, rl, t4ARow.Line104); //sevtimeelectwagesqcarc
+                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRBColumn, rl, t4ARow.Line105); //GrossWagePensQuebec
+                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRUColumn, rl, t4ARow.Line42); //otherTaxableallocationsqcarc
+                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRVColumn, rl, t4ARow.Line40); //taxableAllowancesqcarc
+                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRKColumn, rl, t4ARow.Line106); //otherEmpincomeqcarc taxable atuos qc 
+                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRXColumn, rl, t4ARow.Line130); // insurance premiumsqcarc
+                    engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRYColumn, rl, t4ARow.Line205); // interestqcarc
                     // RS1 is LO5 plus the LO6, LO7 and LO10 amounts from this slip. For example,
                     // with LO5 = 200, line1 = 150, line2 = 30 and Line211 = 20, RS1 = 400.
                     engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRS1Column, rl, engMgr.GetValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.LO5Column, rl) + line1 + line2 + t4ARow.Line211);
@@ -327,18 +327,18 @@ namespace ZenleRex.TaxEngine {
 
                     // A gets lines 16 + 133, and C2 gets lines 18 + 109. For example, 1000 + 200
                     // gives A = 1200.
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineAColumn, rl, (double)t4ARow.Line16 + t4ARow.Line133);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineB1Column, rl, (double)t4ARow.Line123);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineB2Column, rl, (double)t4ARow.Line24);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineC2Column, rl, (double)t4ARow.Line18 + t4ARow.Line109);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineAColumn, rl, (double)t4ARow.Line16 + t4ARow.Line133);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineB1Column, rl, t4ARow.Line123);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineB2Column, rl, t4ARow.Line24);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineC2Column, rl, (double)t4ARow.Line18 + t4ARow.Line109);
 
                 }
                 foreach (TaxDataRep.UserT4ARow t4ARow in remrlpline) {
                     int rl = t4ARow.RLId - 1;
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineAColumn, rl, 0.0);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineB1Column, rl, 0.0);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineB2Column, rl, 0.0);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineC2Column, rl, 0.0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineAColumn, rl, 0.0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineB1Column, rl, 0.0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineB2Column, rl, 0.0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineC2Column, rl, 0.0);
                 }
             } catch (Exception) {
             }
@@ -381,22 +381,22 @@ namespace ZenleRex.TaxEngine {
                     if ((rl < 0))
                         rl = TaxProcessor.getNextRLId(userdata1T4AP, engMgr.DataCache.RL1.LPColumn.ColumnName, t4ARow.Seq, engMgr);
 
-                    string r2unlnk = engMgr.GetString((DataTable)Data.RL2, Data.RL2.UnlnkColumn, rl);
+                    string r2unlnk = engMgr.GetString(Data.RL2, Data.RL2.UnlnkColumn, rl);
                     // A checked unlink flag on the RL2 slip keeps its values as they are, here
                     // and in the clearing loop below.
                     if ((!IsChecked(r2unlnk))) {
                         // C1 sums lines 14, 15, 16, 17 and 19. Line 18 goes to C2 on its own.
-                        engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineC1Column, rl, t4ARow.Line14 + t4ARow.Line15 + t4ARow.Line16 + t4ARow.Line17 + t4ARow.Line19);
-                        engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineC2Column, rl, t4ARow.Line18);
+                        engMgr.SetData(Data.RL2, Data.RL2.LineC1Column, rl, t4ARow.Line14 + t4ARow.Line15 + t4ARow.Line16 + t4ARow.Line17 + t4ARow.Line19);
+                        engMgr.SetData(Data.RL2, Data.RL2.LineC2Column, rl, t4ARow.Line18);
                     }
                 }
 
                 foreach (TaxDataRep.UserT4APRow t4ARow in remrlpline) {
                     int rl = t4ARow.RLId - 1;
-                    if (IsChecked(engMgr.GetString((DataTable)Data.RL2, Data.RL2.UnlnkColumn, rl)))
+                    if (IsChecked(engMgr.GetString(Data.RL2, Data.RL2.UnlnkColumn, rl)))
                         continue;
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineC1Column, rl, 0.0);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineC2Column, rl, 0.0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineC1Column, rl, 0.0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineC2Column, rl, 0.0);
                 }
             } catch (Exception) {
             }
@@ -436,33 +436,33 @@ namespace ZenleRex.TaxEngine {
                     int rl = t4ARow.RLId - 1;
                     if ((rl < 0))
                         rl = TaxProcessor.getNextRLId(userdata1T4A, engMgr.DataCache.RL1.LPColumn.ColumnName, t4ARow.Seq, engMgr);
-                    string r2unlnk = engMgr.GetString((DataTable)Data.RL2, Data.RL2.UnlnkColumn, rl);
+                    string r2unlnk = engMgr.GetString(Data.RL2, Data.RL2.UnlnkColumn, rl);
                     // Only the slot's own unlink flag is checked here. There is no sequence or
                     // unlink test against User_T4A, as in MOA and VOA.
                     if ((!IsChecked(r2unlnk))) {
-                        engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineC2Column, rl, t4ARow.Line22);
-                        engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineDColumn, rl, t4ARow.Line18);
-                        engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineFColumn, rl, t4ARow.Line20);
-                        engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineLColumn, rl, t4ARow.Line25);
-                        engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineGColumn, rl, t4ARow.Line26);
-                        engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineHColumn, rl, t4ARow.Line28);
-                        engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineEColumn, rl, t4ARow.Line34);
-                        engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineOColumn, rl, t4ARow.Line27);
+                        engMgr.SetData(Data.RL2, Data.RL2.LineC2Column, rl, t4ARow.Line22);
+                        engMgr.SetData(Data.RL2, Data.RL2.LineDColumn, rl, t4ARow.Line18);
+                        engMgr.SetData(Data.RL2, Data.RL2.LineFColumn, rl, t4ARow.Line20);
+                        engMgr.SetData(Data.RL2, Data.RL2.LineLColumn, rl, t4ARow.Line25);
+                        engMgr.SetData(Data.RL2, Data.RL2.LineGColumn, rl, t4ARow.Line26);
+                        engMgr.SetData(Data.RL2, Data.RL2.LineHColumn, rl, t4ARow.Line28);
+                        engMgr.SetData(Data.RL2, Data.RL2.LineEColumn, rl, t4ARow.Line34);
+                        engMgr.SetData(Data.RL2, Data.RL2.LineOColumn, rl, t4ARow.Line27);
                     }
                 }
 
                 foreach (TaxDataRep.UserT4RSPRow t4ARow in remrlpline) {
                     int rl = t4ARow.RLId - 1;
-                    if (IsChecked(engMgr.GetString((DataTable)Data.RL2, Data.RL2.UnlnkColumn, rl)))
+                    if (IsChecked(engMgr.GetString(Data.RL2, Data.RL2.UnlnkColumn, rl)))
                         continue;
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineC2Column, rl, (double)0);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineDColumn, rl, (double)0);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineFColumn, rl, (double)0);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineLColumn, rl, (double)0);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineGColumn, rl, (double)0);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineHColumn, rl, (double)0);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineEColumn, rl, (double)0);
-                    engMgr.SetData((DataTable)Data.RL2, Data.RL2.LineOColumn, rl, (double)0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineC2Column, rl, (double)0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineDColumn, rl, (double)0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineFColumn, rl, (double)0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineLColumn, rl, (double)0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineGColumn, rl, (double)0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineHColumn, rl, (double)0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineEColumn, rl, (double)0);
+                    engMgr.SetData(Data.RL2, Data.RL2.LineOColumn, rl, (double)0);
                 }
             } catch (Exception) {
             }

@@ -11,7 +11,7 @@ namespace ZenleRex.TaxEngine
 		private void ZOA()
 		{
 			DataTable userT4RIF = engMgr.DataCache.UserT4RIF;
-			DataTable rL = (DataTable)engMgr.DataCache.RL2;
+			DataTable rL = engMgr.DataCache.RL2;
 			DataSet ws = engMgr.WA;
 			if (userT4RIF == null || rL == null)
 			{
@@ -26,7 +26,7 @@ namespace ZenleRex.TaxEngine
 			List<TaxDataRep.UserT4RIFRow> list2 = new List<TaxDataRep.UserT4RIFRow>();
 			try
 			{
-				foreach (TaxDataRep.UserT4RIFRow t4rifRow in ((DataTable)engMgr.DataCache.UserT4RIF).Rows)
+				foreach (TaxDataRep.UserT4RIFRow t4rifRow in engMgr.DataCache.UserT4RIF.Rows)
 				{
 					// An RL2 link is active when RLId is positive and the AppData unlink flag at
 					// index RLId - 1 does not start with "T". RLId is stored 1-based, so every RL2
@@ -130,7 +130,7 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				TaxQCDataRep.TP_D148Row tP_D148Row = (TaxQCDataRep.TP_D148Row)((DataTable)WO.TP_D148).Rows[0];
+				TaxQCDataRep.TP_D148Row tP_D148Row = (TaxQCDataRep.TP_D148Row)WO.TP_D148.Rows[0];
 				int num = 0;
 				tP_D148Row.Line1 = GetMultiValue(WO.RL5, WO.RL5.LineCColumn) + GetMultiValue(WO.RL1O, WO.RL1O.LineRTColumn);
 				if (!Zero(tP_D148Row.Line1))
@@ -197,7 +197,7 @@ namespace ZenleRex.TaxEngine
 			{
 				// Same code scheme as above: the lone non-zero line, or 9 when more than one line
 				// is non-zero. Line107_6 reports code 5.
-				TaxQCDataRep.TP_D107Row tP_D107Row = (TaxQCDataRep.TP_D107Row)((DataTable)WO.TP_D107).Rows[0];
+				TaxQCDataRep.TP_D107Row tP_D107Row = (TaxQCDataRep.TP_D107Row)WO.TP_D107.Rows[0];
 				int num = 0;
 				if (!Zero(tP_D107Row.Line107_1))
 				{
@@ -241,8 +241,8 @@ namespace ZenleRex.TaxEngine
 				// Line33 on TP_F is rebuilt from zero on each read and collects only lines 2, 5
 				// and 12. It must be reset first, because the += steps would otherwise add onto
 				// the previous total.
-				TaxQCDataRep.TP_D154Row tP_D154Row = (TaxQCDataRep.TP_D154Row)((DataTable)WO.TP_D154).Rows[0];
-				TaxQCDataRep.TP_FRow tP_FRow = (TaxQCDataRep.TP_FRow)((DataTable)WO.TP_F).Rows[0];
+				TaxQCDataRep.TP_D154Row tP_D154Row = (TaxQCDataRep.TP_D154Row)WO.TP_D154.Rows[0];
+				TaxQCDataRep.TP_FRow tP_FRow = (TaxQCDataRep.TP_FRow)WO.TP_F.Rows[0];
 
 				int num = 0;
 				tP_FRow.Line33 = 0.0;
@@ -399,7 +399,7 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				TaxQCDataRep.TP_D207Row tP_D207Row = (TaxQCDataRep.TP_D207Row)((DataTable)WO.TP_D207).Rows[0];
+				TaxQCDataRep.TP_D207Row tP_D207Row = (TaxQCDataRep.TP_D207Row)WO.TP_D207.Rows[0];
 				int num = 0;
 				// Lines 5 and 7 are reset and rebuilt by ProcessTP59 only while the RL1 table is being
 				// processed. At other times they keep their stored values.
@@ -490,7 +490,7 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				TaxQCDataRep.TP_D154Row tP_D154Row = (TaxQCDataRep.TP_D154Row)((DataTable)WO.TP_D154).Rows[0];
+				TaxQCDataRep.TP_D154Row tP_D154Row = (TaxQCDataRep.TP_D154Row)WO.TP_D154.Rows[0];
 				if (!IsChecked(MO, "ApplyL434Adjust"))
 				{
 					double num = GetMultiValue(Data.RL1, Data.RL1.L211Column);

@@ -295,8 +295,8 @@ namespace ZenleRex.TaxEngine
 				}
 				// The monthly pattern counts are stored as doubles in MO for the L466 fields.
 				this.MO.L466_21 = num5;
-				this.MO.L466_10 = (double)num4;
-				this.MO.L466_26 = (double)num6;
+				this.MO.L466_10 = num4;
+				this.MO.L466_26 = num6;
 				row.Line22 = ( ( ( (((((((((row.Line10 + row.Line11) + row.Line12) + row.Line13) + row.Line14) + row.Line15) + row.Line16) + row.Line17) + row.Line18) + row.Line19) + row.Line20) + row.Line21));
 				// Line23 is only kept for a Quebec-married filer whose spouse is 70 or older.
 				// Otherwise it is forced to zero, whatever was entered.

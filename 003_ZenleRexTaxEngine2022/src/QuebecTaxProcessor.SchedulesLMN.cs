@@ -112,7 +112,7 @@ namespace ZenleRex.TaxEngine
 
 		private void IBA()
 		{
-			TaxQCDataRep.TP_D148Row d148Row = (TaxQCDataRep.TP_D148Row)((DataTable)this.WO.TP_D148).Rows[0];
+			TaxQCDataRep.TP_D148Row d148Row = (TaxQCDataRep.TP_D148Row)this.WO.TP_D148.Rows[0];
 
 			bool spouseIncluded = this.IsQcMaried && base.IsChecked(this.JO, global::A.QH.A(26330));
 			int exemptionCode = this.XO.Line449;

@@ -6,9 +6,9 @@ namespace ZenleRex.TaxEngine
     {
         private void ComputeSolidarityCredit()
         {
-            TaxQCDataRep.QCISRow row = WO.QCIS[0] as TaxQCDataRep.QCISRow;
-            TaxQCDataRep.TP_SDRow taxpayer = WO.TP_SD[0] as TaxQCDataRep.TP_SDRow;
-            TaxQCDataRep.TP_BRow data = WO.TP_B[0] as TaxQCDataRep.TP_BRow;
+            TaxQCDataRep.QCISRow row = WO.QCIS[0];
+            TaxQCDataRep.TP_SDRow taxpayer = WO.TP_SD[0];
+            TaxQCDataRep.TP_BRow data = WO.TP_B[0];
             row.Line32_1 = 36790.00;  // 2022 value
             row.Line32_2 = 39160.00;
             row.Line331_1 = row.Line331_2 = 3;
@@ -478,7 +478,7 @@ namespace ZenleRex.TaxEngine
         public bool RequireSA
         {
             get {
-                var taxpayer = WO.TP_A[rowId] as TaxQCDataRep.TP_ARow;
+                var taxpayer = WO.TP_A[rowId];
 
                 foreach (TaxQCDataRep.TP_A_CRow row in WO.TP_A_C.Rows) {
                     // A null first name only clears L31_1; L31_2 keeps whatever it held before.

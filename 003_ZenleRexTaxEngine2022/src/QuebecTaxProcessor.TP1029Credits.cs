@@ -36,7 +36,7 @@ namespace ZenleRex.TaxEngine
 			}
 
 			// Line 10 is income minus the fourth RL1 box 87 entry, floored at zero by Sub.
-			bf.Line10 = Sub (XO.Line101 + XO.Line107 + XO.Line105, GetMultiValue ((DataTable)engMgr.DataCache.RL1, "Line87each[3]"));
+			bf.Line10 = Sub (XO.Line101 + XO.Line107 + XO.Line105, GetMultiValue (engMgr.DataCache.RL1, "Line87each[3]"));
 			bf.Line11 = d154.Line2;
 			bf.Line12 = d154.Line3_1;
 			bf.Line13 = d154.Line12;
@@ -57,7 +57,7 @@ namespace ZenleRex.TaxEngine
 					TaxQCDataRep.TP1029_BFRow spouseBf = TO.TP1029_BF [0];
 					// The spouse's columns are copied only when the return is linked. An unlinked
 					// married return keeps whatever was entered in lines 30 to 44 and line 57.
-					bf.Line30 = Sub (YO.Line101 + YO.Line107 + YO.Line105, GetMultiValue ((DataTable)engMgr.SpouseEngineMgr.DataCache.RL1, "Line87each[3]"));
+					bf.Line30 = Sub (YO.Line101 + YO.Line107 + YO.Line105, GetMultiValue (engMgr.SpouseEngineMgr.DataCache.RL1, "Line87each[3]"));
 					bf.Line31 = spouseD154.Line2;
 					bf.Line32 = spouseD154.Line3_1;
 					bf.Line33 = spouseD154.Line12;
@@ -117,7 +117,7 @@ namespace ZenleRex.TaxEngine
 			bf.Line69 = DolMultiply (bf.Line68, SH);
 			bf.Line70 = bf.Line55 - bf.Line69;
 			var secondColumn = false;
-			if (IsChecked ((DataTable)engMgr.DataCache.UserFedWorkSheet, "UserInput31") || IsChecked ((DataRow)VO, "Line15Other"))
+			if (IsChecked (engMgr.DataCache.UserFedWorkSheet, "UserInput31") || IsChecked (VO, "Line15Other"))
 				secondColumn = true;
 			
 			// Clears the worksheet columns so a column skipped below, such as the second column

@@ -273,7 +273,7 @@ return Nzero(XO.Line459);
 }
 private void ProcessVD358()
 {
-TaxQCDataRep.VD358Row form = WO.VD358[0] as TaxQCDataRep.VD358Row;
+TaxQCDataRep.VD358Row form = WO.VD358[0];
 if (!form.IsEmpANull())
 {
 string address = form.EmpA;
@@ -332,7 +332,7 @@ if (WO.TP59.Rows.Count <= index)
 {
 return false;
 }
-TaxQCDataRep.TP59Row form = WO.TP59[index] as TaxQCDataRep.TP59Row;
+TaxQCDataRep.TP59Row form = WO.TP59[index];
 if (!Nzero(form.Line16))
 {
 return Nzero(form.Line16);
@@ -343,7 +343,7 @@ public bool RequireTP59S
 {
 get
 {
-TaxQCDataRep.TP59SRow form = WO.TP59S[0] as TaxQCDataRep.TP59SRow;
+TaxQCDataRep.TP59SRow form = WO.TP59S[0];
 if (!Nzero(form.L9939))
 {
 return Nzero(form.L9368);
@@ -355,7 +355,7 @@ public bool RequireTP59S_Part3
 {
 get
 {
-TaxQCDataRep.TP59SRow form = WO.TP59S[0] as TaxQCDataRep.TP59SRow;
+TaxQCDataRep.TP59SRow form = WO.TP59S[0];
 return Nzero(form.L9368);
 }
 }
@@ -365,7 +365,7 @@ if (WO.TP64_3.Rows.Count <= index)
 {
 return false;
 }
-TaxQCDataRep.TP64_3Row form = WO.TP64_3[index] as TaxQCDataRep.TP64_3Row;
+TaxQCDataRep.TP64_3Row form = WO.TP64_3[index];
 if (form.IsEmpNNull() || form.EmpN.Length < 2 || form.IsEmpANull() || form.EmpA.Length < 2 || form.IsPCNull() || form.PC.Length != 6)
 {
 return false;
@@ -390,8 +390,8 @@ if (WO.TP59.Rows.Count <= index)
 {
 return;
 }
-TaxQCDataRep.TP59Row form = WO.TP59[index] as TaxQCDataRep.TP59Row;
-TaxQCDataRep.TP_D207Row summary = WO.TP_D207[0] as TaxQCDataRep.TP_D207Row;
+TaxQCDataRep.TP59Row form = WO.TP59[index];
+TaxQCDataRep.TP_D207Row summary = WO.TP_D207[0];
 double factor = 0.5;
 // With the override box checked, the amount the user entered in A91–A94 is kept but still capped
 // at the limit. Without it, the amount is set to the full limit.
@@ -563,7 +563,7 @@ if (WO.TP64_3.Rows.Count <= index)
 {
 return;
 }
-TaxQCDataRep.TP64_3Row form = WO.TP64_3[index] as TaxQCDataRep.TP64_3Row;
+TaxQCDataRep.TP64_3Row form = WO.TP64_3[index];
 if (!form.IsEmpANull())
 {
 string address = form.EmpA;
@@ -592,8 +592,8 @@ ProcessP428();
 }
 private void ProcessTP59S()
 {
-TaxQCDataRep.TP_D207Row summary = WO.TP_D207[0] as TaxQCDataRep.TP_D207Row;
-TaxQCDataRep.TP59SRow form = WO.TP59S[0] as TaxQCDataRep.TP59SRow;
+TaxQCDataRep.TP_D207Row summary = WO.TP_D207[0];
+TaxQCDataRep.TP59SRow form = WO.TP59S[0];
 TaxDataRep.T777SRow federal = engMgr.DataCache.T777S.Rows[rowId] as TaxDataRep.T777SRow;
 form.L9939 = 0;
 form.L9368 = 0;
@@ -692,7 +692,7 @@ double rate = Math.Round(hoursFactor * ratio, 3);
 form.Line12 = DolMultiply(Sub(form.Line11, form.Line6_1 + form.Line7_1), rate);
 form.Line12 += DolMultiply(form.Line6_1 + form.Line7_1, hoursFactor);
 form.Line12_5 = form.Line12 + form.Line12_3;
-double rl1Total = GetMultiValue((DataTable)Data.RL1, Data.RL1.LineAColumn);
+double rl1Total = GetMultiValue(Data.RL1, Data.RL1.LineAColumn);
 // Line13 takes the RL-1 total unless the L13Ov override is set.
 if (form.IsL13OvNull() || !form.L13Ov.StartsWith(QH.A(949)))
 {

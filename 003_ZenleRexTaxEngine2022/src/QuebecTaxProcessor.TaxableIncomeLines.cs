@@ -6,10 +6,10 @@ namespace ZenleRex.TaxEngine {
 
         private void CalculateTaxableIncome(TaxQCDataRep.QC_NETFILERow netfileRow)
         {
-            TaxQCDataRep.TP_LRow tpL = ((System.Data.DataTable)WO.TP_L).Rows[0] as TaxQCDataRep.TP_LRow;
+            TaxQCDataRep.TP_LRow tpL = WO.TP_L.Rows[0] as TaxQCDataRep.TP_LRow;
             XO.Line241_1 = userNetIncome.Line224;
             XO.Line241 = Sub(XO.Line241_1 + XO.Line241_2, netfileRow.Line241_3);
-            System.Data.DataRow _row = ((System.Data.DataTable)WO.TP_F).Rows[0];
+            System.Data.DataRow _row = WO.TP_F.Rows[0];
             // CalculateLine445Credit must run before the Line248 branches, because the middle
             // branch reads MO.L445_50, which that method fills in.
             XOA();
@@ -19,7 +19,7 @@ namespace ZenleRex.TaxEngine {
             // calculation from FS8Q. Each path also sets the code in Line248_1.
             if (IsUsingRC381)
             {
-                TaxQCDataRep.LE35Row le35 = ((System.Data.DataTable)WO.LE35).Rows[0] as TaxQCDataRep.LE35Row;
+                TaxQCDataRep.LE35Row le35 = WO.LE35.Rows[0] as TaxQCDataRep.LE35Row;
                 // The code is 14 when either tpL line is non-zero and 1 otherwise. The code then
                 // decides whether LE35 line 72 or line 116 is added.
                 XO.Line248_1 = Nzero(tpL.Line27) || Nzero(tpL.Line40) ? 14 : 1;
@@ -34,7 +34,7 @@ namespace ZenleRex.TaxEngine {
             }
             else
             {
-                TaxDataRep.FS8QRow fs8q = ((System.Data.DataTable)engMgr.DataCache.FS8Q).Rows[rowId] as TaxDataRep.FS8QRow;
+                TaxDataRep.FS8QRow fs8q = engMgr.DataCache.FS8Q.Rows[rowId] as TaxDataRep.FS8QRow;
                 MO.L248_1 = XO.Line98;
                 // The Line98 amount is capped at the sum of the two contribution maximums before
                 // it is scaled by JD.
@@ -79,7 +79,7 @@ namespace ZenleRex.TaxEngine {
 
         private double Line297Deductions {
             get {
-                TaxQCDataRep.TP_D297Row form = ((System.Data.DataTable)WO.TP_D297).Rows[0] as TaxQCDataRep.TP_D297Row;
+                TaxQCDataRep.TP_D297Row form = WO.TP_D297.Rows[0] as TaxQCDataRep.TP_D297Row;
 
                 form.Line1 = GetMultiValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.LineL9Column) 
               + GetMultiValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.LineL9_1Column) 
@@ -308,7 +308,7 @@ namespace ZenleRex.TaxEngine {
 
                 // Box L2 is counted only when XO.Line290 is positive.
                 bool QLine228 = (XO.Line290 > 0);
-                foreach (TaxDataRep.RL1Row rl1 in ((System.Data.DataTable)engMgr.DataCache.RL1).Rows) {
+                foreach (TaxDataRep.RL1Row rl1 in engMgr.DataCache.RL1.Rows) {
                     double QLineA = rl1.Line_G1;
                     if (QLine228) {
                         QLineA += rl1.LineL2;
@@ -355,7 +355,7 @@ namespace ZenleRex.TaxEngine {
 
         private double Line246Deduction {
             get {
-                TaxQCDataRep.TP_D246Row form = ((System.Data.DataTable)WO.TP_D246).Rows[0] as TaxQCDataRep.TP_D246Row;
+                TaxQCDataRep.TP_D246Row form = WO.TP_D246.Rows[0] as TaxQCDataRep.TP_D246Row;
                 form.L011 = GetMultiValue(engMgr.DataCache.UserT4AOAS, Data.UserT4AOAS.Line20Column);
                 form.L012 = GetMultiValue(WO.RL5, WO.RL5.LineHColumn);
                 double rl6LineD = GetMultiValue(WO.RL6, WO.RL6.LineDColumn);
@@ -373,7 +373,7 @@ namespace ZenleRex.TaxEngine {
 
         private double Line250Deduction {
             get {
-                TaxQCDataRep.TP_D250Row form = ((System.Data.DataTable)WO.TP_D250).Rows[0] as TaxQCDataRep.TP_D250Row;
+                TaxQCDataRep.TP_D250Row form = WO.TP_D250.Rows[0] as TaxQCDataRep.TP_D250Row;
 
                 form.L03 = userNetIncome.Line235;
                 form.L04 = GetValue("RZ", "F") + userNetIncome.Line232_11;
@@ -400,9 +400,9 @@ namespace ZenleRex.TaxEngine {
         private double Line276Adjustments
         {
             get {
-                TaxQCDataRep.TP_D276Row form = ((System.Data.DataTable)WO.TP_D276).Rows[0] as TaxQCDataRep.TP_D276Row;
-                TaxQCDataRep.TP_D250Row i250 = ((System.Data.DataTable)WO.TP_D250).Rows[0] as TaxQCDataRep.TP_D250Row;
-                TaxQCDataRep.TP_D246Row i246 = ((System.Data.DataTable)WO.TP_D246).Rows[0] as TaxQCDataRep.TP_D246Row;
+                TaxQCDataRep.TP_D276Row form = WO.TP_D276.Rows[0] as TaxQCDataRep.TP_D276Row;
+                TaxQCDataRep.TP_D250Row i250 = WO.TP_D250.Rows[0] as TaxQCDataRep.TP_D250Row;
+                TaxQCDataRep.TP_D246Row i246 = WO.TP_D246.Rows[0] as TaxQCDataRep.TP_D246Row;
                 double retVal = form.Line1 + form.Line2 + form.Line3 + form.Line4 + form.Line5 + form.Line6 + form.Line7 + form.Line8 + form.Line9;
                 form.Line1 = GetMultiValue(WO.RL5, "H");
                 form.Line2 = i246.L014 + i246.L0113;
@@ -664,8 +664,8 @@ namespace ZenleRex.TaxEngine {
         }
 
         private void CalculateLine432() {
-            TaxQCDataRep.TP_D250Row i250 = ((System.Data.DataTable)WO.TP_D250).Rows[0] as TaxQCDataRep.TP_D250Row;
-            TaxQCDataRep.TP_D297Row i297 = ((System.Data.DataTable)WO.TP_D297).Rows[0] as TaxQCDataRep.TP_D297Row;
+            TaxQCDataRep.TP_D250Row i250 = WO.TP_D250.Rows[0] as TaxQCDataRep.TP_D250Row;
+            TaxQCDataRep.TP_D297Row i297 = WO.TP_D297.Rows[0] as TaxQCDataRep.TP_D297Row;
 
             MO.L432_1 = XO.Line139;
             MO.L432_2 = DolMultiplyQC(MO.L432_1, HF);
@@ -697,10 +697,10 @@ namespace ZenleRex.TaxEngine {
 
 		private void CalculateLine445Credit()
 		{
-			TaxQCDataRep.LE35Row liv = ((System.Data.DataTable) WO.LE35).Rows [0] as TaxQCDataRep.LE35Row;
-			TaxQCDataRep.TP_LRow tpL = ((System.Data.DataTable) WO.TP_L).Rows [0] as TaxQCDataRep.TP_LRow;
-			TaxDataRep.RC381Row rc381 = ((System.Data.DataTable) engMgr.DataCache.RC381).Rows [rowId] as TaxDataRep.RC381Row;
-			TaxDataRep.FS8QRow fs8q = ((System.Data.DataTable) engMgr.DataCache.FS8Q).Rows [rowId] as TaxDataRep.FS8QRow;
+			TaxQCDataRep.LE35Row liv = WO.LE35.Rows [0] as TaxQCDataRep.LE35Row;
+			TaxQCDataRep.TP_LRow tpL = WO.TP_L.Rows [0] as TaxQCDataRep.TP_LRow;
+			TaxDataRep.RC381Row rc381 = engMgr.DataCache.RC381.Rows [rowId] as TaxDataRep.RC381Row;
+			TaxDataRep.FS8QRow fs8q = engMgr.DataCache.FS8Q.Rows [rowId] as TaxDataRep.FS8QRow;
 			if (IsUsingRC381)
 				return;
 			double MetayageProcQLine475_2 = 0;
@@ -849,7 +849,7 @@ namespace ZenleRex.TaxEngine {
         private double TotalAdoptionExpenses() {
             double retVal = 0;
             
-            foreach(System.Data.DataRow di_L in ((System.Data.DataTable)engMgr.DataCache.Dependant).Rows)
+            foreach(System.Data.DataRow di_L in engMgr.DataCache.Dependant.Rows)
             {
                 TaxDataRep.DependantRow di = di_L as TaxDataRep.DependantRow;
                 // Only dependants with a non-empty first name are counted, and a null adoption
@@ -869,7 +869,7 @@ namespace ZenleRex.TaxEngine {
         {
             double retVal = 0;
 
-            foreach (System.Data.DataRow di_L in ((System.Data.DataTable)engMgr.DataCache.Dependant).Rows) {
+            foreach (System.Data.DataRow di_L in engMgr.DataCache.Dependant.Rows) {
                 TaxDataRep.DependantRow di = di_L as TaxDataRep.DependantRow;
                 if (!di.IsfnameNull()) {
                     if (di.fname.Length > 0) {

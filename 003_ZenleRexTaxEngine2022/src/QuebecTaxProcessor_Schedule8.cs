@@ -11,12 +11,12 @@ namespace ZenleRex.TaxEngine
 	{
 		private void MHA() // Schedule 8
 		{
-			TaxQCDataRep.TP726_7Row L5 = WO.TP726_7[0] as TaxQCDataRep.TP726_7Row;
+			TaxQCDataRep.TP726_7Row L5 = WO.TP726_7[0];
 			TaxDataRep.T657P1Row T5 = (engMgr.DataCache.T657P1.Rows[rowId] as TaxDataRep.T657P1Row);
 			TaxDataRep.T657P2Row K1 = (engMgr.DataCache.T657P2.Rows[rowId] as TaxDataRep.T657P2Row);
 			DataRow N5 = (engMgr.DataCache.T657P3.Rows[rowId]);
 
-			TaxQCDataRep.TP_GRow P5 = WO.TP_G[0] as TaxQCDataRep.TP_GRow;
+			TaxQCDataRep.TP_GRow P5 = WO.TP_G[0];
 
 
 			TaxDataRep.UserSchedule3Row u6 = (engMgr.DataCache.UserSchedule3.Rows[rowId] as TaxDataRep.UserSchedule3Row);

@@ -459,7 +459,7 @@ namespace ZenleRex.TaxEngine {
 					// limit. This is reported only when Addr1 is null or longer than three
 					// characters.
 					if (DblGreater(pS12Row.Line5 + spousePS12Row.Line5, homeRenovationLimit) && (P479.IsAddr1Null() || P479.Addr1.Trim().Length > 3)) {
-						netfileErrors.Add(TaxEngineNLS.ErrorMessage3(MSGID.Prov__HomeSafetyCreditTooHigh, "SK", string.Format("{0:0}", (object)(pS12Row.Line5 + spousePS12Row.Line5)), Convert.ToString(homeRenovationLimit)));
+						netfileErrors.Add(TaxEngineNLS.ErrorMessage3(MSGID.Prov__HomeSafetyCreditTooHigh, "SK", string.Format("{0:0}", pS12Row.Line5 + spousePS12Row.Line5), Convert.ToString(homeRenovationLimit)));
 					}
 					if (Nzero(P479.Line7) && Nzero(SP479.Line7)) {
 						netfileErrors.Add(TaxEngineNLS.ErrorMessage(MSGID.SKFitnessDuplicate));

@@ -112,7 +112,7 @@ namespace ZenleRex.TaxEngine
         }
         private static char carriageReturn = Convert.ToChar(13);
 
-        private static DataTable constTable = (DataTable)null;
+        private static DataTable constTable = null;
         /// <summary>
         /// The table is loaded from the embedded resource on first use and kept in a static field,
         /// so every instance shares it. Copy() detaches it from the temporary DataSet.
@@ -329,7 +329,7 @@ namespace ZenleRex.TaxEngine
                     this.p3_1Row.L6_6 = this.p3_1Row.L6_5;
             }
             this.p3_1Row.LT_6 = this.p3_1Row.L1_6 + this.p3_1Row.L2_6 + this.p3_1Row.L3_6 + this.p3_1Row.L4_6 + this.p3_1Row.L5_6 + this.p3_1Row.L6_6;
-            this.p3_1Row["L7_4"] = (object)this.Sub((double)this.p3_1Row["L7_2"], (double)this.p3_1Row["L7_3"]);
+            this.p3_1Row["L7_4"] = this.Sub((double)this.p3_1Row["L7_2"], (double)this.p3_1Row["L7_3"]);
             // index1 runs 1, 11, 21, … 81, which is nine classes. These match the L401 to L481
             // prefixes that are summed into L457 below. index3 runs 1 to 9, but only the first six
             // classes draw an amount from p3_1. The first class uses its own column prefix.
@@ -419,7 +419,7 @@ namespace ZenleRex.TaxEngine
                 this.p3Row.L301 = 0.0;
             // The day-based limit is 10 per day. For example, 200 days gives 2,000. A day count
             // above the days in the year gives 0.
-            if (this.p3Row.L303_1 <= (double)TaxFormProcessor.NumberOfDaysInYear)
+            if (this.p3Row.L303_1 <= NumberOfDaysInYear)
                 this.p3Row.L303 = this.DolMultiply(this.p3Row.L303_1, 10.0);
             else
                 this.p3Row.L303 = 0.0;
@@ -512,8 +512,8 @@ namespace ZenleRex.TaxEngine
                 if (this.tp80_1Row.L624 > this.tp80_1Row.L623)
                     this.tp80_1Row.L624 = this.tp80_1Row.L623;
                 this.tp80_1Row.L625 = this.tp80_1Row.L620 - this.tp80_1Row.L624;
-                this.tp80_1Row.L627 = (double)this.T2124P4.DayY1;
-                this.tp80_1Row.L628 = (double)this.T2124P4.DayY2;
+                this.tp80_1Row.L627 = this.T2124P4.DayY1;
+                this.tp80_1Row.L628 = this.T2124P4.DayY2;
                 // A negative amount is floored at zero before proration.
                 this.tp80_1Row.L626 = this.tp80_1Row.L625 > 0.0 ? this.tp80_1Row.L625 : 0.0;
                 this.tp80_1Row.L635 = (double)this.T2124P4.DayY1 / (double)this.T2124P4.DayY2;
@@ -835,7 +835,7 @@ namespace ZenleRex.TaxEngine
             // The empty financial section is serialized, extended with one element per mapping
             // row, then deserialized. Each element name must therefore match a member of the
             // section type.
-            XmlDocument xmlDocument1 = TaxFormProcessor.XmlDoc(this.SerializeObject((object)tp1TdeclarationFormulaireTp1Dtp80.Informations_financieres));
+            XmlDocument xmlDocument1 = TaxFormProcessor.XmlDoc(this.SerializeObject(tp1TdeclarationFormulaireTp1Dtp80.Informations_financieres));
             XmlElement xmlElement = xmlDocument1.DocumentElement;
             double num2 = 0.0;
             int num3 = 0;
@@ -990,7 +990,7 @@ namespace ZenleRex.TaxEngine
                     else if (column.DataType == typeof(int))
                         currentEngineManager.SetData(wa.KEY80, column.ColumnName, row, (object)0);
                     else
-                        currentEngineManager.SetData(wa.KEY80, column.ColumnName, row, (object)"");
+                        currentEngineManager.SetData(wa.KEY80, column.ColumnName, row, "");
                 }
             }
         }
@@ -1000,7 +1000,7 @@ namespace ZenleRex.TaxEngine
             TaxQCDataRep wa = TaxApplication.CurrentEngineManager.WA as TaxQCDataRep
                 
                 ;
-            TaxQCDataRep.TP1086_23_12_pRow tp86231212PRow = (TaxQCDataRep.TP1086_23_12_pRow)null;
+            TaxQCDataRep.TP1086_23_12_pRow tp86231212PRow = null;
             foreach (DataRow row in (InternalDataCollectionBase)wa.TP1086_23_12_p.Rows)
 
             {
@@ -1021,7 +1021,7 @@ namespace ZenleRex.TaxEngine
             TaxQCDataRep wa = TaxApplication.CurrentEngineManager.WA as TaxQCDataRep
                 
                 ;
-            TaxQCDataRep.TP80P3_1Row tp8031Row = (TaxQCDataRep.TP80P3_1Row)null;
+            TaxQCDataRep.TP80P3_1Row tp8031Row = null;
             foreach (DataRow row in (InternalDataCollectionBase)wa.TP80P3_1.Rows)
 
             {
@@ -1040,7 +1040,7 @@ namespace ZenleRex.TaxEngine
             TaxQCDataRep wa = TaxApplication.CurrentEngineManager.WA as TaxQCDataRep
                 
                 ;
-            TaxQCDataRep.TP1086_23_12A_pRow tp862312APRow = (TaxQCDataRep.TP1086_23_12A_pRow)null;
+            TaxQCDataRep.TP1086_23_12A_pRow tp862312APRow = null;
             foreach (DataRow row in (InternalDataCollectionBase)wa.TP1086_23_12A_p.Rows)
 
             {
@@ -1075,15 +1075,15 @@ namespace ZenleRex.TaxEngine
                 // Key columns are skipped because they were set above.
                 if (!column.ColumnName.Equals(global::A.QH.A(3470)) && !column.ColumnName.Equals(global::A.QH.A(3477)) && !column.ColumnName.Equals(global::A.QH.A(460938)))
                 {
-                    DataRow dataRow = (DataRow)null;
+                    DataRow dataRow = null;
                     if (this.p1Row.Table.Columns.Contains(column.ColumnName))
-                        dataRow = (DataRow)this.p1Row;
+                        dataRow = this.p1Row;
                     else if (this.p2Row.Table.Columns.Contains(column.ColumnName))
-                        dataRow = (DataRow)this.p2Row;
+                        dataRow = this.p2Row;
                     else if (this.p3Row.Table.Columns.Contains(column.ColumnName))
-                        dataRow = (DataRow)this.p3Row;
+                        dataRow = this.p3Row;
                     else if (this.p4Row.Table.Columns.Contains(column.ColumnName))
-                        dataRow = (DataRow)this.p4Row;
+                        dataRow = this.p4Row;
                     if (dataRow != null)
                     {
                         // Null sources are written as the column type's empty value.
@@ -1098,7 +1098,7 @@ namespace ZenleRex.TaxEngine
                             else if (column.DataType == typeof(int))
                                 this.engMgr.SetData(this.qcData.KEY80, column.ColumnName, idx, (object)0);
                             else
-                                this.engMgr.SetData(this.qcData.KEY80, column.ColumnName, idx, (object)"");
+                                this.engMgr.SetData(this.qcData.KEY80, column.ColumnName, idx, "");
                         }
                     }
                 }

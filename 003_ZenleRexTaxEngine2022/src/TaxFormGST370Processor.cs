@@ -17,10 +17,10 @@ public class TaxFormGST370Processor : TaxFormProcessor
 
     public override string ProcessForm()
     {
-        TaxDataRep.GST370Row row = (TaxDataRep.GST370Row)((DataTable)engMgr.DataCache.GST370).Rows[rowId];
-        DataRow hst12Row = ((DataTable)engMgr.DataCache.HST370_12).Rows[rowId];
-        TaxDataRep.HST370_13Row hst13Row = (TaxDataRep.HST370_13Row)((DataTable)engMgr.DataCache.HST370_13).Rows[rowId];
-        TaxDataRep.HST370_14Row hst14Row = (TaxDataRep.HST370_14Row)((DataTable)engMgr.DataCache.HST370_14).Rows[rowId];
+        TaxDataRep.GST370Row row = (TaxDataRep.GST370Row)engMgr.DataCache.GST370.Rows[rowId];
+        DataRow hst12Row = engMgr.DataCache.HST370_12.Rows[rowId];
+        TaxDataRep.HST370_13Row hst13Row = (TaxDataRep.HST370_13Row)engMgr.DataCache.HST370_13.Rows[rowId];
+        TaxDataRep.HST370_14Row hst14Row = (TaxDataRep.HST370_14Row)engMgr.DataCache.HST370_14.Rows[rowId];
         row.Fname = userInfo.FirstName + A.QH.A(118) + GetString(userInfo, A.QH.A(16229));
         row.year = A.QH.A(363);
         double amount = 0.0;

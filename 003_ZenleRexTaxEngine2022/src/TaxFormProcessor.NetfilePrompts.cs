@@ -180,7 +180,7 @@ namespace ZenleRex.TaxEngine
       string provSym = engMgr.ProvSymbol;
       if (provSym.Equals("ON") || provSym.Equals("BC") || provSym.Equals("NS") || provSym.Equals("ON"))
       {
-        TaxDataRep.T2043Row t2043Row = engMgr.DataCache.T2043[rowId] as TaxDataRep.T2043Row;
+        TaxDataRep.T2043Row t2043Row = engMgr.DataCache.T2043[rowId];
         if (!t2043Row.IsClearNull())
         {
           if (t2043Row.Clear.StartsWith("1"))
@@ -198,7 +198,7 @@ namespace ZenleRex.TaxEngine
                   int seq = attRow1.Seq;
                   // The attachment's Seq is used as the row index into T2042P2, so the two tables
                   // have to stay in step.
-                  TaxDataRep.T2042P2Row t2042P2 = engMgr.DataCache.T2042P2[seq] as TaxDataRep.T2042P2Row;
+                  TaxDataRep.T2042P2Row t2042P2 = engMgr.DataCache.T2042P2[seq];
                   attRow1.CHA_1 = t2042P2.L9898;
                   attRow1.CHA_2 = t2042P2.L9937;
                   attRow1.CHA_3 = t2042P2.L9938;
@@ -360,7 +360,7 @@ namespace ZenleRex.TaxEngine
 
       if (ProvSymbol.Equals("ON"))
       {
-        TaxDataRep.OnBenRow onBenRow = engMgr.DataCache.OnBen[rowId] as TaxDataRep.OnBenRow;
+        TaxDataRep.OnBenRow onBenRow = engMgr.DataCache.OnBen[rowId];
         if (IsChecked(onBenRow, "OtherChild"))
         {
           promptsList.Add( new NetfilePrompt(TaxEngineNLS.ErrorMessage(MSGID.ON_BN_L6119)) );
@@ -396,10 +396,10 @@ namespace ZenleRex.TaxEngine
       // ----------- NL TWO ------------------------- 
       if (ProvSymbol.Equals("NL"))
       {
-        TaxDataRep.P479NLRow p479NL = engMgr.DataCache.P479NL[rowId] as TaxDataRep.P479NLRow;
+        TaxDataRep.P479NLRow p479NL = engMgr.DataCache.P479NL[rowId];
         if (engMgr.IsLinkedReturns)
         {
-          TaxDataRep.P479NLRow p479NLSpouse = engMgr.SpouseEngineMgr.DataCache.P479NL[rowId] as TaxDataRep.P479NLRow;
+          TaxDataRep.P479NLRow p479NLSpouse = engMgr.SpouseEngineMgr.DataCache.P479NL[rowId];
           // On linked returns the prompt appears only if both spouses' line 5 are zero, since one
           // entry is enough for the couple.
           if (DblEqual(p479NL.Line5, 0) && DblEqual(p479NLSpouse.Line5, 0))
@@ -422,7 +422,7 @@ namespace ZenleRex.TaxEngine
 
       if (ProvSymbol.Equals("NS"))
       {
-        TaxDataRep.P479Row p479Row = engMgr.DataCache.P479[rowId] as TaxDataRep.P479Row;
+        TaxDataRep.P479Row p479Row = engMgr.DataCache.P479[rowId];
         // A null Line1 is checked before the value is read and is treated like zero.
         if (!p479Row.IsLine1Null() && !DblEqual(p479Row.Line1, 0))
         {

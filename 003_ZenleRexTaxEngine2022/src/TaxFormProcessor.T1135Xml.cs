@@ -260,8 +260,8 @@ namespace ZenleRex.TaxEngine
                 // or DP, plus attachment rows with Gen == 1. If VP counts differently, the writes
                 // overflow the array or leave null entries. When cc is 0, the whole category is
                 // omitted.
-                var ischecked = IsChecked((DataTable)this.engMgr.DataCache.T1135, "L1Att");
-                var cc = VP(c, "L1_3", ischecked, 5) + VP(c.L1Att, (DataTable)engMgr.DataCache.T1135_AT1, ischecked, 3);
+                var ischecked = IsChecked(this.engMgr.DataCache.T1135, "L1Att");
+                var cc = VP(c, "L1_3", ischecked, 5) + VP(c.L1Att, engMgr.DataCache.T1135_AT1, ischecked, 3);
                 if (cc != 0)
                 {
                     csd.ForeignFunds = new T1135XML.ForeignFundsType();
@@ -285,7 +285,7 @@ namespace ZenleRex.TaxEngine
                     // 1. Rows with a null Gen or a Gen other than 1 are skipped.
                     if (c.L1Att == 1)
                     {
-                        foreach (TaxDataRep.T1135_AT1Row c1 in ((DataTable)this.engMgr.DataCache.T1135_AT1).Rows)
+                        foreach (TaxDataRep.T1135_AT1Row c1 in this.engMgr.DataCache.T1135_AT1.Rows)
                         {
                             if (!c1.IsGenNull())
                             {
@@ -299,9 +299,9 @@ namespace ZenleRex.TaxEngine
                 // The same count-then-fill rule applies here, with the line 2 fields and its own
                 // attachment table.
                 ischecked = IsChecked(
-                    (DataTable)engMgr.DataCache.T1135, "L2Att");
+                    engMgr.DataCache.T1135, "L2Att");
                 cc = VP(c, "L2_3", ischecked, 6) +
-                     VP(c.L2Att, (DataTable)engMgr.DataCache.T1135_AT2, ischecked,
+                     VP(c.L2Att, engMgr.DataCache.T1135_AT2, ischecked,
                          4);
                 if (cc != 0)
                 {
@@ -325,7 +325,7 @@ namespace ZenleRex.TaxEngine
                     if (c.L2Att == 1)
                     {
                         foreach (TaxDataRep.T1135_AT2Row c1 in
-                            ((DataTable)this.engMgr.DataCache.T1135_AT2).Rows)
+                            this.engMgr.DataCache.T1135_AT2.Rows)
                         {
                             if (!c1.IsGenNull())
                             {
@@ -339,9 +339,9 @@ namespace ZenleRex.TaxEngine
                 // The same count-then-fill rule applies here, with the line 3 fields and its own
                 // attachment table.
                 ischecked = IsChecked(
-                    (DataTable)engMgr.DataCache.T1135, "L3Att");
+                    engMgr.DataCache.T1135, "L3Att");
                 cc = VP(c, "L3_3", ischecked, 6) +
-                     VP(c.L3Att, (DataTable)engMgr.DataCache.T1135_AT3, ischecked,
+                     VP(c.L3Att, engMgr.DataCache.T1135_AT3, ischecked,
                          4);
 
                 if (cc != 0)
@@ -368,7 +368,7 @@ namespace ZenleRex.TaxEngine
                     if (c.L3Att == 1)
                     {
                         foreach (TaxDataRep.T1135_AT3Row c1 in
-                            ((DataTable)this.engMgr.DataCache.T1135_AT3).Rows)
+                            this.engMgr.DataCache.T1135_AT3.Rows)
                         {
                             if (!c1.IsGenNull())
                             {
@@ -381,8 +381,8 @@ namespace ZenleRex.TaxEngine
 
                 // The same count-then-fill rule applies here. Line 4 carries one more total amount
                 // than lines 2, 3, 5, 6 and 7.
-                ischecked = IsChecked((DataTable)this.engMgr.DataCache.T1135, "L4Att");
-                cc = VP(c, "L4_3", ischecked, 7) + VP(c.L4Att, (DataTable)engMgr.DataCache.T1135_AT4, ischecked, 5);
+                ischecked = IsChecked(this.engMgr.DataCache.T1135, "L4Att");
+                cc = VP(c, "L4_3", ischecked, 7) + VP(c.L4Att, engMgr.DataCache.T1135_AT4, ischecked, 5);
                 if (cc != 0)
                 {
                     csd.NonResidentTrustInterest = new T1135XML.NonResidentTrustInterestType();
@@ -408,7 +408,7 @@ namespace ZenleRex.TaxEngine
                     if (c.L4Att == 1)
                     {
                         foreach (TaxDataRep.T1135_AT4Row c1 in
-                            ((DataTable)this.engMgr.DataCache.T1135_AT4).Rows)
+                            this.engMgr.DataCache.T1135_AT4.Rows)
                         {
                             if (!c1.IsGenNull())
                             {
@@ -421,8 +421,8 @@ namespace ZenleRex.TaxEngine
                 }
                 // The same count-then-fill rule applies here, with the line 5 fields and its own
                 // attachment table.
-                ischecked = IsChecked((DataTable)this.engMgr.DataCache.T1135, "L5Att");
-                cc = VP(c, "L5_3", ischecked, 6) + VP(c.L5Att, (DataTable)engMgr.DataCache.T1135_AT5, ischecked, 4);
+                ischecked = IsChecked(this.engMgr.DataCache.T1135, "L5Att");
+                cc = VP(c, "L5_3", ischecked, 6) + VP(c.L5Att, engMgr.DataCache.T1135_AT5, ischecked, 4);
                 if (cc != 0)
                 {
                     csd.ForeignRealProperty = new T1135XML.ForeignRealPropertyType();
@@ -449,7 +449,7 @@ namespace ZenleRex.TaxEngine
                     if (c.L5Att == 1)
                     {
                         foreach (TaxDataRep.T1135_AT5Row c1 in
-                            ((DataTable)this.engMgr.DataCache.T1135_AT5).Rows)
+                            this.engMgr.DataCache.T1135_AT5.Rows)
                         {
                             if (!c1.IsGenNull())
                             {
@@ -462,8 +462,8 @@ namespace ZenleRex.TaxEngine
 
                 // The same count-then-fill rule applies here, with the line 6 fields and its own
                 // attachment table.
-                ischecked = IsChecked((DataTable)this.engMgr.DataCache.T1135, "L6Att");
-                cc = VP(c, "L6_3", ischecked, 6) + VP(c.L6Att, (DataTable)engMgr.DataCache.T1135_AT6, ischecked, 4);
+                ischecked = IsChecked(this.engMgr.DataCache.T1135, "L6Att");
+                cc = VP(c, "L6_3", ischecked, 6) + VP(c.L6Att, engMgr.DataCache.T1135_AT6, ischecked, 4);
                 if (cc != 0)
                 {
                     csd.OtherForeignProperty = new T1135XML.OtherForeignPropertyType();
@@ -489,7 +489,7 @@ namespace ZenleRex.TaxEngine
                     if (c.L6Att == 1)
                     {
                         foreach (TaxDataRep.T1135_AT6Row c1 in
-                            ((DataTable)this.engMgr.DataCache.T1135_AT6).Rows)
+                            this.engMgr.DataCache.T1135_AT6.Rows)
                         {
                             if (!c1.IsGenNull())
                             {
@@ -502,8 +502,8 @@ namespace ZenleRex.TaxEngine
 
                 // The same count-then-fill rule applies here. Line 7 reports a fair market value
                 // total instead of a cost total.
-                ischecked = IsChecked((DataTable)this.engMgr.DataCache.T1135, "L7Att");
-                cc = VP(c, "L7_3", ischecked, 6) + VP(c.L7Att, (DataTable)engMgr.DataCache.T1135_AT7, ischecked, 4);
+                ischecked = IsChecked(this.engMgr.DataCache.T1135, "L7Att");
+                cc = VP(c, "L7_3", ischecked, 6) + VP(c.L7Att, engMgr.DataCache.T1135_AT7, ischecked, 4);
                 if (cc != 0)
                 {
                     csd.CanadianHeldForeignProperty = new T1135XML.CanadianHeldForeignPropertyType();
@@ -531,7 +531,7 @@ namespace ZenleRex.TaxEngine
                     if (c.L7Att == 1)
                     {
                         foreach (TaxDataRep.T1135_AT7Row c1 in
-                            ((DataTable)this.engMgr.DataCache.T1135_AT7).Rows)
+                            this.engMgr.DataCache.T1135_AT7.Rows)
                         {
                             if (!c1.IsGenNull())
                             {

@@ -112,10 +112,10 @@ namespace ZenleRex.TaxEngine
             // T5008 Check (N) ----------------------------------
             if (engMgr.DataCache.T5008 != null)
             {
-                if ((((DataTable)engMgr.DataCache.T5008).Rows.Count) > 0)
+                if ((engMgr.DataCache.T5008.Rows.Count) > 0)
                 {       // validate missing exchangerates
                     string slipStr = "";
-                    foreach (TaxDataRep.T5008Row row in ((DataTable)engMgr.DataCache.T5008).Rows)
+                    foreach (TaxDataRep.T5008Row row in engMgr.DataCache.T5008.Rows)
                     {
                         // Slips with no currency, or a CAD currency in any case or with padding,
                         // need no exchange rate. A zero rate counts as missing.
@@ -144,10 +144,10 @@ namespace ZenleRex.TaxEngine
             // T5 Check (O) ---------------------------------------
             if (engMgr.DataCache.T5 != null)
             {
-                if ((((DataTable)engMgr.DataCache.T5).Rows.Count) > 0)
+                if ((engMgr.DataCache.T5.Rows.Count) > 0)
                 {       // validate missing exchangerates
                     string slipStr = "";
-                    foreach (TaxDataRep.T5Row row in ((DataTable)engMgr.DataCache.T5).Rows)
+                    foreach (TaxDataRep.T5Row row in engMgr.DataCache.T5.Rows)
                     {
                         // The T5 test follows the T5008 one: any currency other than CAD needs a
                         // nonzero rate.
@@ -705,9 +705,9 @@ namespace ZenleRex.TaxEngine
             }
 
             // T2039 and T5013 validation
-            TaxDataRep.T2039Row row2039 = (TaxDataRep.T2039Row)((DataTable)engMgr.DataCache.T2039).Rows[rowId];
+            TaxDataRep.T2039Row row2039 = (TaxDataRep.T2039Row)engMgr.DataCache.T2039.Rows[rowId];
             bool slip5013 = false;
-            for (int i = 0; i < ((DataTable)engMgr.DataCache.T5013).Rows.Count; ++i)
+            for (int i = 0; i < engMgr.DataCache.T5013.Rows.Count; ++i)
             {
                 if (this.T5013HasSFDRecords(i) != 0)
                 {
@@ -741,10 +741,10 @@ namespace ZenleRex.TaxEngine
             try
             {
                 // F6039 validation
-                TaxDataRep.T5DataTable t5 = (TaxDataRep.T5DataTable)this.engMgr.DataCache.T5;
+                TaxDataRep.T5DataTable t5 = this.engMgr.DataCache.T5;
                 bool validError = false;
                 String fMsg = "";
-                foreach (DataRow dr in ((DataTable)t5).Rows)
+                foreach (DataRow dr in t5.Rows)
                 {
                     validError = this.VP1(dr, DefinedValue.TAXYEAR_F6039_Columns[4],
                                 DefinedValue.TAXYEAR_F6039_Columns[5],
@@ -800,7 +800,7 @@ namespace ZenleRex.TaxEngine
                 }
                 if (validError == false)
                 {
-                    DataTable userT5013 = (DataTable)engMgr.DataCache.T5013;
+                    DataTable userT5013 = engMgr.DataCache.T5013;
                     foreach (DataRow dr in userT5013.Rows)
                     {
                         validError = this.VP1(dr, DefinedValue.FN_CDN_C101_DividendColumns[4],
@@ -824,7 +824,7 @@ namespace ZenleRex.TaxEngine
             {
             }
 
-            foreach (TaxDataRep.T5013Row row5013 in ((DataTable)engMgr.DataCache.T5013).Rows)
+            foreach (TaxDataRep.T5013Row row5013 in engMgr.DataCache.T5013.Rows)
             {
                 // Rows with a zero Line70 and a negative Line156 are skipped. Every other row
                 // compares the sizes of the two amounts. For example, Line70 = 100 and Line156 =

@@ -16,7 +16,7 @@ public class TaxFormS3Processor : TaxFormProcessor
 
     public TaxFormS3Processor(TaxEngineManager currentEngineMgr) : base(currentEngineMgr)
     {
-        capitalGainRow = (TaxDataRep.UserCapitalGainRow)((DataTable)engMgr.DataCache.UserCapitalGain).Rows[rowId];
+        capitalGainRow = (TaxDataRep.UserCapitalGainRow)engMgr.DataCache.UserCapitalGain.Rows[rowId];
     }
 
     /// <summary>
@@ -112,7 +112,7 @@ public class TaxFormS3Processor : TaxFormProcessor
     /// </summary>
     private double ProcessCapitalGains()
     {
-        TaxDataRep.UserCapitalGainRow userCapitalGainRow = (TaxDataRep.UserCapitalGainRow)((DataTable)engMgr.DataCache.UserCapitalGain).Rows[rowId];
+        TaxDataRep.UserCapitalGainRow userCapitalGainRow = (TaxDataRep.UserCapitalGainRow)engMgr.DataCache.UserCapitalGain.Rows[rowId];
         if (userCapitalGainRow == null)
         {
             return 0.0;
@@ -190,7 +190,7 @@ public class TaxFormS3Processor : TaxFormProcessor
     /// </summary>
     private void ProcessScheduleLines()
     {
-        TaxDataRep.UserSchedule3Row userSchedule3Row = (TaxDataRep.UserSchedule3Row)((DataTable)engMgr.DataCache.UserSchedule3).Rows[rowId];
+        TaxDataRep.UserSchedule3Row userSchedule3Row = (TaxDataRep.UserSchedule3Row)engMgr.DataCache.UserSchedule3.Rows[rowId];
         if (userSchedule3Row == null)
         {
             return;
@@ -260,7 +260,7 @@ public class TaxFormS3Processor : TaxFormProcessor
     /// </summary>
     public string ProcessForm(bool partial)
     {
-        TaxDataRep.UserSchedule3Row userSchedule3Row = (TaxDataRep.UserSchedule3Row)((DataTable)engMgr.DataCache.UserSchedule3).Rows[rowId];
+        TaxDataRep.UserSchedule3Row userSchedule3Row = (TaxDataRep.UserSchedule3Row)engMgr.DataCache.UserSchedule3.Rows[rowId];
         if (userSchedule3Row == null)
         {
             return A.QH.A(7085);
@@ -397,7 +397,7 @@ public class TaxFormS3Processor : TaxFormProcessor
             userIncome.Line127 = 0.0;
         }
 
-        TaxDataRep.T1ARow t1ARow = (TaxDataRep.T1ARow)((DataTable)engMgr.DataCache.T1A).Rows[rowId];
+        TaxDataRep.T1ARow t1ARow = (TaxDataRep.T1ARow)engMgr.DataCache.T1A.Rows[rowId];
         // The other form is run again only when its stored income or loss differs from this
         // result. This avoids a needless second pass.
         if (!DblEqual(userIncome.Line127, t1ARow.Inc10) || (userSchedule3Row.Line199 < 0.0 && !DblEqual(userSchedule3Row.Line199, 0.0 - t1ARow.LK)))
@@ -413,7 +413,7 @@ public class TaxFormS3Processor : TaxFormProcessor
         // into the spouse's NETFILE row.
         if (engMgr.IsLinkedReturns)
         {
-            TaxDataRep.NETFILERow spouseNetfileRow = (TaxDataRep.NETFILERow)((DataTable)engMgr.SpouseEngineMgr.DataCache.NETFILE).Rows[rowId];
+            TaxDataRep.NETFILERow spouseNetfileRow = (TaxDataRep.NETFILERow)engMgr.SpouseEngineMgr.DataCache.NETFILE.Rows[rowId];
             spouseNetfileRow.L5230_1 = userIncome.Line127;
             spouseNetfileRow.L5230_2 = userSchedule3Row.Line124;
             spouseNetfileRow.L5230_3 = userSchedule3Row.Line155;

@@ -392,8 +392,8 @@ namespace ZenleRex.TaxEngine
 			cRow.Line7 = cRow.Line5 + (double)cRow.Line6;
 			cRow.Line9 = Sub (cRow.Line7 , cRow.Line8);
 			cRow.Line10_1 = (short)cRow.NdBT;
-            cRow.Line10 = (double)cRow.Line10_1 * 5.5;
-            cRow.Line11 = (double)(cRow.Line11_1) * 5.5;
+            cRow.Line10 = cRow.Line10_1 * 5.5;
+            cRow.Line11 = cRow.Line11_1 * 5.5;
 			cRow.Line12 = cRow.Line10 + (double)cRow.Line11;
 			cRow.Line14 = Sub (cRow.Line12 , cRow.Line13);
 			cRow.Line15 = cRow.Line9 + cRow.Line14;

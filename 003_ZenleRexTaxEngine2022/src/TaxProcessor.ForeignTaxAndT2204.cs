@@ -131,7 +131,7 @@ namespace ZenleRex.TaxEngine {
         /// </summary>
         private void TaxProcessor_T2209()
         {
-            TaxDataRep.T2209Row t2209Row = ((DataTable)this.engMgr.DataCache.T2209).Rows[this.rowId] as TaxDataRep.T2209Row;
+            TaxDataRep.T2209Row t2209Row = this.engMgr.DataCache.T2209.Rows[this.rowId] as TaxDataRep.T2209Row;
             if (t2209Row == null)
             {
                 return;
@@ -426,7 +426,7 @@ namespace ZenleRex.TaxEngine {
         /// </summary>
         protected void ProvincialForeignTax(double provTax)
         {
-            TaxDataRep.T2209Row t2209Row = ((DataTable)this.engMgr.DataCache.T2209).Rows[this.rowId] as TaxDataRep.T2209Row;
+            TaxDataRep.T2209Row t2209Row = this.engMgr.DataCache.T2209.Rows[this.rowId] as TaxDataRep.T2209Row;
             if (t2209Row != null)
             {
                 t2209Row.LP1 = t2209Row.Line1;
@@ -477,7 +477,7 @@ namespace ZenleRex.TaxEngine {
 
         protected void ProcessT1212()
         {
-            TaxDataRep.T1212Row t1212Row = ((DataTable)this.engMgr.DataCache.T1212).Rows[this.rowId] as TaxDataRep.T1212Row;
+            TaxDataRep.T1212Row t1212Row = this.engMgr.DataCache.T1212.Rows[this.rowId] as TaxDataRep.T1212Row;
             if (t1212Row != null)
             {
                 t1212Row.Date = this.QQ;
@@ -490,7 +490,7 @@ namespace ZenleRex.TaxEngine {
         /// </summary>
         protected void ProcessT1223()
         {
-            TaxDataRep.T1223Row t1223Row = ((DataTable)this.engMgr.DataCache.T1223).Rows[this.rowId] as TaxDataRep.T1223Row;
+            TaxDataRep.T1223Row t1223Row = this.engMgr.DataCache.T1223.Rows[this.rowId] as TaxDataRep.T1223Row;
             if (t1223Row == null || TaxProcessor.OptimizerIsOn)
             {
                 return;
@@ -535,12 +535,12 @@ namespace ZenleRex.TaxEngine {
         /// </summary>
         protected void PreProcessT1032()
         {
-            TaxDataRep.T1032Row t1032Row = ((DataTable)this.engMgr.DataCache.T1032).Rows[this.rowId] as TaxDataRep.T1032Row;
+            TaxDataRep.T1032Row t1032Row = this.engMgr.DataCache.T1032.Rows[this.rowId] as TaxDataRep.T1032Row;
             if (t1032Row == null || !this.engMgr.IsLinkedReturns)
             {
                 return;
             }
-            TaxDataRep.T1032Row t1032Row2 = ((DataTable)this.spouseEngMgr.DataCache.T1032).Rows[this.rowId] as TaxDataRep.T1032Row;
+            TaxDataRep.T1032Row t1032Row2 = this.spouseEngMgr.DataCache.T1032.Rows[this.rowId] as TaxDataRep.T1032Row;
             // When the election is checked and transfers are allowed, the spouse gets the election
             // and the opposite of this return's LSp choice.
             if (!t1032Row.IsLSplitNull() && IsChecked(t1032Row.LSplit) && !this.PreventSpouseTransfers)
@@ -571,7 +571,7 @@ namespace ZenleRex.TaxEngine {
         /// </summary>
         private void TaxProcessor_SetupT1HCB()
         {
-            TaxDataRep.BusLossRow busLossRow = ((DataTable)this.engMgr.DataCache.BusLoss).Rows[this.rowId] as TaxDataRep.BusLossRow;
+            TaxDataRep.BusLossRow busLossRow = this.engMgr.DataCache.BusLoss.Rows[this.rowId] as TaxDataRep.BusLossRow;
             if (busLossRow == null || TaxProcessor.OptimizerIsOn)
             {
                 return;
@@ -623,12 +623,12 @@ namespace ZenleRex.TaxEngine {
         /// </summary>
         private void T724(bool useSecondRate)
         {
-            TaxDataRep.UserT2204Row UserT2204Row = ((DataTable)this.engMgr.DataCache.UserT2204).Rows[this.rowId] as TaxDataRep.UserT2204Row;
+            TaxDataRep.UserT2204Row UserT2204Row = this.engMgr.DataCache.UserT2204.Rows[this.rowId] as TaxDataRep.UserT2204Row;
             if (UserT2204Row == null || TaxProcessor.OptimizerIsOn)
             {
                 return;
             }
-            TaxDataRep.FS13Row fS13Row = ((DataTable)this.engMgr.DataCache.FS13).Rows[this.rowId] as TaxDataRep.FS13Row;
+            TaxDataRep.FS13Row fS13Row = this.engMgr.DataCache.FS13.Rows[this.rowId] as TaxDataRep.FS13Row;
             double num = this.GetMultiValue(this.engMgr.DataCache.T4, this.DataCache.T4.Line24Column);
             if (Zero(num))
             {
@@ -813,10 +813,10 @@ namespace ZenleRex.TaxEngine {
         {
             TaxDataRep.T2124P1Row t2124P1Row = null;
             TaxDataRep.T2124P2Row t2124P2Row = null;
-            for (int i = 0; i < ((DataTable)this.engMgr.DataCache.T2124P1).Rows.Count; i++)
+            for (int i = 0; i < this.engMgr.DataCache.T2124P1.Rows.Count; i++)
             {
-                t2124P1Row = (((DataTable)this.engMgr.DataCache.T2124P1).Rows[i] as TaxDataRep.T2124P1Row);
-                t2124P2Row = (((DataTable)this.engMgr.DataCache.T2124P2).Rows[i] as TaxDataRep.T2124P2Row);
+                t2124P1Row = (this.engMgr.DataCache.T2124P1.Rows[i] as TaxDataRep.T2124P1Row);
+                t2124P2Row = (this.engMgr.DataCache.T2124P2.Rows[i] as TaxDataRep.T2124P2Row);
                 if (t2124P1Row == null || t2124P2Row == null)
                 {
                     return 0.0;
@@ -835,13 +835,13 @@ namespace ZenleRex.TaxEngine {
             // Truncates toward zero and does not round. For example, 1.2345678 becomes 1.234567.
             // The int cast overflows above about 2147, so it needs smaller inputs; the 5-decimal
             // version needs inputs under about 21474.
-            return (double)(int)Math.Truncate(num * value) / num;
+            return (int)Math.Truncate(num * value) / num;
         }
 
         protected double Truncate5Decimal(double value)
         {
             double num = 100000.0;
-            return (double)(int)Math.Truncate(num * value) / num;
+            return (int)Math.Truncate(num * value) / num;
         }
 
         /// <summary>
@@ -867,8 +867,8 @@ namespace ZenleRex.TaxEngine {
             // Assumes both T2042 tables hold at least six rows with matching indexes.
             for (int i = 0; i < 6; i++)
             {
-                TaxDataRep.T2042P1Row t2042P1Row = ((DataTable)this.engMgr.DataCache.T2042P1).Rows[i] as TaxDataRep.T2042P1Row;
-                TaxDataRep.T2042P2Row t2042P2Row = ((DataTable)this.engMgr.DataCache.T2042P2).Rows[i] as TaxDataRep.T2042P2Row;
+                TaxDataRep.T2042P1Row t2042P1Row = this.engMgr.DataCache.T2042P1.Rows[i] as TaxDataRep.T2042P1Row;
+                TaxDataRep.T2042P2Row t2042P2Row = this.engMgr.DataCache.T2042P2.Rows[i] as TaxDataRep.T2042P2Row;
                 if (NzeroDol(t2042P2Row.L9946) || NzeroDol(t2042P1Row.L9659))
                 {
                     TaxFormProcessor processor2 = this.engMgr.GetProcessor(EncryptedStrings.Get(55), i);

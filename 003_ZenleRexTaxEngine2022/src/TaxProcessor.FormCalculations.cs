@@ -12,7 +12,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private void F26ACalculations()
         {
-            TaxDataRep.T1135Row row = engMgr.DataCache.T1135[rowId] as TaxDataRep.T1135Row;
+            TaxDataRep.T1135Row row = engMgr.DataCache.T1135[rowId];
             // Changes to these three columns skip the whole recalculation, so none of the totals
             // or attachment flags are refreshed when only they change.
             if (ProcessingColName.Equals(global::A.QH.A(7452)) || ProcessingColName.Equals(global::A.QH.A(16292)) || ProcessingColName.Equals(global::A.QH.A(16309)))
@@ -158,7 +158,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private void F219Calculations()
         {
-            TaxDataRep.T2039Row row = engMgr.DataCache.T2039[rowId] as TaxDataRep.T2039Row;
+            TaxDataRep.T2039Row row = engMgr.DataCache.T2039[rowId];
 
             row.L67085 = 0;
             row.L67087 = 0;
@@ -225,7 +225,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private void F200Calculations()
         {
-            TaxDataRep.T90Row row = engMgr.DataCache.T90[rowId] as TaxDataRep.T90Row;
+            TaxDataRep.T90Row row = engMgr.DataCache.T90[rowId];
             row.Line1 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line71Column);
             row.L10000 = row.Line1 + row.Line2 + row.Line3;
             row.Line13_1 = row.L10000 + row.Line5 + row.Line6 + row.Line6_1 + row.Line7 + row.Line9 + row.Line10 + row.Line12 + row.Line13;
@@ -241,7 +241,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private void F40Calculations()
         {
-            TaxDataRep.T183Row row = engMgr.DataCache.T183[rowId] as TaxDataRep.T183Row;
+            TaxDataRep.T183Row row = engMgr.DataCache.T183[rowId];
 
             // A null or empty LR gets a default value, so later readers never see it empty.
             if (row.IsLRNull() || row.LR.Length == 0)

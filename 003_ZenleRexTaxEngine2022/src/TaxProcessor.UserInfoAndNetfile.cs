@@ -245,7 +245,7 @@
 			private void
 			processT5004()
 			{
-				TaxDataRep.T5004Row t5004Row = engMgr.DataCache.T5004[rowId] as TaxDataRep.T5004Row;
+				TaxDataRep.T5004Row t5004Row = engMgr.DataCache.T5004[rowId];
 				if (t5004Row == null)
 				{
 					return;
@@ -257,7 +257,7 @@
 
 			private void processRC71()
 			{
-				TaxDataRep.RC71Row rC71Row = engMgr.DataCache.RC71[rowId] as TaxDataRep.RC71Row;
+				TaxDataRep.RC71Row rC71Row = engMgr.DataCache.RC71[rowId];
 				if (rC71Row == null || TaxApplication.EfileSettings == null)
 				{
 					return;
@@ -383,7 +383,7 @@
 
 			private void processRC72()
 			{
-				TaxDataRep.RC72Row rC72Row = engMgr.DataCache.RC72[rowId] as TaxDataRep.RC72Row;
+				TaxDataRep.RC72Row rC72Row = engMgr.DataCache.RC72[rowId];
 				// Nothing here checks for a missing row, unlike processRC71 and processT5004.
 				rC72Row.LineC = Sub(rC72Row.LineA, userTaxResult.Line484);
 				rC72Row.LineE = Sub(rC72Row.LineC, rC72Row.LineD);
@@ -392,7 +392,7 @@
 			private void
 			processT1Adjustment()
 			{
-				(engMgr.DataCache.T1ADJ[rowId] as TaxDataRep.T1ADJRow).FullName = userInfo.LastName + STR.SEP + userInfo.FirstName;
+				engMgr.DataCache.T1ADJ[rowId].FullName = userInfo.LastName + STR.SEP + userInfo.FirstName;
 				foreach (TaxDataRep.T1ADJ_CRow t1ADJ_CRow in engMgr.DataCache.T1ADJ_C.Rows)
 				{
 					if (t1ADJ_CRow != null)
@@ -465,7 +465,7 @@
 
 			protected virtual void processUserInfo(string colName)
 			{
-				TaxDataRep.ForeignAddressRow foreignAddressRow = engMgr.DataCache.ForeignAddress[rowId] as TaxDataRep.ForeignAddressRow;
+				TaxDataRep.ForeignAddressRow foreignAddressRow = engMgr.DataCache.ForeignAddress[rowId];
 				InitMarriedStatus();
 				if (ProvSymbol.Equals(STR.PROV_MB))
 				{

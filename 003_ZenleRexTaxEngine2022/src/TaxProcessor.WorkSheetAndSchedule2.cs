@@ -683,7 +683,7 @@ namespace ZenleRex.TaxEngine
 
         protected virtual bool SetCanClainEligibleDependant(string dob)
         {
-            DataRow dataRow = (DataRow)this.engMgr.DataCache.UserFedWorkSheet.Rows[this.rowId];
+            DataRow dataRow = this.engMgr.DataCache.UserFedWorkSheet.Rows[this.rowId];
             // The && operators bind before ||. Also, dob must have at least 4 characters when
             // L5529 is 1, or Substring throws.
             bool flag = this.Netfile.L5529 == 1 && !dob.Substring(0, 4).Equals("1987") || this.Netfile.L5527 == 1 && !this.userFederalTax.IsLine303OverNull() && this.IsChecked(this.userFederalTax.Line303Over);

@@ -121,7 +121,7 @@ namespace ZenleRex.TaxEngine
 					double spouseUCCB=0.0;
 					double spouseFTCINSCHOL=0.0;
 					double spouseTF=0.0;
-					TaxDataRep.UserNetFederalTaxRow spNetFedTax=engMgr.SpouseEngineMgr.DataCache.UserNetFederalTax[0] as TaxDataRep.UserNetFederalTaxRow;
+					TaxDataRep.UserNetFederalTaxRow spNetFedTax=engMgr.SpouseEngineMgr.DataCache.UserNetFederalTax[0];
 
 					bool dividendWarned=false;
 					if(userNetFederalTax.Line425>0.0)
@@ -391,9 +391,9 @@ namespace ZenleRex.TaxEngine
 				}
 			}
 
-			for (int i=0;i<((DataTable)engMgr.DataCache.Dependant).Rows.Count;i++)
+			for (int i=0;i<engMgr.DataCache.Dependant.Rows.Count;i++)
 			{
-				DependantRow depRow = ((DataTable)engMgr.DataCache.Dependant).Rows[i] as DependantRow;
+				DependantRow depRow = engMgr.DataCache.Dependant.Rows[i] as DependantRow;
 				if(depRow!=null)
 				{
 					try
@@ -453,7 +453,7 @@ namespace ZenleRex.TaxEngine
 				}
 			}		
 
-			foreach (DataRow dRow in ((DataTable)engMgr.DataCache.DependExp).Rows)
+			foreach (DataRow dRow in engMgr.DataCache.DependExp.Rows)
 			{
 				DependExpRow depRow = dRow as DependExpRow;
 				if(!depRow.IsboardNull())
@@ -851,7 +851,7 @@ namespace ZenleRex.TaxEngine
 					// flag. The loop stops at the first row with Col6 or Col7 positive.
 					for(int i=8;i<t2222att.Rows.Count;i++) 
 					{
-						T2222AttRow TrRow = ((DataTable)engMgr.DataCache.T2222Att).Rows[i] as T2222AttRow;
+						T2222AttRow TrRow = engMgr.DataCache.T2222Att.Rows[i] as T2222AttRow;
 						if(TrRow!=null)
 						{
 							if(TrRow.Col7>0 || TrRow.Col6>0 )
@@ -887,7 +887,7 @@ namespace ZenleRex.TaxEngine
 				}
 			}
 
-			foreach (DataRow dRow in ((DataTable)engMgr.DataCache.T2042P1).Rows)
+			foreach (DataRow dRow in engMgr.DataCache.T2042P1.Rows)
 			{
 				TaxDataRep.T2042P1Row partner= dRow as TaxDataRep.T2042P1Row;
 				if(partner.partperc>0)
@@ -895,7 +895,7 @@ namespace ZenleRex.TaxEngine
 					int	nSeq=partner.Seq;
 					// The part 2 row is found by the part 1 Seq, so both tables must keep the same
 					// row order and count.
-					TaxDataRep.T2042P2Row p2042=((DataTable)engMgr.DataCache.T2042P2).Rows[nSeq] as TaxDataRep.T2042P2Row;
+					TaxDataRep.T2042P2Row p2042=engMgr.DataCache.T2042P2.Rows[nSeq] as TaxDataRep.T2042P2Row;
 					if(Zero(p2042.L9974b))
 					{
 						if(p2042.L9898+p2042.L9937+p2042.L9938>0)

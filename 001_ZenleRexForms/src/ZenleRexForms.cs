@@ -506,7 +506,7 @@ namespace ZenleRex.Forms
             try
             {
                 int ret = (int)val;
-                return (double)ret;
+                return ret;
             }
             catch (Exception) { }
 

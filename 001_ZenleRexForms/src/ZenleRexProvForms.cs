@@ -362,7 +362,7 @@ namespace ZenleRex.Forms
 		/// </summary>
 		public override void BuildCondensedPrintForms(TaxProcessor processor, ZenleRexDynamicFormMgr frm)
 		{
-			DataTable provNetFileTab = ((TaxFormProcessor)processor).GetProvNetFileTable();
+			DataTable provNetFileTab = processor.GetProvNetFileTable();
 
 			String formName = TaxResID.F_PROV;
 			if (TaxApplication.taxFormLanguage == TaxFormLanguage.TF_FRENCH)

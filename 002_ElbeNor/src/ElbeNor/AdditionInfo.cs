@@ -454,7 +454,7 @@ namespace ElbeNor
                         if (_infoList[i, 4].Equals("EMAIL") ||
                             _infoList[i, 4].Equals("NAME"))
                         {
-                            TaxEngine.SetData(_infoList[i, 2], _infoList[i, 3], (object)"");
+                            TaxEngine.SetData(_infoList[i, 2], _infoList[i, 3], "");
                         }
                     }
                 }

@@ -226,7 +226,7 @@ namespace ElbeNor
 
             }
             // Writes the raw shown number, or "00" when it contains a space, to the dialog table.
-            temTmp.SetData(table, col, row, (object) outText);
+            temTmp.SetData(table, col, row, outText);
 
             // Writes the same choice to the underlying table without the prefixes, with 4600 to
             // 4603 mapped back to 00 to 03.

@@ -396,7 +396,7 @@ namespace ElbeNor
                 ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColumnName = this.IB.ColumnName;
                 ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColIndex = this.IB.Row;
 
-                NG.SetData(this.IB.TableName, this.IB.ColumnName, this.IB.Row, (object)this._tslipT4ProvList.Title);
+                NG.SetData(this.IB.TableName, this.IB.ColumnName, this.IB.Row, this._tslipT4ProvList.Title);
 
                 IB.Title = this._tslipT4ProvList.Title;
 

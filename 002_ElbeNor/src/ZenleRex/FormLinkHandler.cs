@@ -39,8 +39,8 @@ namespace ZenleRex
 				if (spouceEngineMgr != null)
 				{
 					// Both returns are expected to hold their single FS12 row at index 0.
-					var mRow = (((TaxDataRep.FS12DataTable)engineMgr.DataCache.FS12).Rows[0]) as TaxDataRep.FS12Row;
-					var spRow = (((TaxDataRep.FS12DataTable)spouceEngineMgr.DataCache.FS12).Rows[0]) as TaxDataRep.FS12Row;
+					var mRow = (engineMgr.DataCache.FS12.Rows[0]) as TaxDataRep.FS12Row;
+					var spRow = (spouceEngineMgr.DataCache.FS12.Rows[0]) as TaxDataRep.FS12Row;
 					foreach (TaxDataRep.FS12AttRow FS12AttRow in engineMgr.DataCache.FS12Att.Rows)
 					{
 						var _seq = -1;
@@ -82,8 +82,8 @@ namespace ZenleRex
 				var spengineMgr = engineMgr.SpouseEngineMgr;
 				if (spengineMgr != null)
 				{
-					var mRow = (((TaxDataRep.PS12DataTable)engineMgr.DataCache.PS12).Rows[0]) as TaxDataRep.PS12Row;
-					var spRow = (((TaxDataRep.PS12DataTable)spengineMgr.DataCache.PS12).Rows[0]) as TaxDataRep.PS12Row;
+					var mRow = (engineMgr.DataCache.PS12.Rows[0]) as TaxDataRep.PS12Row;
+					var spRow = (spengineMgr.DataCache.PS12.Rows[0]) as TaxDataRep.PS12Row;
 					foreach (TaxDataRep.PS12AttRow PS12AttRow in engineMgr.DataCache.PS12Att.Rows)
 					{
 						var _seq = -1;

@@ -441,7 +441,7 @@ namespace ZenleRex
 				{
 					AddNewTDDRow(TDDRow.RRSPInfo, k);
 					TDD.Schema.TDDDataRep.RRSPInfoRow NewRows = (TDD.Schema.TDDDataRep.RRSPInfoRow)
-						((DataTable)TDDRow.RRSPInfo).Rows[k];
+						TDDRow.RRSPInfo.Rows[k];
 					++k;
 					NewRows.HasData = 1;
 					NewRows.TaxYear = RRSPInfo.TaxYear;
@@ -462,7 +462,7 @@ namespace ZenleRex
 		private void CopySummaryToDataTable(SummaryType p_summary, TDD.Schema.TDDDataRep TDDRow)
 		{
 			TDD.Schema.TDDDataRep.CarryOversRow NewRows =
-				(TDD.Schema.TDDDataRep.CarryOversRow) ((DataTable)TDDRow.CarryOvers).Rows[0];
+				(TDD.Schema.TDDDataRep.CarryOversRow) TDDRow.CarryOvers.Rows[0];
 
 			if (p_summary.InstalmentAmountSpecified)
 			{
@@ -675,7 +675,7 @@ namespace ZenleRex
 				{
 					AddNewTDDRow(TDDRow.CapitalGainDeduction, i);
 					TDD.Schema.TDDDataRep.CapitalGainDeductionRow NewRows =
-						(TDD.Schema.TDDDataRep.CapitalGainDeductionRow)((DataTable)TDDRow.CapitalGainDeduction).Rows[i];
+						(TDD.Schema.TDDDataRep.CapitalGainDeductionRow)TDDRow.CapitalGainDeduction.Rows[i];
 					CapitalGainDeductionType C = p_C.CapitalGainDeductions[i];
 					// A null element still takes a row index, so the row exists but keeps its
 					// zeros and HasData stays as seeded.
@@ -701,7 +701,7 @@ namespace ZenleRex
 				{
 					AddNewTDDRow(TDDRow.CapitalGainLoss, i);
 					TDD.Schema.TDDDataRep.CapitalGainLossRow NewRows =
-						(TDD.Schema.TDDDataRep.CapitalGainLossRow)((DataTable)TDDRow.CapitalGainLoss).Rows[i];
+						(TDD.Schema.TDDDataRep.CapitalGainLossRow)TDDRow.CapitalGainLoss.Rows[i];
 					CapitalGainLossType C = p_C.CapitalGainLosses[i];
 					if (C != null)
 					{
@@ -725,7 +725,7 @@ namespace ZenleRex
 				{
 					AddNewTDDRow(TDDRow.NonCapitalLoss, i);
 					TDD.Schema.TDDDataRep.NonCapitalLossRow NewRows =
-						(TDD.Schema.TDDDataRep.NonCapitalLossRow)((DataTable)TDDRow.NonCapitalLoss).Rows[i];
+						(TDD.Schema.TDDDataRep.NonCapitalLossRow)TDDRow.NonCapitalLoss.Rows[i];
 					NonCapitalLossType N = p_C.NonCapitalLosses[i];
 					if (N != null)
 					{
@@ -754,7 +754,7 @@ namespace ZenleRex
 				while (i < p_C.FederalTuitionEducationTextBookAmounts.Length)
 				{
 					NewRows = (TDD.Schema.TDDDataRep.TuitionEducationTextBookRow)
-						((DataTable)TDDRow.TuitionEducationTextBook).Rows[i];
+						TDDRow.TuitionEducationTextBook.Rows[i];
 					Tfed = p_C.FederalTuitionEducationTextBookAmounts[i];
 					if (Tfed != null)
 					{
@@ -774,7 +774,7 @@ namespace ZenleRex
 						}
 						// add Prov CarryForward values to corresponding Federal TaxYear amounts
 						TDD.Schema.TDDDataRep.TuitionEducationTextBookRow Edu = (TDD.Schema.TDDDataRep.TuitionEducationTextBookRow)
-							((DataTable)TDDRow.TuitionEducationTextBook).Rows[k];
+							TDDRow.TuitionEducationTextBook.Rows[k];
 						TuitionEducationTextBookAmountType Tpr = p_C.ProvincialTuitionEducationTextBookAmounts[j];
 						if (Tpr != null)
 						{
@@ -797,7 +797,7 @@ namespace ZenleRex
 				{
 					AddNewTDDRow(TDDRow.BusinessInvestmentLossAmounts, i);
 					TDD.Schema.TDDDataRep.BusinessInvestmentLossAmountsRow NewRows =
-						(TDD.Schema.TDDDataRep.BusinessInvestmentLossAmountsRow)((DataTable)TDDRow.BusinessInvestmentLossAmounts).Rows[i];
+						(TDD.Schema.TDDDataRep.BusinessInvestmentLossAmountsRow)TDDRow.BusinessInvestmentLossAmounts.Rows[i];
 					AmountForYearType B = p_C.BusinessInvestmentLossAmounts[i];
 					if (B != null)
 					{
@@ -930,7 +930,7 @@ namespace ZenleRex
 					{
 						AddNewTDDRow(TDDRow.RC210, i);
 						TDD.Schema.TDDDataRep.RC210Row NewRows =
-							(TDD.Schema.TDDDataRep.RC210Row)((DataTable)TDDRow.RC210).Rows[i];
+							(TDD.Schema.TDDDataRep.RC210Row)TDDRow.RC210.Rows[i];
 						if (RC210.TaxYear != null)
 						{
 							NewRows.TaxYear = RC210.TaxYear;
@@ -958,7 +958,7 @@ namespace ZenleRex
 					{
 						AddNewTDDRow(TDDRow.RC62, i);
 						TDD.Schema.TDDDataRep.RC62Row NewRows =
-							(TDD.Schema.TDDDataRep.RC62Row)((DataTable)TDDRow.RC62).Rows[i];
+							(TDD.Schema.TDDDataRep.RC62Row)TDDRow.RC62.Rows[i];
 						if (RC62.TaxYear != null)
 						{
 							NewRows.TaxYear = RC62.TaxYear;
@@ -1006,7 +1006,7 @@ namespace ZenleRex
 				if (p_S.remark.Equals("\n THE AMOUNTS OF SOCIAL ASSISTANCE BENEFITS RECEIVED UNDER THE PROVINCIAL OR TERRITORIAL SOCIAL ASSISTANCE PROGRAM IN 2017 WILL BE ENTERED IN BOX 11 OF YOUR T5007 SLIPS IN FEBRUARY 2018.\n"))
 				{
 					TDD.Schema.TDDDataRep.CarryOversRow NewRows =
-						(TDD.Schema.TDDDataRep.CarryOversRow)((DataTable)TDDRow.CarryOvers).Rows[0];
+						(TDD.Schema.TDDDataRep.CarryOversRow)TDDRow.CarryOvers.Rows[0];
 
 					NewRows.T5008s = IsEnglish ? "The amounts of Manitoba shelter benefits and housing disregards received under the Rent assist program in 2005 will be available on the client's T499 slip in February 2006." :
 						"Les montants des allocations de logement du Manitoba et des exemptions de logement reçus dans le cadre du programme Rent Assist en 2005 seront disponibles sur le feuillet T499 du client en février 2006.";
@@ -1024,7 +1024,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T4, k);
 				TDD.Schema.TDDDataRep.T4Row NewRows =
-					(TDD.Schema.TDDDataRep.T4Row)((DataTable)TDDRow.T4).Rows[k];
+					(TDD.Schema.TDDDataRep.T4Row)TDDRow.T4.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				if (slip.TaxYear != null)
@@ -1279,7 +1279,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T4A, k);
 				TDD.Schema.TDDDataRep.T4ARow NewRows =
-					(TDD.Schema.TDDDataRep.T4ARow)((DataTable)TDDRow.T4A).Rows[k];
+					(TDD.Schema.TDDDataRep.T4ARow)TDDRow.T4A.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				// Log labels number slips from 1, because k has already been incremented. For
@@ -1636,7 +1636,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T4AP, k);
 				TDD.Schema.TDDDataRep.T4APRow NewRows =
-					(TDD.Schema.TDDDataRep.T4APRow)((DataTable)TDDRow.T4AP).Rows[k];
+					(TDD.Schema.TDDDataRep.T4APRow)TDDRow.T4AP.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				if (slip.TaxYear != null)
@@ -1698,7 +1698,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T4AOAS, k);
 				TDD.Schema.TDDDataRep.T4AOASRow NewRows =
-					(TDD.Schema.TDDDataRep.T4AOASRow)((DataTable)TDDRow.T4AOAS).Rows[k];
+					(TDD.Schema.TDDDataRep.T4AOASRow)TDDRow.T4AOAS.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				if (slip.TaxYear != null)
@@ -1739,7 +1739,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T4E, k);
 				TDD.Schema.TDDDataRep.T4ERow NewRows =
-					(TDD.Schema.TDDDataRep.T4ERow)((DataTable)TDDRow.T4E).Rows[k];
+					(TDD.Schema.TDDDataRep.T4ERow)TDDRow.T4E.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				if (slip.TaxYear != null)
@@ -1820,7 +1820,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T5, k);
 				TDD.Schema.TDDDataRep.T5Row NewRows =
-					(TDD.Schema.TDDDataRep.T5Row)((DataTable)TDDRow.T5).Rows[k];
+					(TDD.Schema.TDDDataRep.T5Row)TDDRow.T5.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				string tslip = "T5(" + k.ToString() + ")";
@@ -1913,7 +1913,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T4RSP, k);
 				TDD.Schema.TDDDataRep.T4RSPRow NewRows =
-					(TDD.Schema.TDDDataRep.T4RSPRow)((DataTable)TDDRow.T4RSP).Rows[k];
+					(TDD.Schema.TDDDataRep.T4RSPRow)TDDRow.T4RSP.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				if (slip.TaxYear != null)
@@ -1991,7 +1991,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T4RIF, k);
 				TDD.Schema.TDDDataRep.T4RIFRow NewRows =
-					(TDD.Schema.TDDDataRep.T4RIFRow)((DataTable)TDDRow.T4RIF).Rows[k];
+					(TDD.Schema.TDDDataRep.T4RIFRow)TDDRow.T4RIF.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				string tslip = "T4RIF(" + k.ToString() + ")";
@@ -2066,7 +2066,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T4FHSA, k);
 				TDD.Schema.TDDDataRep.T4FHSARow NewRows =
-					(TDD.Schema.TDDDataRep.T4FHSARow)((DataTable)TDDRow.T4FHSA).Rows[k];
+					(TDD.Schema.TDDDataRep.T4FHSARow)TDDRow.T4FHSA.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				string tslip = "T4FHSA(" + k.ToString() + ")";
@@ -2139,7 +2139,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T5007, k);
 				TDD.Schema.TDDDataRep.T5007Row NewRows =
-					(TDD.Schema.TDDDataRep.T5007Row)((DataTable)TDDRow.T5007).Rows[k];
+					(TDD.Schema.TDDDataRep.T5007Row)TDDRow.T5007.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				string tslip = "T5007(" + k.ToString() + ")";
@@ -2177,7 +2177,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T2202, k);
 				TDD.Schema.TDDDataRep.T2202Row NewRows =
-					(TDD.Schema.TDDDataRep.T2202Row)((DataTable)TDDRow.T2202).Rows[k];
+					(TDD.Schema.TDDDataRep.T2202Row)TDDRow.T2202.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				if (slip.TaxYear != null)
@@ -2272,7 +2272,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T3, k);
 				TDD.Schema.TDDDataRep.T3Row NewRows =
-					(TDD.Schema.TDDDataRep.T3Row)((DataTable)TDDRow.T3).Rows[k];
+					(TDD.Schema.TDDDataRep.T3Row)TDDRow.T3.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				string tslip = "T3(" + k.ToString() + ")";
@@ -2412,7 +2412,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T5008, k);
 				TDD.Schema.TDDDataRep.T5008Row NewRows =
-					(TDD.Schema.TDDDataRep.T5008Row)((DataTable)TDDRow.T5008).Rows[k];
+					(TDD.Schema.TDDDataRep.T5008Row)TDDRow.T5008.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				string tslip = "T5008(" + k.ToString() + ")";
@@ -2509,7 +2509,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T5013, k);
 				TDD.Schema.TDDDataRep.T5013Row NewRows =
-					(TDD.Schema.TDDDataRep.T5013Row)((DataTable)TDDRow.T5013).Rows[k];
+					(TDD.Schema.TDDDataRep.T5013Row)TDDRow.T5013.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				string tslip = "T5013(" + k.ToString() + ")";
@@ -2558,7 +2558,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.T1204, k);
 				TDD.Schema.TDDDataRep.T1204Row NewRows =
-					(TDD.Schema.TDDDataRep.T1204Row)((DataTable)TDDRow.T1204).Rows[k];
+					(TDD.Schema.TDDDataRep.T1204Row)TDDRow.T1204.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				if (slip.TaxYear != null)
@@ -2597,7 +2597,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.PRPP, k);
 				TDD.Schema.TDDDataRep.PRPPRow NewRows =
-					(TDD.Schema.TDDDataRep.PRPPRow)((DataTable)TDDRow.PRPP).Rows[k];
+					(TDD.Schema.TDDDataRep.PRPPRow)TDDRow.PRPP.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				if (slip.TaxYear != null)
@@ -2641,7 +2641,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.RentAssist, k);
 				TDD.Schema.TDDDataRep.RentAssistRow NewRows =
-					(TDD.Schema.TDDDataRep.RentAssistRow)((DataTable)TDDRow.RentAssist).Rows[k];
+					(TDD.Schema.TDDDataRep.RentAssistRow)TDDRow.RentAssist.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				if (slip.TaxYear != null)
@@ -2668,7 +2668,7 @@ namespace ZenleRex
 			{
 				AddNewTDDRow(TDDRow.RRSP, k);
 				TDD.Schema.TDDDataRep.RRSPRow NewRows =
-					(TDD.Schema.TDDDataRep.RRSPRow)((DataTable)TDDRow.RRSP).Rows[k];
+					(TDD.Schema.TDDDataRep.RRSPRow)TDDRow.RRSP.Rows[k];
 				++k;
 				NewRows.HasData = 1;
 				if (slip.TaxYear != null)

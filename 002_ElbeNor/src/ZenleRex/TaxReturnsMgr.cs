@@ -687,7 +687,7 @@ namespace ZenleRex
 					this.returnsMgrInt.TaxFileExplorer.AddReturn(clientName, primarySin, this.taxProcessor);
 				}
 				// Provincial credits are claimed here only for an unmarried filer.
-				if (!((TaxFormProcessor) this.taxProcessor).IsMaried)
+				if (!this.taxProcessor.IsMaried)
 				{
 					this.taxProcessor.ClaimProvincialCredits(true);
 				}

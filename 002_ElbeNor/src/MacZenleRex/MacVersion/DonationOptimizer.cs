@@ -263,7 +263,7 @@ namespace MacZenleRex.MacVersion
 					// Large amounts are stepped in 100s. Example: 10,000 / 20 = 500 per step,
 					// which is above 200, so the step becomes 100 and Steps becomes 100, then is
 					// capped at 70, giving a step of about 142.86.
-					double step = SpouseAvailable / (double)Steps;
+					double step = SpouseAvailable / Steps;
 					if (step > 200.0)
 					{
 						step = 100.0;
@@ -271,7 +271,7 @@ namespace MacZenleRex.MacVersion
 						if (Steps > 70)
 						{
 							Steps = 70;
-							step = SpouseAvailable / (double)Steps;
+							step = SpouseAvailable / Steps;
 						}
 					}
 					for (int i = 0; i <= Steps; i++)
@@ -336,7 +336,7 @@ namespace MacZenleRex.MacVersion
 					}
 					// This branch has no cap of 70, unlike the spouse branch, so Steps can grow
 					// with PrincipalAvailable.
-					double step = PrincipalAvailable / (double)Steps;
+					double step = PrincipalAvailable / Steps;
 					if (step > 200.0)
 					{
 						step = 100.0;
@@ -406,7 +406,7 @@ namespace MacZenleRex.MacVersion
 				if (claim > 0.0)
 				{
 					bestResult = PrincipalResult;
-					double step = claim / (double)Steps;
+					double step = claim / Steps;
 					if (step < 20.0)
 					{
 						Steps = (int)(claim / step);
@@ -415,7 +415,7 @@ namespace MacZenleRex.MacVersion
 					{
 						if (k != 0)
 						{
-							step /= (double)Steps;
+							step /= Steps;
 						}
 						if (step < 20.0)
 						{
@@ -461,7 +461,7 @@ namespace MacZenleRex.MacVersion
 				if (claim > 0.0)
 				{
 					bestResult = SpouseResult;
-					double step = claim / (double)Steps;
+					double step = claim / Steps;
 					if (step < 20.0)
 					{
 						Steps = (int)(claim / step);
@@ -470,7 +470,7 @@ namespace MacZenleRex.MacVersion
 					{
 						if (m != 0)
 						{
-							step /= (double)Steps;
+							step /= Steps;
 						}
 						if (step < 20.0)
 						{

@@ -259,7 +259,7 @@ namespace MacZenleRex.MacVersion
 				SpouseEngine.SuspendProcessing();
 				if (IsGreater(SpouseMedicalExpenses, 0.0))
 				{
-					double step = SpouseMedicalExpenses / (double)steps;
+					double step = SpouseMedicalExpenses / steps;
 					// The loop runs while i < steps, so the full amount is reached only through
 					// the accumulated step sum. A transfer of zero is never tested in this loop;
 					// zero is only the baseline.
@@ -287,7 +287,7 @@ namespace MacZenleRex.MacVersion
 				SpouseFederalTax.Line330_TP = 0.0;
 				if (IsGreater(PrincipalMedicalExpenses, 0.0))
 				{
-					double step = PrincipalMedicalExpenses / (double)steps;
+					double step = PrincipalMedicalExpenses / steps;
 					for (int j = 0; j < steps; j++)
 					{
 						PrincipalFederalTax.Line330_TF += step;

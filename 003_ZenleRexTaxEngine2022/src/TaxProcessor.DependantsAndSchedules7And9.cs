@@ -265,11 +265,11 @@ namespace ZenleRex.TaxEngine
             wsRow = PWS;
             // The totals are reset here because the medical loop below only adds to them.
             FWS.Line331_4 = wsRow.Line5872_4 = 0;
-            row.L304L1 = IR;
+            row.L304L1 = s1L300MaxAmnt;
             // L307L1 is prorated only for new immigrants. The cap ckL305CL is always prorated with
             // the ordinary factor.
-            row.L307L1 = DolMultiply(GR, IsNewImmigrant ? prorateFactor : 1f);
-            double ckL305CL = DolMultiply(WR, prorateFactor);
+            row.L307L1 = DolMultiply(CaregiverAmount, IsNewImmigrant ? prorateFactor : 1f);
+            double ckL305CL = DolMultiply(FamilyCaregiverAmount, prorateFactor);
             foreach (DataRow dbrow in engMgr.DataCache.FS5List.Rows)
             {
                 TaxDataRep.FS5ListRow F5Row = dbrow as TaxDataRep.FS5ListRow;
@@ -402,13 +402,13 @@ namespace ZenleRex.TaxEngine
                                 double amt1 = eligDependRow.inc;
                                 double amt2 = eligDependRow.med;
                                 double amt3;
-                                // amt1 is 3% of the dependant's net income, capped at ZA. amt3
+                                // amt1 is 3% of the dependant's net income, capped at MedicalExpenseThreshold. amt3
                                 // keeps the uncapped 3% figure for the separate Line5872_2M cap.
                                 // For income 40000, both start at 1200.
                                 amt1 = amt1 * 0.03;
                                 amt3 = amt1;
-                                if (amt1 > ZA)
-                                    amt1 = ZA;
+                                if (amt1 > MedicalExpenseThreshold)
+                                    amt1 = MedicalExpenseThreshold;
                                 double amt4 = Sub(amt2, amt1);
                                 // For a dependant under 18 whose relat passes ValidChild2, medP
                                 // goes only to Line330_DP and caregiverClm2. The continue skips
@@ -494,7 +494,7 @@ namespace ZenleRex.TaxEngine
                             basicP = SpouseNetIncomeTOSI;
                            
                             // For a factor strictly between 0 and 1, the spouse income is scaled
-                            // back up before comparing with FR. At factor 0.5, 8000 becomes 16000.
+                            // back up before comparing with SpouseReductionStart. At factor 0.5, 8000 becomes 16000.
                             if (prorateFactor < 1 && prorateFactor > 0)
                                 basicP = DolMultiply(SpouseNetIncomeTOSI, 1 / prorateFactor);
                             row.L304L2 = userFederalTax.Line303_4;
@@ -511,14 +511,14 @@ namespace ZenleRex.TaxEngine
                         row.L304L4 = userFederalTax.Line303;
 
                     }
-                    if (basicP > FR)
+                    if (basicP > SpouseReductionStart)
                     {
 
-                        // The amount is capped at BR and then prorated for new immigrants. L304L4
+                        // The amount is capped at SpouseAmountMinimum and then prorated for new immigrants. L304L4
                         // is subtracted, and the result is scaled by the bankruptcy factor.
                         row.L304L3 = Sub(row.L304L1, row.L304L2);
-                        if (row.L304L3 > BR)
-                            row.L304L3 = BR;
+                        if (row.L304L3 > SpouseAmountMinimum)
+                            row.L304L3 = SpouseAmountMinimum;
                         row.L304L3 = DolMultiply(row.L304L3 ,  IsNewImmigrant ? prorateFactor : 1f);
                         row.L304L5 = Sub(row.L304L3, row.L304L4);
                         row.L304L5 = DolMultiply(row.L304L5 , prorateBankFactor);

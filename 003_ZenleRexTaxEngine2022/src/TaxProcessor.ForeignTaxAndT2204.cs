@@ -618,8 +618,8 @@ namespace ZenleRex.TaxEngine {
         }
 
         /// <summary>
-        /// EI premium overpayment worksheet on the T2204 row. useSecondRate chooses the UN rate and
-        /// JN cap instead of PN and ZN, leaves out Line55 and clears the L5026 and L5027 outputs.
+        /// EI premium overpayment worksheet on the T2204 row. useSecondRate chooses EiQuebecRate and the
+        /// EiQuebecMaxPremium cap instead of EiRate and EiMaxPremium, leaves out Line55 and clears the L5026 and L5027 outputs.
         /// </summary>
         private void T724(bool useSecondRate)
         {
@@ -680,8 +680,8 @@ namespace ZenleRex.TaxEngine {
                     disposable.Dispose();
                 }
             }
-            // Insurable earnings are capped at VN.
-            num2 = ((num2 > VN) ? VN : num2);
+            // Insurable earnings are capped at EiMaxInsurable.
+            num2 = ((num2 > EiMaxInsurable) ? EiMaxInsurable : num2);
             this.userTaxResult.Line450_1 = num2;
             // A checked flag with no earnings reports 1 to Netfile, and an earnings total of one
             // cent reports 0.
@@ -698,21 +698,21 @@ namespace ZenleRex.TaxEngine {
                 this.Netfile.L5478 = 0.0;
             }
             this.userTaxResult.Line450_2 = this.GetMultiValue(this.engMgr.DataCache.T4, this.DataCache.T4.Line78Column) + num3;
-            if (num2 >= VN)
+            if (num2 >= EiMaxInsurable)
             {
                 this.userTaxResult.Line450_2 = 0.0;
             }
-            else if (VN - num2 < this.userTaxResult.Line450_2)
+            else if (EiMaxInsurable - num2 < this.userTaxResult.Line450_2)
             {
-                this.userTaxResult.Line450_2 = Sub(VN, num2);
+                this.userTaxResult.Line450_2 = Sub(EiMaxInsurable, num2);
             }
             UserT2204Row.Ei1 = num2;
             UserT2204Row.Ei2_1 = fS13Row.Line1;
             UserT2204Row.Ei2 = UserT2204Row.Ei2_1 + UserT2204Row.Ei2_2;
             UserT2204Row.Ei3 = UserT2204Row.Ei1 + UserT2204Row.Ei2;
-            UserT2204Row.Ei3 = ((UserT2204Row.Ei3 > VN) ? VN : UserT2204Row.Ei3);
-            // Below EN no premium is owed, so Ei3 and Ei1 are set to zero.
-            UserT2204Row.Ei3 = ((UserT2204Row.Ei3 < EN) ? 0.0 : UserT2204Row.Ei3);
+            UserT2204Row.Ei3 = ((UserT2204Row.Ei3 > EiMaxInsurable) ? EiMaxInsurable : UserT2204Row.Ei3);
+            // Below EiRefundThreshold no premium is owed, so Ei3 and Ei1 are set to zero.
+            UserT2204Row.Ei3 = ((UserT2204Row.Ei3 < EiRefundThreshold) ? 0.0 : UserT2204Row.Ei3);
             if (Zero(UserT2204Row.Ei3))
             {
                 UserT2204Row.Ei1 = 0.0;
@@ -728,11 +728,11 @@ namespace ZenleRex.TaxEngine {
             }
             UserT2204Row.Ei5 = fS13Row.Line9;
             UserT2204Row.Ei6 = UserT2204Row.Ei4 + UserT2204Row.Ei5;
-            UserT2204Row.Ei7 = Sub(UserT2204Row.Ei3, EN);
+            UserT2204Row.Ei7 = Sub(UserT2204Row.Ei3, EiRefundThreshold);
             UserT2204Row.Ei8 = Sub(UserT2204Row.Ei6, UserT2204Row.Ei7);
             double ei = UserT2204Row.Ei1;
-            // When earnings plus FS13 amounts stay under EN, no required premium is computed.
-            if (ei + UserT2204Row.Ei2 < EN)
+            // When earnings plus FS13 amounts stay under EiRefundThreshold, no required premium is computed.
+            if (ei + UserT2204Row.Ei2 < EiRefundThreshold)
             {
                 ei = 0.0;
             }
@@ -740,20 +740,20 @@ namespace ZenleRex.TaxEngine {
             {
                 UserT2204Row.Line10_1 = ei;
                 UserT2204Row.Line11_1 = (UserT2204Row.Line11 = 0.0);
-                UserT2204Row.Line10 = (UserT2204Row.Ei10 = DolMultiply(ei, PN));
-                if (UserT2204Row.Ei10 > ZN)
+                UserT2204Row.Line10 = (UserT2204Row.Ei10 = DolMultiply(ei, EiRate));
+                if (UserT2204Row.Ei10 > EiMaxPremium)
                 {
-                    UserT2204Row.Ei10 = ZN;
+                    UserT2204Row.Ei10 = EiMaxPremium;
                 }
             }
             else
             {
                 UserT2204Row.Line11_1 = ei;
                 UserT2204Row.Line10_1 = (UserT2204Row.Line10 = 0.0);
-                UserT2204Row.Line11 = (UserT2204Row.Ei10 = DolMultiply(ei, UN));
-                if (UserT2204Row.Ei10 > JN)
+                UserT2204Row.Line11 = (UserT2204Row.Ei10 = DolMultiply(ei, EiQuebecRate));
+                if (UserT2204Row.Ei10 > EiQuebecMaxPremium)
                 {
-                    UserT2204Row.Ei10 = JN;
+                    UserT2204Row.Ei10 = EiQuebecMaxPremium;
                 }
             }
             UserT2204Row.Ei11 = Sub(UserT2204Row.Ei9, UserT2204Row.Ei10);

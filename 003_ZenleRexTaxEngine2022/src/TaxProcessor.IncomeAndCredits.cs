@@ -289,28 +289,28 @@ namespace ZenleRex.TaxEngine
             if (X < t)
                 t = X;
 
-            r.Line300_1 = WA;
-            r.Line300_2 = XA;
-            r.Line300_4 = YA;
+            r.Line300_1 = BpaMinimum;
+            r.Line300_2 = BpaReductionAmount;
+            r.Line300_4 = BpaReductionStart;
             r.Line300_3 = Sub(userNetIncome.Line236TOSI + userInfo.PostBankruptInc, t);
             r.Line300_5 = Sub(r.Line300_3,r.Line300_4);
-            r.Line300_6 = VA;
+            r.Line300_6 = BpaReductionRange;
             // Line 300_7 is the share of the range above the threshold, rounded to 5 places. For
-            // example, 10000 over a divisor of 40000 gives 0.25. A zero VA would make it infinite
+            // example, 10000 over a divisor of 40000 gives 0.25. A zero BpaReductionRange would make it infinite
             // or NaN.
-            r.Line300_7 = r.Line300_5 / VA;
+            r.Line300_7 = r.Line300_5 / BpaReductionRange;
             r.Line300_7 = Math.Round(r.Line300_7, 5, MidpointRounding.AwayFromZero);
-            r.Line300_8 = EA;
-            r.Line300_9 = r.Line300_7 * EA;
+            r.Line300_8 = BpaReductionAmount;
+            r.Line300_9 = r.Line300_7 * BpaReductionAmount;
             r.Line300_9 = Math.Round(r.Line300_9, 2, MidpointRounding.AwayFromZero);
             r.Line300_10 = Sub(r.Line300_2, r.Line300_9);
             r.Line300_11 = r.Line300_1 + r.Line300_10;
-            // These limits run in order: first the maximum is applied, then the minimum (GA). When
+            // These limits run in order: first the maximum is applied, then the minimum (BpaMinimum). When
             // both conditions hold, the minimum wins.
-            if (r.Line300_11 > s1L300MaxAmnt || r.Line300_3 <= CA)
+            if (r.Line300_11 > s1L300MaxAmnt || r.Line300_3 <= BpaReductionStart)
                 r.Line300_11 = s1L300MaxAmnt;
-            if (r.Line300_11 < GA || r.Line300_3 >= TA)
-                r.Line300_11 = GA;
+            if (r.Line300_11 < BpaMinimum || r.Line300_3 >= BpaReductionEnd)
+                r.Line300_11 = BpaMinimum;
 
             double t2 = ProrateFactor;
             // The basic age amount is prorated only for new immigrants.
@@ -345,11 +345,11 @@ namespace ZenleRex.TaxEngine
                 {
                     t4 = ProrateBankRuptFactor;
                     r.Line301_1 = FWSLine301_1;
-                    r.Line301_3 = OR;
+                    r.Line301_3 = AgeAmountThreshold;
                 }
                 else
                 {
-                    r.Line301_3 = DolMultiply(OR, IsNewImmigrant ? t2 : 1);
+                    r.Line301_3 = DolMultiply(AgeAmountThreshold, IsNewImmigrant ? t2 : 1);
                 }
                 CalculateAgeAmount(r, t, t4);
                 r.Line301_6S = r.Line301_6;
@@ -465,9 +465,9 @@ namespace ZenleRex.TaxEngine
             KH = 0;
             double prorate = IsNewImmigrant ? rate : 1;
             //disability credit per dependant
-            row.Line318_1 = DolMultiply(CR, prorate);
-            row.Line318_2 = DolMultiply(XR, prorate);
-            row.Line318_4 = DolMultiply(YR, prorate);
+            row.Line318_1 = DolMultiply(DisabilityAmount, prorate);
+            row.Line318_2 = DolMultiply(DisabilitySupplement, prorate);
+            row.Line318_4 = DolMultiply(DisabilitySupplementThreshold, prorate);
             foreach (DataRow d in engMgr.DataCache.Dependant.Rows)
             {
                 TaxDataRep.DependantRow dep = d as TaxDataRep.DependantRow;
@@ -665,11 +665,11 @@ namespace ZenleRex.TaxEngine
             else
             {
                 // need to determine who should claim based on nett income
-                double ZA = spouseEngMgr.GetMultiValue(spouseEngMgr.DataCache.UserT5007, Data.UserT5007.Line11Column);
+                double MedicalExpenseThreshold = spouseEngMgr.GetMultiValue(spouseEngMgr.DataCache.UserT5007, Data.UserT5007.Line11Column);
                 // With linked returns, both spouses' amounts go to the partner with the higher
                 // adjusted net income. The other partner gets 0. On a tie, each keeps their own
                 // amount.
-                if (Nzero(C) || Nzero(ZA))
+                if (Nzero(C) || Nzero(MedicalExpenseThreshold))
                 {
                     JA = Sub(spouseEngMgr.GetValue(spouseEngMgr.DataCache.UserNetIncome, Data.UserNetIncome.Line214Column),
                         spouseEngMgr.GetValue(spouseEngMgr.DataCache.UserNetIncome, Data.UserNetIncome.Line235Column))
@@ -680,7 +680,7 @@ namespace ZenleRex.TaxEngine
                     double dl8 = userNetIncome.Line236 - SA;
                     double dl9 = SpouseNetIncome - JA;
                     if (dl8 > dl9)
-                        r.Line145 = C + ZA;
+                        r.Line145 = C + MedicalExpenseThreshold;
                     else if (dl8 < dl9)
                         r.Line145 = 0;
                     else

@@ -15,7 +15,7 @@ namespace ZenleRex.TaxEngine
 			r.Line350 = userFederalTax.Line350;
 
 			double val = 0;
-			r.Line425 = DolMultiply(userIncome.Line180, KQ) + DolMultiply(Sub(userIncome.Line120, userIncome.Line180), AQ);
+			r.Line425 = DolMultiply(userIncome.Line180, EligibleDividendCreditRate) + DolMultiply(Sub(userIncome.Line120, userIncome.Line180), NonEligibleDividendCreditRate);
 			val = GetValue(Data.T691, Data.T691.L124Column);
 
 			bool b = engMgr.EnableInMemDbNotification;
@@ -390,7 +390,7 @@ namespace ZenleRex.TaxEngine
 			{
 				if (dr.IsfnameNull()) continue;
 				if (dr.fname.Length <= 0) continue;
-				// Each transfer is capped per dependant, federal at DN and provincial at
+				// Each transfer is capped per dependant, federal at ExpenseLimit and provincial at
 				// Line5860Max, before the values are summed. A transfer whose claim flag equals
 				// Constants.TWO is left out.
 				bool include = dr.IsTuiTr_pClNull() || !dr.TuiTr_pCl.Equals(Constants.TWO);
@@ -398,13 +398,13 @@ namespace ZenleRex.TaxEngine
 				{
 					if (!dr.IsTuiTrNull())
 					{
-						if (dr.TuiTr <= DN)
+						if (dr.TuiTr <= ExpenseLimit)
 						{
 							mT1 += dr.TuiTr;
 						}
 						else
 						{
-							mT1 += DN;
+							mT1 += ExpenseLimit;
 						}
 					}
 				}

@@ -241,7 +241,7 @@ namespace ZenleRex.TaxEngine
 				+ f.Line330_PS + f.Line330_DP + f.Line330QC;
 			f.Line330 = Math.Max(total - f.Line330_TP, 0);
 			f.Line331 = FWS.Line331_4;
-			f.Line332 = Sub(f.Line330, Math.Min(DolMultiply(userNetIncome.Line236, 0.03), ZA)) + f.Line331;
+			f.Line332 = Sub(f.Line330, Math.Min(DolMultiply(userNetIncome.Line236, 0.03), MedicalExpenseThreshold)) + f.Line331;
 		}
 
 		/// <summary>The credits' worksheets, as net income now stands.</summary>

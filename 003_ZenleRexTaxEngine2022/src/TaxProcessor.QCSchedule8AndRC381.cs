@@ -34,18 +34,18 @@ namespace ZenleRex.TaxEngine
 			// Netfile.L5033 and Line2_6 always match the amount used below.
 			var l17 = Netfile.L5033 = FS8Q.Line2_6 = engMgr.GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line17Column);
 
-			// Line 17 is split with WN into the base part (Line2_7) and the remainder (Line2_8);
+			// Line 17 is split with QppBaseProportion into the base part (Line2_7) and the remainder (Line2_8);
 			// Line2_7 plus Line2_8 always equals l17.
-			FS8Q.Line2_7 = DolMultiply(l17, WN);
+			FS8Q.Line2_7 = DolMultiply(l17, QppBaseProportion);
 			FS8Q.Line2_8 = Sub(l17, FS8Q.Line2_7);
 
-			// Required base contribution at rate TN, capped at QPPMaxContrib, so a large Line2_5
+			// Required base contribution at QppBaseRate, capped at QPPMaxContrib, so a large Line2_5
 			// can never push it past the annual maximum.
-			FS8Q.Line2_9 = DolMultiply(FS8Q.Line2_5, TN);
+			FS8Q.Line2_9 = DolMultiply(FS8Q.Line2_5, QppBaseRate);
             if (FS8Q.Line2_9 > QPPMaxContrib) FS8Q.Line2_9 = QPPMaxContrib;
-            // The GN-rate part has no cap here; Line2_11 is the total required, and Line2_12 is
+            // The CppEnhancedRate part has no cap here; Line2_11 is the total required, and Line2_12 is
             // what was withheld above that total.
-            FS8Q.Line2_10 = DolMultiply(FS8Q.Line2_5, GN);
+            FS8Q.Line2_10 = DolMultiply(FS8Q.Line2_5, CppEnhancedRate);
 			FS8Q.Line2_11 = FS8Q.Line2_9 + FS8Q.Line2_10;
 			FS8Q.Line2_12 = Sub(l17, FS8Q.Line2_11);
 
@@ -57,7 +57,7 @@ namespace ZenleRex.TaxEngine
 			if (userFederalTax.Line308 > FS8Q.Line2_9 && !hasSelfEmployment)
 				if (Zero(FS8Q.L373)) userFederalTax.Line308 = FS8Q.Line2_9;
 
-			// The same rule as for Line308 applies to the GN-rate part, which goes to the
+			// The same rule as for Line308 applies to the CppEnhancedRate part, which goes to the
 			// deduction on L22215.
 			userNetIncome.L22215 = FS8Q.Line2_8;
 			if (userNetIncome.L22215 > FS8Q.Line2_10 && !hasSelfEmployment)
@@ -93,11 +93,11 @@ namespace ZenleRex.TaxEngine
                 if (FS8Q.Line3_3 > CppPensionableIn) FS8Q.Line3_3 = CppPensionableIn;
                 FS8Q.Line3_4 = DolMultiply(T2204MaxLine2, FS8Q.LineA / 12.0);
 				FS8Q.Line3_5 = Sub(FS8Q.Line3_3, FS8Q.Line3_4);
-				// A self-employed person pays both shares at rate MN. Half of the WN base part
-				// becomes the Line310 credit, and the rest plus the GN part becomes the Line222
+				// A self-employed person pays both shares at QppSelfEmployedRate. Half of the QppBaseProportion base part
+				// becomes the Line310 credit, and the rest plus the CppEnhancedRate part becomes the Line222
 				// deduction.
-				FS8Q.Line3_7 = DolMultiply(FS8Q.Line3_5, MN);
-				FS8Q.Line3_8 = DolMultiply(FS8Q.Line3_7, WN);
+				FS8Q.Line3_7 = DolMultiply(FS8Q.Line3_5, QppSelfEmployedRate);
+				FS8Q.Line3_8 = DolMultiply(FS8Q.Line3_7, QppBaseProportion);
 				FS8Q.Line3_9 = Sub(FS8Q.Line3_7, FS8Q.Line3_8);
 				FS8Q.Line3_10 = DolMultiply(FS8Q.Line3_8, 0.5);
 				userFederalTax.Line310 = FS8Q.Line3_10;
@@ -112,7 +112,7 @@ namespace ZenleRex.TaxEngine
 				// already paid.
 				FS8Q.Line4_7 = FS8Q.Line2_12 > 0.0 ? FS8Q.Line2_12 : 0.0;
 				FS8Q.Line4_8 = Sub(FS8Q.Line4_4, FS8Q.Line4_7);
-				FS8Q.Line4_9 = DolMultiply(FS8Q.Line4_8, XN);
+				FS8Q.Line4_9 = DolMultiply(FS8Q.Line4_8, CPT20_line9);
 				FS8Q.Line4_12 = Sub(FS8Q.Line2_1, FS8Q.Line2_4);
 				if (FS8Q.Line4_12 > QPPPensionableAmout) FS8Q.Line4_12 = QPPPensionableAmout;
 				FS8Q.Line4_13 = FS8Q.Line4_9;
@@ -126,8 +126,8 @@ namespace ZenleRex.TaxEngine
 				FS8Q.Line4_17 = Sub(FS8Q.Line4_3, FS8Q.Line4_12);
 				FS8Q.Line4_18 = Sub(FS8Q.Line4_16, FS8Q.Line4_17);
 				FS8Q.Line4_19 = Sub(FS8Q.Line4_15, FS8Q.Line4_18);
-				FS8Q.Line4_20 = DolMultiply(FS8Q.Line4_19, MN);
-				// The overpayment is doubled because MN covers both shares; a negative difference
+				FS8Q.Line4_20 = DolMultiply(FS8Q.Line4_19, QppSelfEmployedRate);
+				// The overpayment is doubled because QppSelfEmployedRate covers both shares; a negative difference
 				// means too much was paid, and it moves into Line4_29 as a positive refund.
 				FS8Q.Line4_21 = DolMultiply(FS8Q.Line4_7, 2.0);
 				FS8Q.Line4_22 = FS8Q.Line4_20 - FS8Q.Line4_21;
@@ -161,11 +161,11 @@ namespace ZenleRex.TaxEngine
 				{
 					if (!Zero(FS8Q.Line4_29))
 					{
-						// Half of the refund goes back on Line452; whatever the refund, WN splits
+						// Half of the refund goes back on Line452; whatever the refund, QppBaseProportion splits
 						// it between reducing the credit and reducing the deduction.
 						FS8Q.Line4_30 = DolMultiply(FS8Q.Line4_29, 0.5);
 						TP_D_Line452 = FS8Q.Line4_30 > 0.01 ? FS8Q.Line4_30 : 0.0;
-						FS8Q.Line4_31 = DolMultiply(FS8Q.Line4_30, WN);
+						FS8Q.Line4_31 = DolMultiply(FS8Q.Line4_30, QppBaseProportion);
 						FS8Q.Line4_32 = Sub(FS8Q.Line4_30, FS8Q.Line4_31);
 						FS8Q.Line4_33 = Sub(FS8Q.Line4_25, FS8Q.Line4_31);
 						FS8Q.Line4_34 = Sub(FS8Q.Line4_28, FS8Q.Line4_32);
@@ -174,10 +174,10 @@ namespace ZenleRex.TaxEngine
 					}
 					else
 					{
-						// Extra owing (Line4_22) is split with WN. Half of the base part is added
+						// Extra owing (Line4_22) is split with QppBaseProportion. Half of the base part is added
 						// to the credit and the rest to the deduction, as in Part 3.
 						FS8Q.Line4_35 = FS8Q.Line4_22;
-						FS8Q.Line4_36 = DolMultiply(FS8Q.Line4_35, WN);
+						FS8Q.Line4_36 = DolMultiply(FS8Q.Line4_35, QppBaseProportion);
 						FS8Q.Line4_37 = Sub(FS8Q.Line4_35, FS8Q.Line4_36);
 						FS8Q.Line4_38 = DolMultiply(FS8Q.Line4_36, 0.5);
 						FS8Q.Line4_39 = FS8Q.Line4_37 + FS8Q.Line4_38;
@@ -360,13 +360,13 @@ namespace ZenleRex.TaxEngine
             RC381.Line1_15 = Sub(RC381.Line1_11, RC381.Line1_14);
 
             RC381.Line1_16 = engMgr.GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line16Column);
-            RC381.Line1_17 = DolMultiply(RC381.Line1_16, FN);
+            RC381.Line1_17 = DolMultiply(RC381.Line1_16, CppBaseProportion);
             RC381.Line1_18 = Sub(RC381.Line1_16, RC381.Line1_17);
-            RC381.Line1_19 = DolMultiply(RC381.Line1_15, IN);
-            // Each required amount is capped on its own line, CPPS8Line3_9 for the IN rate and
-            // CPPS8Line3_10Max for the GN rate.
+            RC381.Line1_19 = DolMultiply(RC381.Line1_15, CppBaseRate);
+            // Each required amount is capped on its own line, CPPS8Line3_9 for CppBaseRate and
+            // CPPS8Line3_10Max for CppEnhancedRate.
             if (RC381.Line1_19 > CPPS8Line3_9) RC381.Line1_19 = CPPS8Line3_9;
-            RC381.Line1_20 = DolMultiply(RC381.Line1_15, GN);
+            RC381.Line1_20 = DolMultiply(RC381.Line1_15, CppEnhancedRate);
             if (RC381.Line1_20 > CPPS8Line3_10Max) RC381.Line1_20 = CPPS8Line3_10Max;
             RC381.Line1_21 = RC381.Line1_19 + RC381.Line1_20;
 
@@ -383,11 +383,11 @@ namespace ZenleRex.TaxEngine
             RC381.Line1_29 = Sub(RC381.Line1_25, RC381.Line1_28);
 
             RC381.Line1_30 = GetMultiValue(engMgr.DataCache.T4, Data.T4.Line17Column);
-            RC381.Line1_31 = DolMultiply(RC381.Line1_30, WN);
+            RC381.Line1_31 = DolMultiply(RC381.Line1_30, QppBaseProportion);
             RC381.Line1_32 = Sub(RC381.Line1_30, RC381.Line1_31);
-            RC381.Line1_33 = DolMultiply(RC381.Line1_29, TN);
+            RC381.Line1_33 = DolMultiply(RC381.Line1_29, QppBaseRate);
             if (RC381.Line1_33 > QPPMaxContrib) RC381.Line1_33 = QPPMaxContrib;
-            RC381.Line1_34 = DolMultiply(RC381.Line1_29, GN);
+            RC381.Line1_34 = DolMultiply(RC381.Line1_29, CppEnhancedRate);
             if (RC381.Line1_34 > CPPS8Line3_10Max) RC381.Line1_34 = CPPS8Line3_10Max;
             RC381.Line1_35 = RC381.Line1_33 + RC381.Line1_34;
 
@@ -467,7 +467,7 @@ namespace ZenleRex.TaxEngine
                         RC381.Line3_7 = RC381.Line3_8 = RC381.Line3_6 = 0.0;
                     }
                     RC381.Line3_9 = Sub(RC381.Line3_5, RC381.Line3_8);
-                    RC381.Line3_10 = DolMultiply(RC381.Line3_9, CN);
+                    RC381.Line3_10 = DolMultiply(RC381.Line3_9, CPT20_line8);
                     RC381.Line3_11 = RC381.Line1_30;
                     if (RC381.Line1_50 > 0.0)
                     {
@@ -480,7 +480,7 @@ namespace ZenleRex.TaxEngine
                         RC381.Line3_13 = RC381.Line3_14 = RC381.Line3_12 = 0.0;
                     }
                     RC381.Line3_15 = Sub(RC381.Line3_11, RC381.Line3_14);
-                    RC381.Line3_16 = DolMultiply(RC381.Line3_15, XN);
+                    RC381.Line3_16 = DolMultiply(RC381.Line3_15, CPT20_line9);
                     RC381.Line3_17 = RC381.Line3_10 + RC381.Line3_16;
                     RC381.Line3_18 = RC381.Line1_1;
                     RC381.Line3_19 = RC381.Line1_13;
@@ -495,7 +495,7 @@ namespace ZenleRex.TaxEngine
                     RC381.Line3_28 = Sub(RC381.Line3_26, RC381.Line3_27);
                     RC381.Line3_29 = Sub(RC381.Line3_25, RC381.Line3_28);
                     RC381.Line3_30 = Sub(RC381.Line3_23, RC381.Line3_29);
-                    RC381.Line3_31 = DolMultiply(RC381.Line3_30, YN);
+                    RC381.Line3_31 = DolMultiply(RC381.Line3_30, CppSelfEmployedRate);
 
                     RC381.Line3_32 = DolMultiply(RC381.Line1_50, 2.0);
                     RC381.Line3_33 = RC381.Line3_31 - RC381.Line3_32;
@@ -531,9 +531,9 @@ namespace ZenleRex.TaxEngine
                         {
                             RC381.Line3_41 = DolMultiply(RC381.Line3_40, 0.5);
                             userTaxResult.Line448 = RC381.Line3_41;
-                            // The federal refund split uses FN, while the Part 4 branch below uses
-                            // WN.
-                            RC381.Line3_42 = DolMultiply(RC381.Line3_41, FN);
+                            // The federal refund split uses CppBaseProportion, while the Part 4 branch below uses
+                            // QppBaseProportion.
+                            RC381.Line3_42 = DolMultiply(RC381.Line3_41, CppBaseProportion);
                             RC381.Line3_43 = Sub(RC381.Line3_41, RC381.Line3_42);
                             RC381.Line3_44 = Sub(RC381.Line3_36, RC381.Line3_42);
                             userFederalTax.Line310 = RC381.Line3_44;
@@ -544,7 +544,7 @@ namespace ZenleRex.TaxEngine
                         {
                             RC381.Line3_46 = RC381.Line3_33;
                             userTaxResult.Line421 = RC381.Line3_46;
-                            RC381.Line3_47 = DolMultiply(RC381.Line3_46, FN);
+                            RC381.Line3_47 = DolMultiply(RC381.Line3_46, CppBaseProportion);
                             RC381.Line3_48 = Sub(RC381.Line3_46, RC381.Line3_47);
                             RC381.Line3_49 = DolMultiply(RC381.Line3_47, 0.5);
                             RC381.Line3_50 = RC381.Line3_48 + RC381.Line3_49;
@@ -575,7 +575,7 @@ namespace ZenleRex.TaxEngine
                 }
                 RC381.Line4_8 = Sub(RC381.Line4_4, RC381.Line4_7);
 
-                RC381.Line4_9 = DolMultiply(RC381.Line4_8, CN);
+                RC381.Line4_9 = DolMultiply(RC381.Line4_8, CPT20_line8);
                 RC381.Line4_10 = RC381.Line1_30;
                 if (RC381.Line1_50 > 0.0)
                 {
@@ -588,7 +588,7 @@ namespace ZenleRex.TaxEngine
                     RC381.Line4_13 = RC381.Line4_12 = RC381.Line4_11 = 0.0;
                 }
                 RC381.Line4_14 = Sub(RC381.Line4_10, RC381.Line4_13);
-                RC381.Line4_15 = DolMultiply(RC381.Line4_14, XN);
+                RC381.Line4_15 = DolMultiply(RC381.Line4_14, CPT20_line9);
 
                 RC381.Line4_16 = RC381.Line4_9 + RC381.Line4_15;
                 RC381.Line4_17 = RC381.Line1_2;
@@ -606,7 +606,7 @@ namespace ZenleRex.TaxEngine
                 RC381.Line4_28 = Sub(RC381.Line4_24, RC381.Line4_27);
                 RC381.Line4_29 = Sub(RC381.Line4_23, RC381.Line4_28);
 
-                RC381.Line4_30 = DolMultiply(RC381.Line4_29, MN);
+                RC381.Line4_30 = DolMultiply(RC381.Line4_29, QppSelfEmployedRate);
 
                 RC381.Line4_31 = DolMultiply(RC381.Line1_50, 2.0);
                 RC381.Line4_32 = RC381.Line4_30 - RC381.Line4_31;
@@ -641,7 +641,7 @@ namespace ZenleRex.TaxEngine
                     if (RC381.Line4_39 > 0.0)
                     {
                         RC381.Line4_40 = DolMultiply(RC381.Line4_39, 0.5);
-                        RC381.Line4_41 = DolMultiply(RC381.Line4_40, WN);
+                        RC381.Line4_41 = DolMultiply(RC381.Line4_40, QppBaseProportion);
                         RC381.Line4_42 = Sub(RC381.Line4_40, RC381.Line4_41);
                         RC381.Line4_43 = Sub(RC381.Line4_35, RC381.Line4_41);
                         userFederalTax.Line310 = RC381.Line4_43;
@@ -651,7 +651,7 @@ namespace ZenleRex.TaxEngine
                     else
                     {
                         RC381.Line4_45 = RC381.Line4_32;
-                        RC381.Line4_46 = DolMultiply(RC381.Line4_45, WN);
+                        RC381.Line4_46 = DolMultiply(RC381.Line4_45, QppBaseProportion);
                         RC381.Line4_47 = Sub(RC381.Line4_45, RC381.Line4_46);
                         RC381.Line4_48 = DolMultiply(RC381.Line4_46, 0.5);
                         RC381.Line4_49 = RC381.Line4_47 + RC381.Line4_48;

@@ -581,7 +581,7 @@ namespace ZenleRex.TaxEngine
                         ((spouseRow.IsLSplitNull() || (!(IsChecked(spouseRow.LSplit))))) || (PreventSpouseTransfers))))
                     {
                         // Clears every computed split amount and both parties' names and SINs,
-                        // then restores line 314 from the worksheet, capped at PA, so no split
+                        // then restores line 314 from the worksheet, capped at PensionAmountMax, so no split
                         // amount from an earlier pass stays in the return.
                         row.Line6 = row.Line5 = row.Line8 = scratch = 0;
                         row.L6802 = 0;
@@ -601,7 +601,7 @@ namespace ZenleRex.TaxEngine
                         userNetIncome.Line210 = 0;
                         userIncome.Line116 = 0;
                         userFederalTax.Line314 = userFedWorkSheet.Line314_8;
-                        if (userFederalTax.Line314 > PA) { userFederalTax.Line314 = PA; }
+                        if (userFederalTax.Line314 > PensionAmountMax) { userFederalTax.Line314 = PensionAmountMax; }
                         row.LSp = "2";
                         if (engMgr.EntryColumnName.Equals("LSplit"))
                         {
@@ -894,8 +894,8 @@ namespace ZenleRex.TaxEngine
                 {
                     row.Line31 = Sub(row.L6802, row.Line30);
                     userFederalTax.Line314 = ((row.Line31));
-                    // Line 314 may never exceed PA, on either the pensioner or the receiving side.
-                    if (userFederalTax.Line314 > PA) { userFederalTax.Line314 = PA; }
+                    // Line 314 may never exceed PensionAmountMax, on either the pensioner or the receiving side.
+                    if (userFederalTax.Line314 > PensionAmountMax) { userFederalTax.Line314 = PensionAmountMax; }
                     if ((isLinked))
                     {
                         row.Line34 = ((spouseRow.Line34));
@@ -933,7 +933,7 @@ namespace ZenleRex.TaxEngine
                     }
                     row.Line34 = row.Line32 + row.Line33;
                     userFederalTax.Line314 = ((row.Line34));
-                    if (userFederalTax.Line314 > PA) { userFederalTax.Line314 = PA; }
+                    if (userFederalTax.Line314 > PensionAmountMax) { userFederalTax.Line314 = PensionAmountMax; }
                 }
                 double splitRatio = 0;
                 if ((Nzero(row.Line17)))

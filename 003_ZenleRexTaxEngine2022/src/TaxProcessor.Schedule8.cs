@@ -409,12 +409,12 @@ namespace ZenleRex.TaxEngine
                     // set, so the schedule itself still sees zero.
                     if (Zero(Netfile.L5034) && Netfile.L5549 > 1.0 && isSelfEmployed)
                         Netfile.L5034 = 0.01;
-                    rowFS8.Line3_7 = DolMultiply(rowFS8.Line3_6, FN);
+                    rowFS8.Line3_7 = DolMultiply(rowFS8.Line3_6, CppBaseProportion);
                     rowFS8.Line3_8 = Sub(rowFS8.Line3_6, rowFS8.Line3_7);
-                    rowFS8.Line3_9 = DolMultiply(rowFS8.Line3_5, IN);
+                    rowFS8.Line3_9 = DolMultiply(rowFS8.Line3_5, CppBaseRate);
                     if (rowFS8.Line3_9 > CPPS8Line3_9)
                         rowFS8.Line3_9 = CPPS8Line3_9;
-                    rowFS8.Line3_10 = DolMultiply(rowFS8.Line3_5, GN);
+                    rowFS8.Line3_10 = DolMultiply(rowFS8.Line3_5, CppEnhancedRate);
                     if (rowFS8.Line3_10 > CPPS8Line3_10Max)
                         rowFS8.Line3_10 = CPPS8Line3_10Max;
                     rowFS8.Line3_11 = rowFS8.Line3_9 + rowFS8.Line3_10;
@@ -474,8 +474,8 @@ namespace ZenleRex.TaxEngine
                         rowFS8.Line4_4 = DolMultiply(dolT2204, 
                             (deceased && !useMonths? 12.0 : rowFS8.LineA) / 12.0);
                         rowFS8.Line4_5 = Sub(rowFS8.Line4_3, rowFS8.Line4_4);
-                        rowFS8.Line4_7 = DolMultiply(rowFS8.Line4_5, YN);
-                        rowFS8.Line4_8 = DolMultiply(rowFS8.Line4_7, FN);
+                        rowFS8.Line4_7 = DolMultiply(rowFS8.Line4_5, CppSelfEmployedRate);
+                        rowFS8.Line4_8 = DolMultiply(rowFS8.Line4_7, CppBaseProportion);
                         rowFS8.Line4_9 = Sub(rowFS8.Line4_7, rowFS8.Line4_8);
                         // Half of the base contribution goes to the credit on Line310. The other
                         // half plus the enhanced part goes to the deduction on Line222.
@@ -526,7 +526,7 @@ namespace ZenleRex.TaxEngine
                         rowFS8.Line5_5 = rowFS8.Line3_6;
                         rowFS8.Line5_6 = rowFS8.Line3_12 > 0.0 ? rowFS8.Line3_12 : 0.0;
                         rowFS8.Line5_7 = Sub(rowFS8.Line5_5, rowFS8.Line5_6);
-                        rowFS8.Line5_10 = DolMultiply(rowFS8.Line5_7, CN);
+                        rowFS8.Line5_10 = DolMultiply(rowFS8.Line5_7, CPT20_line8);
                         rowFS8.Line5_13 = Sub(rowFS8.Line3_1, rowFS8.Line3_4);
                         rowFS8.Line5_15 = Sub(rowFS8.Line5_13, rowFS8.Line5_10);
                         rowFS8.Line5_16 = rowFS8.Line5_4;
@@ -536,7 +536,7 @@ namespace ZenleRex.TaxEngine
                         rowFS8.Line5_18 = Sub(rowFS8.Line5_4, rowFS8.Line5_13);
                         rowFS8.Line5_19 = Sub(rowFS8.Line5_17, rowFS8.Line5_18);
                         rowFS8.Line5_20 = Sub(rowFS8.Line5_16, rowFS8.Line5_19);
-                        rowFS8.Line5_21 = DolMultiply(rowFS8.Line5_20, YN);
+                        rowFS8.Line5_21 = DolMultiply(rowFS8.Line5_20, CppSelfEmployedRate);
                         // Line5_6 is doubled here, presumably for the employer share. Line5_23 is
                         // signed: a negative value becomes the overpayment on Line5_30 and
                         // Line5_23 is reset to 0.
@@ -592,7 +592,7 @@ namespace ZenleRex.TaxEngine
                             // deduction.
                             rowFS8.Line5_31 = DolMultiply(rowFS8.Line5_30, 0.5);
                             userTaxResult.Line448 = rowFS8.Line5_31;
-                            rowFS8.Line5_32 = DolMultiply(rowFS8.Line5_31, FN);
+                            rowFS8.Line5_32 = DolMultiply(rowFS8.Line5_31, CppBaseProportion);
                             rowFS8.Line5_33 = Sub(rowFS8.Line5_31, rowFS8.Line5_32);
                             rowFS8.Line5_34 = Sub(rowFS8.Line5_26, rowFS8.Line5_32);
                             userFederalTax.Line310 = rowFS8.Line5_34;
@@ -612,7 +612,7 @@ namespace ZenleRex.TaxEngine
                             // half of its base part is added to the credit.
                             rowFS8.Line5_36 = rowFS8.Line5_23;
                             userTaxResult.Line421 = rowFS8.Line5_23;
-                            rowFS8.Line5_37 = DolMultiply(rowFS8.Line5_36, FN);
+                            rowFS8.Line5_37 = DolMultiply(rowFS8.Line5_36, CppBaseProportion);
                             rowFS8.Line5_38 = Sub(rowFS8.Line5_36, rowFS8.Line5_37);
                             rowFS8.Line5_39 = DolMultiply(rowFS8.Line5_37, 0.5);
                             rowFS8.Line5_40 = rowFS8.Line5_38 + rowFS8.Line5_39;

@@ -32,7 +32,7 @@ namespace ZenleRex.TaxEngine
                 SetProvAMT(isBC);
                 return;
             }
-            fs13Row.Line5 = VN;
+            fs13Row.Line5 = EiMaxInsurable;
 
             double maxamt = 0.0;
             maxamt += userIncome.Line122;
@@ -47,7 +47,7 @@ namespace ZenleRex.TaxEngine
             fs13Row.Line4 = fs13Row.Line1 + fs13Row.L5493 + fs13Row.L5494;
 
             // ********** check income limit
-            maxamt = (isBC ? JN : ZN);
+            maxamt = (isBC ? EiQuebecMaxPremium : EiMaxPremium);
             // Over the income limit, Line4 stays as computed but every credit line is cleared, and
             // the provincial pass still runs.
             if (userT2204Row.Ei5 > maxamt)
@@ -63,9 +63,9 @@ namespace ZenleRex.TaxEngine
             // ********** finish check income limit
 
             fs13Row.L5478 = userTaxResult.Line450_1 + fs13Row.L5478_1;
-            // L5478 is capped at VN, so Line7 is never driven below VN minus VN.
-            if (fs13Row.L5478 > VN)
-                fs13Row.L5478 = VN;
+            // L5478 is capped at EiMaxInsurable, so Line7 is never driven below EiMaxInsurable minus EiMaxInsurable.
+            if (fs13Row.L5478 > EiMaxInsurable)
+                fs13Row.L5478 = EiMaxInsurable;
             fs13Row.Line7 = Sub(fs13Row.Line5, fs13Row.L5478);
             fs13Row.Line8 = fs13Row.Line4;
             // Line8 is the lesser of Line4 and Line7.
@@ -73,25 +73,25 @@ namespace ZenleRex.TaxEngine
                 fs13Row.Line8 = fs13Row.Line7;
 
             // Only one of the Line9 and Line10 pairs is filled and the other is zeroed. BC uses
-            // rate UN capped at JN, and other provinces use PN capped at ZN. Line317 and Line430
+            // EiQuebecRate capped at EiQuebecMaxPremium, and other provinces use EiRate capped at EiMaxPremium. Line317 and Line430
             // always end equal.
             if (isBC)
             {
                 fs13Row.Line9_1 = 0.0;
                 fs13Row.Line10_1 = fs13Row.Line8;
-                fs13Row.Line10 = DolMultiply(fs13Row.Line10_1, UN);
-                if (fs13Row.Line10 > JN)
-                    fs13Row.Line10 = JN;
+                fs13Row.Line10 = DolMultiply(fs13Row.Line10_1, EiQuebecRate);
+                if (fs13Row.Line10 > EiQuebecMaxPremium)
+                    fs13Row.Line10 = EiQuebecMaxPremium;
                 userFederalTax.Line317 = userTaxResult.Line430 = fs13Row.Line10;
             }
             else
             {
                 fs13Row.Line10_1 = 0.0;
                 fs13Row.Line9_1 = fs13Row.Line8;
-                fs13Row.Line9 = DolMultiply(fs13Row.Line9_1, PN);
+                fs13Row.Line9 = DolMultiply(fs13Row.Line9_1, EiRate);
 
-                if (fs13Row.Line9 > ZN)
-                    fs13Row.Line9 = ZN;
+                if (fs13Row.Line9 > EiMaxPremium)
+                    fs13Row.Line9 = EiMaxPremium;
                 userFederalTax.Line317 = userTaxResult.Line430 = fs13Row.Line9;
             }
 
@@ -105,10 +105,10 @@ namespace ZenleRex.TaxEngine
             if (!HQ) return;
             if (OptimizerIsOn) return;
 
-            double taxableMaxInc = VN;
-            double ARMS_MAX = JN;
+            double taxableMaxInc = EiMaxInsurable;
+            double ARMS_MAX = EiQuebecMaxPremium;
 
-            fs10Row.L2 = fs10Row.L13 = KR;
+            fs10Row.L2 = fs10Row.L13 = QpipMaxInsurable;
             double totalIncome = GetMultiValue(this.engMgr.DataCache.UserT1Line104, this.engMgr.DataCache.UserT1Line104.ForeignColumn);
             double Arms_Smb_Total_L3 = 0;
             double T4_EmployeeSmallB_Line18 = 0;
@@ -123,7 +123,7 @@ namespace ZenleRex.TaxEngine
                 {
                     // BC slips feed the L3 total and Line375, and slips from every other province
                     // add Line14 to the total income. Line375 is capped after each BC slip, so the
-                    // running sum never goes above QN.
+                    // running sum never goes above QpipMaxPremium.
                     if (!row.IsLine10Null() && ProvicialSymbol(row.Line10).Equals("BC"))
                     {
                         bool isline15 = IsChecked(row, "rdb14");
@@ -137,8 +137,8 @@ namespace ZenleRex.TaxEngine
                         if (!row.IsLine55Null())
                             userFederalTax.Line375 += row.Line55;
 
-                        if (userFederalTax.Line375 > QN)
-                            userFederalTax.Line375 = QN;
+                        if (userFederalTax.Line375 > QpipMaxPremium)
+                            userFederalTax.Line375 = QpipMaxPremium;
                     }
                     else if (!row.IsLine14Null())
                         totalIncome += row.Line14;
@@ -185,8 +185,8 @@ namespace ZenleRex.TaxEngine
 
             fs10Row.L3 = fs10Row.L3_1 + fs10Row.L3_2;
 
-            if (fs10Row.L3 > KR)
-                fs10Row.L3 = KR;
+            if (fs10Row.L3 > QpipMaxInsurable)
+                fs10Row.L3 = QpipMaxInsurable;
 
             double Tslip_taxableDividend = 0;
             bool shareLoss = false;
@@ -234,7 +234,7 @@ namespace ZenleRex.TaxEngine
                 }
             }
 
-            fs10Row.L13 = KR;
+            fs10Row.L13 = QpipMaxInsurable;
             fs10Row.L14 = totalFamilySB + fs10Row.L1_2 + fs10Row.L3_2;
             fs10Row.L15 = Sub(fs10Row.L13, fs10Row.L14);
             fs10Row.L16 = fs10Row.L12;
@@ -244,11 +244,11 @@ namespace ZenleRex.TaxEngine
             if (fs10Row.L16 < 0)
                 fs10Row.L16 = 0;
 
-            fs10Row.L17 = DolMultiply(fs10Row.L16, NR);
-            if (fs10Row.L17 > QR)
-                fs10Row.L17 = QR;
+            fs10Row.L17 = DolMultiply(fs10Row.L16, QpipSelfEmployedRate);
+            if (fs10Row.L17 > QpipSelfEmployedMax)
+                fs10Row.L17 = QpipSelfEmployedMax;
 
-            fs10Row.L18 = DolMultiply(fs10Row.L17, AR);
+            fs10Row.L18 = DolMultiply(fs10Row.L17, QpipSelfEmployedDeductionRate);
             userNetIncome.Line223 = fs10Row.L18;
 
             fs10Row.L19 = fs10Row.L17;
@@ -256,8 +256,8 @@ namespace ZenleRex.TaxEngine
             fs10Row.L21 = Sub(fs10Row.L19, fs10Row.L20);
             userFederalTax.Line378 = fs10Row.L21;
 
-            if (userFederalTax.Line378 > QN)
-                userFederalTax.Line378 = QN;
+            if (userFederalTax.Line378 > QpipMaxPremium)
+                userFederalTax.Line378 = QpipMaxPremium;
             // L380 is tested before it is reassigned at 246, so this uses the L380 kept from the
             // previous run.
             if (fs10Row.L380 < 2000)
@@ -286,8 +286,8 @@ namespace ZenleRex.TaxEngine
                     fs10Row.L379 = 1;
 
             double l15_9 = DolMultiply(fs10Row.L3, PPIPRatefEmply);
-            if (l15_9 > QN)
-                l15_9 = QN;
+            if (l15_9 > QpipMaxPremium)
+                l15_9 = QpipMaxPremium;
 
             // When box 54 is positive, Line375 is replaced by l15_9 whatever the slips summed.
             // Otherwise l15_9 only acts as a ceiling on the slip total.
@@ -312,8 +312,8 @@ namespace ZenleRex.TaxEngine
             }
 
             fs10Row.L6 = DolMultiply(fs10Row.L5, PPIPRatefEmply);
-            if (fs10Row.L6 > QN)
-                fs10Row.L6 = QN;
+            if (fs10Row.L6 > QpipMaxPremium)
+                fs10Row.L6 = QpipMaxPremium;
 
             userFederalTax.Line376 = fs10Row.L6;
 
@@ -323,15 +323,15 @@ namespace ZenleRex.TaxEngine
 
             fs10Row.L7 = totalEMPLOYEE + fs10Row.L1_2 + fs10Row.L3_2;
 
-            // L7 is capped at VN first and then zeroed below 2000. For example, 1500 gives 0 and a
-            // value above VN gives VN.
+            // L7 is capped at EiMaxInsurable first and then zeroed below 2000. For example, 1500 gives 0 and a
+            // value above EiMaxInsurable gives EiMaxInsurable.
             if (fs10Row.L7 > taxableMaxInc)
                 fs10Row.L7 = taxableMaxInc;
 
             if (fs10Row.L7 < 2000)
                 fs10Row.L7 = 0;
 
-            fs10Row.L8 = DolMultiply(fs10Row.L7, UN);
+            fs10Row.L8 = DolMultiply(fs10Row.L7, EiQuebecRate);
             if (fs10Row.L8 > ARMS_MAX)
                 fs10Row.L8 = ARMS_MAX;
 
@@ -496,9 +496,9 @@ namespace ZenleRex.TaxEngine
             userSchedule11Row.Line20 = Sub(userSchedule11Row.Line18, userSchedule11Row.Line19);
 
             userSchedule11Row.Line21 = userSchedule11Row.Line8;
-            // Line21 is capped at DN before the amount used at Line22 is taken away.
-            if (userSchedule11Row.Line21 > DN)
-                userSchedule11Row.Line21 = DN;
+            // Line21 is capped at ExpenseLimit before the amount used at Line22 is taken away.
+            if (userSchedule11Row.Line21 > ExpenseLimit)
+                userSchedule11Row.Line21 = ExpenseLimit;
             userSchedule11Row.Line22 = userSchedule11Row.Line15;
             userSchedule11Row.Line23 = Sub(userSchedule11Row.Line21, userSchedule11Row.Line22);
 

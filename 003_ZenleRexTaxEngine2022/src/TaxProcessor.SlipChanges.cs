@@ -43,11 +43,11 @@ namespace ZenleRex.TaxEngine {
             t1206Row.Line13 = Sub(t1206Row.Line8, t1206Row.Line12);
             t1206Row.Line14 = t1206Row.Line1;
             t1206Row.Line15 = t1206Row.L6834;
-            // The L6834 portion uses rate KQ and the rest of Line1 uses rate AQ. Line16 is Line1
+            // The L6834 portion uses EligibleDividendCreditRate and the rest of Line1 uses NonEligibleDividendCreditRate. Line16 is Line1
             // minus Line15, so the two parts always add back to Line1.
-            t1206Row.Line17 = DolMultiply(t1206Row.Line15, KQ);
+            t1206Row.Line17 = DolMultiply(t1206Row.Line15, EligibleDividendCreditRate);
             t1206Row.Line16 = Sub(t1206Row.Line14, t1206Row.Line15);
-            t1206Row.Line18 = DolMultiply(t1206Row.Line16, AQ);
+            t1206Row.Line18 = DolMultiply(t1206Row.Line16, NonEligibleDividendCreditRate);
             t1206Row.Line19 = t1206Row.Line17 + t1206Row.Line18;
             t1206Row.Line20 = Sub(t1206Row.Line13, t1206Row.Line19);
             userNetFederalTax.Line429TOSI = t1206Row.Line20;

@@ -76,7 +76,7 @@ namespace ZenleRex.TaxEngine
         private void WKA()
         {
             TaxDataRep.UserFedWorkSheetRow sheet = (TaxDataRep.UserFedWorkSheetRow)engMgr.DataCache.UserFedWorkSheet.Rows[this.rowId];
-            sheet.Line452_12 = VR;
+            sheet.Line452_12 = BenefitIncomeLimit2;
             // The earned-income base is floored at 0 before the positive self-employment lines 135
             // to 143 are added. Losses on those lines are left out, so they never reduce the base.
             double t2451 = this.userIncome.Line101 + userIncome.Line104 - GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line107Column) - userNetIncome.Line207 - userNetIncome.Line212 - userNetIncome.Line229 - userNetIncome.Line231;
@@ -103,12 +103,12 @@ namespace ZenleRex.TaxEngine
             sheet.Line452_3 = sheet.Line452_1 + sheet.Line452_2;
 
             // The nested tests must all pass: a claim on line 215 or 332, age 18 or over, earned
-            // income of at least ZR, and family income below MR. If any fails, the worksheet falls
+            // income of at least BenefitAmount2, and family income below BenefitIncomeLimit1. If any fails, the worksheet falls
             // through to the zeroing block below.
             if ((userNetIncome.Line215 + userFederalTax.Line332 > 0) || (userNetIncome.Line215 > 0))
                 if (UserAge() >= 18)
-                    if (t2451 >= ZR)
-                        if (sheet.Line452_3 < MR)
+                    if (t2451 >= BenefitAmount2)
+                        if (sheet.Line452_3 < BenefitIncomeLimit1)
                         {
 
                             // Takes the lesser of line 117 and the user's line 452_1. When line
@@ -144,14 +144,14 @@ namespace ZenleRex.TaxEngine
 
                             sheet.Line452_16 = sheet.Line452_14 + sheet.Line452_15;
 
-                            // The credit is 25% of lines 215 + 332, capped at ER, then reduced by
-                            // 5% of family income over VR (line 452_12). For example, 4000 of
-                            // expenses gives 1000 before the cap. With 20000 over VR, the
+                            // The credit is 25% of lines 215 + 332, capped at BenefitAmount1, then reduced by
+                            // 5% of family income over BenefitIncomeLimit2 (line 452_12). For example, 4000 of
+                            // expenses gives 1000 before the cap. With 20000 over BenefitIncomeLimit2, the
                             // reduction is 1000, so line 452_21 is 0.
                             sheet.Line452_18 = DolMultiply(sheet.Line452_16, 0.25);
 
-                            if (sheet.Line452_18 > ER)
-                                sheet.Line452_19 = ER;
+                            if (sheet.Line452_18 > BenefitAmount1)
+                                sheet.Line452_19 = BenefitAmount1;
                             else sheet.Line452_19 = sheet.Line452_18;
 
                             sheet.Line452_20 = DolMultiply(sheet.Line452_13, 0.05);
@@ -164,7 +164,7 @@ namespace ZenleRex.TaxEngine
                         }
 
             // Lines 452_6, 452_8, 452_14 to 452_16 and 452_20 are not reset here. Line 452_12
-            // keeps VR.
+            // keeps BenefitIncomeLimit2.
             sheet.Line452_1 = 0;
             sheet.Line452_2 = 0;
             sheet.Line452_3 = 0;
@@ -182,7 +182,7 @@ namespace ZenleRex.TaxEngine
         private void TKA()
         {
             TaxDataRep.UserFedWorkSheetRow sheet = (TaxDataRep.UserFedWorkSheetRow)engMgr.DataCache.UserFedWorkSheet.Rows[this.rowId];
-            sheet.Line235_16 = DR;
+            sheet.Line235_16 = OasClawbackThreshold1;
 
             double t5900 = 0.0;
 
@@ -210,10 +210,10 @@ namespace ZenleRex.TaxEngine
             }
             double t5885 = GetMultiValue(this.Data.UserT4E, Data.UserT4E.Line15Column);
             if ((DblEqual(t5900, 30.0)) && (Nzero(t5885)))
-                if (t2415 - userIncome.Line117 - userIncome.Line125 + userNetIncome.Line213 + userNetIncome.Line232_9 > HN)
+                if (t2415 - userIncome.Line117 - userIncome.Line125 + userNetIncome.Line213 + userNetIncome.Line232_9 > HighIncomeThreshold)
                 {
                     sheet.Line235_1_1 = Sub(t5885, (GetMultiValue(this.Data.UserT4E, this.Data.UserT4E.Line30Column)));
-                    sheet.Line235_1_2 = Sub(t2415, HN);
+                    sheet.Line235_1_2 = Sub(t2415, HighIncomeThreshold);
                     sheet.Line235_1_2 = Sub(sheet.Line235_1_2, userIncome.Line117);
                     sheet.Line235_1_2 = Sub(sheet.Line235_1_2, userIncome.Line125);
                     sheet.Line235_1_3 = sheet.Line235_1_1;
@@ -253,8 +253,8 @@ namespace ZenleRex.TaxEngine
             sheet.Line235_14 = sheet.Line235_12 + sheet.Line235_13;
             sheet.Line235_15 = sheet.Line235_11 + sheet.Line235_14;
             sheet.Line235_17 = Sub(sheet.Line235_15, sheet.Line235_16);
-            // The clawback is 15% of net income over DR (line 235_16), capped at the benefits
-            // received net of line 235_4. For example, 10000 over DR gives 1500. The repayment
+            // The clawback is 15% of net income over OasClawbackThreshold1 (line 235_16), capped at the benefits
+            // received net of line 235_4. For example, 10000 over OasClawbackThreshold1 gives 1500. The repayment
             // from above is then added on line 235_21.
             sheet.Line235_18 = DolMultiply(sheet.Line235_17, 0.15);
             sheet.Line235_19 = (sheet.Line235_18 > sheet.Line235_5 ? sheet.Line235_5 : sheet.Line235_18);
@@ -450,10 +450,10 @@ namespace ZenleRex.TaxEngine
                 }
             }
             else K.Line1 = 0;
-            if (K.Line2 > PA)
+            if (K.Line2 > PensionAmountMax)
             {
                 if (this.ProcessingTableName.Equals("UserFedWorkSheetSpouse"))
-                    this.engMgr.ReportError2(TaxEngineSeverity.ERROR, MSGID.Min_To_Max, "2", Convert.ToString((int)PA));
+                    this.engMgr.ReportError2(TaxEngineSeverity.ERROR, MSGID.Min_To_Max, "2", Convert.ToString((int)PensionAmountMax));
 
                 K.Line2 = 0;
             }
@@ -474,10 +474,10 @@ namespace ZenleRex.TaxEngine
                     K.Line3 = 0;
                 }
             }
-            if (K.Line4 > DN)
+            if (K.Line4 > ExpenseLimit)
             {
                 if (this.ProcessingTableName.Equals("UserFedWorkSheetSpouse"))
-                    this.engMgr.ReportError2(TaxEngineSeverity.ERROR, MSGID.Min_To_Max, "2", Convert.ToString((int)DN));
+                    this.engMgr.ReportError2(TaxEngineSeverity.ERROR, MSGID.Min_To_Max, "2", Convert.ToString((int)ExpenseLimit));
                 K.Line4 = 0;
             }
             // L361 is included in line 5 but is never checked against a limit here.
@@ -552,9 +552,9 @@ namespace ZenleRex.TaxEngine
             K.Line120_8 = K.Line120_3 + GetT5Value(engMgr.DataCache.T5.Line25Column);
             K.Line120_9 = K.Line120_4 + GetMultiValue(engMgr.DataCache.T5013, DataCache.T5013.Line52Column);
             K.Line120_10 = K.Line120_6 + K.Line120_7 + K.Line120_8 + K.Line120_9;
-            // Lines 120_11 and 120_14 are inputs and are only scaled here, by JR and UR.
-            K.Line120_13 = DolMultiply(K.Line120_11, JR);
-            K.Line120_16 = DolMultiply(K.Line120_14, UR);
+            // Lines 120_11 and 120_14 are inputs and are only scaled here, by EligibleDividendGrossUp and NonEligibleDividendGrossUp.
+            K.Line120_13 = DolMultiply(K.Line120_11, EligibleDividendGrossUp);
+            K.Line120_16 = DolMultiply(K.Line120_14, NonEligibleDividendGrossUp);
             // Line 180 takes the actual amounts plus line 120_16, not the grossed-up total.
             this.userIncome.Line180 = K.Line120_5 + K.Line120_16;
             K.Line120 = K.Line120_10 + K.Line120_13 + K.Line120_16;

@@ -422,7 +422,7 @@ namespace ZenleRex.TaxEngine
                                         continue;
                                     }
                                 }
-                                if (HQ)
+                                if (IsQuebecResident)
                                     userFederalTax.Line330_DP += eligDependRow.medP;
                                 medDepTotAmount += amt4;
                                 if (amt3 > PWS.Line5872_2M)
@@ -740,7 +740,7 @@ namespace ZenleRex.TaxEngine
                 toSAmount -= userIncome.Line127;
             if (toSAmount < 0)
                 toSAmount = 0;
-            if (!HQ)
+            if (!IsQuebecResident)
                 row.NonElig = 0;
             row.Line1_1 = GetMultiValue(engMgr.DataCache.T4, DataCache.T4.Line46Column) + GetMultiValue(engMgr.DataCache.UserT4A, DataCache.UserT4A.Line46Column) + GetMultiValue(engMgr.DataCache.T5013, DataCache.T5013.Line103Column);
 

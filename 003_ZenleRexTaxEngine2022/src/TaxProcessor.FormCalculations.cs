@@ -303,13 +303,13 @@ namespace ZenleRex.TaxEngine
 
 
         /// <summary>
-        /// Starts collecting changed fields: IH marks that a method is running, and FH gets a new
+        /// Starts collecting changed fields: IH marks that a method is running, and changedColumns gets a new
         /// collection for this pass.
         /// </summary>
         private void TaxProcessor_MethodWillFireEvent(object sender)
         {
             IH = true;
-            FH = new StringCollection();
+            changedColumns = new StringCollection();
         }
 
         /// <summary>
@@ -321,13 +321,13 @@ namespace ZenleRex.TaxEngine
         {
             IH = false;
 
-            if (FH.Count == 0)
+            if (changedColumns.Count == 0)
             {
                 if (RQ)
                     RaiseDataInputChangeEvent();
             }
             else
-                foreach (string col in FH)
+                foreach (string col in changedColumns)
                     FireDataInputChangeEvent(col, global::A.QH.A(16328), -1);
         }
     }

@@ -446,7 +446,7 @@ namespace ZenleRex.TaxEngine
         }
         /// <summary>
         /// Adds up the transferable disability amount over every infirm dependant claimed as "M"
-        /// who has both a first and last name. The total is kept in KH and also returned. The
+        /// who has both a first and last name. The total is kept in disabilityTransferred and also returned. The
         /// worksheet row is written only when forFed is true, and it keeps the last qualifying
         /// dependant's figures.
         /// </summary>
@@ -462,7 +462,7 @@ namespace ZenleRex.TaxEngine
             else
                 rate = ProrateFactor;
 
-            KH = 0;
+            disabilityTransferred = 0;
             double prorate = IsNewImmigrant ? rate : 1;
             //disability credit per dependant
             row.Line318_1 = DolMultiply(DisabilityAmount, prorate);
@@ -525,7 +525,7 @@ namespace ZenleRex.TaxEngine
                                         if (Line34 > Line32)
                                             Line34 = Line32;
                                         Line34 = DolMultiply(Line34, bankRate);
-                                        KH += Line34;
+                                        disabilityTransferred += Line34;
                                         if (forFed)
                                         {
                                             row.Line318_3 = Line10;
@@ -546,12 +546,12 @@ namespace ZenleRex.TaxEngine
                     }
                 }
             }
-            return KH;
+            return disabilityTransferred;
         }
 
         private void ProcessFederalDisabilityTransfer(TaxDataRep.UserFedWorkSheetRow K)
         {
-            KH = ProcessDisabilityTransfer(K, true);
+            disabilityTransferred = ProcessDisabilityTransfer(K, true);
         }
 
         /// <summary>
@@ -656,7 +656,7 @@ namespace ZenleRex.TaxEngine
             // start of processIncome rerun section
 
             // reload jq
-            JQ = userNetIncome.Line236;
+            storedNetIncome = userNetIncome.Line236;
             C = GetMultiValue(engMgr.DataCache.UserT5007, engMgr.DataCache.UserT5007.Line01Column);
             if (!engMgr.IsLinkedReturns)
             {

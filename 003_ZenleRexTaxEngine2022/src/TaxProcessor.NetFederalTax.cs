@@ -69,7 +69,7 @@ namespace ZenleRex.TaxEngine
 			MAA();
 			r.Tot3 = r.Tot2 + r.L2038;
 
-			if (!HQ && !ProvSymbol.Equals(global::A.QH.A(862)))
+			if (!IsQuebecResident && !ProvSymbol.Equals(global::A.QH.A(862)))
 			{
 				r.Line406_3 = 0;
 				r.Line406_2 = 0;
@@ -105,7 +105,7 @@ namespace ZenleRex.TaxEngine
 				r.Line417 = val;
 			}
 
-			if (HQ)
+			if (IsQuebecResident)
 			{
 				r.Line418_3 = GetMultiValue(Data.UserT5006, Data.UserT5006.Line11Column);
 			}
@@ -587,24 +587,24 @@ namespace ZenleRex.TaxEngine
 				string txtBankruptDate = GetString(userInfo, Data.UserInfo.DateOfBankruptColumn);
 				if (txtDepartureDate.Length > 0 && txtEntryDate.Length == 0 && txtBankruptDate.Length == 0) VQ = true;
 
-                // The cached factor CQ is reused only when the entry, departure and bankruptcy
+                // The cached factor residencyFactor is reused only when the entry, departure and bankruptcy
                 // date strings all equal the ones it was computed from. Any change to one of them
                 // forces a fresh calculation.
-                if (CQ > 0)
+                if (residencyFactor > 0)
                 {
-                    if (XQ.Equals(txtEntryDate))
+                    if (residencyEntryDate.Equals(txtEntryDate))
                     {
-                        if (YQ.Equals(txtDepartureDate))
+                        if (residencyDepartureDate.Equals(txtDepartureDate))
                         {
-                            if (MQ.Equals(txtBankruptDate))
+                            if (residencyBankruptDate.Equals(txtBankruptDate))
                             {
-                                return (float)CQ;
+                                return (float)residencyFactor;
                             }
                         }
                     }
                 }
 
-                XQ = txtEntryDate;
+                residencyEntryDate = txtEntryDate;
 
                 DateTime endDay = new DateTime(TaxYear, 12, 31);
 				if (txtDepartureDate.Length > 0)
@@ -639,12 +639,12 @@ namespace ZenleRex.TaxEngine
 				float r = (((float)(span1.Days + 1)) / year);
 				if (r < 0 || r > 1) r = 1;
 
-                CQ = r;
-                YQ = txtDepartureDate;
-                MQ = txtBankruptDate;
-                if (YQ.Length > 0 && txtEntryDate.Length == 0)
+                residencyFactor = r;
+                residencyDepartureDate = txtDepartureDate;
+                residencyBankruptDate = txtBankruptDate;
+                if (residencyDepartureDate.Length > 0 && txtEntryDate.Length == 0)
                 {
-                    if (MQ.Length == 0)
+                    if (residencyBankruptDate.Length == 0)
                     {
                         VQ = true;
                     }

@@ -289,9 +289,9 @@ namespace ZenleRex.TaxEngine
             revenu += userNetIncomeRow.Line220;
             revenu += userNetIncomeRow.Line221;
 
-            // Line 223 counts only when HQ is set. Otherwise it is cleared, so a stale value
+            // Line 223 counts only when IsQuebecResident is set. Otherwise it is cleared, so a stale value
             // cannot reach line 233.
-            if (HQ)
+            if (IsQuebecResident)
                 revenu += userNetIncomeRow.Line223;
             else
                 userNetIncomeRow.Line223 = 0;
@@ -337,15 +337,15 @@ namespace ZenleRex.TaxEngine
 
             if (process_password) return;
 
-            // UQ guards HKA() against re-entering here, and EQ skips this while the recursive pass
-            // is running. HKA() only runs when the stored JQ differs from the new line 236.
-            if ((!UQ && !EQ) && engMgr.IsLinkedReturns)
+            // updatingSpouse guards HKA() against re-entering here, and recursivePassRunning skips this while the recursive pass
+            // is running. HKA() only runs when storedNetIncome differs from the new line 236.
+            if ((!updatingSpouse && !recursivePassRunning) && engMgr.IsLinkedReturns)
             {
-                if (!DblEqual(JQ, userNetIncomeRow.Line236))
+                if (!DblEqual(storedNetIncome, userNetIncomeRow.Line236))
                 {
-                    UQ = true;
+                    updatingSpouse = true;
                     HKA();
-                    UQ = false;
+                    updatingSpouse = false;
                 }
             }
 
@@ -384,22 +384,22 @@ namespace ZenleRex.TaxEngine
                 {
                     SPuserInfo.SpouceNetIncome = userNetIncomeRow.Line236;
 
-                    if (!EQ)
+                    if (!recursivePassRunning)
                     {
                         // Recurses only when myNetIncome is not strictly below both or strictly
                         // above both the spouse's old and new figures. For example, if my income
                         // is 40,000 and the spouse moves from 35,000 to 45,000, which partner is
-                        // higher may have flipped, so everything is recomputed once. EQ limits
+                        // higher may have flipped, so everything is recomputed once. recursivePassRunning limits
                         // this to a single extra pass and is cleared afterwards.
                         if (!((myNetIncome < spNetIncome && myNetIncome < userNetIncomeRow.Line236)
                         || (myNetIncome > spNetIncome && myNetIncome > userNetIncomeRow.Line236)))
                         {
-                            EQ = true;
+                            recursivePassRunning = true;
                             ProcessNetIncome(false);  //recursively call
                             return;
                         }
                     }
-                    EQ = false;
+                    recursivePassRunning = false;
                 }
 
                 if (MyIncMoreSpInc)
@@ -511,13 +511,13 @@ namespace ZenleRex.TaxEngine
                 // The area share is 0 when the total area is not positive, so there is no division
                 // by zero. The hours share defaults to 1 when no hours are entered. With 200 of
                 // 1,000 square feet and 42 of 168 weekly hours, the ratio is 0.2 × 0.25 = 0.05. It
-                // is rounded to 3 decimals under HQ and 5 otherwise.
+                // is rounded to 3 decimals under IsQuebecResident and 5 otherwise.
                 if (t777sRow.L12_2 > 0)
                     areaRatio = t777sRow.L12_1 / t777sRow.L12_2;
                 double hoursRatio = 1;
                 if (t777sRow.L12_3 > 0.0001)
                     hoursRatio = t777sRow.L12_3 / 168;
-                double workSpaceRatio = Math.Round(hoursRatio * areaRatio, HQ ? 3 : 5);
+                double workSpaceRatio = Math.Round(hoursRatio * areaRatio, IsQuebecResident ? 3 : 5);
 
                 // Lines 6_1 and 7_1 are prorated by hours only. The rest of line 11 is prorated by
                 // the full workspace ratio.

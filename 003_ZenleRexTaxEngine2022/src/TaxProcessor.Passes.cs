@@ -95,7 +95,7 @@ namespace ZenleRex.TaxEngine
 				else if (tableName == d.T1223.TableName) ProcessT1223();
 				else if (tableName == d.FS13.TableName) ProcessAMT();
 				else if (tableName == d.UserT4A.TableName) ProcessT4AColumnChange(ProcessingColName);
-				else if (tableName == d.UserT2204.TableName || tableName == d.T4.TableName) T724(HQ);
+				else if (tableName == d.UserT2204.TableName || tableName == d.T4.TableName) T724(IsQuebecResident);
 				else if (tableName == d.T1032.TableName) PreProcessT1032();
 				else if (tableName == d.T777.TableName) engMgr.GetProcessor(tableName, row)?.ProcessForm();
 				else if (tableName == d.T5013.TableName && row >= 0) ProcessT5013(ProcessingColName, row);
@@ -215,7 +215,7 @@ namespace ZenleRex.TaxEngine
 			t.Line437 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line22Column) + GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line22Column);
 			t.Line435 = t.Line420 + t.Line421 + t.Line422 + t.Line428 + t.Line430;
 			// Quebec's refundable abatement (line 44000): 16.5% of basic federal tax (line 42900).
-			t.Line440 = HQ ? DolMultiply(userNetFederalTax.Line429, 0.165) : 0;
+			t.Line440 = IsQuebecResident ? DolMultiply(userNetFederalTax.Line429, 0.165) : 0;
 			t.Line482 = t.Line437 + t.Line438 + t.Line440 + t.Line448 + t.Line450 + t.Line452 + t.Line453 + t.Line454
 				+ t.Line456 + t.Line457 + t.Line476 + t.Line479;
 			double balance = t.Line435 - t.Line482;

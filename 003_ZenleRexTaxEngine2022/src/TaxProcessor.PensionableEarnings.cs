@@ -171,7 +171,7 @@ namespace ZenleRex.TaxEngine
             else if (Zero(Netfile.L5548) && !retirementOrSurvivorshipInPVhasChecked)
                 Netfile.L5548 = 1;
 
-            if (HQ)
+            if (IsQuebecResident)
             {
                 if (Zero(Netfile.L5548) && Nzero(Netfile.L5033) && Nzero(Netfile.L5549))
                 {
@@ -259,7 +259,7 @@ namespace ZenleRex.TaxEngine
             //@synopsis assign pro-rated value
             cpt20Row.Line5 = DolMultiply(cpt20Row.Line5, (hasSE ? 12d : monthsPresence) / 12d);
 
-            if (WH)
+            if (usingRC381)
                 cpt20Row.Line6 = rc381Row.Line1_13;
             else
                 cpt20Row.Line6 = fs8Row.Line3_4;
@@ -344,8 +344,8 @@ namespace ZenleRex.TaxEngine
             {
                 TaxDataRep.FS8Row fs8Row = engMgr.DataCache.FS8.Rows[(int)rowId] as TaxDataRep.FS8Row;
                 // The L372/L374 election months apply only between ages 65 and 70 and never for
-                // HQ, so they are cleared otherwise.
-                if ((userAge < 65) || (userAge > 70) || HQ)
+                // IsQuebecResident, so they are cleared otherwise.
+                if ((userAge < 65) || (userAge > 70) || IsQuebecResident)
                 {
                     fs8Row.L372 = 0;
                     fs8Row.L374 = 0;
@@ -540,7 +540,7 @@ namespace ZenleRex.TaxEngine
                     double multiplier = (calculatedMonths - rowNum_cpt40) / 12;
                     double amount_19or4Sum = GetMultiValue(engMgr.DataCache.T4, Data.T4.Line14Column)
                         + GetMultiValue(engMgr.DataCache.T4, Data.T4.Line71Column);
-                    double amount_cpp_qpp = QAA;
+                    double amount_cpp_qpp = PensionableSelfEmploymentEarnings;
                     if ((amount_19or4Sum + amount_cpp_qpp) <= CppPensionableInc * multiplier)
                     {
                         maxPensionForYear = T2204MaxLine2 * multiplier;

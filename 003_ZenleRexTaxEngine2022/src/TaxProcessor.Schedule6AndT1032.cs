@@ -10,7 +10,7 @@ namespace ZenleRex.TaxEngine
         
 		 private void ProcessSchedule6(TaxDataRep.FS6Row row)
             {
-                double line5Amount = KRA;
+                double line5Amount = WorkingIncome;
                 bool isEligible = (!engMgr.IsBankrupt);
                 if (IsDeceased)
                 {
@@ -535,9 +535,9 @@ namespace ZenleRex.TaxEngine
             {
                 TaxDataRep.T1032Row row = engMgr.DataCache.T1032.Rows[rowId] as TaxDataRep.T1032Row;
                 TaxDataRep.T1032Row spouseRow = null;
-                // BH short-circuits the whole form, like a missing row, before any field is
+                // copyingT1032 short-circuits the whole form, like a missing row, before any field is
                 // touched.
-                if (((row == null) || (BH))) { return; }
+                if (((row == null) || (copyingT1032))) { return; }
                 bool isPensioner;
                 if (!row.IsMM_1Null())
                 {

@@ -114,7 +114,7 @@ namespace ZenleRex.TaxEngine
                 engMgr.SetData(rls, rls.LineHColumn, RLid, 0.0);
             }
         }
-        public bool IsUsingRC381 { get => WH; }
+        public bool IsUsingRC381 { get => usingRC381; }
         #endregion
         #region 381
         /// <summary>
@@ -228,13 +228,13 @@ namespace ZenleRex.TaxEngine
             // RC381 is cleared and schedule 8 is filled, so the two never both hold amounts.
             if (CRA)
             {
-                WH = true;
-                MRA(HQ);
+                usingRC381 = true;
+                MRA(IsQuebecResident);
                 XRA();
             }
             else
             {
-                WH = false;
+                usingRC381 = false;
                 YRA();
                 var rowFS8 = (TaxDataRep.FS8Row)engMgr.DataCache.FS8.Rows[rowId];
                 TaxDataRep.FS8QRow rowFS8Q = (TaxDataRep.FS8QRow)engMgr.DataCache.FS8Q.Rows[rowId];
@@ -326,7 +326,7 @@ namespace ZenleRex.TaxEngine
                         PensionableEmpIncomeTFSA += XAA(rowT4.Line81);
                 }
 
-                bool gov = HQ;
+                bool gov = IsQuebecResident;
 
                 /* age checks on TaxData */
                 int age = UserAge();

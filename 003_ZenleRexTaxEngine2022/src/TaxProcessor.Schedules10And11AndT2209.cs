@@ -102,7 +102,7 @@ namespace ZenleRex.TaxEngine
         {
             TaxDataRep.FS10Row fs10Row = this.engMgr.DataCache.FS10[this.rowId];
             if (fs10Row == null) return;
-            if (!HQ) return;
+            if (!IsQuebecResident) return;
             if (OptimizerIsOn) return;
 
             double taxableMaxInc = EiMaxInsurable;
@@ -464,9 +464,9 @@ namespace ZenleRex.TaxEngine
                       userFederalTax.Line313 + userFederalTax.L31350 + userFederalTax.Line314 + userFederalTax.Line316 + userFederalTax.Line318
                       + L5120);
 
-            // Outside HQ the three lines are zeroed so that later readers don't pick up values
+            // Outside IsQuebecResident the three lines are zeroed so that later readers don't pick up values
             // left from an earlier run.
-            if (HQ)
+            if (IsQuebecResident)
             {
                 taxPayable = taxPayable + userFederalTax.Line375 + userFederalTax.Line376 + userFederalTax.Line378;
             }
@@ -564,11 +564,11 @@ namespace ZenleRex.TaxEngine
                 {
                     string dat = (string)row[T2ColName.QJ];
                     if (dat == T2A.T2_CORP)
-                        CND |= RH;
+                        CND |= CorporationFlag;
                     else if (dat == T2A.T2_FAMILY_TRUST)
-                        CND |= QH;
+                        CND |= FamilyTrustFlag;
                     else if (dat == T2A.T2_PARTNERSHIP)
-                        CND |= HH;
+                        CND |= PartnershipFlag;
                 }
             }
         }
@@ -597,15 +597,15 @@ namespace ZenleRex.TaxEngine
                     else if (DblPercEqual(Perc, 0.0) || (Perc > 1.0))
                         Perc = 1.0;
 
-                    // A null or unmatched Cname falls back to RH.
-                    uint dflag = RH;
+                    // A null or unmatched Cname falls back to CorporationFlag.
+                    uint dflag = CorporationFlag;
                     if (!row.IsCnameNull())
                     {
                         string cd = row.Cname;
                         if (cd.Equals(T2A.T2_FAMILY_TRUST))
-                            dflag = QH;
+                            dflag = FamilyTrustFlag;
                         else if (cd.Equals(T2A.T2_PARTNERSHIP))
-                            dflag = HH;
+                            dflag = PartnershipFlag;
                     }
 
                     // Only slips with a Line34 or a category whose flag is set in CND are looked
@@ -636,17 +636,17 @@ namespace ZenleRex.TaxEngine
                                     this.T2209_TslipInError = T2C.PROV_GENERAL_MISC_COMM_NAME_T2 + cnt.ToString() + T2C.LBL_RPT_ERR_SJXXXX_SLIPS_65;
                             }
 
-                            if ((dflag & RH) != 0)
+                            if ((dflag & CorporationFlag) != 0)
                             {
                                 T209.ForIts1 += iT42;
                                 T209.ForTts1 += iT43;
                             }
-                            else if ((dflag & QH) != 0)
+                            else if ((dflag & FamilyTrustFlag) != 0)
                             {
                                 T209.ForIts2 += iT42;
                                 T209.ForTts2 += iT43;
                             }
-                            else if ((dflag & HH) != 0)
+                            else if ((dflag & PartnershipFlag) != 0)
                             {
                                 T209.ForIts3 += iT42;
                                 T209.ForTts3 += iT43;
@@ -690,15 +690,15 @@ namespace ZenleRex.TaxEngine
                         exrate = row.ExRate;
                     if (DblPercEqual(exrate, 0.0) || exrate < 0.0)
                         exrate = 1.0;
-                    uint dflag = RH;
+                    uint dflag = CorporationFlag;
 
                     if (!row.IsCnameNull())
                     {
                         string cd = row.Cname;
                         if (cd.Equals(T2A.T2_FAMILY_TRUST))
-                            dflag = QH;
+                            dflag = FamilyTrustFlag;
                         else if (cd.Equals(T2A.T2_PARTNERSHIP))
-                            dflag = HH;
+                            dflag = PartnershipFlag;
                     }
 
                     if (!row.IsLine16Null() || ((cnflag & dflag) != 0))
@@ -721,17 +721,17 @@ namespace ZenleRex.TaxEngine
                                     this.T2209_TslipInError = T2C.LBL_RPT_ERR_SE_SLIPS_T + cnt.ToString() + T2C.LBL_RPT_ERR_SJXXXX_SLIPS_65;
                             }
 
-                            if ((dflag & RH) != 0)
+                            if ((dflag & CorporationFlag) != 0)
                             {
                                 t2209.ForIts1 += iT42;
                                 t2209.ForTts1 += iT43;
                             }
-                            else if ((dflag & QH) != 0)
+                            else if ((dflag & FamilyTrustFlag) != 0)
                             {
                                 t2209.ForIts2 += iT42;
                                 t2209.ForTts2 += iT43;
                             }
-                            else if ((dflag & HH) != 0)
+                            else if ((dflag & PartnershipFlag) != 0)
                             {
                                 t2209.ForIts3 += iT42;
                                 t2209.ForTts3 += iT43;
@@ -776,14 +776,14 @@ namespace ZenleRex.TaxEngine
                 try
                 {
                     ++cnt;
-                    uint mflg = RH;
+                    uint mflg = CorporationFlag;
                     if (!row.IsNull(T2ColName.QJ))
                     {
                         string cd = (string)row[T2ColName.QJ];
                         if (cd.Equals(T2A.T2_FAMILY_TRUST))
-                            mflg = QH;
+                            mflg = FamilyTrustFlag;
                         else if (cd.Equals(T2A.T2_PARTNERSHIP))
-                            mflg = HH;
+                            mflg = PartnershipFlag;
                     }
                     if (!row.IsNull(T2ColName.Cbo) || ((cnflag & mflg) != 0))
                     {
@@ -797,17 +797,17 @@ namespace ZenleRex.TaxEngine
                                 iT42 = (double)row[T2ColName.Ig];
                             if (DblEqual(iT42, 0.0) && !DblEqual(iT43, 0.0))
                                 this.T2209_TslipInError = T2C.GENERAL_T4PS_COMM_NAME + cnt.ToString() + T2C.LBL_RPT_ERR_SJXXXX_SLIPS_65;
-                            if ((mflg & RH) != 0)
+                            if ((mflg & CorporationFlag) != 0)
                             {
                                 t2209.ForIts1 += iT42;
                                 t2209.ForTts1 += iT43;
                             }
-                            else if ((mflg & QH) != 0)
+                            else if ((mflg & FamilyTrustFlag) != 0)
                             {
                                 t2209.ForIts2 += iT42;
                                 t2209.ForTts2 += iT43;
                             }
-                            else if ((mflg & HH) != 0)
+                            else if ((mflg & PartnershipFlag) != 0)
                             {
                                 t2209.ForIts3 += iT42;
                                 t2209.ForTts3 += iT43;
@@ -833,14 +833,14 @@ namespace ZenleRex.TaxEngine
                 {
                     TaxDataRep.T5013Row rw = (TaxDataRep.T5013Row)row;
                     ++cnt;
-                    uint mflg = RH;
+                    uint mflg = CorporationFlag;
                     if (!rw.IsCnameNull())
                     {
                         string cd = rw.Cname;
                         if (cd.Equals(T2A.T2_FAMILY_TRUST))
-                            mflg = QH;
+                            mflg = FamilyTrustFlag;
                         else if (cd.Equals(T2A.T2_PARTNERSHIP))
-                            mflg = HH;
+                            mflg = PartnershipFlag;
                     }
                     if (!rw.IsLine81Null() || ((cnflag & mflg) != 0))
                     {
@@ -865,17 +865,17 @@ namespace ZenleRex.TaxEngine
                             if (DblEqual(iT42, 0.0) && !DblEqual(iT43, 0.0))
                                 if (DblEqual(rw.Line55, 0.0))
                                     this.T2209_TslipInError = T2C.GENERAL_T5013_COMM_NAM + cnt.ToString() + T2C.LBL_RPT_ERR_SJXXXX_SLIPS_65;
-                            if ((mflg & RH) != 0)
+                            if ((mflg & CorporationFlag) != 0)
                             {
                                 t2209.ForIts1 += iT42;
                                 t2209.ForTts1 += iT43;
                             }
-                            else if ((mflg & QH) != 0)
+                            else if ((mflg & FamilyTrustFlag) != 0)
                             {
                                 t2209.ForIts2 += iT42;
                                 t2209.ForTts2 += iT43;
                             }
-                            else if ((mflg & HH) != 0)
+                            else if ((mflg & PartnershipFlag) != 0)
                             {
                                 t2209.ForIts3 += iT42;
                                 t2209.ForTts3 += iT43;

@@ -80,16 +80,16 @@ namespace ZenleRex.TaxEngine {
             {
                 t1206Row.Line28 = t1206Row.Line22;
             }
-            // Line420 must be final before the HQ early exit, because the provincial part below is
-            // skipped when HQ is set.
+            // Line420 must be final before the IsQuebecResident early exit, because the provincial part below is
+            // skipped when IsQuebecResident is set.
             userNetFederalTax.Line420 = userNetFederalTax.Line418 + t1206Row.Line28;
-            if (HQ)
+            if (IsQuebecResident)
             {
                 return;
             }
             t1206Row.Line29 = t1206Row.L6836;
             t1206Row.Line31 = DolMultiply(t1206Row.Line29, T1206LineCol2);
-            // Column 4 is written here for later readers of T1206LineCol4. It is set only when HQ
+            // Column 4 is written here for later readers of T1206LineCol4. It is set only when IsQuebecResident
             // is false.
             T1206LineCol4 = t1206Row.Line31;
             // This divides by T1206LineCol3. A zero column 3 rate would make this a division by

@@ -124,20 +124,20 @@ namespace ZenleRex.TaxEngine
 
         public bool SinChanged
         {
-            get { return this.DQ; }
-            set { DQ = value; }
+            get { return this.sinChanged; }
+            set { sinChanged = value; }
         }
 
         public int OldSIN
         {
-            get { return this.OQ; }
-            set { OQ = value; }
+            get { return this.oldSin; }
+            set { oldSin = value; }
         }
 
         public bool NewReturn
         {
-            get { return this.IQ; }
-            set { IQ = value; }
+            get { return this.newReturn; }
+            set { newReturn = value; }
         }
         public virtual bool HandleProvincialTax(string tableName, string colName, int row)
         {
@@ -426,7 +426,7 @@ namespace ZenleRex.TaxEngine
         private double ComputeWorkingIncomeBenefit(int childCount)
         {
             double benefit = 0;
-            double workingIncome = DNA + ONA;
+            double workingIncome = EmploymentIncome + NetSelfEmploymentIncome;
             double familyIncome = GetValue(this.engMgr.DataCache.UserNetIncome, global::A.QH.A(11200)) + GetValue(this.engMgr.DataCache.UserInfo, global::A.QH.A(14867));
             if (childCount > 0) benefit += 801;
             if (childCount > 1) benefit += 729;

@@ -480,7 +480,7 @@ namespace ZenleRex.TaxEngine {
             TaxDataRep.T1212Row t1212Row = this.engMgr.DataCache.T1212.Rows[this.rowId] as TaxDataRep.T1212Row;
             if (t1212Row != null)
             {
-                t1212Row.Date = this.QQ;
+                t1212Row.Date = this.taxYearText;
                 t1212Row.Line5 = Sub(t1212Row.Line1, t1212Row.Line4);
             }
         }

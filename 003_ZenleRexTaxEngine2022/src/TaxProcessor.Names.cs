@@ -40,9 +40,6 @@ namespace ZenleRex.TaxEngine
 		/// <summary>A Quebec resident: QPP instead of CPP, the provincial return filed apart.</summary>
 		private bool IsQuebecResident { get { return ProvSymbol.Equals("QC"); } }
 
-		/// <summary>The tax year, as the forms show it.</summary>
-		private string QQ { get { return taxYearText; } }
-
 		private static int TaxYear { get { return 2022; } }
 
 		protected static int Year { get { return TaxYear; } }

@@ -251,7 +251,7 @@
 					return;
 				}
 
-				t5004Row.Year = QQ;
+				t5004Row.Year = taxYearText;
 				t5004Row.L6765 = t5004Row.Amt1 + t5004Row.Amt2 + t5004Row.Amt3 + t5004Row.Amt4 + t5004Row.Amt5 + t5004Row.Amt6 + t5004Row.Amt7 + t5004Row.Amt8 + t5004Row.Amt9;
 			}
 

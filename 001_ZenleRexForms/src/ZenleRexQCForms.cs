@@ -416,7 +416,7 @@ namespace ZenleRex.Forms
 		/// <summary>
 		/// This is the directory.
 		/// </summary>
-		private static string DIR_C = C + Path.DirectorySeparatorChar;
+		private static string DIR_C = FormsFolder + Path.DirectorySeparatorChar;
 
 		/// <summary>
 		/// Child files of the main letter.
@@ -834,7 +834,7 @@ namespace ZenleRex.Forms
 			get
 			{
 				// This is the same folder as DIR_C, with the file name added.
-				return C + Path.DirectorySeparatorChar + "T1RCP2.SIN";
+				return FormsFolder + Path.DirectorySeparatorChar + "T1RCP2.SIN";
 			}
 		}
 
@@ -858,7 +858,7 @@ namespace ZenleRex.Forms
 		/// The tax forms mananger for federal TP-1 returns.</param>
 		public override void ReplaceFedForms(ZenleRexForms forms)
 		{
-			string DIR_C_SIN = C + Path.DirectorySeparatorChar;
+			string DIR_C_SIN = FormsFolder + Path.DirectorySeparatorChar;
 
 			// The base replacements run first, so the Quebec paths set here override them.
 			base.ReplaceFedForms(forms);

@@ -130,7 +130,7 @@ namespace ZenleRex.TaxEngine
                                     // "20040315" gives age 18. For any other length, age stays -1,
                                     // which clears L305IF below.
                                     if (dob.Length == 8 && int.TryParse(dob.Substring(0, 4), out age))
-                                        age = 2022 - age;
+                                        age = TaxYear - age;
                                     eligDependRow.DependClm = "L" ;
                                     if (age != -1)
                                     {
@@ -299,7 +299,7 @@ namespace ZenleRex.TaxEngine
                             int age = 0;
 
                             if (dob.Length == 8 && int.TryParse(dob.Substring(0, 4), out age))
-                                age = 2022 - age;
+                                age = TaxYear - age;
                             // Only dependants aged 18 or over with infirm set to P or S qualify
                             // for the caregiver amount.
                             if (!string.IsNullOrEmpty(infirm) && (infirm.Equals("P") || infirm.Equals("S")) && age >= 18)
@@ -395,7 +395,7 @@ namespace ZenleRex.TaxEngine
                             string dob = eligDependRow.IsdobNull() ? "" : eligDependRow.dob;
                             int age = 0;
                             if (dob.Length == 8 && int.TryParse(dob.Substring(0, 4), out age))
-                                age = 2022 - age;
+                                age = TaxYear - age;
                             if (!eligDependRow.IsMedClmNull() && eligDependRow.MedClm.Equals("L"))
                             {
                                 FixProvincialMed(lp);

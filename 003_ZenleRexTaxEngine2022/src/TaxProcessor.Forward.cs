@@ -362,12 +362,12 @@ namespace ZenleRex.TaxEngine
                                                 // only. Someone born in December 2016 counts as 6
                                                 // for the whole year.
                                                 int byear = Convert.ToInt32(dob.Substring(0, 4));
-                                                int age = 2022 - byear;
+                                                int age = TaxYear - byear;
 
                                                 // The infirm test comes before the age tests, so an
                                                 // infirm dependant of any age is counted only in B2,
                                                 // never in B1 or B3.
-                                                if (byear <= 2022 && !d.IsinfirmNull() && d.infirm.Equals(ZenleRexStringResource.GetString("unmarried")))
+                                                if (byear <= TaxYear && !d.IsinfirmNull() && d.infirm.Equals(ZenleRexStringResource.GetString("unmarried")))
                                                 {
                                                     //Infirmed? y
                                                     if (!d.IsrelatNull())

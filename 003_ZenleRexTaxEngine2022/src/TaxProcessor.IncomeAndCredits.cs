@@ -500,7 +500,7 @@ namespace ZenleRex.TaxEngine
                                                 int year = Convert.ToInt32(dep.dob.Substring(0, 4));
                                                 // The age is checked against a fixed year of 2022,
                                                 // using the year of birth only.
-                                                if ((2022 - year) >= 18)
+                                                if ((TaxYear - year) >= 18)
                                                 {
                                                     L11 = 0;
                                                 }

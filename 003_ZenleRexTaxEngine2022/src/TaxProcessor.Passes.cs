@@ -487,7 +487,7 @@ namespace ZenleRex.TaxEngine
 				if (CellText(row, "fname") != firstName) continue;
 				string dob = CellText(row, "dob");
 				int year;
-				if (dob.Length >= 4 && int.TryParse(dob.Substring(0, 4), out year) && 2022 - year < 18) return true;
+				if (dob.Length >= 4 && int.TryParse(dob.Substring(0, 4), out year) && TaxYear - year < 18) return true;
 				return CellText(row, "infirm") == "1";
 			}
 			return false;

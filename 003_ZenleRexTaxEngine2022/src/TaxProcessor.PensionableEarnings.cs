@@ -328,7 +328,7 @@ namespace ZenleRex.TaxEngine
                 int yearOfDeath = Convert.ToInt32(deathDate.Substring(0, 4));
                 int monthOfDeath = Convert.ToInt32(deathDate.Substring(4, 2));
                 // A death in another year is treated as not deceased for this year.
-                if (yearOfDeath == 2022)
+                if (yearOfDeath == TaxYear)
                 {
                     deathMonth = monthOfDeath;
                     monthsForT4A = monthOfDeath;
@@ -408,7 +408,7 @@ namespace ZenleRex.TaxEngine
                             // An election dated in an earlier year (2011-2021) zeroes the months
                             // for this year and sets forUpdateAgeDate, which the age 65-70 branch
                             // reads.
-                            if ((Int32.TryParse(yymm.Substring(0, 4), out rp)) && (rp < 2022) && (rp > 2010))
+                            if ((Int32.TryParse(yymm.Substring(0, 4), out rp)) && (rp < TaxYear) && (rp > 2010))
                             {
                                 cpt40 = 0;
                                 fs8Row.L372 = 0;

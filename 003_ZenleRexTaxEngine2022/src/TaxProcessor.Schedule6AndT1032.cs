@@ -19,8 +19,8 @@ namespace ZenleRex.TaxEngine
                     // 6; a shorter string or non-digits throw here.
                     int month = Convert.ToInt32(dateText.Substring(4, 2));
                     int day = Convert.ToInt32(dateText.Substring(6, 2));
-                    var date = new System.DateTime(2022, month, day);
-                    var cutoffDate = new System.DateTime(2022, 6, 30);
+                    var date = new System.DateTime(TaxYear, month, day);
+                    var cutoffDate = new System.DateTime(TaxYear, 6, 30);
                     // A return for someone who died on or before the cutoff date is treated as not
                     // eligible for the benefit.
                     if (date <= cutoffDate) { isEligible = false; }
@@ -135,7 +135,7 @@ namespace ZenleRex.TaxEngine
                                 // Age is taken from the year alone (first four characters of an
                                 // 8-character dob), so a 2004 birth counts as 18 whatever the
                                 // month.
-                                dependantAge = (2022 - dependantAge);
+                                dependantAge = (TaxYear - dependantAge);
                                 if ((dependantAge < 19))
                                 {
                                     break;

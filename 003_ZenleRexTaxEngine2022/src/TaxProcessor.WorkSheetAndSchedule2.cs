@@ -610,7 +610,7 @@ namespace ZenleRex.TaxEngine
             {
                 try
                 {
-                    return 2022 - Convert.ToInt32(dependantRow.dob.Substring(0, 4));
+                    return TaxYear - Convert.ToInt32(dependantRow.dob.Substring(0, 4));
                 }
                 catch (Exception)
                 { }

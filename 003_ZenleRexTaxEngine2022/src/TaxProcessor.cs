@@ -277,7 +277,7 @@ namespace ZenleRex.TaxEngine
                 if (!dep.IsdobNull() && dep.dob.Length == 8)
                 {
                     int birthYear = Convert.ToInt32(dep.dob.Substring(0, 4));
-                    int age = 2022 - birthYear;
+                    int age = TaxYear - birthYear;
                     if (age < 7)
                         under7++;
                     else if (age < 12)

@@ -358,7 +358,7 @@ namespace ZenleRex.TaxEngine
                 {
                     userTaxResult.Line432 = 0.0;
                 }
-                taxYearText = Convert.ToString(2022);
+                taxYearText = Convert.ToString(TaxYear);
                 // Only a Quebec return uses the lower instalment threshold, and Line6 of the
                 // instalment worksheet reads Line439 instead of Line437.
                 isReducedInstalmentThreshold = ProvSymbol.Equals("QC");
@@ -445,7 +445,7 @@ namespace ZenleRex.TaxEngine
                 // Age comes from the birth year alone (2022 minus the year), so anyone born in
                 // 2005 counts as 17 whatever their birthday.
                 int birthYear = Convert.ToInt32(dependantRow.dob.Substring(0, 4));
-                int age = 2022 - birthYear;
+                int age = TaxYear - birthYear;
                 if (age >= 18)
                 {
                     continue;

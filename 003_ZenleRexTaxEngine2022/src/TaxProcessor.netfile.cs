@@ -414,7 +414,7 @@ namespace ZenleRex.TaxEngine
 									if(DOB.Length==8)
 									{
 										if(Int32.TryParse(DOB.Substring(0, 4),out year))
-											year=2022-year;
+											year=TaxYear-year;
 									}
 
 									if(year<18)

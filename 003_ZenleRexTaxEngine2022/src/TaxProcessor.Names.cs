@@ -40,7 +40,7 @@ namespace ZenleRex.TaxEngine
 		/// <summary>A Quebec resident: QPP instead of CPP, the provincial return filed apart.</summary>
 		private bool IsQuebecResident { get { return ProvSymbol.Equals("QC"); } }
 
-		private static int TaxYear { get { return 2022; } }
+		private static int TaxYear { get { return TaxApplication.TaxYear; } }
 
 		protected static int Year { get { return TaxYear; } }
 

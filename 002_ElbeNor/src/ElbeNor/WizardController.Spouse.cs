@@ -6,7 +6,7 @@ namespace ElbeNor
         /// Whether the interview asks for the spouse's income: for a couple whose returns are not
         /// linked (a linked spouse's return holds it).
         /// </summary>
-        internal static bool WA
+        internal static bool AsksSpouseIncome
         {
             get { return IsMarried && !ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.IsLinkedReturns; }
         }

@@ -199,7 +199,7 @@ namespace ElbeNor
             _bankrupcyDate.MinDate = Utilities.DateTimeToNSDate(2023, 1, 1);
             _bankrupcyDate.MaxDate = Utilities.DateTimeToNSDate(2023, 12, 31);
 
-            _spouseIncBox.Hidden = !WizardController.WA;
+            _spouseIncBox.Hidden = !WizardController.AsksSpouseIncome;
 
             // When the spouse box is hidden, the deceased box moves up to the spouse box's Y
             // position so no gap is left.
@@ -242,9 +242,9 @@ namespace ElbeNor
                 _L5292.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), EB.GetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203192))/*RentalPart*/.ToString());
                 _L5293.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), EB.GetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203203))/*RentalTaxpayer*/.ToString());
 
-                // Spouse amounts are loaded only under WizardController.WA, matching PageLeave,
+                // Spouse amounts are loaded only under WizardController.AsksSpouseIncome, matching PageLeave,
                 // which saves them only then.
-                if (WizardController.WA)
+                if (WizardController.AsksSpouseIncome)
                 {
                     _spouseIncBox.Hidden = false;
                     _L5267.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), EB.GetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202752))/*RentalSpouse*/.ToString());
@@ -425,9 +425,9 @@ namespace ElbeNor
                 EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203192), 0/*RentalPart*/, x);
                 EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203321), 0/*NilCheckRentalPart*/, _L5292NilCheck.State == NSCellStateValue.On ? ZenleRex.Migration.Hack.GetString(3910)/*1*/ : ZenleRex.Migration.Hack.GetString(3936)/*0*/);
 
-                // Spouse amounts are saved only under WizardController.WA. Otherwise they are
+                // Spouse amounts are saved only under WizardController.AsksSpouseIncome. Otherwise they are
                 // zeroed, so no earlier spouse value remains.
-                if (WizardController.WA)
+                if (WizardController.AsksSpouseIncome)
                 {
                     x = 0.0;
                     if (_L5263.StringValue.Length != 0)
@@ -514,8 +514,8 @@ namespace ElbeNor
                     _enableFinish(this, false);
                     return;
                 }
-                // The two spouse amounts are required only under WizardController.WA.
-                if (WizardController.WA)
+                // The two spouse amounts are required only under WizardController.AsksSpouseIncome.
+                if (WizardController.AsksSpouseIncome)
                 {
                     amount = 0.0;
                     if ((_L5267.StringValue.Length == 0 || !double.TryParse(_L5267.StringValue, out amount) || amount == 0 || amount < 0.0001)

@@ -15,26 +15,25 @@ namespace ZenleRex
     /// </summary>
     public partial class TSlipDefinitions
     {
-        internal static string[,] N { get { return SlipMap("T4", "T4"); } }
-        internal static string[,] L { get { return SlipMap("T4A", "UserT4A"); } }
-        internal static string[,] O { get { return SlipMap("T4A", "UserT4A"); } }
-        internal static string[,] W { get { return SlipMap("T4E", "UserT4E"); } }
-        internal static string[,] V { get { return SlipMap("T4AOAS", "UserT4AOAS"); } }
-        internal static string[,] E { get { return SlipMap("T4AP", "UserT4AP"); } }
-        internal static string[,] T { get { return SlipMap("T4RSP", "UserT4RSP"); } }
-        internal static string[,] C { get { return SlipMap("T4RIF", "UserT4RIF"); } }
-        internal static string[,] D { get { return SlipMap("T4FHSA", "UserT4FHSA"); } }
-        internal static string[,] U { get { return SlipMap("T5007", "UserT5007"); } }
-        internal static string[,] NA { get { return SlipMap("T3", "UserT3"); } }
-        internal static string[,] Z { get { return SlipMap("T5", "T5"); } }
-        internal static string[,] AA { get { return SlipMap("T5008", "T5008"); } }
-        internal static string[,] RA { get { return SlipMap("T5013", "T5013"); } }
-        internal static string[,] DA { get { return SlipMap("T1204", "UserT1204"); } }
-        internal static string[,] FA { get { return SlipMap("T2202", "T2202"); } }
-        internal static string[,] OA { get { return SlipMap("RentAssist", "RentAssist"); } }
-        internal static string[,] IA { get { return SlipMap("PRPP", "UserPRPP"); } }
-        internal static string[,] R { get { return SlipMap("RC62", "RC62"); } }
-        internal static string[,] Q { get { return SlipMap("RC210", "RC210"); } }
+        internal static string[,] T4Slip { get { return SlipMap("T4", "T4"); } }
+        internal static string[,] T4ASlip { get { return SlipMap("T4A", "UserT4A"); } }
+        internal static string[,] T4ESlip { get { return SlipMap("T4E", "UserT4E"); } }
+        internal static string[,] T4AOASSlip { get { return SlipMap("T4AOAS", "UserT4AOAS"); } }
+        internal static string[,] T4APSlip { get { return SlipMap("T4AP", "UserT4AP"); } }
+        internal static string[,] T4RSPSlip { get { return SlipMap("T4RSP", "UserT4RSP"); } }
+        internal static string[,] T4RIFSlip { get { return SlipMap("T4RIF", "UserT4RIF"); } }
+        internal static string[,] T4FHSASlip { get { return SlipMap("T4FHSA", "UserT4FHSA"); } }
+        internal static string[,] T5007Slip { get { return SlipMap("T5007", "UserT5007"); } }
+        internal static string[,] T3Slip { get { return SlipMap("T3", "UserT3"); } }
+        internal static string[,] T5Slip { get { return SlipMap("T5", "T5"); } }
+        internal static string[,] T5008Slip { get { return SlipMap("T5008", "T5008"); } }
+        internal static string[,] T5013Slip { get { return SlipMap("T5013", "T5013"); } }
+        internal static string[,] T1204Slip { get { return SlipMap("T1204", "UserT1204"); } }
+        internal static string[,] T2202Slip { get { return SlipMap("T2202", "T2202"); } }
+        internal static string[,] RentAssistSlip { get { return SlipMap("RentAssist", "RentAssist"); } }
+        internal static string[,] PRPPSlip { get { return SlipMap("PRPP", "UserPRPP"); } }
+        internal static string[,] RC62Slip { get { return SlipMap("RC62", "RC62"); } }
+        internal static string[,] RC210Slip { get { return SlipMap("RC210", "RC210"); } }
 
         static string[,] SlipMap(string slip, string returnTable)
         {

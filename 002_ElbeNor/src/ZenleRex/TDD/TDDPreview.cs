@@ -507,47 +507,47 @@ namespace ZenleRex.TDD
             switch (taxItem.type)
             {
                 case TaxRowType.T4:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.N);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T4Slip);
                 case TaxRowType.T4A:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.O);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T4ASlip);
                 case TaxRowType.T4E:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.W);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T4ESlip);
                 case TaxRowType.T4AOAS:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.V);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T4AOASSlip);
                 case TaxRowType.T4AP:
                     // This slip type goes through its own method, which can add a note after the
                     // slip table.
-                    return PreviewT4APSlip((DataRow)taxItem.data, TSlipDefinitions.E);
+                    return PreviewT4APSlip((DataRow)taxItem.data, TSlipDefinitions.T4APSlip);
                 case TaxRowType.T4RSP:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T4RSPSlip);
                 case TaxRowType.T4RIF:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.C);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T4RIFSlip);
                 case TaxRowType.T4FHSA:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.D);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T4FHSASlip);
                 case TaxRowType.T5007:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.U);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T5007Slip);
                 case TaxRowType.T3:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.NA);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T3Slip);
                 case TaxRowType.T5:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.Z);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T5Slip);
                 case TaxRowType.T5008:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.AA);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T5008Slip);
                 case TaxRowType.T5013:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.RA);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T5013Slip);
                 case TaxRowType.T1204:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.DA);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.T1204Slip);
                 case TaxRowType.RRSP:
                     return PreviewRRSP((DataRow)taxItem.data);
                 case TaxRowType.T2202:
                     return PreviewT2202((DataRow)taxItem.data);
                 case TaxRowType.RENT_ASSIST:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.OA);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.RentAssistSlip);
                 case TaxRowType.PRPP:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.IA);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.PRPPSlip);
                 case TaxRowType.RC62:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.R);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.RC62Slip);
                 case TaxRowType.RC210:
-                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.Q);
+                    return PreviewSlip((DataRow)taxItem.data, TSlipDefinitions.RC210Slip);
                 case TaxRowType.RRSPInfo:
                     return PreviewRRSPInfo((DataRow)taxItem.data);
                 case TaxRowType.HBPInfo:

@@ -106,33 +106,33 @@ namespace ZenleRex.TaxEngine
             switch (Ti.type)
             {
                 case TaxRowType.T4:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.N);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T4Slip);
                 case TaxRowType.T4A:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.L);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T4ASlip);
                 case TaxRowType.T4E:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.W);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T4ESlip);
                 case TaxRowType.T4AOAS:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.V);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T4AOASSlip);
                 case TaxRowType.T4AP:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.E);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T4APSlip);
                 case TaxRowType.T4RSP:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T4RSPSlip);
                 case TaxRowType.T4RIF:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.C);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T4RIFSlip);
                 case TaxRowType.T5007:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.U);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T5007Slip);
                 case TaxRowType.T5013:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.RA);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T5013Slip);
                 case TaxRowType.T3:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.NA);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T3Slip);
                 case TaxRowType.T5:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.Z);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T5Slip);
                 case TaxRowType.T5008:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.AA);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T5008Slip);
                 case TaxRowType.T2202:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.FA);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.T2202Slip);
                 case TaxRowType.RC62:
-                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.R);
+                    return CheckMatch((DataRow)Ti.data, TSlipDefinitions.RC62Slip);
                 case TaxRowType.RRSP:
                     return CheckRRSPMatch((DataRow)Ti.data);
                 case TaxRowType.PRPP:
@@ -152,46 +152,46 @@ namespace ZenleRex.TaxEngine
             switch (Ti.type)
             {
                 case TaxRowType.T4:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.N);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T4Slip);
                     break;
                 case TaxRowType.T4A:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.L);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T4ASlip);
                     break;
                 case TaxRowType.T4E:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.W);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T4ESlip);
                     break;
                 case TaxRowType.T4AOAS:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.V);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T4AOASSlip);
                     break;
                 case TaxRowType.T4AP:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.E);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T4APSlip);
                     break;
                 case TaxRowType.T4RSP:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T4RSPSlip);
                     break;
                 case TaxRowType.T4RIF:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.C);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T4RIFSlip);
                     break;
                 case TaxRowType.T4FHSA:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.D);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T4FHSASlip);
                     break;
                 case TaxRowType.T5007:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.U);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T5007Slip);
                     break;
                 case TaxRowType.T3:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.NA);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T3Slip);
                     break;
                 case TaxRowType.T5:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.Z);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T5Slip);
                     break;
                 case TaxRowType.T5008:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.AA);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T5008Slip);
                     break;
                 case TaxRowType.T5013:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.RA);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T5013Slip);
                     break;
                 case TaxRowType.T2202:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.FA);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.T2202Slip);
                     break;
                 case TaxRowType.RRSP:
                     AddRRSP((DataRow)Ti.data);
@@ -200,10 +200,10 @@ namespace ZenleRex.TaxEngine
                     AddPRPP((DataRow)Ti.data);
                     break;
                 case TaxRowType.RC62:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.R);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.RC62Slip);
                     break;
                 case TaxRowType.RC210:
-                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.Q);
+                    AddGeneralTaxSlip((DataRow)Ti.data, TSlipDefinitions.RC210Slip);
                     break;
                 case TaxRowType.RRSPInfo:
                     AddRRSPOrigData((DataRow)Ti.data);

@@ -17,7 +17,7 @@ namespace ElbeNor
 
         void ShowAutoFill(bool noticeOfAssessment)
         {
-            if (NG == null)
+            if (CurrentEngine == null)
             {
                 return;
             }

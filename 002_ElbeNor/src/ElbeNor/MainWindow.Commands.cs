@@ -34,19 +34,19 @@ namespace ElbeNor
         /// </summary>
         partial void RunValidate()
         {
-            if (NG == null)
+            if (CurrentEngine == null)
             {
                 return;
             }
             StringCollection errors = new StringCollection();
-            if (NG.NetfileEfileHandler == null)
+            if (CurrentEngine.NetfileEfileHandler == null)
             {
                 // The return is processed (and can be checked) once the interview has given the
                 // name, SIN and province: until then, those of them that are missing are listed.
                 foreach (string column in new string[] { "FirstName", "LastName", "SIN", "TAXPROV" })
                 {
                     // A return the interview has not named yet has no SIN (its SIN is -1).
-                    if (NG.GetString("T1_GENINFO1", column).Length == 0 || column == "SIN" && NG.SIN <= 0)
+                    if (CurrentEngine.GetString("T1_GENINFO1", column).Length == 0 || column == "SIN" && CurrentEngine.SIN <= 0)
                     {
                         errors.Add(column + ": missing");
                     }
@@ -57,7 +57,7 @@ namespace ElbeNor
                 this.SetCursor(true);
                 try
                 {
-                    errors = NG.NetfileEfileHandler.ValidateForNetfile(NG.ProvSymbol == "QC");
+                    errors = CurrentEngine.NetfileEfileHandler.ValidateForNetfile(CurrentEngine.ProvSymbol == "QC");
                 }
                 finally
                 {
@@ -80,14 +80,14 @@ namespace ElbeNor
         /// </summary>
         partial void RunLinkReturn()
         {
-            if (NG == null || NG.IsLinkedReturns)
+            if (CurrentEngine == null || CurrentEngine.IsLinkedReturns)
             {
                 return;
             }
             TaxPayer spouse = null;
             foreach (TaxPayer tp in this.taxExplorer.TaxPayers[0].Children)
             {
-                if (tp.Children.Count == 0 && tp.SIN != NG.SIN)
+                if (tp.Children.Count == 0 && tp.SIN != CurrentEngine.SIN)
                 {
                     spouse = tp;
                     break;
@@ -99,33 +99,33 @@ namespace ElbeNor
                 return;
             }
             TaxEngineManager spouseEngine = TaxApplication.Engine(spouse.SIN);
-            NG.LinkReturns(spouse.SIN);
-            spouseEngine.LinkReturns(NG.SIN);
-            NG.SetData("T1_GENINFO1", "SpouseRetSIN", spouse.SIN);
-            spouseEngine.SetData("T1_GENINFO1", "SpouseRetSIN", NG.SIN);
-            NG.SetData("T1_GENINFO1", "SpouseReturnStrictLink", "true");
+            CurrentEngine.LinkReturns(spouse.SIN);
+            spouseEngine.LinkReturns(CurrentEngine.SIN);
+            CurrentEngine.SetData("T1_GENINFO1", "SpouseRetSIN", spouse.SIN);
+            spouseEngine.SetData("T1_GENINFO1", "SpouseRetSIN", CurrentEngine.SIN);
+            CurrentEngine.SetData("T1_GENINFO1", "SpouseReturnStrictLink", "true");
             spouseEngine.SetData("T1_GENINFO1", "SpouseReturnStrictLink", "true");
             this.taxExplorer.LinkReturn(spouse.FirstName + " " + spouse.LastName, spouse.SIN);
-            NG.RefreshReturn();
+            CurrentEngine.RefreshReturn();
             TaxApplication.MarkModified();
         }
 
         partial void RunUnLinkReturn()
         {
-            if (NG == null || !NG.IsLinkedReturns)
+            if (CurrentEngine == null || !CurrentEngine.IsLinkedReturns)
             {
                 return;
             }
-            TaxEngineManager spouseEngine = NG.SpouseEngineMgr;
-            NG.SetData("T1_GENINFO1", "SpouseReturnStrictLink", "false");
+            TaxEngineManager spouseEngine = CurrentEngine.SpouseEngineMgr;
+            CurrentEngine.SetData("T1_GENINFO1", "SpouseReturnStrictLink", "false");
             if (spouseEngine != null)
             {
                 spouseEngine.SetData("T1_GENINFO1", "SpouseReturnStrictLink", "false");
                 spouseEngine.UnlinkReturns();
             }
-            NG.UnlinkReturns();
+            CurrentEngine.UnlinkReturns();
             this.taxExplorer.UnlinkReturns();
-            NG.RefreshReturn();
+            CurrentEngine.RefreshReturn();
             TaxApplication.MarkModified();
         }
 

@@ -39,7 +39,7 @@ namespace ElbeNor
         int passwordReply;
 
         /// <summary>Engine of the return shown.</summary>
-        TaxEngineManager NG
+        TaxEngineManager CurrentEngine
         {
             get { return TaxApplication.CurrentEngineManager; }
         }
@@ -96,7 +96,7 @@ namespace ElbeNor
         /// </summary>
         public bool DoExit()
         {
-            while (NG != null)
+            while (CurrentEngine != null)
             {
                 if (!this.CloseReturn())
                 {
@@ -180,7 +180,7 @@ namespace ElbeNor
         /// </summary>
         public bool CloseReturn()
         {
-            TaxEngineManager engine = NG;
+            TaxEngineManager engine = CurrentEngine;
             if (engine == null)
             {
                 return true;
@@ -197,7 +197,7 @@ namespace ElbeNor
             }
             engine.Close();
             this.ReturnClosed(sin, fileName);
-            if (NG == null)
+            if (CurrentEngine == null)
             {
                 this.Title = "";
                 this.ShowRecentReturns();
@@ -215,7 +215,7 @@ namespace ElbeNor
         /// </summary>
         bool AskToSave()
         {
-            if (NG == null || !NG.Modified)
+            if (CurrentEngine == null || !CurrentEngine.Modified)
             {
                 return true;
             }
@@ -232,7 +232,7 @@ namespace ElbeNor
         /// </summary>
         public bool SaveReturn()
         {
-            TaxEngineManager engine = NG;
+            TaxEngineManager engine = CurrentEngine;
             if (engine == null)
             {
                 return false;
@@ -263,7 +263,7 @@ namespace ElbeNor
         /// </summary>
         public bool SaveAsReturn()
         {
-            TaxEngineManager engine = NG;
+            TaxEngineManager engine = CurrentEngine;
             if (engine == null)
             {
                 return false;
@@ -297,7 +297,7 @@ namespace ElbeNor
         /// </summary>
         public void PrintReturn()
         {
-            if (NG != null)
+            if (CurrentEngine != null)
             {
                 this.RunPrintReturn();
             }
@@ -373,7 +373,7 @@ namespace ElbeNor
         /// </summary>
         public void SetPassword()
         {
-            if (NG == null)
+            if (CurrentEngine == null)
             {
                 return;
             }
@@ -386,8 +386,8 @@ namespace ElbeNor
             {
                 return;
             }
-            NG.Password = this._passText1.StringValue;
-            this.password = NG.Password;
+            CurrentEngine.Password = this._passText1.StringValue;
+            this.password = CurrentEngine.Password;
             TaxApplication.MarkModified();
         }
 

@@ -14,7 +14,7 @@ namespace ElbeNor
             this.RunDialog(dialog.Window, () => ok = dialog.ShowModal(this));
             if (ok)
             {
-                NG.RefreshReturn();
+                CurrentEngine.RefreshReturn();
             }
         }
     }

@@ -21,7 +21,7 @@ namespace ElbeNor
             if (list.ShowModal(this))
             {
                 list.Commit();
-                NG.RefreshReturn();
+                CurrentEngine.RefreshReturn();
             }
         }
 
@@ -87,7 +87,7 @@ namespace ElbeNor
         {
             MaritalStatusChange dialog = new MaritalStatusChange();
             // The return's status, read as the form links read it (M married, W widowed, ...).
-            dialog.MStatus = (NG.GetString(TaxDef.T1, TaxDef.MaritalStatus) + " ")[0];
+            dialog.MStatus = (CurrentEngine.GetString(TaxDef.T1, TaxDef.MaritalStatus) + " ")[0];
             this.RunDialog(dialog.Window, () => dialog.ShowModal(this));
         }
 

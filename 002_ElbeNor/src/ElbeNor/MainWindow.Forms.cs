@@ -23,13 +23,13 @@ namespace ElbeNor
         /// </summary>
         partial void BuildFormSets()
         {
-            this.T = new ZenleRexFedForms(NG, this.Z, DeviceWidth, DeviceHeight);
+            this.T = new ZenleRexFedForms(CurrentEngine, this.Z, DeviceWidth, DeviceHeight);
             // The forms are shared by every set, so the loaded marks of the return shown before
             // are cleared first.
             this.T.InitForms();
             // The returns manager builds the forms before the province's processor is made, so
             // the province is read from the return itself.
-            this.W = this.ProvincialForms(NG.GetString(ConstKeys.kSectionGeneralProperties, ConstKeys.kLineInformation2));
+            this.W = this.ProvincialForms(CurrentEngine.GetString(ConstKeys.kSectionGeneralProperties, ConstKeys.kLineInformation2));
             if (this.W != null)
             {
                 this.W.InitForms();
@@ -52,20 +52,20 @@ namespace ElbeNor
         {
             switch (provSymbol)
             {
-                case "AB": return new ZenleRexABForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "BC": return new ZenleRexBCForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "MB": return new ZenleRexMBForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "NB": return new ZenleRexNBForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "AB": return new ZenleRexABForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "BC": return new ZenleRexBCForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "MB": return new ZenleRexMBForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "NB": return new ZenleRexNBForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
                 case "NF":
-                case "NL": return new ZenleRexNLForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "NS": return new ZenleRexNSForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "NU": return new ZenleRexNUForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "NT": return new ZenleRexNWTForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "ON": return new ZenleRexOnForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "PE": return new ZenleRexPEIForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "QC": return new ZenleRexQCForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "SK": return new ZenleRexSKForms(NG, this.P, DeviceWidth, DeviceHeight);
-                case "YT": return new ZenleRexYTForms(NG, this.P, DeviceWidth, DeviceHeight);
+                case "NL": return new ZenleRexNLForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "NS": return new ZenleRexNSForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "NU": return new ZenleRexNUForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "NT": return new ZenleRexNWTForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "ON": return new ZenleRexOnForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "PE": return new ZenleRexPEIForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "QC": return new ZenleRexQCForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "SK": return new ZenleRexSKForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "YT": return new ZenleRexYTForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
             }
             return null;
         }
@@ -100,21 +100,21 @@ namespace ElbeNor
         /// </summary>
         partial void DisplayTSlip(string name, int index)
         {
-            if (NG == null || string.IsNullOrEmpty(name) || index < 0)
+            if (CurrentEngine == null || string.IsNullOrEmpty(name) || index < 0)
             {
                 return;
             }
             this.HB = name;
             this.QB = index;
-            ZenleRex.Forms.ZenleRexDynamicFormMgr formMgr = new ZenleRex.Forms.ZenleRexDynamicFormMgr(NG, true);
-            TSlipDefinitions.AddTslipDisplayInfo(formMgr, NG, name, index);
+            ZenleRex.Forms.ZenleRexDynamicFormMgr formMgr = new ZenleRex.Forms.ZenleRexDynamicFormMgr(CurrentEngine, true);
+            TSlipDefinitions.AddTslipDisplayInfo(formMgr, CurrentEngine, name, index);
             this._tslipTitle.StringValue = name;
             this._tslipsNavNum.StringValue = (index + 1).ToString();
             System.Collections.ArrayList pages = formMgr.FormList;
             ZenleRex.Graphics.TaxFormPage[] formPages = new ZenleRex.Graphics.TaxFormPage[pages.Count];
             for (int i = 0; i < pages.Count; i++)
             {
-                formPages[i] = new ZenleRex.Graphics.TaxFormPage(NG, index, DeviceWidth, DeviceHeight, i, (ZenleRex.Graphics.TaxComponentWinCollection)pages[i], true);
+                formPages[i] = new ZenleRex.Graphics.TaxFormPage(CurrentEngine, index, DeviceWidth, DeviceHeight, i, (ZenleRex.Graphics.TaxComponentWinCollection)pages[i], true);
             }
             for (int i = this._tslipsTabGroup.Items.Length - 1; i >= 0; i--)
             {

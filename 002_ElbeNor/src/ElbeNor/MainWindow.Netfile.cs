@@ -16,7 +16,7 @@ namespace ElbeNor
         /// </summary>
         partial void RunShowFilingHistory()
         {
-            if (NG == null)
+            if (CurrentEngine == null)
             {
                 return;
             }
@@ -44,7 +44,7 @@ namespace ElbeNor
 
         void RunNetfileWizard(bool forPrint, bool refile)
         {
-            if (NG == null)
+            if (CurrentEngine == null)
             {
                 return;
             }
@@ -68,7 +68,7 @@ namespace ElbeNor
         /// </summary>
         partial void RunReFile()
         {
-            if (NG == null)
+            if (CurrentEngine == null)
             {
                 return;
             }

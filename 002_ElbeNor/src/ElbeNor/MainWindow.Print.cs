@@ -48,7 +48,7 @@ namespace ElbeNor
         /// </summary>
         partial void RunOpenUsedForms()
         {
-            if (NG == null || this.T == null)
+            if (CurrentEngine == null || this.T == null)
             {
                 return;
             }
@@ -61,7 +61,7 @@ namespace ElbeNor
         /// </summary>
         partial void RunCloseUnusedForms()
         {
-            if (NG == null || this.T == null)
+            if (CurrentEngine == null || this.T == null)
             {
                 return;
             }

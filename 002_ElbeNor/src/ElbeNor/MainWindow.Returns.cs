@@ -20,7 +20,7 @@ namespace ElbeNor
         // Forms explorer (federal, provincial and slip groups).
         FormsExplorer A;
         // Slip button being edited by one of the slip sheets.
-        TaxFormButton IB;
+        TaxFormButton editedSlipButton;
         // Tab page collections of the federal and provincial tab views.
         TaxFormTabPageCollection Z;
         TaxFormTabPageCollection P;
@@ -68,10 +68,10 @@ namespace ElbeNor
             this.taxExplorer.RemoveReturn(sin);
             this.FileClosed(fileName);
             this.ClearReturnUI();
-            if (NG != null)
+            if (CurrentEngine != null)
             {
                 this.CreateReturnUI();
-                this.SetTitle(NG.ReturnName);
+                this.SetTitle(CurrentEngine.ReturnName);
             }
             else if (this.taxExplorer.ReturnsCount > 0)
             {
@@ -117,14 +117,14 @@ namespace ElbeNor
         /// </summary>
         void ShowCurrentTaxPayer(TaxPayer taxPayer)
         {
-            if (taxPayer == null || taxPayer.SIN == 0 || (NG != null && NG.SIN == taxPayer.SIN))
+            if (taxPayer == null || taxPayer.SIN == 0 || (CurrentEngine != null && CurrentEngine.SIN == taxPayer.SIN))
             {
                 return;
             }
             int returnId = TaxApplication.Activate(taxPayer.SIN);
             this.ReturnActivated(returnId, taxPayer.Processor);
             this.CreateReturnUI();
-            this.SetTitle(NG.ReturnName);
+            this.SetTitle(CurrentEngine.ReturnName);
         }
 
         /// <summary>
@@ -260,9 +260,9 @@ namespace ElbeNor
                 refresh = 1;
             }
             TaxFormPage.FormsRefreshOption = refresh;
-            if (refresh == 2 && NG != null)
+            if (refresh == 2 && CurrentEngine != null)
             {
-                NG.RefreshTable("T183");
+                CurrentEngine.RefreshTable("T183");
             }
         }
 

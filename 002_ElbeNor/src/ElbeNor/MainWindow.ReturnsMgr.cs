@@ -26,13 +26,13 @@ namespace ElbeNor
         partial void ProcessNewReturn()
         {
             // A return closed while the interview was open has nothing left to process.
-            if (NG == null)
+            if (CurrentEngine == null)
             {
                 return;
             }
             this.returnsMgr.FileName = null;
             // The interview gave the new return its SIN, which is its id.
-            this.returnsMgr.CurrentReturnId = NG.SIN;
+            this.returnsMgr.CurrentReturnId = CurrentEngine.SIN;
             this.returnsMgr.NewReturn();
         }
 
@@ -61,7 +61,7 @@ namespace ElbeNor
             }
             this.returnsMgr.taxProcessor = this.returnsMgr.TaxProcessorFromFile(false, this.returnsMgr.CurrentReturnId, false);
             this.CreateReturnUI();
-            this.SetTitle(NG.ReturnName);
+            this.SetTitle(CurrentEngine.ReturnName);
         }
 
         partial void FileClosed(string fileName)

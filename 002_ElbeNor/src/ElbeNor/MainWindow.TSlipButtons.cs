@@ -21,7 +21,7 @@ namespace ElbeNor
                 if (taxFormComponent is TaxFormButton) {
                     TaxFormButton taxFormButton = taxFormComponent as TaxFormButton;
 					//find title
-					string colCurValue = NG.GetString(taxFormButton.TableName,taxFormButton.ColumnName,taxFormButton.Row);
+					string colCurValue = CurrentEngine.GetString(taxFormButton.TableName,taxFormButton.ColumnName,taxFormButton.Row);
 					// An empty stored value leaves the current title untouched, so a blank field
 					// keeps whatever label it already had.
 					if(colCurValue.Length > 0){
@@ -220,7 +220,7 @@ namespace ElbeNor
         private void ShowTSLIPT4Prov(TaxFormButton btn){
             _tslipT4ProvList.RemoveAllItems();
             _tslipT4ProvList.AddItems(t4ProvIds);
-            string colCurValue = NG.GetString(btn.TableName, btn.ColumnName, btn.Row);
+            string colCurValue = CurrentEngine.GetString(btn.TableName, btn.ColumnName, btn.Row);
             // The stored code may be in either language, so it is translated first; otherwise
             // SelectItem would miss "CB" in the English list.
             colCurValue = TranslateT4ProvText(colCurValue);
@@ -229,16 +229,16 @@ namespace ElbeNor
             else
                 _tslipT4ProvList.SelectItem(-1);//default to none selected
 
-            // IB records the button being edited so the panel's handlers know which field to write
+            // editedSlipButton records the button being edited so the panel's handlers know which field to write
             // back.
-            IB = btn;
+            editedSlipButton = btn;
             NSApplication.SharedApplication.BeginSheet(_tslipT4ProvPanel, _ZenleRexEditor);
             // RunModalForWindow blocks here until the sheet ends the modal session.
             int id = (int)NSApplication.SharedApplication.RunModalForWindow(_tslipT4ProvPanel);
         }
 
         private void ShowTSLIPYesNoBox(TaxFormButton btn){
-			string colCurValue = NG.GetString(btn.TableName,btn.ColumnName,btn.Row);
+			string colCurValue = CurrentEngine.GetString(btn.TableName,btn.ColumnName,btn.Row);
             // Values of four or more characters leave both radio buttons in their previous state.
             if (colCurValue.Length < 4)
             {
@@ -251,7 +251,7 @@ namespace ElbeNor
 					_tslipYesNo_No.State = NSCellStateValue.Off;
 				}
             }
-            IB = btn;
+            editedSlipButton = btn;
             NSApplication.SharedApplication.BeginSheet(_tslipYesNoPanel, _ZenleRexEditor);
 
             int result = (int)NSApplication.SharedApplication.RunModalForWindow(_tslipYesNoPanel);
@@ -262,20 +262,20 @@ namespace ElbeNor
             l_Sel.ShowModal(_ZenleRexEditor);
             // The title is reread after the modal closes so it shows whatever ListSelection
             // stored.
-            btn.Title = NG.GetString(btn.TableName, btn.ColumnName, btn.Row);
+            btn.Title = CurrentEngine.GetString(btn.TableName, btn.ColumnName, btn.Row);
         }
 
         private void ShowTSLIPCountry(TaxFormButton btn){
             _tslipCountryList.RemoveAllItems();
             _tslipCountryList.AddItems(countryIdItems);
-            string colCurValue = NG.GetString(btn.TableName, btn.ColumnName, btn.Row);
+            string colCurValue = CurrentEngine.GetString(btn.TableName, btn.ColumnName, btn.Row);
             colCurValue = CountryIdRow2Text(colCurValue);
             if (colCurValue.Length != 0)
                 _tslipCountryList.SelectItem(colCurValue);
             else
                 _tslipCountryList.SelectItem(-1);//default to none selected
 
-            IB = btn;
+            editedSlipButton = btn;
             NSApplication.SharedApplication.BeginSheet(_tslipCountryIdPanel, _ZenleRexEditor);
             int id = (int)NSApplication.SharedApplication.RunModalForWindow(_tslipCountryIdPanel);
         }

@@ -18,7 +18,7 @@ namespace ElbeNor
         /// </summary>
         partial void RunWizard(bool newReturn)
         {
-            if (NG == null)
+            if (CurrentEngine == null)
             {
                 return;
             }

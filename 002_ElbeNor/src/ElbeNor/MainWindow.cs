@@ -278,15 +278,15 @@ namespace ElbeNor
             // With nothing selected, nothing is written, but the sheet is still closed.
             if (this._tslipCountryList.IndexOfSelectedItem != -1)
             {
-                ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryTableName = this.IB.TableName;
-                ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColumnName = this.IB.ColumnName;
-                ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColIndex = this.IB.Row;
+                ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryTableName = this.editedSlipButton.TableName;
+                ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColumnName = this.editedSlipButton.ColumnName;
+                ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColIndex = this.editedSlipButton.Row;
 
                 // The entry table, column and row are published on the engine manager just for the
                 // duration of this SetData call, then reset to empty and 0. The other panel OK
                 // handlers follow the same order.
-                NG.SetData(this.IB.TableName, this.IB.ColumnName, this.IB.Row, CountryIdText2Row(this._tslipCountryList.Title));
-                IB.Title = this._tslipCountryList.Title;
+                CurrentEngine.SetData(this.editedSlipButton.TableName, this.editedSlipButton.ColumnName, this.editedSlipButton.Row, CountryIdText2Row(this._tslipCountryList.Title));
+                editedSlipButton.Title = this._tslipCountryList.Title;
 
 
                 ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryTableName = "";
@@ -379,9 +379,9 @@ namespace ElbeNor
         [Action("TslipT4ProvCancel:")]
         void TslipT4ProvCancelPressed(NSObject sender)
         {
-            // Cancelling this panel clears IB; the country and yes/no cancel handlers leave it
+            // Cancelling this panel clears editedSlipButton; the country and yes/no cancel handlers leave it
             // set.
-            this.IB = null;
+            this.editedSlipButton = null;
             NSApplication.SharedApplication.StopModal();
             NSApplication.SharedApplication.EndSheet(this._tslipT4ProvPanel);
             this._tslipT4ProvPanel.OrderOut(sender);
@@ -392,13 +392,13 @@ namespace ElbeNor
         {
             if (this._tslipT4ProvList.IndexOfSelectedItem != -1)
             {
-                ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryTableName = this.IB.TableName;
-                ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColumnName = this.IB.ColumnName;
-                ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColIndex = this.IB.Row;
+                ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryTableName = this.editedSlipButton.TableName;
+                ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColumnName = this.editedSlipButton.ColumnName;
+                ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColIndex = this.editedSlipButton.Row;
 
-                NG.SetData(this.IB.TableName, this.IB.ColumnName, this.IB.Row, this._tslipT4ProvList.Title);
+                CurrentEngine.SetData(this.editedSlipButton.TableName, this.editedSlipButton.ColumnName, this.editedSlipButton.Row, this._tslipT4ProvList.Title);
 
-                IB.Title = this._tslipT4ProvList.Title;
+                editedSlipButton.Title = this._tslipT4ProvList.Title;
 
                 ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryTableName = "";
                 ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColumnName = "";
@@ -425,20 +425,20 @@ namespace ElbeNor
             {
                 // The button title follows the form language, but the value stored below uses the
                 // same pair of values whatever the language.
-                IB.Title = TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH ? global::A.WR.A(51615) : global::A.WR.A(3910);
+                editedSlipButton.Title = TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH ? global::A.WR.A(51615) : global::A.WR.A(3910);
             }
             else if (_tslipYesNo_No.State == NSCellStateValue.On)
             {
-                IB.Title = TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH ? global::A.WR.A(51622) : global::A.WR.A(3936);
+                editedSlipButton.Title = TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH ? global::A.WR.A(51622) : global::A.WR.A(3936);
             }
 
-            ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryTableName = this.IB.TableName;
-            ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColumnName = this.IB.ColumnName;
-            ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColIndex = this.IB.Row;
+            ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryTableName = this.editedSlipButton.TableName;
+            ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColumnName = this.editedSlipButton.ColumnName;
+            ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColIndex = this.editedSlipButton.Row;
 
             // If neither radio button is on, the title is left as it was, but the value for "not
             // Yes" is still stored.
-            NG.SetData(this.IB.TableName, this.IB.ColumnName, this.IB.Row, (object)((_tslipYesNo_Yes.State == NSCellStateValue.On) ? global::A.WR.A(10248) : global::A.WR.A(26280)));
+            CurrentEngine.SetData(this.editedSlipButton.TableName, this.editedSlipButton.ColumnName, this.editedSlipButton.Row, (object)((_tslipYesNo_Yes.State == NSCellStateValue.On) ? global::A.WR.A(10248) : global::A.WR.A(26280)));
 
             ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryTableName = "";
             ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.EntryColumnName = "";

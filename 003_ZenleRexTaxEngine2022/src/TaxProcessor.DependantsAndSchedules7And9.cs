@@ -130,7 +130,7 @@ namespace ZenleRex.TaxEngine
                                     // "20040315" gives age 18. For any other length, age stays -1,
                                     // which clears L305IF below.
                                     if (dob.Length == 8 && int.TryParse(dob.Substring(0, 4), out age))
-                                        age = 2022 - age;
+                                        age = TaxYear - age;
                                     eligDependRow.DependClm = "L" ;
                                     if (age != -1)
                                     {
@@ -265,11 +265,11 @@ namespace ZenleRex.TaxEngine
             wsRow = PWS;
             // The totals are reset here because the medical loop below only adds to them.
             FWS.Line331_4 = wsRow.Line5872_4 = 0;
-            row.L304L1 = IR;
+            row.L304L1 = s1L300MaxAmnt;
             // L307L1 is prorated only for new immigrants. The cap ckL305CL is always prorated with
             // the ordinary factor.
-            row.L307L1 = DolMultiply(GR, IsNewImmigrant ? prorateFactor : 1f);
-            double ckL305CL = DolMultiply(WR, prorateFactor);
+            row.L307L1 = DolMultiply(CaregiverAmount, IsNewImmigrant ? prorateFactor : 1f);
+            double ckL305CL = DolMultiply(FamilyCaregiverAmount, prorateFactor);
             foreach (DataRow dbrow in engMgr.DataCache.FS5List.Rows)
             {
                 TaxDataRep.FS5ListRow F5Row = dbrow as TaxDataRep.FS5ListRow;
@@ -299,7 +299,7 @@ namespace ZenleRex.TaxEngine
                             int age = 0;
 
                             if (dob.Length == 8 && int.TryParse(dob.Substring(0, 4), out age))
-                                age = 2022 - age;
+                                age = TaxYear - age;
                             // Only dependants aged 18 or over with infirm set to P or S qualify
                             // for the caregiver amount.
                             if (!string.IsNullOrEmpty(infirm) && (infirm.Equals("P") || infirm.Equals("S")) && age >= 18)
@@ -395,20 +395,20 @@ namespace ZenleRex.TaxEngine
                             string dob = eligDependRow.IsdobNull() ? "" : eligDependRow.dob;
                             int age = 0;
                             if (dob.Length == 8 && int.TryParse(dob.Substring(0, 4), out age))
-                                age = 2022 - age;
+                                age = TaxYear - age;
                             if (!eligDependRow.IsMedClmNull() && eligDependRow.MedClm.Equals("L"))
                             {
                                 FixProvincialMed(lp);
                                 double amt1 = eligDependRow.inc;
                                 double amt2 = eligDependRow.med;
                                 double amt3;
-                                // amt1 is 3% of the dependant's net income, capped at ZA. amt3
+                                // amt1 is 3% of the dependant's net income, capped at MedicalExpenseThreshold. amt3
                                 // keeps the uncapped 3% figure for the separate Line5872_2M cap.
                                 // For income 40000, both start at 1200.
                                 amt1 = amt1 * 0.03;
                                 amt3 = amt1;
-                                if (amt1 > ZA)
-                                    amt1 = ZA;
+                                if (amt1 > MedicalExpenseThreshold)
+                                    amt1 = MedicalExpenseThreshold;
                                 double amt4 = Sub(amt2, amt1);
                                 // For a dependant under 18 whose relat passes ValidChild2, medP
                                 // goes only to Line330_DP and caregiverClm2. The continue skips
@@ -422,7 +422,7 @@ namespace ZenleRex.TaxEngine
                                         continue;
                                     }
                                 }
-                                if (HQ)
+                                if (IsQuebecResident)
                                     userFederalTax.Line330_DP += eligDependRow.medP;
                                 medDepTotAmount += amt4;
                                 if (amt3 > PWS.Line5872_2M)
@@ -494,7 +494,7 @@ namespace ZenleRex.TaxEngine
                             basicP = SpouseNetIncomeTOSI;
                            
                             // For a factor strictly between 0 and 1, the spouse income is scaled
-                            // back up before comparing with FR. At factor 0.5, 8000 becomes 16000.
+                            // back up before comparing with SpouseReductionStart. At factor 0.5, 8000 becomes 16000.
                             if (prorateFactor < 1 && prorateFactor > 0)
                                 basicP = DolMultiply(SpouseNetIncomeTOSI, 1 / prorateFactor);
                             row.L304L2 = userFederalTax.Line303_4;
@@ -511,14 +511,14 @@ namespace ZenleRex.TaxEngine
                         row.L304L4 = userFederalTax.Line303;
 
                     }
-                    if (basicP > FR)
+                    if (basicP > SpouseReductionStart)
                     {
 
-                        // The amount is capped at BR and then prorated for new immigrants. L304L4
+                        // The amount is capped at SpouseAmountMinimum and then prorated for new immigrants. L304L4
                         // is subtracted, and the result is scaled by the bankruptcy factor.
                         row.L304L3 = Sub(row.L304L1, row.L304L2);
-                        if (row.L304L3 > BR)
-                            row.L304L3 = BR;
+                        if (row.L304L3 > SpouseAmountMinimum)
+                            row.L304L3 = SpouseAmountMinimum;
                         row.L304L3 = DolMultiply(row.L304L3 ,  IsNewImmigrant ? prorateFactor : 1f);
                         row.L304L5 = Sub(row.L304L3, row.L304L4);
                         row.L304L5 = DolMultiply(row.L304L5 , prorateBankFactor);
@@ -740,7 +740,7 @@ namespace ZenleRex.TaxEngine
                 toSAmount -= userIncome.Line127;
             if (toSAmount < 0)
                 toSAmount = 0;
-            if (!HQ)
+            if (!IsQuebecResident)
                 row.NonElig = 0;
             row.Line1_1 = GetMultiValue(engMgr.DataCache.T4, DataCache.T4.Line46Column) + GetMultiValue(engMgr.DataCache.UserT4A, DataCache.UserT4A.Line46Column) + GetMultiValue(engMgr.DataCache.T5013, DataCache.T5013.Line103Column);
 

@@ -131,7 +131,7 @@ namespace ZenleRex.TaxEngine {
         /// </summary>
         private void TaxProcessor_T2209()
         {
-            TaxDataRep.T2209Row t2209Row = ((DataTable)this.engMgr.DataCache.T2209).Rows[this.rowId] as TaxDataRep.T2209Row;
+            TaxDataRep.T2209Row t2209Row = this.engMgr.DataCache.T2209.Rows[this.rowId] as TaxDataRep.T2209Row;
             if (t2209Row == null)
             {
                 return;
@@ -426,7 +426,7 @@ namespace ZenleRex.TaxEngine {
         /// </summary>
         protected void ProvincialForeignTax(double provTax)
         {
-            TaxDataRep.T2209Row t2209Row = ((DataTable)this.engMgr.DataCache.T2209).Rows[this.rowId] as TaxDataRep.T2209Row;
+            TaxDataRep.T2209Row t2209Row = this.engMgr.DataCache.T2209.Rows[this.rowId] as TaxDataRep.T2209Row;
             if (t2209Row != null)
             {
                 t2209Row.LP1 = t2209Row.Line1;
@@ -477,10 +477,10 @@ namespace ZenleRex.TaxEngine {
 
         protected void ProcessT1212()
         {
-            TaxDataRep.T1212Row t1212Row = ((DataTable)this.engMgr.DataCache.T1212).Rows[this.rowId] as TaxDataRep.T1212Row;
+            TaxDataRep.T1212Row t1212Row = this.engMgr.DataCache.T1212.Rows[this.rowId] as TaxDataRep.T1212Row;
             if (t1212Row != null)
             {
-                t1212Row.Date = this.QQ;
+                t1212Row.Date = this.taxYearText;
                 t1212Row.Line5 = Sub(t1212Row.Line1, t1212Row.Line4);
             }
         }
@@ -490,7 +490,7 @@ namespace ZenleRex.TaxEngine {
         /// </summary>
         protected void ProcessT1223()
         {
-            TaxDataRep.T1223Row t1223Row = ((DataTable)this.engMgr.DataCache.T1223).Rows[this.rowId] as TaxDataRep.T1223Row;
+            TaxDataRep.T1223Row t1223Row = this.engMgr.DataCache.T1223.Rows[this.rowId] as TaxDataRep.T1223Row;
             if (t1223Row == null || TaxProcessor.OptimizerIsOn)
             {
                 return;
@@ -535,12 +535,12 @@ namespace ZenleRex.TaxEngine {
         /// </summary>
         protected void PreProcessT1032()
         {
-            TaxDataRep.T1032Row t1032Row = ((DataTable)this.engMgr.DataCache.T1032).Rows[this.rowId] as TaxDataRep.T1032Row;
+            TaxDataRep.T1032Row t1032Row = this.engMgr.DataCache.T1032.Rows[this.rowId] as TaxDataRep.T1032Row;
             if (t1032Row == null || !this.engMgr.IsLinkedReturns)
             {
                 return;
             }
-            TaxDataRep.T1032Row t1032Row2 = ((DataTable)this.spouseEngMgr.DataCache.T1032).Rows[this.rowId] as TaxDataRep.T1032Row;
+            TaxDataRep.T1032Row t1032Row2 = this.spouseEngMgr.DataCache.T1032.Rows[this.rowId] as TaxDataRep.T1032Row;
             // When the election is checked and transfers are allowed, the spouse gets the election
             // and the opposite of this return's LSp choice.
             if (!t1032Row.IsLSplitNull() && IsChecked(t1032Row.LSplit) && !this.PreventSpouseTransfers)
@@ -571,7 +571,7 @@ namespace ZenleRex.TaxEngine {
         /// </summary>
         private void TaxProcessor_SetupT1HCB()
         {
-            TaxDataRep.BusLossRow busLossRow = ((DataTable)this.engMgr.DataCache.BusLoss).Rows[this.rowId] as TaxDataRep.BusLossRow;
+            TaxDataRep.BusLossRow busLossRow = this.engMgr.DataCache.BusLoss.Rows[this.rowId] as TaxDataRep.BusLossRow;
             if (busLossRow == null || TaxProcessor.OptimizerIsOn)
             {
                 return;
@@ -618,17 +618,17 @@ namespace ZenleRex.TaxEngine {
         }
 
         /// <summary>
-        /// EI premium overpayment worksheet on the T2204 row. useSecondRate chooses the UN rate and
-        /// JN cap instead of PN and ZN, leaves out Line55 and clears the L5026 and L5027 outputs.
+        /// EI premium overpayment worksheet on the T2204 row. useSecondRate chooses EiQuebecRate and the
+        /// EiQuebecMaxPremium cap instead of EiRate and EiMaxPremium, leaves out Line55 and clears the L5026 and L5027 outputs.
         /// </summary>
         private void T724(bool useSecondRate)
         {
-            TaxDataRep.UserT2204Row UserT2204Row = ((DataTable)this.engMgr.DataCache.UserT2204).Rows[this.rowId] as TaxDataRep.UserT2204Row;
+            TaxDataRep.UserT2204Row UserT2204Row = this.engMgr.DataCache.UserT2204.Rows[this.rowId] as TaxDataRep.UserT2204Row;
             if (UserT2204Row == null || TaxProcessor.OptimizerIsOn)
             {
                 return;
             }
-            TaxDataRep.FS13Row fS13Row = ((DataTable)this.engMgr.DataCache.FS13).Rows[this.rowId] as TaxDataRep.FS13Row;
+            TaxDataRep.FS13Row fS13Row = this.engMgr.DataCache.FS13.Rows[this.rowId] as TaxDataRep.FS13Row;
             double num = this.GetMultiValue(this.engMgr.DataCache.T4, this.DataCache.T4.Line24Column);
             if (Zero(num))
             {
@@ -680,8 +680,8 @@ namespace ZenleRex.TaxEngine {
                     disposable.Dispose();
                 }
             }
-            // Insurable earnings are capped at VN.
-            num2 = ((num2 > VN) ? VN : num2);
+            // Insurable earnings are capped at EiMaxInsurable.
+            num2 = ((num2 > EiMaxInsurable) ? EiMaxInsurable : num2);
             this.userTaxResult.Line450_1 = num2;
             // A checked flag with no earnings reports 1 to Netfile, and an earnings total of one
             // cent reports 0.
@@ -698,21 +698,21 @@ namespace ZenleRex.TaxEngine {
                 this.Netfile.L5478 = 0.0;
             }
             this.userTaxResult.Line450_2 = this.GetMultiValue(this.engMgr.DataCache.T4, this.DataCache.T4.Line78Column) + num3;
-            if (num2 >= VN)
+            if (num2 >= EiMaxInsurable)
             {
                 this.userTaxResult.Line450_2 = 0.0;
             }
-            else if (VN - num2 < this.userTaxResult.Line450_2)
+            else if (EiMaxInsurable - num2 < this.userTaxResult.Line450_2)
             {
-                this.userTaxResult.Line450_2 = Sub(VN, num2);
+                this.userTaxResult.Line450_2 = Sub(EiMaxInsurable, num2);
             }
             UserT2204Row.Ei1 = num2;
             UserT2204Row.Ei2_1 = fS13Row.Line1;
             UserT2204Row.Ei2 = UserT2204Row.Ei2_1 + UserT2204Row.Ei2_2;
             UserT2204Row.Ei3 = UserT2204Row.Ei1 + UserT2204Row.Ei2;
-            UserT2204Row.Ei3 = ((UserT2204Row.Ei3 > VN) ? VN : UserT2204Row.Ei3);
-            // Below EN no premium is owed, so Ei3 and Ei1 are set to zero.
-            UserT2204Row.Ei3 = ((UserT2204Row.Ei3 < EN) ? 0.0 : UserT2204Row.Ei3);
+            UserT2204Row.Ei3 = ((UserT2204Row.Ei3 > EiMaxInsurable) ? EiMaxInsurable : UserT2204Row.Ei3);
+            // Below EiRefundThreshold no premium is owed, so Ei3 and Ei1 are set to zero.
+            UserT2204Row.Ei3 = ((UserT2204Row.Ei3 < EiRefundThreshold) ? 0.0 : UserT2204Row.Ei3);
             if (Zero(UserT2204Row.Ei3))
             {
                 UserT2204Row.Ei1 = 0.0;
@@ -728,11 +728,11 @@ namespace ZenleRex.TaxEngine {
             }
             UserT2204Row.Ei5 = fS13Row.Line9;
             UserT2204Row.Ei6 = UserT2204Row.Ei4 + UserT2204Row.Ei5;
-            UserT2204Row.Ei7 = Sub(UserT2204Row.Ei3, EN);
+            UserT2204Row.Ei7 = Sub(UserT2204Row.Ei3, EiRefundThreshold);
             UserT2204Row.Ei8 = Sub(UserT2204Row.Ei6, UserT2204Row.Ei7);
             double ei = UserT2204Row.Ei1;
-            // When earnings plus FS13 amounts stay under EN, no required premium is computed.
-            if (ei + UserT2204Row.Ei2 < EN)
+            // When earnings plus FS13 amounts stay under EiRefundThreshold, no required premium is computed.
+            if (ei + UserT2204Row.Ei2 < EiRefundThreshold)
             {
                 ei = 0.0;
             }
@@ -740,20 +740,20 @@ namespace ZenleRex.TaxEngine {
             {
                 UserT2204Row.Line10_1 = ei;
                 UserT2204Row.Line11_1 = (UserT2204Row.Line11 = 0.0);
-                UserT2204Row.Line10 = (UserT2204Row.Ei10 = DolMultiply(ei, PN));
-                if (UserT2204Row.Ei10 > ZN)
+                UserT2204Row.Line10 = (UserT2204Row.Ei10 = DolMultiply(ei, EiRate));
+                if (UserT2204Row.Ei10 > EiMaxPremium)
                 {
-                    UserT2204Row.Ei10 = ZN;
+                    UserT2204Row.Ei10 = EiMaxPremium;
                 }
             }
             else
             {
                 UserT2204Row.Line11_1 = ei;
                 UserT2204Row.Line10_1 = (UserT2204Row.Line10 = 0.0);
-                UserT2204Row.Line11 = (UserT2204Row.Ei10 = DolMultiply(ei, UN));
-                if (UserT2204Row.Ei10 > JN)
+                UserT2204Row.Line11 = (UserT2204Row.Ei10 = DolMultiply(ei, EiQuebecRate));
+                if (UserT2204Row.Ei10 > EiQuebecMaxPremium)
                 {
-                    UserT2204Row.Ei10 = JN;
+                    UserT2204Row.Ei10 = EiQuebecMaxPremium;
                 }
             }
             UserT2204Row.Ei11 = Sub(UserT2204Row.Ei9, UserT2204Row.Ei10);
@@ -813,10 +813,10 @@ namespace ZenleRex.TaxEngine {
         {
             TaxDataRep.T2124P1Row t2124P1Row = null;
             TaxDataRep.T2124P2Row t2124P2Row = null;
-            for (int i = 0; i < ((DataTable)this.engMgr.DataCache.T2124P1).Rows.Count; i++)
+            for (int i = 0; i < this.engMgr.DataCache.T2124P1.Rows.Count; i++)
             {
-                t2124P1Row = (((DataTable)this.engMgr.DataCache.T2124P1).Rows[i] as TaxDataRep.T2124P1Row);
-                t2124P2Row = (((DataTable)this.engMgr.DataCache.T2124P2).Rows[i] as TaxDataRep.T2124P2Row);
+                t2124P1Row = (this.engMgr.DataCache.T2124P1.Rows[i] as TaxDataRep.T2124P1Row);
+                t2124P2Row = (this.engMgr.DataCache.T2124P2.Rows[i] as TaxDataRep.T2124P2Row);
                 if (t2124P1Row == null || t2124P2Row == null)
                 {
                     return 0.0;
@@ -835,13 +835,13 @@ namespace ZenleRex.TaxEngine {
             // Truncates toward zero and does not round. For example, 1.2345678 becomes 1.234567.
             // The int cast overflows above about 2147, so it needs smaller inputs; the 5-decimal
             // version needs inputs under about 21474.
-            return (double)(int)Math.Truncate(num * value) / num;
+            return (int)Math.Truncate(num * value) / num;
         }
 
         protected double Truncate5Decimal(double value)
         {
             double num = 100000.0;
-            return (double)(int)Math.Truncate(num * value) / num;
+            return (int)Math.Truncate(num * value) / num;
         }
 
         /// <summary>
@@ -867,8 +867,8 @@ namespace ZenleRex.TaxEngine {
             // Assumes both T2042 tables hold at least six rows with matching indexes.
             for (int i = 0; i < 6; i++)
             {
-                TaxDataRep.T2042P1Row t2042P1Row = ((DataTable)this.engMgr.DataCache.T2042P1).Rows[i] as TaxDataRep.T2042P1Row;
-                TaxDataRep.T2042P2Row t2042P2Row = ((DataTable)this.engMgr.DataCache.T2042P2).Rows[i] as TaxDataRep.T2042P2Row;
+                TaxDataRep.T2042P1Row t2042P1Row = this.engMgr.DataCache.T2042P1.Rows[i] as TaxDataRep.T2042P1Row;
+                TaxDataRep.T2042P2Row t2042P2Row = this.engMgr.DataCache.T2042P2.Rows[i] as TaxDataRep.T2042P2Row;
                 if (NzeroDol(t2042P2Row.L9946) || NzeroDol(t2042P1Row.L9659))
                 {
                     TaxFormProcessor processor2 = this.engMgr.GetProcessor(EncryptedStrings.Get(55), i);

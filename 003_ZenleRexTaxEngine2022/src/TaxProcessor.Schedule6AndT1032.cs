@@ -10,7 +10,7 @@ namespace ZenleRex.TaxEngine
         
 		 private void ProcessSchedule6(TaxDataRep.FS6Row row)
             {
-                double line5Amount = KRA;
+                double line5Amount = WorkingIncome;
                 bool isEligible = (!engMgr.IsBankrupt);
                 if (IsDeceased)
                 {
@@ -19,8 +19,8 @@ namespace ZenleRex.TaxEngine
                     // 6; a shorter string or non-digits throw here.
                     int month = Convert.ToInt32(dateText.Substring(4, 2));
                     int day = Convert.ToInt32(dateText.Substring(6, 2));
-                    var date = new System.DateTime(2022, month, day);
-                    var cutoffDate = new System.DateTime(2022, 6, 30);
+                    var date = new System.DateTime(TaxYear, month, day);
+                    var cutoffDate = new System.DateTime(TaxYear, 6, 30);
                     // A return for someone who died on or before the cutoff date is treated as not
                     // eligible for the benefit.
                     if (date <= cutoffDate) { isEligible = false; }
@@ -135,7 +135,7 @@ namespace ZenleRex.TaxEngine
                                 // Age is taken from the year alone (first four characters of an
                                 // 8-character dob), so a 2004 birth counts as 18 whatever the
                                 // month.
-                                dependantAge = (2022 - dependantAge);
+                                dependantAge = (TaxYear - dependantAge);
                                 if ((dependantAge < 19))
                                 {
                                     break;
@@ -535,9 +535,9 @@ namespace ZenleRex.TaxEngine
             {
                 TaxDataRep.T1032Row row = engMgr.DataCache.T1032.Rows[rowId] as TaxDataRep.T1032Row;
                 TaxDataRep.T1032Row spouseRow = null;
-                // BH short-circuits the whole form, like a missing row, before any field is
+                // copyingT1032 short-circuits the whole form, like a missing row, before any field is
                 // touched.
-                if (((row == null) || (BH))) { return; }
+                if (((row == null) || (copyingT1032))) { return; }
                 bool isPensioner;
                 if (!row.IsMM_1Null())
                 {
@@ -581,7 +581,7 @@ namespace ZenleRex.TaxEngine
                         ((spouseRow.IsLSplitNull() || (!(IsChecked(spouseRow.LSplit))))) || (PreventSpouseTransfers))))
                     {
                         // Clears every computed split amount and both parties' names and SINs,
-                        // then restores line 314 from the worksheet, capped at PA, so no split
+                        // then restores line 314 from the worksheet, capped at PensionAmountMax, so no split
                         // amount from an earlier pass stays in the return.
                         row.Line6 = row.Line5 = row.Line8 = scratch = 0;
                         row.L6802 = 0;
@@ -601,7 +601,7 @@ namespace ZenleRex.TaxEngine
                         userNetIncome.Line210 = 0;
                         userIncome.Line116 = 0;
                         userFederalTax.Line314 = userFedWorkSheet.Line314_8;
-                        if (userFederalTax.Line314 > PA) { userFederalTax.Line314 = PA; }
+                        if (userFederalTax.Line314 > PensionAmountMax) { userFederalTax.Line314 = PensionAmountMax; }
                         row.LSp = "2";
                         if (engMgr.EntryColumnName.Equals("LSplit"))
                         {
@@ -894,8 +894,8 @@ namespace ZenleRex.TaxEngine
                 {
                     row.Line31 = Sub(row.L6802, row.Line30);
                     userFederalTax.Line314 = ((row.Line31));
-                    // Line 314 may never exceed PA, on either the pensioner or the receiving side.
-                    if (userFederalTax.Line314 > PA) { userFederalTax.Line314 = PA; }
+                    // Line 314 may never exceed PensionAmountMax, on either the pensioner or the receiving side.
+                    if (userFederalTax.Line314 > PensionAmountMax) { userFederalTax.Line314 = PensionAmountMax; }
                     if ((isLinked))
                     {
                         row.Line34 = ((spouseRow.Line34));
@@ -933,7 +933,7 @@ namespace ZenleRex.TaxEngine
                     }
                     row.Line34 = row.Line32 + row.Line33;
                     userFederalTax.Line314 = ((row.Line34));
-                    if (userFederalTax.Line314 > PA) { userFederalTax.Line314 = PA; }
+                    if (userFederalTax.Line314 > PensionAmountMax) { userFederalTax.Line314 = PensionAmountMax; }
                 }
                 double splitRatio = 0;
                 if ((Nzero(row.Line17)))

@@ -43,11 +43,11 @@ namespace ZenleRex.TaxEngine {
             t1206Row.Line13 = Sub(t1206Row.Line8, t1206Row.Line12);
             t1206Row.Line14 = t1206Row.Line1;
             t1206Row.Line15 = t1206Row.L6834;
-            // The L6834 portion uses rate KQ and the rest of Line1 uses rate AQ. Line16 is Line1
+            // The L6834 portion uses EligibleDividendCreditRate and the rest of Line1 uses NonEligibleDividendCreditRate. Line16 is Line1
             // minus Line15, so the two parts always add back to Line1.
-            t1206Row.Line17 = DolMultiply(t1206Row.Line15, KQ);
+            t1206Row.Line17 = DolMultiply(t1206Row.Line15, EligibleDividendCreditRate);
             t1206Row.Line16 = Sub(t1206Row.Line14, t1206Row.Line15);
-            t1206Row.Line18 = DolMultiply(t1206Row.Line16, AQ);
+            t1206Row.Line18 = DolMultiply(t1206Row.Line16, NonEligibleDividendCreditRate);
             t1206Row.Line19 = t1206Row.Line17 + t1206Row.Line18;
             t1206Row.Line20 = Sub(t1206Row.Line13, t1206Row.Line19);
             userNetFederalTax.Line429TOSI = t1206Row.Line20;
@@ -80,16 +80,16 @@ namespace ZenleRex.TaxEngine {
             {
                 t1206Row.Line28 = t1206Row.Line22;
             }
-            // Line420 must be final before the HQ early exit, because the provincial part below is
-            // skipped when HQ is set.
+            // Line420 must be final before the IsQuebecResident early exit, because the provincial part below is
+            // skipped when IsQuebecResident is set.
             userNetFederalTax.Line420 = userNetFederalTax.Line418 + t1206Row.Line28;
-            if (HQ)
+            if (IsQuebecResident)
             {
                 return;
             }
             t1206Row.Line29 = t1206Row.L6836;
             t1206Row.Line31 = DolMultiply(t1206Row.Line29, T1206LineCol2);
-            // Column 4 is written here for later readers of T1206LineCol4. It is set only when HQ
+            // Column 4 is written here for later readers of T1206LineCol4. It is set only when IsQuebecResident
             // is false.
             T1206LineCol4 = t1206Row.Line31;
             // This divides by T1206LineCol3. A zero column 3 rate would make this a division by

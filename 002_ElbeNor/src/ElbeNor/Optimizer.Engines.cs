@@ -17,7 +17,7 @@ namespace ElbeNor
         /// </summary>
         public void OptimizationCompleted(OPTIMIZERENGINE engine)
         {
-            UpdateAll(engine == OPTIMIZERENGINE.DONATION_SPOUSE ? A.IR.A : A.IR.N);
+            UpdateAll(engine == OPTIMIZERENGINE.DONATION_SPOUSE ? A.ReportingOptimizer.A : A.ReportingOptimizer.N);
         }
 
     }

@@ -10,7 +10,7 @@ namespace ElbeNor
     {
         #region Members, Constants, Database
         #region OD - PNE Optimizer
-        private A.RN opPen;		// Pension optimizer.
+        private A.PensionOptimizer opPen;		// Pension optimizer.
         private ZenleRex.TaxEngine.TaxDataRep.T1032Row oT1032;	// Primary return's T1032
         private ZenleRex.TaxEngine.TaxDataRep.T1032Row sT1032;	// Spouse return's T1032
 
@@ -164,7 +164,7 @@ namespace ElbeNor
         {
             // - OASC
             // Pension.
-            opPen = new A.RN(new MacPensionOptEvent(this));
+            opPen = new A.PensionOptimizer(new MacPensionOptEvent(this));
             opPen.Initialize();
             // The OAS clawback box, its ignore checkbox and help button are shown only when the
             // pension optimizer reports QA.
@@ -266,7 +266,7 @@ namespace ElbeNor
             DonInitBefore();
         }
 
-        internal void UpdateAll(A.IR ir)
+        internal void UpdateAll(A.ReportingOptimizer optimizer)
         {
             // Primary Panel.
             textL484A1.StringValue = ConvertToString(opPen.PrincipalTaxResult.Line484);
@@ -275,11 +275,11 @@ namespace ElbeNor
             textL484A2.StringValue = ConvertToString(opPen.SpouseTaxResult.Line484);
             textL485A2.StringValue = ConvertToString(opPen.SpouseTaxResult.Line485);
 
-            // Each optimizer reports back through here with its own IR value, so only its own
+            // Each optimizer reports back through here with its own ReportingOptimizer value, so only its own
             // after columns are refreshed.
-            if (ir == A.IR.N)
+            if (optimizer == A.ReportingOptimizer.N)
                 MedInitAfter();
-            if (ir == A.IR.A)
+            if (optimizer == A.ReportingOptimizer.A)
                 DonInitAfter();
             if (_checkT1032.State == NSCellStateValue.On)
                InitPentionAfter();
@@ -423,11 +423,11 @@ namespace ElbeNor
 
                 var allocState = opPen.Optimize(_checkIgnoreOAS.State == NSCellStateValue.On);
                 // Displays the results before any prompt, so the user sees the outcome when asked.
-                UpdateAll(A.IR.K);
+                UpdateAll(A.ReportingOptimizer.K);
 
                 // When no best split is found, the user may choose to mark the split fields on the
                 // primary's T1032 as "Unknown".
-                if (allocState == A.RN.AN.A)
+                if (allocState == A.PensionOptimizer.SearchResult.A)
                 {
                     var msg = ZenleRex.TaxEngine.TaxEngineNLS.ErrorMessage(ZenleRex.TaxEngine.MSGID.MsgOptimizeNoBest);
                     if (Utilities.ShowMessage(Window, msg, "ZenleRex", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

@@ -13,10 +13,10 @@ namespace A
     /// search; ApplyOptimized applies the best split, RestoreOriginal restores the original one,
     /// CommitOptimized commits the best.
     /// </summary>
-    internal class RN
+    internal class PensionOptimizer
     {
         /// <summary>Outcome of a search: A when no split beats the current one, K otherwise.</summary>
-        public enum AN
+        public enum SearchResult
         {
             A,
             K
@@ -39,7 +39,7 @@ namespace A
         /// <summary>True when either return repays OAS (the clawback of line 235).</summary>
         public bool HasOASClawback;
 
-        public RN(IPensionOptimizerManager manager)
+        public PensionOptimizer(IPensionOptimizerManager manager)
         {
             this.manager = manager;
         }
@@ -106,7 +106,7 @@ namespace A
         /// <summary>
         /// Searches the best split; the rows keep the original split afterwards.
         /// </summary>
-        public AN Optimize(bool ignoreOAS)
+        public SearchResult Optimize(bool ignoreOAS)
         {
             double eligible = Math.Max(PrincipalT1032.Line19, 0.0);
             double best = Trial(originalSplit, ignoreOAS);
@@ -127,7 +127,7 @@ namespace A
             }
             optimizedSplit = bestSplit;
             SetSplit(originalSplit);
-            return bestSplit == originalSplit ? AN.A : AN.K;
+            return bestSplit == originalSplit ? SearchResult.A : SearchResult.K;
         }
 
         public void ApplyOptimized()
@@ -152,7 +152,7 @@ namespace A
     /// Which optimizer reports its results to the optimizer dialog (Optimizer.UpdateAll):
     /// N medical expenses, A donations, K pension splitting.
     /// </summary>
-    internal enum IR
+    internal enum ReportingOptimizer
     {
         N,
         A,

@@ -4,14 +4,14 @@ using ZenleRex.Graphics;
 
 namespace A
 {
-	class PA
+	class DependantLinks
 	{
 		/// <summary>
 		/// Entry point called when a stored record is picked for a form field. It sends the work to
 		/// a per-table copier based on the component's table name. Table names that match no branch
 		/// are ignored without any report.
 		/// </summary>
-		public static void K(TaxFormWinFormComponent component, int recordIndex)
+		public static void Link(TaxFormWinFormComponent component, int recordIndex)
 		{
 			TaxEngineManager manager = TaxApplication.CurrentEngineManager;
 			string tableName = component.TableName;
@@ -202,7 +202,7 @@ namespace A
 			}
 			manager.SetData(WR.A(10251), prefix + WR.A(25192) + suffix, 0, name);
 			manager.SetData(WR.A(10251), prefix + WR.A(25197) + suffix, 0, manager.GetData(WR.A(9998), WR.A(24927), recordIndex));
-			// Marks the stored record as linked. Z clears this flag when the link is removed.
+			// Marks the stored record as linked. Unlink clears this flag when the link is removed.
 			manager.SetData(WR.A(9998), WR.A(25298), recordIndex, WR.A(3910));
 			manager.CommitTransaction();
 			manager.RefreshTable(WR.A(10251));
@@ -518,10 +518,10 @@ namespace A
 			manager.RefreshTable(component.TableName);
 		}
 		/// <summary>
-		/// Clears whatever link the component holds. It mirrors K for each table. Tables that start
+		/// Clears whatever link the component holds. It mirrors Link for each table. Tables that start
 		/// with the shared prefix are treated as the four payer tables.
 		/// </summary>
-		public static void Z(TaxFormWinFormComponent component)
+		public static void Unlink(TaxFormWinFormComponent component)
 		{
 			TaxEngineManager engineManager = TaxApplication.CurrentEngineManager;
 			if (component.TableName.Equals(WR.A(10251)))
@@ -635,7 +635,7 @@ namespace A
 		/// Rechecks every link in the current return. When returns are linked, it also rechecks the
 		/// spouse's return through that return's own manager.
 		/// </summary>
-		public static void S()
+		public static void RevalidateAll()
 		{
 			TaxEngineManager engineManager = TaxApplication.CurrentEngineManager;
 			RevalidateLinks(engineManager);

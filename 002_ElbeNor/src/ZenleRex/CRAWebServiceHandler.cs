@@ -353,9 +353,9 @@ namespace ZenleRex
 				// balance notices are added.
 				nodeStr = craMessage;
 
-                string bn = man.GetString(BD.FORM_T1135, BD.BN);
-				double ProvinceAmtL = man.GetValue(BD.T1, BD.PROVINCE_AMT_L);
-				double allowance = man.GetValue(BD.T1, BD.ALLOWANCE);
+                string bn = man.GetString(FilingRecordNames.FORM_T1135, FilingRecordNames.BN);
+				double ProvinceAmtL = man.GetValue(FilingRecordNames.T1, FilingRecordNames.PROVINCE_AMT_L);
+				double allowance = man.GetValue(FilingRecordNames.T1, FilingRecordNames.ALLOWANCE);
 
 				// The resubmission notice is added only when a BN longer than four characters is
 				// on the T1135 form.
@@ -409,7 +409,7 @@ namespace ZenleRex
 				try
 				{
 					// A failure to save the message does not change the page shown to the user.
-					TaxApplication.CurrentEngineManager.NetfileEfileHandler.SaveFilingMessage(nodeStr, t1135Transmit?BD.T1135: BD.TXT_FORM_K1);
+					TaxApplication.CurrentEngineManager.NetfileEfileHandler.SaveFilingMessage(nodeStr, t1135Transmit?FilingRecordNames.T1135: FilingRecordNames.TXT_FORM_K1);
 				}
 				catch (Exception) 
 				{
@@ -457,7 +457,7 @@ namespace ZenleRex
 				
 				error = (eng?"<p><b>Confirmation Code: </b>":"<p><b>Code de confirmation: </b>") + confirmationCode + "</p>";
 				error += (eng?"<p><b>CRA Received Date: </b>":"<p><b>Date reçue par l’ARC: </b>") + receivedDate + "</p>";
-				error += (eng?"<p><b>Submitted By: </b>":"<p><b>Soumis par: </b>") + TaxApplication.CurrentEngineManager.GetString(BD.WSI_I, BD.I_F_NAME) + " " + TaxApplication.CurrentEngineManager.GetString(BD.WSI_I, BD.I_L_NAME) + "</p>";
+				error += (eng?"<p><b>Submitted By: </b>":"<p><b>Soumis par: </b>") + TaxApplication.CurrentEngineManager.GetString(FilingRecordNames.WSI_I, FilingRecordNames.I_F_NAME) + " " + TaxApplication.CurrentEngineManager.GetString(FilingRecordNames.WSI_I, FilingRecordNames.I_L_NAME) + "</p>";
 
 				foreach (XmlNode node in xn)
 				{
@@ -525,7 +525,7 @@ namespace ZenleRex
 
 				try
 				{
-					TaxApplication.CurrentEngineManager.NetfileEfileHandler.SaveFilingMessage(error, t1135Transmit?BD.T1135: BD.TXT_FORM_K1);
+					TaxApplication.CurrentEngineManager.NetfileEfileHandler.SaveFilingMessage(error, t1135Transmit?FilingRecordNames.T1135: FilingRecordNames.TXT_FORM_K1);
 				}
 				catch (Exception)
 				{
@@ -571,7 +571,7 @@ namespace ZenleRex
 
             error = (eng ? "<p><b>Confirmation Code: </b>" : "<p><b>Code de confirmation: </b>") + confirmationCode + "</p>";
             error += (eng ? "<p><b>CRA Received Date: </b>" : "<p><b>Date reçue par l’ARC: </b>") + receivedDate + "</p>";
-			error += (eng ? "<p><b>Submitted By: </b>" : "<p><b>Soumis par: </b>") + TaxApplication.CurrentEngineManager.GetString(BD.WSI_I, BD.I_F_NAME) + " " + TaxApplication.CurrentEngineManager.GetString(BD.WSI_I, BD.I_L_NAME) + "</p>";
+			error += (eng ? "<p><b>Submitted By: </b>" : "<p><b>Soumis par: </b>") + TaxApplication.CurrentEngineManager.GetString(FilingRecordNames.WSI_I, FilingRecordNames.I_F_NAME) + " " + TaxApplication.CurrentEngineManager.GetString(FilingRecordNames.WSI_I, FilingRecordNames.I_L_NAME) + "</p>";
 
 			foreach (XmlNode node in xn)
 			{
@@ -602,7 +602,7 @@ namespace ZenleRex
 			{
 				try
 				{
-					TaxApplication.CurrentEngineManager.NetfileEfileHandler.SaveFilingMessage(error, t1135Transmit?BD.T1135: BD.TXT_FORM_K1);
+					TaxApplication.CurrentEngineManager.NetfileEfileHandler.SaveFilingMessage(error, t1135Transmit?FilingRecordNames.T1135: FilingRecordNames.TXT_FORM_K1);
 				}
 				catch (Exception)
 				{
@@ -723,7 +723,7 @@ namespace ZenleRex
 					xnl = doc.GetElementsByTagName(eng ? ns + ":IdAdCl" : ns + ":IdAdClFR");
 					error = (eng?"<p><b>Confirmation Code: </b>":"<p><b>Code de confirmation: </b>") + ack + "</p>";
 					error += (eng?"<p><b>CRA Received Date: </b>":"<p><b>Date reçue par l’ARC: </b>") + time + "</p>";
-					error += (eng?"<p><b>Submitted By: </b>":"<p><b>Soumis par: </b>") + TaxApplication.CurrentEngineManager.GetString(BD.WSI_I, BD.I_F_NAME) + " " + TaxApplication.CurrentEngineManager.GetString(BD.WSI_I, BD.I_L_NAME) + "</p>";
+					error += (eng?"<p><b>Submitted By: </b>":"<p><b>Soumis par: </b>") + TaxApplication.CurrentEngineManager.GetString(FilingRecordNames.WSI_I, FilingRecordNames.I_F_NAME) + " " + TaxApplication.CurrentEngineManager.GetString(FilingRecordNames.WSI_I, FilingRecordNames.I_L_NAME) + "</p>";
 					foreach (XmlNode node in xnl)
 					{
 						foreach (XmlNode subNode in node.ChildNodes)
@@ -763,7 +763,7 @@ namespace ZenleRex
 
 				try
 				{
-					TaxApplication.CurrentEngineManager.NetfileEfileHandler.SaveFilingMessage(error, t1135Transmit?BD.T1135: BD.TXT_FORM_K1);
+					TaxApplication.CurrentEngineManager.NetfileEfileHandler.SaveFilingMessage(error, t1135Transmit?FilingRecordNames.T1135: FilingRecordNames.TXT_FORM_K1);
 				}
 				catch (Exception)
 				{
@@ -777,25 +777,25 @@ namespace ZenleRex
 			// and shown.
 			transport = xnl[0].InnerText;
 
-			string engine = BD.WSI_I;
-			string field = BD.I_ANSWER_11;
+			string engine = FilingRecordNames.WSI_I;
+			string field = FilingRecordNames.I_ANSWER_11;
 			if(isT1135)
 			{
-				engine = BD.T1135;
-				field = BD.CONFIRMATION_NO;
+				engine = FilingRecordNames.T1135;
+				field = FilingRecordNames.CONFIRMATION_NO;
 
 				// Status moves to 1 only from "Not Started". A status that was already advanced is
 				// kept.
-				if(TaxApplication.CurrentEngineManager.GetString(BD.T1135, BD.STATUS).Equals("Not Started"))
-					TaxApplication.CurrentEngineManager.SetData(engine, BD.STATUS, 1);
+				if(TaxApplication.CurrentEngineManager.GetString(FilingRecordNames.T1135, FilingRecordNames.STATUS).Equals("Not Started"))
+					TaxApplication.CurrentEngineManager.SetData(engine, FilingRecordNames.STATUS, 1);
 			}
 			else
 			{
 				// For regular returns, the payment field is cleared once a confirmation arrives.
-				TaxApplication.CurrentEngineManager.SetData(BD.WSI, "payment", "");
+				TaxApplication.CurrentEngineManager.SetData(FilingRecordNames.WSI, "payment", "");
 			}
 
-			TaxApplication.CurrentEngineManager.SetData(engine, BD.TRANSPORT_CODE, transport);
+			TaxApplication.CurrentEngineManager.SetData(engine, FilingRecordNames.TRANSPORT_CODE, transport);
 			TaxApplication.CurrentEngineManager.SetData(engine, field, time);
 
 			// Save and snapshot failures are ignored. The confirmation is still reported and true
@@ -913,8 +913,8 @@ namespace ZenleRex
 			isError16 = false;
 			try
 			{
-				string lincString = Convert.ToString(man.GetInt(BD.WSI_I, BD.I_SIN)).TrimEnd();
-				string lyearString = man.GetString(BD.WSI, BD.WSI_YEAR_FINISH).TrimEnd();
+				string lincString = Convert.ToString(man.GetInt(FilingRecordNames.WSI_I, FilingRecordNames.I_SIN)).TrimEnd();
+				string lyearString = man.GetString(FilingRecordNames.WSI, FilingRecordNames.WSI_YEAR_FINISH).TrimEnd();
 				// An 8-digit value that starts with one of these prefixes gets a leading 1. For
 				// example, "82212345" becomes "182212345".
 				if (lincString.Length == 8)
@@ -940,7 +940,7 @@ namespace ZenleRex
 				{
 					content = string.Format(FileReturnRequest, lincString, lyearString, "NETFILE", GetXMLContent(xmlStream));
 
-					string reissueCode = man.GetString(BD.PSEUDO_T, BD.REISSUE_CODE).Replace("-", "");
+					string reissueCode = man.GetString(FilingRecordNames.PSEUDO_T, FilingRecordNames.REISSUE_CODE).Replace("-", "");
 					// A reissue code is used only when it has exactly 8 characters after its
 					// dashes are removed.
 					if (reissueCode.Length == 8)
@@ -985,8 +985,8 @@ namespace ZenleRex
 			t1135Transmit = true;
 			try
 			{
-				string lincString = Convert.ToString(man.GetInt(BD.WSI_I, BD.I_SIN)).TrimEnd();
-				string lyearString = man.GetString(BD.WSI, BD.WSI_YEAR_FINISH).TrimEnd();
+				string lincString = Convert.ToString(man.GetInt(FilingRecordNames.WSI_I, FilingRecordNames.I_SIN)).TrimEnd();
+				string lyearString = man.GetString(FilingRecordNames.WSI, FilingRecordNames.WSI_YEAR_FINISH).TrimEnd();
 				if (lincString.Length == 8)
 				{
 					if (lincString.StartsWith("822"))

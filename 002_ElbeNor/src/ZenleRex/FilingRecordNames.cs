@@ -5,7 +5,7 @@ namespace ZenleRex
     /// columns and the kinds of filing messages). Their real names are not in the repository,
     /// so each holds its own name.
     /// </summary>
-    internal static class BD
+    internal static class FilingRecordNames
     {
         public const string ALLOWANCE = "ALLOWANCE";
         public const string BN = "BN";

@@ -134,12 +134,12 @@ namespace ElbeNor
             Options options = new Options();
             try
             {
-                AA = options.Window;
+                modalWindow = options.Window;
                 options.ShowModal(this);
             }
             finally
             {
-                AA = null;
+                modalWindow = null;
             }
         }
 

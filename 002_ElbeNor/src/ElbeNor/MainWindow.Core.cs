@@ -28,7 +28,7 @@ namespace ElbeNor
         public const string ReturnFileExtension = "tax";
 
         // Window of the dialog shown modally over this one, null when none is.
-        NSWindow AA;
+        NSWindow modalWindow;
         // Slip shown on the slip tab and the index of its copy.
         string HB = "";
         int QB;
@@ -431,18 +431,18 @@ namespace ElbeNor
         #endregion
 
         /// <summary>
-        /// Shows a dialog's window modally over this one, with AA holding it meanwhile.
+        /// Shows a dialog's window modally over this one, with modalWindow holding it meanwhile.
         /// </summary>
         void RunDialog(NSWindow window, Action show)
         {
             try
             {
-                AA = window;
+                modalWindow = window;
                 show();
             }
             finally
             {
-                AA = null;
+                modalWindow = null;
             }
         }
 

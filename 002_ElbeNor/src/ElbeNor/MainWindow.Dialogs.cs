@@ -7,7 +7,7 @@ namespace ElbeNor
 {
     /// <summary>
     /// The entry dialogs the form links open (IFormLinkDriver in MainWindow.FormLinks.cs), each
-    /// shown as a sheet over the window with AA holding its window meanwhile.
+    /// shown as a sheet over the window with modalWindow holding its window meanwhile.
     /// </summary>
     public partial class MainWindow
     {

@@ -23,7 +23,7 @@ namespace ElbeNor
         /// </summary>
         partial void BuildFormSets()
         {
-            this.T = new ZenleRexFedForms(CurrentEngine, this.Z, DeviceWidth, DeviceHeight);
+            this.T = new ZenleRexFedForms(CurrentEngine, this.federalTabPages, DeviceWidth, DeviceHeight);
             // The forms are shared by every set, so the loaded marks of the return shown before
             // are cleared first.
             this.T.InitForms();
@@ -52,20 +52,20 @@ namespace ElbeNor
         {
             switch (provSymbol)
             {
-                case "AB": return new ZenleRexABForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "BC": return new ZenleRexBCForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "MB": return new ZenleRexMBForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "NB": return new ZenleRexNBForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "AB": return new ZenleRexABForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "BC": return new ZenleRexBCForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "MB": return new ZenleRexMBForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "NB": return new ZenleRexNBForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
                 case "NF":
-                case "NL": return new ZenleRexNLForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "NS": return new ZenleRexNSForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "NU": return new ZenleRexNUForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "NT": return new ZenleRexNWTForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "ON": return new ZenleRexOnForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "PE": return new ZenleRexPEIForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "QC": return new ZenleRexQCForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "SK": return new ZenleRexSKForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "YT": return new ZenleRexYTForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "NL": return new ZenleRexNLForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "NS": return new ZenleRexNSForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "NU": return new ZenleRexNUForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "NT": return new ZenleRexNWTForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "ON": return new ZenleRexOnForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "PE": return new ZenleRexPEIForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "QC": return new ZenleRexQCForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "SK": return new ZenleRexSKForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "YT": return new ZenleRexYTForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
             }
             return null;
         }
@@ -91,7 +91,7 @@ namespace ElbeNor
                 this.W.GoToForms(toForm, out added);
                 this._mainTabGroup.Select(this._provTabView);
             }
-            this.A.Refresh();
+            this.formsExplorer.Refresh();
         }
 
         /// <summary>

@@ -53,12 +53,12 @@ namespace ElbeNor
             wizard._printHelperView = this.PreparePrintHelper();
             try
             {
-                AA = wizard.Window;
+                modalWindow = wizard.Window;
                 wizard.ShowModal(this);
             }
             finally
             {
-                AA = null;
+                modalWindow = null;
             }
         }
 

@@ -53,7 +53,7 @@ namespace ElbeNor
                 return;
             }
             new PrintFormManager(this.returnsMgr.taxProcessor).AddPrintForms(this.T, this.W);
-            this.A.Refresh();
+            this.formsExplorer.Refresh();
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace ElbeNor
                 return;
             }
             new PrintFormManager(this.returnsMgr.taxProcessor).RemoveUnusedForms(this.T, this.W);
-            this.A.Refresh();
+            this.formsExplorer.Refresh();
         }
     }
 }

@@ -18,27 +18,27 @@ namespace ElbeNor
         const int DeviceHeight = 1100;
 
         // Forms explorer (federal, provincial and slip groups).
-        FormsExplorer A;
+        FormsExplorer formsExplorer;
         // Slip button being edited by one of the slip sheets.
         TaxFormButton editedSlipButton;
         // Tab page collections of the federal and provincial tab views.
-        TaxFormTabPageCollection Z;
-        TaxFormTabPageCollection P;
+        TaxFormTabPageCollection federalTabPages;
+        TaxFormTabPageCollection provincialTabPages;
 
         TaxExplorer taxExplorer;
 
         partial void LoadExplorers()
         {
-            this.A = new FormsExplorer(this.taxExplorerFormsTree);
+            this.formsExplorer = new FormsExplorer(this.taxExplorerFormsTree);
             this.taxExplorer = new TaxExplorer(this.taxExplorerRetTreeView);
-            this.Z = new TaxFormTabPageCollection(this._federalFormsTabGroup, this.A, true);
-            this.P = new TaxFormTabPageCollection(this._provincialTabGroup, this.A, false);
+            this.federalTabPages = new TaxFormTabPageCollection(this._federalFormsTabGroup, this.formsExplorer, true);
+            this.provincialTabPages = new TaxFormTabPageCollection(this._provincialTabGroup, this.formsExplorer, false);
             this.CreateReturnsMgr();
             this.HookEvents();
         }
 
         // Dialog of the additional inputs shown last (T1AdditionalInputManager).
-        AdditionInfo C;
+        AdditionInfo additionInfo;
 
         // MainWindow.ReturnsMgr.cs: the returns manager.
         partial void CreateReturnsMgr();
@@ -51,7 +51,7 @@ namespace ElbeNor
 
         void HookEvents()
         {
-            this.A.SelectionChanged += this.FormDoubleClicked;
+            this.formsExplorer.SelectionChanged += this.FormDoubleClicked;
             this.taxExplorer.SelectionChanged += this.ApplyChangeHandler;
             T1AdditionalInputManager.ProcessShowInfo += this.UpdateTaxInfoHandler;
             T1AdditionalInputManager.ProcessShowInfo2 += this.updateCurrentStep;
@@ -96,7 +96,7 @@ namespace ElbeNor
         {
             this.ClearReturnUI();
             this.BuildFormSets();
-            this.A.Refresh();
+            this.formsExplorer.Refresh();
         }
 
         /// <summary>
@@ -104,12 +104,12 @@ namespace ElbeNor
         /// </summary>
         void ClearReturnUI()
         {
-            this.Z = new TaxFormTabPageCollection(this._federalFormsTabGroup, this.A, true);
-            this.P = new TaxFormTabPageCollection(this._provincialTabGroup, this.A, false);
+            this.federalTabPages = new TaxFormTabPageCollection(this._federalFormsTabGroup, this.formsExplorer, true);
+            this.provincialTabPages = new TaxFormTabPageCollection(this._provincialTabGroup, this.formsExplorer, false);
             this.ClearFormSets();
             this.HB = "";
             this.QB = 0;
-            this.A.Clear();
+            this.formsExplorer.Clear();
         }
 
         /// <summary>

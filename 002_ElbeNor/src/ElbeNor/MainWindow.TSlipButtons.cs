@@ -366,11 +366,11 @@ namespace ElbeNor
 			switch(frm.Type){
 				case FormType.FEDERAL:
 					_mainTabGroup.Select(_fedTabView);
-                    Z.SelectPage(frm.FormName);
+                    federalTabPages.SelectPage(frm.FormName);
                     break;
 				case FormType.PROVINCIAL:
 					_mainTabGroup.Select(_provTabView);
-					P.SelectPage(frm.FormName);
+					provincialTabPages.SelectPage(frm.FormName);
 					break;
 				case FormType.TSLIP:
 					_mainTabGroup.Select(_tslipTabView);
@@ -403,16 +403,16 @@ namespace ElbeNor
 		private void UpdateTaxInfoHandler(string[,] susRecord){
 			// A new AdditionInfo is built on every call, so no state carries over from an earlier
 			// dialog.
-			C = new AdditionInfo();
-			C.Initialize(susRecord);
-			bool bt = C.ShowModal(_ZenleRexEditor);
+			additionInfo = new AdditionInfo();
+			additionInfo.Initialize(susRecord);
+			bool bt = additionInfo.ShowModal(_ZenleRexEditor);
         }
 
         private void updateCurrentStep(string[,] susRecord,int stepId) {
-            C = new AdditionInfo();
-            C.Initialize(susRecord,stepId);
+            additionInfo = new AdditionInfo();
+            additionInfo.Initialize(susRecord,stepId);
 
-            bool bt = C.ShowModal(_ZenleRexEditor);
+            bool bt = additionInfo.ShowModal(_ZenleRexEditor);
         }
         #endregion
 

@@ -26,12 +26,12 @@ namespace ElbeNor
             try
             {
                 // Loading the wizard's window initializes its pages (WizardController.WindowDidLoad).
-                AA = wizard.Window;
+                modalWindow = wizard.Window;
                 wizard.ShowModal(this);
             }
             finally
             {
-                AA = null;
+                modalWindow = null;
             }
             if (!newReturn)
             {

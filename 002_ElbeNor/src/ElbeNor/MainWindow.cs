@@ -27,13 +27,13 @@ namespace ElbeNor
 
             try
             {
-                // AA holds the dialog's window only while it is modal. The finally block clears it
+                // modalWindow holds the dialog's window only while it is modal. The finally block clears it
                 // again even if ShowModal throws.
-                AA = frmForms.Window;
+                modalWindow = frmForms.Window;
 
                 if (frmForms.ShowModal(this._ZenleRexEditor))
                 {
-                    AA = null;
+                    modalWindow = null;
 
                     // Federal
                     foreach (var form in T.AllForms)
@@ -51,7 +51,7 @@ namespace ElbeNor
                             else
                             {
                                 T.RemoveForm(form.name);
-                                this.A.RemoveFedForm(form.name);
+                                this.formsExplorer.RemoveFedForm(form.name);
                             }
                             // The flag is reset so the next visit to the dialog does not toggle
                             // this form back.
@@ -73,7 +73,7 @@ namespace ElbeNor
                             else
                             {
                                 W.RemoveForm(form.name);
-                                this.A.RemoveProvForm(form.name);
+                                this.formsExplorer.RemoveProvForm(form.name);
                             }
                             form.changed = false;
                             anyChange = true;
@@ -83,13 +83,13 @@ namespace ElbeNor
             }
             finally
             {
-                AA = null;
+                modalWindow = null;
             }
             if (anyChange)
             {
                 // The refresh runs once, after both lists have been applied, and not once per
                 // form.
-                this.A.Refresh();
+                this.formsExplorer.Refresh();
             }
             if (gotoFormName.Length != 0)
             {
@@ -163,14 +163,14 @@ namespace ElbeNor
             RRSPWindow frmRRSP = new RRSPWindow();
 
             try {
-                // As with the forms dialog, AA refers to the RRSP window only while it is shown.
+                // As with the forms dialog, modalWindow refers to the RRSP window only while it is shown.
                 // The result of the dialog is not used.
-                AA = frmRRSP.Window;
+                modalWindow = frmRRSP.Window;
 
                 bool result = frmRRSP.ShowModal(this._ZenleRexEditor);
             }
             finally {
-                AA = null;
+                modalWindow = null;
             }
         }
 

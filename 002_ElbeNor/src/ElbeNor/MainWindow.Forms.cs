@@ -14,8 +14,8 @@ namespace ElbeNor
     public partial class MainWindow
     {
         // Federal and provincial form sets of the current return.
-        ZenleRexForms T;
-        ZenleRexProvForms W;
+        ZenleRexForms federalForms;
+        ZenleRexProvForms provincialForms;
 
         /// <summary>
         /// Builds the federal set, then the set of the return's province (which replaces the
@@ -23,29 +23,29 @@ namespace ElbeNor
         /// </summary>
         partial void BuildFormSets()
         {
-            this.T = new ZenleRexFedForms(CurrentEngine, this.federalTabPages, DeviceWidth, DeviceHeight);
+            this.federalForms = new ZenleRexFedForms(CurrentEngine, this.federalTabPages, DeviceWidth, DeviceHeight);
             // The forms are shared by every set, so the loaded marks of the return shown before
             // are cleared first.
-            this.T.InitForms();
+            this.federalForms.InitForms();
             // The returns manager builds the forms before the province's processor is made, so
             // the province is read from the return itself.
-            this.W = this.ProvincialForms(CurrentEngine.GetString(ConstKeys.kSectionGeneralProperties, ConstKeys.kLineInformation2));
-            if (this.W != null)
+            this.provincialForms = this.ProvincialForms(CurrentEngine.GetString(ConstKeys.kSectionGeneralProperties, ConstKeys.kLineInformation2));
+            if (this.provincialForms != null)
             {
-                this.W.InitForms();
-                this.W.ReplaceFedForms(this.T);
+                this.provincialForms.InitForms();
+                this.provincialForms.ReplaceFedForms(this.federalForms);
             }
-            this.T.AddForms();
-            if (this.W != null)
+            this.federalForms.AddForms();
+            if (this.provincialForms != null)
             {
-                this.W.AddForms();
+                this.provincialForms.AddForms();
             }
         }
 
         partial void ClearFormSets()
         {
-            this.T = null;
-            this.W = null;
+            this.federalForms = null;
+            this.provincialForms = null;
         }
 
         ZenleRexProvForms ProvincialForms(string provSymbol)
@@ -76,19 +76,19 @@ namespace ElbeNor
         /// </summary>
         partial void GoToForm(string toForm)
         {
-            if (this.T == null)
+            if (this.federalForms == null)
             {
                 return;
             }
             bool added;
-            if (this.T.FindForm(toForm) != null)
+            if (this.federalForms.FindForm(toForm) != null)
             {
-                this.T.GoToForms(toForm, out added);
+                this.federalForms.GoToForms(toForm, out added);
                 this._mainTabGroup.Select(this._fedTabView);
             }
-            else if (this.W != null)
+            else if (this.provincialForms != null)
             {
-                this.W.GoToForms(toForm, out added);
+                this.provincialForms.GoToForms(toForm, out added);
                 this._mainTabGroup.Select(this._provTabView);
             }
             this.formsExplorer.Refresh();

@@ -26,8 +26,8 @@ namespace ElbeNor
         PrintHelperView PreparePrintHelper()
         {
             this._printHelperView.taxProcessor = this.returnsMgr.taxProcessor;
-            this._printHelperView.federalForms = this.T;
-            this._printHelperView.provincialForms = this.W;
+            this._printHelperView.federalForms = this.federalForms;
+            this._printHelperView.provincialForms = this.provincialForms;
             return this._printHelperView;
         }
 
@@ -48,11 +48,11 @@ namespace ElbeNor
         /// </summary>
         partial void RunOpenUsedForms()
         {
-            if (CurrentEngine == null || this.T == null)
+            if (CurrentEngine == null || this.federalForms == null)
             {
                 return;
             }
-            new PrintFormManager(this.returnsMgr.taxProcessor).AddPrintForms(this.T, this.W);
+            new PrintFormManager(this.returnsMgr.taxProcessor).AddPrintForms(this.federalForms, this.provincialForms);
             this.formsExplorer.Refresh();
         }
 
@@ -61,11 +61,11 @@ namespace ElbeNor
         /// </summary>
         partial void RunCloseUnusedForms()
         {
-            if (CurrentEngine == null || this.T == null)
+            if (CurrentEngine == null || this.federalForms == null)
             {
                 return;
             }
-            new PrintFormManager(this.returnsMgr.taxProcessor).RemoveUnusedForms(this.T, this.W);
+            new PrintFormManager(this.returnsMgr.taxProcessor).RemoveUnusedForms(this.federalForms, this.provincialForms);
             this.formsExplorer.Refresh();
         }
     }

@@ -23,7 +23,7 @@ namespace ElbeNor
             bool    anyChange = false;
             string  gotoFormName = "";
 
-            TaxForms frmForms = new TaxForms(T, W);
+            TaxForms frmForms = new TaxForms(federalForms, provincialForms);
 
             try
             {
@@ -36,13 +36,13 @@ namespace ElbeNor
                     modalWindow = null;
 
                     // Federal
-                    foreach (var form in T.AllForms)
+                    foreach (var form in federalForms.AllForms)
                     {
                         if ((form != null) && form.changed)
                         {
                             if (!form.loaded)
                             {
-                                T.AddForm(form.name);
+                                federalForms.AddForm(form.name);
                                 // If several forms are added, the last one wins. Provincial forms
                                 // are scanned after federal ones, so an added provincial form is
                                 // the one navigated to.
@@ -50,7 +50,7 @@ namespace ElbeNor
                             }
                             else
                             {
-                                T.RemoveForm(form.name);
+                                federalForms.RemoveForm(form.name);
                                 this.formsExplorer.RemoveFedForm(form.name);
                             }
                             // The flag is reset so the next visit to the dialog does not toggle
@@ -61,18 +61,18 @@ namespace ElbeNor
                     }
 
                     // Provincial
-                    foreach (var form in W.AllForms)
+                    foreach (var form in provincialForms.AllForms)
                     {
                         if ((form != null) && form.changed)
                         {
                             if (!form.loaded)
                             {
-                                W.AddForm(form.name);
+                                provincialForms.AddForm(form.name);
                                 gotoFormName = form.name;
                             }
                             else
                             {
-                                W.RemoveForm(form.name);
+                                provincialForms.RemoveForm(form.name);
                                 this.formsExplorer.RemoveProvForm(form.name);
                             }
                             form.changed = false;

@@ -30,8 +30,8 @@ namespace ElbeNor
         // Window of the dialog shown modally over this one, null when none is.
         NSWindow modalWindow;
         // Slip shown on the slip tab and the index of its copy.
-        string HB = "";
-        int QB;
+        string shownSlipName = "";
+        int shownSlipIndex;
         string password = "";
         bool openingBackupFile;
         int zoomPercent = 100;

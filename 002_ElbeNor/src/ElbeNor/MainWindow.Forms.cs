@@ -104,8 +104,8 @@ namespace ElbeNor
             {
                 return;
             }
-            this.HB = name;
-            this.QB = index;
+            this.shownSlipName = name;
+            this.shownSlipIndex = index;
             ZenleRex.Forms.ZenleRexDynamicFormMgr formMgr = new ZenleRex.Forms.ZenleRexDynamicFormMgr(CurrentEngine, true);
             TSlipDefinitions.AddTslipDisplayInfo(formMgr, CurrentEngine, name, index);
             this._tslipTitle.StringValue = name;

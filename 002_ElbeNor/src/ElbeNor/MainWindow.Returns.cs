@@ -107,8 +107,8 @@ namespace ElbeNor
             this.federalTabPages = new TaxFormTabPageCollection(this._federalFormsTabGroup, this.formsExplorer, true);
             this.provincialTabPages = new TaxFormTabPageCollection(this._provincialTabGroup, this.formsExplorer, false);
             this.ClearFormSets();
-            this.HB = "";
-            this.QB = 0;
+            this.shownSlipName = "";
+            this.shownSlipIndex = 0;
             this.formsExplorer.Clear();
         }
 

@@ -315,7 +315,7 @@ namespace ElbeNor
                 // The displayed number is 1-based and DisplayTSlip takes a 0-based index. For
                 // example, an item built from index 2 shows "3", and parsing it gives back 2. A
                 // title that does not parse as a number is ignored.
-                DisplayTSlip(HB, i - 1);                
+                DisplayTSlip(shownSlipName, i - 1);                
             }
             
         }
@@ -323,8 +323,8 @@ namespace ElbeNor
         [Action("TslipsNavNext:")]
         void TslipsNavNextPressed(NSObject sender)
         {
-            // No bounds check is made here; QB + 1 and QB - 1 are passed straight to DisplayTSlip.
-            DisplayTSlip(HB, QB + 1);
+            // No bounds check is made here; shownSlipIndex + 1 and shownSlipIndex - 1 are passed straight to DisplayTSlip.
+            DisplayTSlip(shownSlipName, shownSlipIndex + 1);
         }
 
         [Action("TslipsNavNumb:")]
@@ -341,13 +341,13 @@ namespace ElbeNor
             {
                 j = 1;
             }
-            DisplayTSlip(HB, j - 1);
+            DisplayTSlip(shownSlipName, j - 1);
         }
 
         [Action("TslipsNavPrevious:")]
         void TslipsNavPreviousPressed(NSObject sender)
         {
-            DisplayTSlip(HB, QB - 1);
+            DisplayTSlip(shownSlipName, shownSlipIndex - 1);
         }
 
         [Action("TSlipsNavRefresh:")]
@@ -358,14 +358,14 @@ namespace ElbeNor
             this._tslipIdList.RemoveAllItems();
             try
             {
-                TslipFilledInfo tslipInfo = (ZenleRex.TSlipDefinitions.TslipFilledInfoList(HB));
+                TslipFilledInfo tslipInfo = (ZenleRex.TSlipDefinitions.TslipFilledInfoList(shownSlipName));
 
                 if ((tslipInfo != null) && (tslipInfo.indexList.Count > 0))
                 {
                     foreach (int i in tslipInfo.indexList)
                     {
                         // i is 0-based, so the title shows i + 1.
-                        _tslipIdList.AddItem(HB + global::A.WR.A(27215) +
+                        _tslipIdList.AddItem(shownSlipName + global::A.WR.A(27215) +
                             (i + 1).ToString() + global::A.WR.A(27218));
                     }
                     // The list is enabled only when at least one filled slip exists; this handler

@@ -31,7 +31,7 @@ namespace ElbeNor {
 		bool need2xLetter = false;
 		bool RegisterInfo;
 		ArrayList taxSlipList;
-		int RA;
+		int pageIndex;
 
 		public PrintHelperView(IntPtr handle) : base(handle)
 		{
@@ -506,8 +506,8 @@ namespace ElbeNor {
                 }
                 // Non-short-circuit &; both sides are plain bools, so the result is the same as
                 // &&. The repeat applies only to the first five pages.
-                this.needNDRepeat = this.RA < 5 & printBarCode;
-                string formFile = this.schPrintCol[this.RA];
+                this.needNDRepeat = this.pageIndex < 5 & printBarCode;
+                string formFile = this.schPrintCol[this.pageIndex];
                 bool isTaxSlip = false;
                 if (formFile.StartsWith("TSLIP"))
                 {
@@ -517,13 +517,13 @@ namespace ElbeNor {
                     // example "TSLIP3" is taxSlipList[3]. A bare "TSLIP" fails Convert.ToInt32 and
                     // ends up in the catch.
                     int slipIndex = Convert.ToInt32(formFile.Substring(5));
-                    this.tfp = new TaxFormPage(this._taxApp, this.indexPrint[this.RA], (int)PageWidth, (int)PageHeight, 0,
+                    this.tfp = new TaxFormPage(this._taxApp, this.indexPrint[this.pageIndex], (int)PageWidth, (int)PageHeight, 0,
                         this.taxSlipList[slipIndex] as TaxComponentWinCollection, true);
 				}
 				else
                 {
 					TaxFormComponent.IsT1KFS = false;
-                    this.tfp = new TaxFormPage(this._taxApp, this.indexPrint[this.RA], (int)PageWidth, (int)PageHeight, 0f,
+                    this.tfp = new TaxFormPage(this._taxApp, this.indexPrint[this.pageIndex], (int)PageWidth, (int)PageHeight, 0f,
                         ApplicationStorage.InstallDir + "\\" + formFile.Replace(".frm", ""), true);
 				}
                 this.tfp.PrePrint();
@@ -548,7 +548,7 @@ namespace ElbeNor {
 
 		private void DetailSchSalesCoreFile()
         {
-            string formFile = this.schPrintCol[this.RA];
+            string formFile = this.schPrintCol[this.pageIndex];
             int listNumber = 0;
             // Same high-to-low search as in AddPageRequiredText, so multi-digit list numbers win
             // over their one-digit prefixes.
@@ -582,35 +582,35 @@ namespace ElbeNor {
                 }
 				// The main 2D barcode is drawn only on the first page. need2xLetter is cleared
 				// first and set again by Add2DBarCode only when a barcode was actually painted.
-				if (this.RA == 0 & printBarCode)
+				if (this.pageIndex == 0 & printBarCode)
 				{
 					this.need2xLetter = false;
 					this.Add2DBarCode();
 				}
 
                 // Page skipping for a full federal return: with a barcode, page index 3 jumps to
-                // 4; without one, page index 1 jumps to 3. RA is changed before formFile is read,
+                // 4; without one, page index 1 jumps to 3. pageIndex is changed before formFile is read,
                 // so the text below belongs to the page actually reached.
                 if (!this.PartialReturn && !this.PrintProvOnly && this.taxSlipList == null)
 				{
                     if (this.needNDRepeat)
                     {
-                        if (this.RA == 3)
+                        if (this.pageIndex == 3)
                         {
-                            this.RA = 4;
+                            this.pageIndex = 4;
                         }
                     }
-                    else if (this.RA == 1)
+                    else if (this.pageIndex == 1)
                     {
-                        this.RA = 3;
+                        this.pageIndex = 3;
                     }
 				}
-				string formFile = this.schPrintCol[this.RA];
-				// The SFD barcode goes on the second page (RA == 1) only after the first page has
+				string formFile = this.schPrintCol[this.pageIndex];
+				// The SFD barcode goes on the second page (pageIndex == 1) only after the first page has
 				// drawn a main barcode.
 				if (this.need2xLetter)
 				{
-					if (!this.PrintProvOnly && this.RA == 1 )
+					if (!this.PrintProvOnly && this.pageIndex == 1 )
 					{
 						if (this.taxProcessor.canGenBarCode())
 						{
@@ -1329,14 +1329,14 @@ namespace ElbeNor {
 		}
 
 		/// <summary>
-		/// Called once per page by the print operation; RA becomes the zero-based index into
+		/// Called once per page by the print operation; pageIndex becomes the zero-based index into
 		/// schPrintCol and indexPrint, so both lists must be aligned entry for entry. The previous
 		/// page's TaxFormPage is detached first so only one form is a subview at a time.
 		/// </summary>
 		public override CGRect RectForPage(nint pageNumber)
 		{
 			if (this.tfp != null) this.tfp.RemoveFromSuperview();
-			this.RA = (int)pageNumber-1;
+			this.pageIndex = (int)pageNumber-1;
 			bool isTaxSlip = this.PrepareReport();
 			if (isTaxSlip)
 			{

@@ -44,7 +44,7 @@ namespace ZenleRex.Graphics
             // The control's frame starts 5 units left of the stored origin.
             CGRect f1 = new CGRect(origin.X - 5, origin.Y,(float)size.Width, (float)size.Height);
             
-            NSFont font = NSFontManager.SharedFontManager.FontWithFamily(MX.MX_COURIER_NEW_BOLD, NSFontTraitMask.Unbold, 2, defaultSize);
+            NSFont font = NSFontManager.SharedFontManager.FontWithFamily(LabelFonts.CourierNew, NSFontTraitMask.Unbold, 2, defaultSize);
 
 			if (IsInput)
 			{
@@ -453,7 +453,7 @@ namespace ZenleRex.Graphics
 
 			bool bold = (TaxFormComponent.IsT1KFS) && ColumnName.Equals(NF.NF_AGR_104);
 
-            NSFont font = NSFontManager.SharedFontManager.FontWithFamily(MX.MX_COURIER_NEW_BOLD, bold ? NSFontTraitMask.Unbold : NSFontTraitMask.Bold, 2, defaultSize * ctx.xScale * 1.4f);
+            NSFont font = NSFontManager.SharedFontManager.FontWithFamily(LabelFonts.CourierNew, bold ? NSFontTraitMask.Unbold : NSFontTraitMask.Bold, 2, defaultSize * ctx.xScale * 1.4f);
 
             // The control sits 10 units left of and 3 units below the filled background rect.
             np1 = new CGPoint((float)((origin.X - 10.0f) * ctx.xScale), (float)((nctx.WorldHeight - origin.Y - size.Height - 3.0f) * ctx.yScale));
@@ -503,7 +503,7 @@ namespace ZenleRex.Graphics
         void SetAttributedString(TaxFormMacDrawContext nctx, NSMutableAttributedString str, NSRange range)
         {
             bool bold = (TaxFormComponent.IsT1KFS) && ColumnName.Equals(NF.NF_AGR_104);
-            NSFont font = NSFontManager.SharedFontManager.FontWithFamily(MX.MX_COURIER_NEW_BOLD, bold ? NSFontTraitMask.Unbold : NSFontTraitMask.Bold, 2, defaultSize * nctx.xScale * 1.4f);
+            NSFont font = NSFontManager.SharedFontManager.FontWithFamily(LabelFonts.CourierNew, bold ? NSFontTraitMask.Unbold : NSFontTraitMask.Bold, 2, defaultSize * nctx.xScale * 1.4f);
 
             NSMutableParagraphStyle paragraphStyle = new NSMutableParagraphStyle();
             paragraphStyle.SetParagraphStyle(NSParagraphStyle.DefaultParagraphStyle);

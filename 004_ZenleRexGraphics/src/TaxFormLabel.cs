@@ -16,7 +16,7 @@ namespace ZenleRex.Graphics
 	{
 		public TaxFormLabel()
         {
-            fontFamily = MX.MX_COURIER_NEW_BOLD;
+            fontFamily = LabelFonts.CourierNew;
             isItalic = false;
             isBold = false;
         }
@@ -27,10 +27,10 @@ namespace ZenleRex.Graphics
 	    /// </summary>
 	    public TaxFormLabel(STPointF p1, string lbl, float size, bool bld, string fnt, TaxFormLanguage lg)
         {
-            fontFamily = MX.MX_COURIER_NEW_BOLD;
+            fontFamily = LabelFonts.CourierNew;
 
             if (fnt.IndexOf("Times") != -1)
-                fontFamily = MX.MX_TIME_NEW_ROMAN;
+                fontFamily = LabelFonts.TimesNewRoman;
 
             isBold = isItalic = false;
 
@@ -42,25 +42,25 @@ namespace ZenleRex.Graphics
 
             // This symbol label is replaced by a single symbol-font character, which Read turns
             // back into TAPI_STRING_SUP_OR_EG_DS.
-            if (fnt.Equals(MX.MX_FONT_SYMBOLS) && lbl.Equals(TAPI.TAPI_STRING_SUP_OR_EG_DS))
+            if (fnt.Equals(LabelFonts.Wingdings) && lbl.Equals(TAPI.TAPI_STRING_SUP_OR_EG_DS))
             {
-                fontFamily = MX.MX_SYMBOL;
+                fontFamily = LabelFonts.Symbol;
                 label = Convert.ToString(Convert.ToChar(61));
             }
             else
                 label = lbl;
 
-            if (fnt.Equals(MX.MX_SYMBOL))
-                fontFamily = MX.MX_SYMBOL;
+            if (fnt.Equals(LabelFonts.Symbol))
+                fontFamily = LabelFonts.Symbol;
 
             FormLanguage = lg;
             origin = p1;
             // this.size is required here because the parameter hides the field.
             this.size = size;
 
-            if (label.Equals(MX.MX_HVTABLINE))
+            if (label.Equals(LabelFonts.HvTabLine))
             {
-                fontFamily = MX.MX_SYMBOL;
+                fontFamily = LabelFonts.Symbol;
                 label = Convert.ToString(Convert.ToChar(61));
             }
         }
@@ -73,27 +73,27 @@ namespace ZenleRex.Graphics
         {
             if (lbl == TAPI.TAPI_STRING_OMEGA_DS)
             {
-                fontFamily = MX.MX_SYMBOL;
+                fontFamily = LabelFonts.Symbol;
                 label = Convert.ToString(Convert.ToChar(52));
             }
             else if (lbl == NF.NF_BOX)
             {
-                fontFamily = MX.MX_FONT_SYMBOLS;
+                fontFamily = LabelFonts.Wingdings;
                 label = Convert.ToString(Convert.ToChar(113));
             }
             else if (lbl == TAPI.TAPI_STRING_OHM_DS)
             {
-                fontFamily = MX.MX_SYMBOL;
+                fontFamily = LabelFonts.Symbol;
                 label = Convert.ToString(Convert.ToChar(54));
             }
             else if (lbl == TAPI.TAPI_STRING_INF_DS)
             {
-                fontFamily = MX.MX_FONT_SYMBOLS;
+                fontFamily = LabelFonts.Wingdings;
                 label = Convert.ToString(Convert.ToChar(235));
             }
             else
             {
-                fontFamily = MX.MX_COURIER_NEW_BOLD;
+                fontFamily = LabelFonts.CourierNew;
                 label = lbl;
             }
 
@@ -115,35 +115,35 @@ namespace ZenleRex.Graphics
 
             if (label.Length == 1)
             {
-                if (fontFamily.Equals(MX.MX_SYMBOL))
+                if (fontFamily.Equals(LabelFonts.Symbol))
                 {
                     if (label.Equals(Convert.ToString(Convert.ToChar(61))))
                     {
                         label = TAPI.TAPI_STRING_SUP_OR_EG_DS;
-                        fontFamily = MX.MX_TIME_NEW_ROMAN;
+                        fontFamily = LabelFonts.TimesNewRoman;
                         size *= 2;
                     }
                     else if (label.Equals(Convert.ToString(Convert.ToChar(52))))
                     {
                         label = TAPI.TAPI_STRING_OMEGA_DS;
-                        fontFamily = MX.MX_TIME_NEW_ROMAN;
+                        fontFamily = LabelFonts.TimesNewRoman;
                     }
                     else if (label.Equals(Convert.ToString(Convert.ToChar(235))))
                     {
                         label = TAPI.TAPI_STRING_INF_DS;
-                        fontFamily = MX.MX_TIME_NEW_ROMAN;
+                        fontFamily = LabelFonts.TimesNewRoman;
                         size *= 2;
                     }
                     else if (label.Equals(Convert.ToString(Convert.ToChar(54))))
                     {
                         label = TAPI.TAPI_STRING_OHM_DS;
-                        fontFamily = MX.MX_TIME_NEW_ROMAN;
+                        fontFamily = LabelFonts.TimesNewRoman;
                     }
                 }
-                else if (fontFamily.Equals(MX.MX_FONT_SYMBOLS) && label.Equals(Convert.ToString(Convert.ToChar(235))))
+                else if (fontFamily.Equals(LabelFonts.Wingdings) && label.Equals(Convert.ToString(Convert.ToChar(235))))
                 {
                     label = TAPI.TAPI_STRING_INF_DS;
-                    fontFamily = MX.MX_TIME_NEW_ROMAN;
+                    fontFamily = LabelFonts.TimesNewRoman;
                     size *= 2;
                 }
             }
@@ -298,8 +298,8 @@ namespace ZenleRex.Graphics
 
             // Box and pre-tab markers draw as NF_DOT, and the HV tab marker is removed.
             string labelStr = label.Replace(NF.NF_BOX, NF.NF_DOT);
-            labelStr = labelStr.Replace(MX.MX_PRETABLINE, NF.NF_DOT);
-            labelStr = labelStr.Replace(MX.MX_HVTABLINE, "");
+            labelStr = labelStr.Replace(LabelFonts.PreTabLine, NF.NF_DOT);
+            labelStr = labelStr.Replace(LabelFonts.HvTabLine, "");
 
             NSMutableAttributedString str = new NSMutableAttributedString(labelStr);
 

@@ -15,7 +15,7 @@ namespace ZenleRex.Graphics
 		{
 			label = "";
 			_url = "";
-			fontFamily = MX.MX_COURIER_NEW_BOLD;
+			fontFamily = LabelFonts.CourierNew;
 			size = defaultSize;
 		}
 

@@ -156,20 +156,20 @@ namespace ZenleRex.Graphics
         }
 		
 		/// <summary>
-		/// Normalises typed text before parsing. NF_SPACE is removed. An NF_DOT sitting third from
-		/// the end is taken as the cents mark and becomes NF_COMMA. Any other NF_DOT is treated as
-		/// grouping and dropped. The text is then read with NF_COMMA as the decimal mark.
+		/// Normalises typed text before parsing. NumberFormat.Space is removed. A NumberFormat.Dot sitting third from
+		/// the end is taken as the cents mark and becomes NumberFormat.Comma. Any other NumberFormat.Dot is treated as
+		/// grouping and dropped. The text is then read with NumberFormat.Comma as the decimal mark.
 		/// </summary>
 		void textEdit()
 		{
             string txtValue = _text.StringValue.Trim();
             string StrVal = txtValue;
-            StrVal = StrVal.Replace(NF.NF_SPACE, "");
-            if (StrVal.Length >= 3 && StrVal.Substring(StrVal.Length - 3, 1).Equals(NF.NF_DOT))
+            StrVal = StrVal.Replace(NumberFormat.Space, "");
+            if (StrVal.Length >= 3 && StrVal.Substring(StrVal.Length - 3, 1).Equals(NumberFormat.Dot))
             {
-                StrVal = StrVal.Substring(0, StrVal.LastIndexOf(NF.NF_DOT)).Trim() + NF.NF_COMMA + StrVal.Substring(StrVal.LastIndexOf(NF.NF_DOT) + 1);
+                StrVal = StrVal.Substring(0, StrVal.LastIndexOf(NumberFormat.Dot)).Trim() + NumberFormat.Comma + StrVal.Substring(StrVal.LastIndexOf(NumberFormat.Dot) + 1);
             }
-            StrVal = StrVal.Replace(NF.NF_DOT, "");
+            StrVal = StrVal.Replace(NumberFormat.Dot, "");
 
 			double v = 0;
             _text.DrawsBackground = false;			
@@ -178,7 +178,7 @@ namespace ZenleRex.Graphics
             recursive = true;
 
             // Text that still does not parse stores zero.
-            if (!Double.TryParse(StrVal, System.Globalization.NumberStyles.Float, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = NF.NF_COMMA }, out v))
+            if (!Double.TryParse(StrVal, System.Globalization.NumberStyles.Float, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = NumberFormat.Comma }, out v))
 			{
 				base.SetValue(0d);
 			}
@@ -275,7 +275,7 @@ namespace ZenleRex.Graphics
 
 			if (neg)
 			{
-                dollarStr =  dollarStr.Insert(0,NF.NF_MINUS);
+                dollarStr =  dollarStr.Insert(0,NumberFormat.Minus);
 			}
 			
             if (isT1135)
@@ -298,17 +298,17 @@ namespace ZenleRex.Graphics
                 }
             }
 
-			string centSepString = NF.NF_DOT;
+			string centSepString = NumberFormat.Dot;
 
 
 			if (_noCent)
 			{
-				// Without cents separation, English forms use NF_COMMA and others use NF_SPACE.
-				centSepString = ((_currentLG == TaxEngine.TaxFormLanguage.SHOW_INEN) ? NF.NF_COMMA : NF.NF_SPACE);				
+				// Without cents separation, English forms use NumberFormat.Comma and others use NumberFormat.Space.
+				centSepString = ((_currentLG == TaxEngine.TaxFormLanguage.SHOW_INEN) ? NumberFormat.Comma : NumberFormat.Space);				
 			}
 
-            // In dollars-only mode, NF_COLDBLANK replaces both the separator and the cents.
-            string dispString = dollarStr + (_dollarsOnly ? NF.NF_COLDBLANK : centSepString + centsStr) + NF.NF_DOLSPACE;
+            // In dollars-only mode, NumberFormat.CentsBlank replaces both the separator and the cents.
+            string dispString = dollarStr + (_dollarsOnly ? NumberFormat.CentsBlank : centSepString + centsStr) + NumberFormat.TrailingSpace;
 						
 			if (_matrix != null)
 			{                
@@ -451,7 +451,7 @@ namespace ZenleRex.Graphics
             xScale = ctx.xScale;
             yScale = ctx.yScale;
 
-			bool bold = (TaxFormComponent.IsT1KFS) && ColumnName.Equals(NF.NF_AGR_104);
+			bool bold = (TaxFormComponent.IsT1KFS) && ColumnName.Equals(NumberFormat.Agr104Column);
 
             NSFont font = NSFontManager.SharedFontManager.FontWithFamily(LabelFonts.CourierNew, bold ? NSFontTraitMask.Unbold : NSFontTraitMask.Bold, 2, defaultSize * ctx.xScale * 1.4f);
 
@@ -479,9 +479,9 @@ namespace ZenleRex.Graphics
                 _matrix.SetFrameSize(new CGSize(size.Width * ctx.xScale, size.Height * 1.3f * ctx.yScale));
                 _matrix.CellSize = new CGSize(size.Width * ctx.xScale, size.Height * 1.3f * ctx.yScale);
 
-				// An empty result field (NF_DS dollars and default cents) is greyed. It returns
+				// An empty result field (NumberFormat.ZeroDollars and default cents) is greyed. It returns
 				// early so the normal colours below do not override the grey.
-				if (dollarStr.Equals(NF.NF_DS))
+				if (dollarStr.Equals(NumberFormat.ZeroDollars))
 				{
 					if (centsStr.Equals(TAPI.TAPI_STRING_CENTS(TAPI.TAPI_INPUT_LINE)))
 					{
@@ -502,7 +502,7 @@ namespace ZenleRex.Graphics
 		}
         void SetAttributedString(TaxFormMacDrawContext nctx, NSMutableAttributedString str, NSRange range)
         {
-            bool bold = (TaxFormComponent.IsT1KFS) && ColumnName.Equals(NF.NF_AGR_104);
+            bool bold = (TaxFormComponent.IsT1KFS) && ColumnName.Equals(NumberFormat.Agr104Column);
             NSFont font = NSFontManager.SharedFontManager.FontWithFamily(LabelFonts.CourierNew, bold ? NSFontTraitMask.Unbold : NSFontTraitMask.Bold, 2, defaultSize * nctx.xScale * 1.4f);
 
             NSMutableParagraphStyle paragraphStyle = new NSMutableParagraphStyle();
@@ -519,7 +519,7 @@ namespace ZenleRex.Graphics
 				return;
 
 			// Empty fields print nothing at all.
-			if (dollarStr.Trim().Equals(NF.NF_DS) && centsStr.Trim().Equals(TAPI.TAPI_STRING_CENTS(TAPI.TAPI_INPUT_LINE)))
+			if (dollarStr.Trim().Equals(NumberFormat.ZeroDollars) && centsStr.Trim().Equals(TAPI.TAPI_STRING_CENTS(TAPI.TAPI_INPUT_LINE)))
 				return;
 
             TaxFormMacDrawContext nctx = (TaxFormMacDrawContext)ctx;
@@ -528,7 +528,7 @@ namespace ZenleRex.Graphics
            
 			if (TaxFormComponent.IsT1KFS)
 			{
-				if (ColumnName.Equals(NF.NF_AGR_015))
+				if (ColumnName.Equals(NumberFormat.Agr015Column))
 				{
                     // On T1KFS forms, the AGR_015 line is printed 40 units right of its origin.
                     np1 = new CGPoint((float)((origin.X + 40.0f) * ctx.xScale), (float)((nctx.WorldHeight - origin.Y - size.Height - 3.0f) * ctx.yScale));
@@ -606,8 +606,8 @@ namespace ZenleRex.Graphics
 		}
 
         /// <summary>
-        /// Keystroke filter. Digits and control keys always pass. '.' passes only while no NF_COMMA
-        /// is present. '-' passes only on lines that can be negative and that hold no NF_MINUS yet.
+        /// Keystroke filter. Digits and control keys always pass. '.' passes only while no NumberFormat.Comma
+        /// is present. '-' passes only on lines that can be negative and that hold no NumberFormat.Minus yet.
         /// </summary>
         bool IsValidNumeric(string strVal, char ch)
         {
@@ -615,11 +615,11 @@ namespace ZenleRex.Graphics
             {
                 return true;
             }
-            else if ((ch.Equals('.')) && (strVal.IndexOf(NF.NF_COMMA) == -1))
+            else if ((ch.Equals('.')) && (strVal.IndexOf(NumberFormat.Comma) == -1))
             {
                 return true;
             }
-            else if ((canBeNegative && ch.Equals('-')) && (strVal.IndexOf(NF.NF_MINUS) == -1))
+            else if ((canBeNegative && ch.Equals('-')) && (strVal.IndexOf(NumberFormat.Minus) == -1))
             {
                 return true;
             }

@@ -76,7 +76,7 @@ namespace ZenleRex.Graphics
                 fontFamily = LabelFonts.Symbol;
                 label = Convert.ToString(Convert.ToChar(52));
             }
-            else if (lbl == NF.NF_BOX)
+            else if (lbl == NumberFormat.Box)
             {
                 fontFamily = LabelFonts.Wingdings;
                 label = Convert.ToString(Convert.ToChar(113));
@@ -296,9 +296,9 @@ namespace ZenleRex.Graphics
             if ((object)nctx.context == null)
                 return;
 
-            // Box and pre-tab markers draw as NF_DOT, and the HV tab marker is removed.
-            string labelStr = label.Replace(NF.NF_BOX, NF.NF_DOT);
-            labelStr = labelStr.Replace(LabelFonts.PreTabLine, NF.NF_DOT);
+            // Box and pre-tab markers draw as NumberFormat.Dot, and the HV tab marker is removed.
+            string labelStr = label.Replace(NumberFormat.Box, NumberFormat.Dot);
+            labelStr = labelStr.Replace(LabelFonts.PreTabLine, NumberFormat.Dot);
             labelStr = labelStr.Replace(LabelFonts.HvTabLine, "");
 
             NSMutableAttributedString str = new NSMutableAttributedString(labelStr);

@@ -15,21 +15,21 @@ namespace ZenleRex.Forms
 		#region class data
 		private static string formsDir = "NLForms" + System.IO.Path.DirectorySeparatorChar;
 		private static string[] worksheetFiles = new string[] { formsDir + "T1WS-NL.xml", formsDir + "T1WS-NL1.xml", formsDir + "T1WS-NL2.xml" };
-		private static string[] KU = new string[] { formsDir + "NL428P3.xml", formsDir + "NL428P4.xml", formsDir + "NL428P5.xml", formsDir + "NL428P6.xml" };
+		private static string[] form428Files = new string[] { formsDir + "NL428P3.xml", formsDir + "NL428P4.xml", formsDir + "NL428P5.xml", formsDir + "NL428P6.xml" };
         /// <summary>
-        /// MU numbers the forms 20 to 27 in array order as the static field is read, so inserting
+        /// nextFormId numbers the forms 20 to 27 in array order as the static field is read, so inserting
         /// an entry shifts every later id.
         /// </summary>
-        private static int MU = 20;
+        private static int nextFormId = 20;
         private ZenleRexForm[] allForms = new ZenleRexForm[] {
-            new ZenleRexForm((MU = 21) - 1, "428-NL", -1, KU, Resource.NL428_2019P3_En, Resource.NL428_2019P3_Fr, false), //1
-            new ZenleRexForm(MU++, "NLT5016", formsDir + "NLT5006.xml", Resource.NLT5016_EN_LABEL, Resource.NLT5016_FR_LABEL, false), //2
-            new ZenleRexForm(MU++, "428", formsDir + "428.xml", s2Enlabel, s2Frlabel, true), //3
-            new ZenleRexForm(MU++, "428-W", formsDir + "428-W.xml", formsDir + "428-WA.xml", s11Enlabel, s11Frlabel, true), //4
-            new ZenleRexForm(MU++, "NLR1", formsDir + "428-NLR1.xml", Resource.Form428R1En, Resource.Form428R1Fr, true), //5  NLR1
-			new ZenleRexForm(MU++, "NLFC", formsDir + "CRIFC.xml", Resource.Form428FCEn, Resource.Form428FCFr, true), //6 NLFC
-            new ZenleRexForm(MU++, "NLNC", formsDir + "CRINC.xml", Resource.Form428LNCEn, Resource.Form428LNCFr, true), //7 NLNC
-            new ZenleRexForm(MU++, "T1WS", -1, worksheetFiles, wrkEnLabel, wrkFrLabel, true) //8
+            new ZenleRexForm((nextFormId = 21) - 1, "428-NL", -1, form428Files, Resource.NL428_2019P3_En, Resource.NL428_2019P3_Fr, false), //1
+            new ZenleRexForm(nextFormId++, "NLT5016", formsDir + "NLT5006.xml", Resource.NLT5016_EN_LABEL, Resource.NLT5016_FR_LABEL, false), //2
+            new ZenleRexForm(nextFormId++, "428", formsDir + "428.xml", s2Enlabel, s2Frlabel, true), //3
+            new ZenleRexForm(nextFormId++, "428-W", formsDir + "428-W.xml", formsDir + "428-WA.xml", s11Enlabel, s11Frlabel, true), //4
+            new ZenleRexForm(nextFormId++, "NLR1", formsDir + "428-NLR1.xml", Resource.Form428R1En, Resource.Form428R1Fr, true), //5  NLR1
+			new ZenleRexForm(nextFormId++, "NLFC", formsDir + "CRIFC.xml", Resource.Form428FCEn, Resource.Form428FCFr, true), //6 NLFC
+            new ZenleRexForm(nextFormId++, "NLNC", formsDir + "CRINC.xml", Resource.Form428LNCEn, Resource.Form428LNCFr, true), //7 NLNC
+            new ZenleRexForm(nextFormId++, "T1WS", -1, worksheetFiles, wrkEnLabel, wrkFrLabel, true) //8
         };
 
         #endregion 

@@ -15,21 +15,21 @@ namespace ZenleRex.Forms
 		/// </summary>
 		private static string formsDir = "NSForms" + System.IO.Path.DirectorySeparatorChar;
 		/// <summary>
-		/// OU holds the 428 pages and LU the T1WS worksheets; "428-NS" below uses OU and "T1WS"
-		/// uses LU; swapping them changes which pages each tab shows.
+		/// form428Files holds the 428 pages and worksheetFiles the T1WS worksheets; "428-NS" below uses form428Files and "T1WS"
+		/// uses worksheetFiles; swapping them changes which pages each tab shows.
 		/// </summary>
-		private static string[] OU = new string[] { formsDir + "428_NSP2_v17.xml", formsDir + "428_NSP3_v17.xml", formsDir + "428_NSP4_v17.xml", formsDir + "428_NSP5_v17.xml" };
-		private static string[] LU = new string[] { formsDir + "T1WS-NS.xml", formsDir + "T1WS-NS1.xml", formsDir + "T1WS-NS2.xml", formsDir + "T1WS-NS3.xml" };
+		private static string[] form428Files = new string[] { formsDir + "428_NSP2_v17.xml", formsDir + "428_NSP3_v17.xml", formsDir + "428_NSP4_v17.xml", formsDir + "428_NSP5_v17.xml" };
+		private static string[] worksheetFiles = new string[] { formsDir + "T1WS-NS.xml", formsDir + "T1WS-NS1.xml", formsDir + "T1WS-NS2.xml", formsDir + "T1WS-NS3.xml" };
 
 		private ZenleRexForm[] allForms = new ZenleRexForm[] {
-			new ZenleRexForm(20, "428-NS", -1, OU, Resource.NS428P2_2012_EN, Resource.NS428P2_2012_FR, false),
+			new ZenleRexForm(20, "428-NS", -1, form428Files, Resource.NS428P2_2012_EN, Resource.NS428P2_2012_FR, false),
 			new ZenleRexForm(21, "4052", formsDir + "4052.xml", Resource.F4052_2011_EN, Resource.F4052_2011_FR, false),
 			new ZenleRexForm(22, "428", formsDir + "428.xml", s2Enlabel, s2Frlabel, true),
 			new ZenleRexForm(23, "428-W", formsDir + "428-W.xml", formsDir + "428-WA.xml", s11Enlabel, s11Frlabel, true),
 			new ZenleRexForm(24, "4055", formsDir + "4055.xml", Resource.F4055_2011_EN, Resource.F4055_2011_FR, true),
 			new ZenleRexForm(25, "4056", formsDir + "4056.xml", Resource.F4056_2011_EN, Resource.F4056_2011_FR, true),
 			new ZenleRexForm(26, "428S1", formsDir + "428S1.xml", Resource.S428S1_2011_EN, Resource.S428S1_2011_FR, true),
-			new ZenleRexForm(27, "T1WS", -1, LU, wrkEnLabel, wrkFrLabel, true)
+			new ZenleRexForm(27, "T1WS", -1, worksheetFiles, wrkEnLabel, wrkFrLabel, true)
 		};
 		#endregion 
 

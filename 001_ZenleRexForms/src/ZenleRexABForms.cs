@@ -12,15 +12,15 @@ namespace ZenleRex.Forms
 	/// </summary>
 	public class ZenleRexABForms: ZenleRexProvForms
 	{
-        private static String Pf1 = TaxApplication.ResString(TaxResID.F_AB) + System.IO.Path.DirectorySeparatorChar;
+        private static String formsDir = TaxApplication.ResString(TaxResID.F_AB) + System.IO.Path.DirectorySeparatorChar;
 		
-		private static String[] form428Files = { Pf1 + TaxApplication.ResString(TaxResID.F428AB),
-						Pf1 + TaxApplication.ResString(TaxResID.S428ABPT),
-						Pf1 + TaxApplication.ResString(TaxResID.S428ABPT2) };
+		private static String[] form428Files = { formsDir + TaxApplication.ResString(TaxResID.F428AB),
+						formsDir + TaxApplication.ResString(TaxResID.S428ABPT),
+						formsDir + TaxApplication.ResString(TaxResID.S428ABPT2) };
 
-		private static String[] worksheetFiles = { Pf1 + TaxApplication.ResString(TaxResID.F428ABWK),
-						Pf1 + TaxApplication.ResString(TaxResID.S428ABWK2),
-						Pf1 + TaxApplication.ResString(TaxResID.S428ABWK3) };
+		private static String[] worksheetFiles = { formsDir + TaxApplication.ResString(TaxResID.F428ABWK),
+						formsDir + TaxApplication.ResString(TaxResID.S428ABWK2),
+						formsDir + TaxApplication.ResString(TaxResID.S428ABWK3) };
 
 		public ZenleRexABForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight)
 			: base(taxEngine, tabG, deviceWidth, deviceHeight)
@@ -37,12 +37,12 @@ namespace ZenleRex.Forms
 								false),
 								new ZenleRexForm(21,
 								TaxResID.Form_S2_2011,
-                                Pf1 + TaxApplication.ResString(TaxResID.F428ABS2),
+                                formsDir + TaxApplication.ResString(TaxResID.F428ABS2),
 								s2Enlabel,
 								s2Frlabel, true),
 								new ZenleRexForm(22,
 								TaxResID.Form_S11,
-                                Pf1 + TaxApplication.ResString(TaxResID.F428ABS11),
+                                formsDir + TaxApplication.ResString(TaxResID.F428ABS11),
 								s11Enlabel,
 								s11Frlabel, true),
 								new ZenleRexForm(23, TaxResID.Form_428WK, -1, worksheetFiles,

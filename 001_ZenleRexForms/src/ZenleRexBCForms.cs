@@ -26,12 +26,12 @@ namespace ZenleRex.Forms
         /// <summary>
         /// Uses the BC provincial ID string as the folder name for every BC page file below.
         /// </summary>
-        private static String Pf1 = TaxApplication.ResString(TaxResID.STR_BCGENIDPROV) + System.IO.Path.DirectorySeparatorChar;
+        private static String formsDir = TaxApplication.ResString(TaxResID.STR_BCGENIDPROV) + System.IO.Path.DirectorySeparatorChar;
 
-        private static String[] form428Files = { Pf1 + TaxApplication.ResString(TaxResID.F428BC1), Pf1 + TaxApplication.ResString(TaxResID.F428BCPT), Pf1 + TaxApplication.ResString(TaxResID.F428BCPT2) };
+        private static String[] form428Files = { formsDir + TaxApplication.ResString(TaxResID.F428BC1), formsDir + TaxApplication.ResString(TaxResID.F428BCPT), formsDir + TaxApplication.ResString(TaxResID.F428BCPT2) };
 
-        private static String[] depCreditFiles = { Pf1 + TaxApplication.ResString(TaxResID.F428BCWK1), Pf1 + TaxApplication.ResString(TaxResID.F428BCWK2), Pf1 + TaxApplication.ResString(TaxResID.F428BCWK3) };
-        private static String[] worksheetFiles = { Pf1 + TaxApplication.ResString(TaxResID.F428BCWK4), Pf1 + TaxApplication.ResString(TaxResID.F428BCWK5), Pf1 + TaxApplication.ResString(TaxResID.F428BCWK6) };
+        private static String[] depCreditFiles = { formsDir + TaxApplication.ResString(TaxResID.F428BCWK1), formsDir + TaxApplication.ResString(TaxResID.F428BCWK2), formsDir + TaxApplication.ResString(TaxResID.F428BCWK3) };
+        private static String[] worksheetFiles = { formsDir + TaxApplication.ResString(TaxResID.F428BCWK4), formsDir + TaxApplication.ResString(TaxResID.F428BCWK5), formsDir + TaxApplication.ResString(TaxResID.F428BCWK6) };
 
         private ZenleRexForm[] allForms = { new ZenleRexForm(20, TaxResID.Form_428, -1, form428Files,
                                 TaxApplication.ResString(TaxResID.PDFTITLE_428BC),
@@ -43,40 +43,40 @@ namespace ZenleRex.Forms
                                 false),
                                 new ZenleRexForm(22,
 								TaxResID.Form_S2_2011,
-								Pf1 + TaxApplication.ResString(TaxResID.F428BCS2),
+								formsDir + TaxApplication.ResString(TaxResID.F428BCS2),
 								s2Enlabel,
 								s2Frlabel, true),
 								new ZenleRexForm(23,
 								TaxResID.Form_S11,
-								Pf1 + TaxApplication.ResString(TaxResID.F428BCS11),
-								Pf1 + TaxApplication.ResString(TaxResID.S428BCS11X),
+								formsDir + TaxApplication.ResString(TaxResID.F428BCS11),
+								formsDir + TaxApplication.ResString(TaxResID.S428BCS11X),
 								s11Enlabel,
 								s11Frlabel, true),
 								new ZenleRexForm(24,
 								TaxResID.F428_CR,
-								Pf1 + TaxApplication.ResString(TaxResID.F1S12BCCR),
+								formsDir + TaxApplication.ResString(TaxResID.F1S12BCCR),
 								TaxApplication.ResString(TaxResID.PDFTITLE_T1S12BCCR),
 								TaxApplication.ResString(TaxResID.STR_Sch12BCPSTTransferedSummary), true),
 								new ZenleRexForm(25,
 								TaxResID.Form_334,
-								Pf1 + TaxApplication.ResString(TaxResID.F334BC),
-                                Pf1 + TaxApplication.ResString(TaxResID.S334BCS), 
+								formsDir + TaxApplication.ResString(TaxResID.F334BC),
+                                formsDir + TaxApplication.ResString(TaxResID.S334BCS), 
 								TaxApplication.ResString(TaxResID.PDFTITLE_T334BC),
 								TaxApplication.ResString(TaxResID.STR_T334BC), true),
 								new ZenleRexForm(26,
 								TaxResID.Form_S5013,
-								Pf1 + TaxApplication.ResString(TaxResID.F428BCS5013),
+								formsDir + TaxApplication.ResString(TaxResID.F428BCS5013),
 								TaxApplication.ResString(TaxResID.PDFTITLE_BCS5013),
 								TaxApplication.ResString(TaxResID.PDFTITLE_BCS5013SP), true),
                                 new ZenleRexForm(27,
 								TaxResID.T1131,
-								Pf1 + TaxApplication.ResString(TaxResID.F428BCS1131),
+								formsDir + TaxApplication.ResString(TaxResID.F428BCS1131),
 								TaxApplication.ResString(TaxResID.PDFTITLE_428BCS1131),
 								TaxApplication.ResString(TaxResID.STR_FORM_428BCS1131X), true),
 								new ZenleRexForm(28,
 								TaxResID.Form_S12DEP,
-								Pf1 + TaxApplication.ResString(TaxResID.F428BCS12DEP),
-								Pf1 + TaxApplication.ResString(TaxResID.S428BCS12DEP),
+								formsDir + TaxApplication.ResString(TaxResID.F428BCS12DEP),
+								formsDir + TaxApplication.ResString(TaxResID.S428BCS12DEP),
 								TaxApplication.ResString(TaxResID.PDFTITLE_BCS12DEP),
 								TaxApplication.ResString(TaxResID.PDFTITLE_BCS13DEP), true),
                                 new ZenleRexS12AttachForm(29, true),

@@ -55,7 +55,7 @@ namespace ElbeNor
         /// This is read on every use, so it follows whichever engine manager TaxApplication holds
         /// at that moment.
         /// </summary>
-        private TaxEngineManager EB => TaxApplication.CurrentEngineManager;
+        private TaxEngineManager taxMgr => TaxApplication.CurrentEngineManager;
         #endregion
 
         #region Events
@@ -212,7 +212,7 @@ namespace ElbeNor
             // The departure date is stored as MMDD with no year; "0315" becomes March 15, 2023.
             // Any other length, including empty, leaves the box unchecked and the picker disabled.
             // Four characters that are not digits make Convert.ToInt32 throw FormatException.
-            var s = EB.GetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(184350))/*DepartureDate*/.ToString();
+            var s = taxMgr.GetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(184350))/*DepartureDate*/.ToString();
             if (s.Length == 4)
             {
                 var mm = Convert.ToInt32(s.Substring(0, 2));
@@ -229,7 +229,7 @@ namespace ElbeNor
 
             // The entry date uses the same MMDD layout. The amount fields are filled from the
             // engine only when an entry date is stored.
-            s = EB.GetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203173))/*EntryDate*/.ToString();
+            s = taxMgr.GetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203173))/*EntryDate*/.ToString();
             if (s.Length == 4)
             {
                 var mm = Convert.ToInt32(s.Substring(0, 2));
@@ -239,16 +239,16 @@ namespace ElbeNor
                 _entryDate.DateValue = Utilities.DateTimeToNSDate(2023, mm, dd);
 
                 // Each amount is shown through the same format string from the string table.
-                _L5292.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), EB.GetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203192))/*RentalPart*/.ToString());
-                _L5293.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), EB.GetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203203))/*RentalTaxpayer*/.ToString());
+                _L5292.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), taxMgr.GetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203192))/*RentalPart*/.ToString());
+                _L5293.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), taxMgr.GetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203203))/*RentalTaxpayer*/.ToString());
 
                 // Spouse amounts are loaded only under WizardController.AsksSpouseIncome, matching PageLeave,
                 // which saves them only then.
                 if (WizardController.AsksSpouseIncome)
                 {
                     _spouseIncBox.Hidden = false;
-                    _L5267.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), EB.GetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202752))/*RentalSpouse*/.ToString());
-                    _L5263.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), EB.GetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202741))/*RentalSpouseTB*/.ToString());
+                    _L5267.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), taxMgr.GetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202752))/*RentalSpouse*/.ToString());
+                    _L5263.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), taxMgr.GetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202741))/*RentalSpouseTB*/.ToString());
                 }
             }
             else
@@ -258,7 +258,7 @@ namespace ElbeNor
             }
 
             // The date of death is stored as YYYYMMDD; "20230704" gives year 2023, month 7, day 4.
-            s = EB.GetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(202799))/*DateOfDeath*/.ToString();
+            s = taxMgr.GetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(202799))/*DateOfDeath*/.ToString();
             if (s.Length == 8)
             {
                 var mm = Convert.ToInt32(s.Substring(4, 2));
@@ -274,7 +274,7 @@ namespace ElbeNor
             }
 
             // The bankruptcy date is stored as the string-table prefix followed by MMDD.
-            s = EB.GetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203244))/*BankrupcyDate*/.ToString();
+            s = taxMgr.GetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203244))/*BankrupcyDate*/.ToString();
             var bankrupcyPrefix = ZenleRex.Migration.Hack.GetString(41083);
             if (s.Length == bankrupcyPrefix.Length + 4 && s.StartsWith(bankrupcyPrefix, StringComparison.Ordinal))
             {
@@ -284,7 +284,7 @@ namespace ElbeNor
                 _prebankruptCheck.State = NSCellStateValue.On;
                 _bankrupcyDate.Enabled = true;
                 _bankrupcyDate.DateValue = Utilities.DateTimeToNSDate(2023, mm, dd);
-                _postBankrupcyIncTxt.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), EB.GetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203273))/*PostBankruptcyIncome*/.ToString());
+                _postBankrupcyIncTxt.StringValue = string.Format(ZenleRex.Migration.Hack.GetString(75641), taxMgr.GetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203273))/*PostBankruptcyIncome*/.ToString());
             }
             else
             {
@@ -313,48 +313,48 @@ namespace ElbeNor
                 // With linked returns, a date before 2023 is refused: a warning is reported, the
                 // box is unchecked and the method returns at once. The bankruptcy, departure and
                 // entry values below are then not saved on this pass.
-                if (EB.IsLinkedReturns && deceasedDate <= new DateTime(2022, 12, 31))
+                if (taxMgr.IsLinkedReturns && deceasedDate <= new DateTime(2022, 12, 31))
                 {
-                    EB.ReportError1(TaxEngineSeverity.Warning, MSGID.MSD2751,
+                    taxMgr.ReportError1(TaxEngineSeverity.Warning, MSGID.MSD2751,
                         ZenleRex.Migration.Hack.GetString(41083));/*1*/
                     _deceasedCheck.State = NSCellStateValue.Off;
                     return;
                 }
 
-                EB.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(202799), 0/*DateOfDeath*/, deceasedDateStr);
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(202799), 0/*DateOfDeath*/, deceasedDateStr);
 
                 // Dates up to the end of 2023 are copied to the linked spouse's return. Later
                 // dates, which the picker allows through 2024, update only this return.
-                if (EB.IsLinkedReturns && deceasedDate <= new DateTime(2023, 12, 31))
+                if (taxMgr.IsLinkedReturns && deceasedDate <= new DateTime(2023, 12, 31))
                 {
-                    var EBTX = EB.SpouseEngineMgr;
-                    EBTX.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(202780), 0/*SpouseDateOfDeath*/, deceasedDateStr);
+                    var spouseMgr = taxMgr.SpouseEngineMgr;
+                    spouseMgr.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(202780), 0/*SpouseDateOfDeath*/, deceasedDateStr);
                     // The joint-return and new-return flags on the spouse's return are set only
                     // for dates within 2023.
                     if (deceasedDate >= new DateTime(2023, 1, 1))
                     {
-                        EBTX.SetData(ZenleRex.Migration.Hack.GetString(1272), ZenleRex.Migration.Hack.GetString(195876), ZenleRex.Migration.Hack.GetString(3910)/*1*/);/*joing return*/
-                        EBTX.SetData(ZenleRex.Migration.Hack.GetString(1272), ZenleRex.Migration.Hack.GetString(10210), ZenleRex.Migration.Hack.GetString(3910)/*1*/);/*new return*/
+                        spouseMgr.SetData(ZenleRex.Migration.Hack.GetString(1272), ZenleRex.Migration.Hack.GetString(195876), ZenleRex.Migration.Hack.GetString(3910)/*1*/);/*joing return*/
+                        spouseMgr.SetData(ZenleRex.Migration.Hack.GetString(1272), ZenleRex.Migration.Hack.GetString(10210), ZenleRex.Migration.Hack.GetString(3910)/*1*/);/*new return*/
                         // Only a death after June 30, 2023 sets this extra flag. A date of June 30
                         // itself does not.
                         if (deceasedDate > new DateTime(2023, 6, 30))
                         {
-                            EBTX.SetData(ZenleRex.Migration.Hack.GetString(1272), ZenleRex.Migration.Hack.GetString(203214), ZenleRex.Migration.Hack.GetString(3910)/*1*/);/*both alive*/
+                            spouseMgr.SetData(ZenleRex.Migration.Hack.GetString(1272), ZenleRex.Migration.Hack.GetString(203214), ZenleRex.Migration.Hack.GetString(3910)/*1*/);/*both alive*/
                         }
                         // elected is fixed to true, so the first string is always the one written.
                         var elected = true;
-                        EBTX.SetData(ZenleRex.Migration.Hack.GetString(1272), ZenleRex.Migration.Hack.GetString(203229), (elected ? ZenleRex.Migration.Hack.GetString(3910)/*1*/ : ZenleRex.Migration.Hack.GetString(3936)/*0*/));/*spouse elected joint return*/
+                        spouseMgr.SetData(ZenleRex.Migration.Hack.GetString(1272), ZenleRex.Migration.Hack.GetString(203229), (elected ? ZenleRex.Migration.Hack.GetString(3910)/*1*/ : ZenleRex.Migration.Hack.GetString(3936)/*0*/));/*spouse elected joint return*/
                     }
                     // The value 3 is written for every date that reaches this block, whether or
                     // not the 2023 flags above were set.
-                    EBTX.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(10162), 0/*DeceasedType*/, 3);
+                    spouseMgr.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(10162), 0/*DeceasedType*/, 3);
                 }
             }
             else
             {
                 // Unchecking clears only this return's date. The spouse's return is not touched
                 // here.
-                EB.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(202799), 0/*DateOfDeath*/, "");
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(202799), 0/*DateOfDeath*/, "");
             }
 
             // This stays false unless a 2023 bankruptcy date is saved. While it is false, the
@@ -369,7 +369,7 @@ namespace ElbeNor
                     // Stored as a prefix from the string table followed by MMDD.
                     string bankrupcyDate = ZenleRex.Migration.Hack.GetString(41083)/*1*/ + (bankrupcy.Month < 10 ? ZenleRex.Migration.Hack.GetString(25295)/*0*/ : "") + Convert.ToString(bankrupcy.Month) + (bankrupcy.Day < 10 ? ZenleRex.Migration.Hack.GetString(25295)/*0*/ : "") + Convert.ToString(bankrupcy.Day);
 
-                    EB.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203244), 0/*BankrupcyDate*/, bankrupcyDate);
+                    taxMgr.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203244), 0/*BankrupcyDate*/, bankrupcyDate);
 
                     // Blank or unparsable text saves 0, because TryParse sets x to 0 on failure.
                     // Parsing follows the current culture.
@@ -378,7 +378,7 @@ namespace ElbeNor
                     {
                         double.TryParse(_postBankrupcyIncTxt.StringValue, out x);
                     }
-                    EB.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203273), 0/*PostBankruptcyIncome*/, x);
+                    taxMgr.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203273), 0/*PostBankruptcyIncome*/, x);
 
                     postBankrupcy = true;
                 }
@@ -386,8 +386,8 @@ namespace ElbeNor
 
             if (!postBankrupcy)
             {
-                EB.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203244), 0/*BankrupcyDate*/, "");
-                EB.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203273), 0/*PostBankruptcyIncome*/, 0.0);
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203244), 0/*BankrupcyDate*/, "");
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203273), 0/*PostBankruptcyIncome*/, 0.0);
             }
 
             if (_departureDateCheck.State == NSCellStateValue.On)
@@ -395,18 +395,18 @@ namespace ElbeNor
                 var departureDate = DateTime.SpecifyKind(Utilities.NsDateToDateTime(_departureDate.DateValue), DateTimeKind.Unspecified);
                 // Stored as MMDD with no year, the layout PageEnter expects.
                 var departureDateStr = (departureDate.Month < 10 ? ZenleRex.Migration.Hack.GetString(25295)/*0*/ : "") + Convert.ToString(departureDate.Month) + (departureDate.Day < 10 ? ZenleRex.Migration.Hack.GetString(25295)/*0*/ : "") + Convert.ToString(departureDate.Day);
-                EB.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(184350), 0/*DepartureDate*/, departureDateStr);
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(184350), 0/*DepartureDate*/, departureDateStr);
             }
             else
             {
-                EB.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(184350), 0/*DepartureDate*/, "");
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(184350), 0/*DepartureDate*/, "");
             }
 
             if (_entryDateCheck.State == NSCellStateValue.On)
             {
                 var entryDate = DateTime.SpecifyKind(Utilities.NsDateToDateTime(_entryDate.DateValue), DateTimeKind.Unspecified);
                 var entryDateStr = (entryDate.Month < 10 ? ZenleRex.Migration.Hack.GetString(25295)/*0*/ : "") + Convert.ToString(entryDate.Month) + (entryDate.Day < 10 ? ZenleRex.Migration.Hack.GetString(25295)/*0*/ : "") + Convert.ToString(entryDate.Day);
-                EB.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203173), 0/*EntryDate*/, entryDateStr);
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203173), 0/*EntryDate*/, entryDateStr);
 
                 // Each amount is saved as 0 when blank or unparsable, alongside the state of its
                 // nil box.
@@ -415,15 +415,15 @@ namespace ElbeNor
                 {
                     double.TryParse(_L5293.StringValue, out x);
                 }
-                EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203203), 0/*RentalTaxpayer*/, x);
-                EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203304), 0/*NilCheckRentalTaxpayer*/, _L5293NilCheck.State == NSCellStateValue.On ? ZenleRex.Migration.Hack.GetString(3910)/*1*/ : ZenleRex.Migration.Hack.GetString(3936)/*0*/);
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203203), 0/*RentalTaxpayer*/, x);
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203304), 0/*NilCheckRentalTaxpayer*/, _L5293NilCheck.State == NSCellStateValue.On ? ZenleRex.Migration.Hack.GetString(3910)/*1*/ : ZenleRex.Migration.Hack.GetString(3936)/*0*/);
                 x = 0.0;
                 if (_L5292.StringValue.Length != 0)
                 {
                     double.TryParse(_L5292.StringValue, out x);
                 }
-                EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203192), 0/*RentalPart*/, x);
-                EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203321), 0/*NilCheckRentalPart*/, _L5292NilCheck.State == NSCellStateValue.On ? ZenleRex.Migration.Hack.GetString(3910)/*1*/ : ZenleRex.Migration.Hack.GetString(3936)/*0*/);
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203192), 0/*RentalPart*/, x);
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203321), 0/*NilCheckRentalPart*/, _L5292NilCheck.State == NSCellStateValue.On ? ZenleRex.Migration.Hack.GetString(3910)/*1*/ : ZenleRex.Migration.Hack.GetString(3936)/*0*/);
 
                 // Spouse amounts are saved only under WizardController.AsksSpouseIncome. Otherwise they are
                 // zeroed, so no earlier spouse value remains.
@@ -434,31 +434,31 @@ namespace ElbeNor
                     {
                         double.TryParse(_L5263.StringValue, out x);
                     }
-                    EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203338), 0/*NilCheckRentalSpouseTB*/, _L5263NilCheck.State == NSCellStateValue.On ? ZenleRex.Migration.Hack.GetString(3910)/*1*/ : ZenleRex.Migration.Hack.GetString(3936)/*0*/);
+                    taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203338), 0/*NilCheckRentalSpouseTB*/, _L5263NilCheck.State == NSCellStateValue.On ? ZenleRex.Migration.Hack.GetString(3910)/*1*/ : ZenleRex.Migration.Hack.GetString(3936)/*0*/);
 
-                    EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202741), 0/*RentalSpouseTB*/, x);
+                    taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202741), 0/*RentalSpouseTB*/, x);
                     x = 0.0;
                     if (_L5267.StringValue.Length != 0)
                     {
                         double.TryParse(_L5267.StringValue, out x);
                     }
-                    EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202752), 0/*RentalSpouse*/, x);
-                    EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203355), 0/*NilCheckRentalSpouse*/, _L5267NilCheck.State == NSCellStateValue.On ? ZenleRex.Migration.Hack.GetString(3910)/*1*/ : ZenleRex.Migration.Hack.GetString(3936)/*0*/);
+                    taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202752), 0/*RentalSpouse*/, x);
+                    taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203355), 0/*NilCheckRentalSpouse*/, _L5267NilCheck.State == NSCellStateValue.On ? ZenleRex.Migration.Hack.GetString(3910)/*1*/ : ZenleRex.Migration.Hack.GetString(3936)/*0*/);
                 }
                 else
                 {
-                    EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202741), 0/*RentalSpouseTB*/, 0.0);
-                    EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202752), 0/*RentalSpouse*/, 0.0);
+                    taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202741), 0/*RentalSpouseTB*/, 0.0);
+                    taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202752), 0/*RentalSpouse*/, 0.0);
                 }
             }
             else
             {
                 // Without an entry date, all four amounts are zeroed, whatever the fields show.
-                EB.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203173), 0/*EntryDate*/, "");
-                EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203203), 0/*RentalTaxpayer*/, 0.0);
-                EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203192), 0/*RentalPart*/, 0.0);
-                EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202741), 0/*RentalSpouseTB*/, 0.0);
-                EB.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202752), 0/*RentalSpouse*/, 0.0);
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(319), ZenleRex.Migration.Hack.GetString(203173), 0/*EntryDate*/, "");
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203203), 0/*RentalTaxpayer*/, 0.0);
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(203192), 0/*RentalPart*/, 0.0);
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202741), 0/*RentalSpouseTB*/, 0.0);
+                taxMgr.SetData(ZenleRex.Migration.Hack.GetString(1251), ZenleRex.Migration.Hack.GetString(202752), 0/*RentalSpouse*/, 0.0);
             }
         }
 

@@ -167,11 +167,11 @@ namespace ElbeNor
             opPen = new A.PensionOptimizer(new MacPensionOptEvent(this));
             opPen.Initialize();
             // The OAS clawback box, its ignore checkbox and help button are shown only when the
-            // pension optimizer reports QA.
+            // pension optimizer reports HasOASClawback.
             _boxOASClawback.Hidden = _checkIgnoreOAS.Hidden = !opPen.HasOASClawback;
             _helpOASClawback.Hidden = !opPen.HasOASClawback;
 
-            // Must follow GA, since the T1032 rows are read from the optimizer after it has
+            // Must follow Initialize, since the T1032 rows are read from the optimizer after it has
             // loaded.
             oT1032 = opPen.PrincipalT1032;
             sT1032 = opPen.SpouseT1032;

@@ -456,7 +456,7 @@ namespace ZenleRex
 						break;
 					}
 				// Quebec dependants go to line 6802. Linked returns without that flag get the
-				// contributions help text through W. Otherwise form 1028 is added.
+				// contributions help text through ShowTableHelp. Otherwise form 1028 is added.
 				case "T1Line25600":
 					{
 						if (EngineMgr.IsChecked("T1", TaxDef.QCDependant))
@@ -464,7 +464,7 @@ namespace ZenleRex
 						else
 							if (EngineMgr.IsLinkedReturns)
 						{
-							W(_driver, "T1", "T1Line25600");
+							ShowTableHelp(_driver, "T1", "T1Line25600");
 						}
 						else
 						{
@@ -922,10 +922,10 @@ namespace ZenleRex
 					{
 						var tcontrol = sender as TaxFormWinFormComponent;
 						if (tcontrol == null) break;
-						W(_driver, tcontrol.TableName, tcontrol.ColumnName);
+						ShowTableHelp(_driver, tcontrol.TableName, tcontrol.ColumnName);
 						break;
 					}
-				case "T1ClawbacksHelp": W(_driver, "PNOA", "T1Line42200"); break;
+				case "T1ClawbacksHelp": ShowTableHelp(_driver, "PNOA", "T1Line42200"); break;
 				case "FormFS10Line1": T1AdditionalInputManager.Show_FS10Line1(); break;
 				case "FormFS10Line3": T1AdditionalInputManager.Show_FS10Line3(); break;
 				case "FormFS10Line9": T1AdditionalInputManager.Show_FS10Line9(); break;
@@ -1157,7 +1157,7 @@ namespace ZenleRex
 		/// The help methods below all follow one rule. French uses the reminder strings, and every
 		/// other language uses the help strings.
 		/// </summary>
-		static void R(IFormLinkDriver _driver)
+		static void ShowContributionsHelp(IFormLinkDriver _driver)
 		{
 			var title = "";
 			var message = "";
@@ -1173,7 +1173,7 @@ namespace ZenleRex
 			}
 			_driver.ShowHelpMessage(title, message);
 		}
-		static void Q(IFormLinkDriver _driver)
+		static void ShowExceedContributionsHelp(IFormLinkDriver _driver)
 		{
 			var title = "";
 			var message = "";
@@ -1189,7 +1189,7 @@ namespace ZenleRex
 			}
 			_driver.ShowHelpMessage(title, message);
 		}
-		static void D(IFormLinkDriver _driver)
+		static void ShowDividendTaxCreditHelp(IFormLinkDriver _driver)
 		{
 			var title = "";
 			var message = "";
@@ -1205,7 +1205,7 @@ namespace ZenleRex
 			}
 			_driver.ShowHelpMessage(title, message);
 		}
-		static void O(IFormLinkDriver _driver)
+		static void ShowDividendRcaHelp(IFormLinkDriver _driver)
 		{
 			var title = "";
 			var message = "";
@@ -1221,7 +1221,7 @@ namespace ZenleRex
 			}
 			_driver.ShowHelpMessage(title, message);
 		}
-		static void B(IFormLinkDriver _driver)
+		static void ShowSalaryDeferralLeaveHelp(IFormLinkDriver _driver)
 		{
 			var title = "";
 			var message = "";
@@ -1237,7 +1237,7 @@ namespace ZenleRex
 			}
 			_driver.ShowHelpMessage(title, message);
 		}
-		static void L(IFormLinkDriver _driver)
+		static void ShowClawbacksHelp(IFormLinkDriver _driver)
 		{
 			var title = "";
 			var message = "";
@@ -1258,7 +1258,7 @@ namespace ZenleRex
 		/// column is AttachT106. The column is ignored for the other tables, and unknown tables
 		/// show nothing.
 		/// </summary>
-		static void W(IFormLinkDriver _driver, string tableName, string columnName)
+		static void ShowTableHelp(IFormLinkDriver _driver, string tableName, string columnName)
 		{
 			switch (tableName)
 			{
@@ -1266,33 +1266,33 @@ namespace ZenleRex
 					{
 						if (columnName.Equals("AttachT106"))
 						{
-							R(_driver);
+							ShowContributionsHelp(_driver);
 						}
 						break;
 					}
 				case "T1":
 					{
-						Q(_driver);
+						ShowExceedContributionsHelp(_driver);
 						break;
 					}
 				case "RL3":
 					{
-						D(_driver);
+						ShowDividendTaxCreditHelp(_driver);
 						break;
 					}
 				case "NOA":
 					{
-						O(_driver);
+						ShowDividendRcaHelp(_driver);
 						break;
 					}
 				case "RL10":
 					{
-						B(_driver);
+						ShowSalaryDeferralLeaveHelp(_driver);
 						break;
 					}
 				case "PNOA":
 					{
-						L(_driver);
+						ShowClawbacksHelp(_driver);
 						break;
 					}
 			}

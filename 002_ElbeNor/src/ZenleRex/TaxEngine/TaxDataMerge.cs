@@ -20,7 +20,7 @@ namespace ZenleRex.TaxEngine
         }
         #endregion
         #region Variables
-        private TaxEngineManager T;
+        private TaxEngineManager taxEngine;
         private bool VisitedClientInfo;
         public TaxDataPriority DataPriority;
 
@@ -32,7 +32,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         public TaxDataMerge(TaxEngineManager tem)
         {
-            this.T = tem;
+            this.taxEngine = tem;
             this.VisitedClientInfo = false;
         }
         /// <summary>
@@ -252,7 +252,7 @@ namespace ZenleRex.TaxEngine
                     break;
                 case TaxRowType.HasDD:
 
-                    DataRow r = this.T.DataCache.UserTaxResult.Rows[0];
+                    DataRow r = this.taxEngine.DataCache.UserTaxResult.Rows[0];
                     TaxApplication.CurrentEngineManager.SetData("HasEmailRow", "no_DirectDeposit", "1");
                     break;
 
@@ -421,7 +421,7 @@ namespace ZenleRex.TaxEngine
             try
             {
                 string val = "";
-                foreach (DataRow dr2 in this.T.FindTable(arr[0, 3]).Rows)
+                foreach (DataRow dr2 in this.taxEngine.FindTable(arr[0, 3]).Rows)
                 {
                     val = "";
                     // The flag is reset for each candidate row, so a mismatch on an earlier row
@@ -575,9 +575,9 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private DataRow AddNewTaxSlip(string taxSlipDDName)
         {
-            DataTable tb = this.T.FindTable(taxSlipDDName);
-            int nMaxNumLine = this.T.GetInt("OptionRecordSetNumberRow", taxSlipDDName);
-            this.T.SetData("OptionRecordSetNumberRow", taxSlipDDName, nMaxNumLine + 1);
+            DataTable tb = this.taxEngine.FindTable(taxSlipDDName);
+            int nMaxNumLine = this.taxEngine.GetInt("OptionRecordSetNumberRow", taxSlipDDName);
+            this.taxEngine.SetData("OptionRecordSetNumberRow", taxSlipDDName, nMaxNumLine + 1);
 
             return AddNewRow(tb, nMaxNumLine);
         }
@@ -588,7 +588,7 @@ namespace ZenleRex.TaxEngine
             if (nMaxNumLine == 0)
             {
                 tbDest.Rows[0]["NUM_LINE"] = 0;
-                tbDest.Rows[0]["SIN"] = T.SIN;
+                tbDest.Rows[0]["SIN"] = taxEngine.SIN;
                 return tbDest.Rows[0];
             }
             DataRow ca = tbDest.NewRow();
@@ -606,14 +606,14 @@ namespace ZenleRex.TaxEngine
                 }
             }
             ca["NUM_LINE"] = nMaxNumLine;
-            ca["SIN"] = T.SIN;
+            ca["SIN"] = taxEngine.SIN;
 
             tbDest.Rows.Add(ca);
             return ca;
         }
         private DataRow AddEmptyRow(string tableName)
         {
-            return this.T.FindEmptyRow(tableName);
+            return this.taxEngine.FindEmptyRow(tableName);
         }
         /// <summary>
         /// Adds a receipt line only for each year with a positive amount. Line10 gets both amounts,
@@ -621,7 +621,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private void AddRRSP(DataRow drSource)
         {
-            UserSchedule7Row r = this.T.DataCache.UserSchedule7.Rows[0] as UserSchedule7Row;
+            UserSchedule7Row r = this.taxEngine.DataCache.UserSchedule7.Rows[0] as UserSchedule7Row;
 
             RRSPRow ser = drSource as RRSPRow;
             try
@@ -668,9 +668,9 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private void AddPRPP(DataRow drSource)
         {
-            UserSchedule7Row r = this.T.DataCache.UserSchedule7.Rows[0] as UserSchedule7Row;
-            UserNetIncomeRow nir = this.T.DataCache.UserNetIncome.Rows[0] as UserNetIncomeRow;
-            RC383Row rcr = this.T.DataCache.RC383.Rows[0] as RC383Row;
+            UserSchedule7Row r = this.taxEngine.DataCache.UserSchedule7.Rows[0] as UserSchedule7Row;
+            UserNetIncomeRow nir = this.taxEngine.DataCache.UserNetIncome.Rows[0] as UserNetIncomeRow;
+            RC383Row rcr = this.taxEngine.DataCache.RC383.Rows[0] as RC383Row;
             PRPPRow ser = drSource as PRPPRow;
 
             bool taxFormLanguageIndex = TaxApplication.taxFormLanguage == TaxFormLanguage.English;
@@ -720,7 +720,7 @@ namespace ZenleRex.TaxEngine
         private void AddRC210(DataRow drSource)
         {
             RC210Row ser = drSource as RC210Row;
-            FS6Row ifs6 = this.T.DataCache.FS6.Rows[0] as FS6Row;
+            FS6Row ifs6 = this.taxEngine.DataCache.FS6.Rows[0] as FS6Row;
 
             if (!ser.IsLine10Null())
                 if (ser.Line10 > 0.0)
@@ -735,7 +735,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private void AddRRSPOrigData(DataRow drSource)
         {
-            UserSchedule7Row r = this.T.DataCache.UserSchedule7.Rows[0] as UserSchedule7Row;
+            UserSchedule7Row r = this.taxEngine.DataCache.UserSchedule7.Rows[0] as UserSchedule7Row;
             CarryOversRow ser = drSource as CarryOversRow;
 
             double sline1 = r.Line1;
@@ -781,7 +781,7 @@ namespace ZenleRex.TaxEngine
         }
         private void AddHBPOrigData(DataRow drSource)
         {
-            UserSchedule7Row r = this.T.DataCache.UserSchedule7.Rows[0] as UserSchedule7Row;
+            UserSchedule7Row r = this.taxEngine.DataCache.UserSchedule7.Rows[0] as UserSchedule7Row;
             CarryOversRow ser = drSource as CarryOversRow;
             // Setting a cap recomputes both shares, so HBP and LLP data can arrive in any order
             // relative to the RRSP slips.
@@ -793,7 +793,7 @@ namespace ZenleRex.TaxEngine
 
         private void AddLLPOrigData(DataRow drSource)
         {
-            UserSchedule7Row r = this.T.DataCache.UserSchedule7.Rows[0] as UserSchedule7Row;
+            UserSchedule7Row r = this.taxEngine.DataCache.UserSchedule7.Rows[0] as UserSchedule7Row;
             CarryOversRow ser = drSource as CarryOversRow;
             r.LLPmin = ser.LLP;
 
@@ -830,11 +830,11 @@ namespace ZenleRex.TaxEngine
                 {
                     if (fedCarryForward > 0)
                     {
-                        this.T.SetData("TuitionToParentRow", "Transferred", fedCarryForward);
+                        this.taxEngine.SetData("TuitionToParentRow", "Transferred", fedCarryForward);
                     }
                     if (provCarryForward > 0)
                     {
-                        this.T.SetData("AB1TransferredTuitionToParentsRow", "Transferred", provCarryForward);
+                        this.taxEngine.SetData("AB1TransferredTuitionToParentsRow", "Transferred", provCarryForward);
                     }
                 }
             }

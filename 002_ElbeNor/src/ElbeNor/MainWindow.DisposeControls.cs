@@ -21,7 +21,7 @@ namespace ElbeNor
         /// and any later use of the field shows up as a null reference rather than a call on a
         /// disposed native object.
         /// </summary>
-        void GT()
+        void DisposeControls()
         {
 
 			// Fields are released in alphabetical order, underscore-prefixed names first. No step

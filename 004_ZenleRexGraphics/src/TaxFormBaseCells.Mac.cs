@@ -12,7 +12,7 @@ namespace ZenleRex.Graphics
 	public class TaxFormCells : TaxFormBaseCells
 	{
 
-		private CustomTextField R;
+		private CustomTextField textField;
 
 		public TaxFormCells ()
 		{
@@ -67,19 +67,19 @@ namespace ZenleRex.Graphics
 			if (IsInput) {
 
 				CGRect rct = new CGRect ((origin.X - 5), (origin.Y), size.Width , size.Height);
-				R = new CustomTextField (rct, false);
-				R.TextColor = NSColor.Black;
-				R.DrawsBackground = false;
-				R.Bordered = false;
-				R.Alignment = NSTextAlignment.Center;
-				R.ToolTip = bl? 
+				textField = new CustomTextField (rct, false);
+				textField.TextColor = NSColor.Black;
+				textField.DrawsBackground = false;
+				textField.Bordered = false;
+				textField.Alignment = NSTextAlignment.Center;
+				textField.ToolTip = bl? 
 					FormMessages.GetMessage (FormErrors.CELLS_ERROR_1_FR):
 					FormMessages.GetMessage (FormErrors.CELLS_ERROR_1_EN);
 
 				// Losing focus and ending an edit both commit the typed text into the cells.
-				R.ProcessLostFocus += new CustomTextField.LostFocus (ProcessLostFocusFieldMac);
-				R.ProcessGotFocus += new ZenleRex.Graphics.CustomTextField.LostFocus (ProcessGotFocusFieldMac);
-				R.EditingEnded += new EventHandler (doIt);
+				textField.ProcessLostFocus += new CustomTextField.LostFocus (ProcessLostFocusFieldMac);
+				textField.ProcessGotFocus += new ZenleRex.Graphics.CustomTextField.LostFocus (ProcessGotFocusFieldMac);
+				textField.EditingEnded += new EventHandler (doIt);
 			}
 		}
 
@@ -87,10 +87,10 @@ namespace ZenleRex.Graphics
 		{
 			// A tag of -1 means the text was already committed and the field emptied. A second
 			// end-of-edit event would otherwise read the blank field and blank every cell.
-			if (R.Tag == -1)
+			if (textField.Tag == -1)
 				return;
 			string value = "";
-			value = R.StringValue.Trim ();
+			value = textField.StringValue.Trim ();
 			// The text is fitted to exactly cellNumber characters. With 4 cells, "12345" becomes
 			// "1234" and "12" becomes "  12", so short entries fill the rightmost cells. An empty
 			// entry gives all blanks.
@@ -129,7 +129,7 @@ namespace ZenleRex.Graphics
 		public override object WinForm {
 			get {
 				// Only input cells have a text field; others expose null.
-				return IsInput? (object) R: null;
+				return IsInput? (object) textField: null;
 			}
 		}
 		#endregion
@@ -199,8 +199,8 @@ namespace ZenleRex.Graphics
 				slack = 1.39f;
 			NSFont f2 = NSFontManager.SharedFontManager.FontWithFamily ("Arial", traits, 2, (float)(size.Height / 2 * yScale * slack));
 			// The text field takes the same font, so typed digits line up with drawn ones.
-			if (R != null)
-				R.Font = f2;
+			if (textField != null)
+				textField.Font = f2;
 			NSMutableParagraphStyle p4 = new NSMutableParagraphStyle ();
 			p4.SetParagraphStyle (NSParagraphStyle.DefaultParagraphStyle);
 			p4.Alignment = NSTextAlignment.Natural;
@@ -267,9 +267,9 @@ namespace ZenleRex.Graphics
 
 					if (!drwCtx.IsPrinting) {
 						// re-position the field if you zoom -in zoom -out
-						R.SetFrameOrigin (orig);
+						textField.SetFrameOrigin (orig);
 						// tune the size of the box
-						R.SetFrameSize (new CGSize (allcells.Width,
+						textField.SetFrameSize (new CGSize (allcells.Width,
 							(nfloat)((size.Height - 3) * ctx.xScale)));
 					}
 				}
@@ -338,9 +338,9 @@ namespace ZenleRex.Graphics
 		void ProcessLostFocusFieldMac ()
 		{
 			getValue ();
-			R.Tag = -1;
-			R.StringValue = ""; // restore to nothing
-			R.Superview.NeedsDisplay = true;
+			textField.Tag = -1;
+			textField.StringValue = ""; // restore to nothing
+			textField.Superview.NeedsDisplay = true;
 		}
 
 		/// <summary>
@@ -349,19 +349,19 @@ namespace ZenleRex.Graphics
 		/// </summary>
 		void ProcessGotFocusFieldMac ()
 		{
-			R.Tag = 1;
+			textField.Tag = 1;
 			string str = "";
 			for(int i = 0;i < cellNumber; i++){
 				str += fields[i];
 			}
-			R.StringValue = str;
+			textField.StringValue = str;
 		}
 
 		void doIt(object sender, EventArgs e) {
 			getValue ();
-			R.Tag = -1;
-			R.StringValue = ""; // restore to nothing
-			R.Superview.NeedsDisplay = true;
+			textField.Tag = -1;
+			textField.StringValue = ""; // restore to nothing
+			textField.Superview.NeedsDisplay = true;
 		}
 
 

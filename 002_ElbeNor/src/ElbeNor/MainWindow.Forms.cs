@@ -14,8 +14,8 @@ namespace ElbeNor
     public partial class MainWindow
     {
         // Federal and provincial form sets of the current return.
-        ZenleRexForms T;
-        ZenleRexProvForms W;
+        ZenleRexForms federalForms;
+        ZenleRexProvForms provincialForms;
 
         /// <summary>
         /// Builds the federal set, then the set of the return's province (which replaces the
@@ -23,49 +23,49 @@ namespace ElbeNor
         /// </summary>
         partial void BuildFormSets()
         {
-            this.T = new ZenleRexFedForms(CurrentEngine, this.Z, DeviceWidth, DeviceHeight);
+            this.federalForms = new ZenleRexFedForms(CurrentEngine, this.federalTabPages, DeviceWidth, DeviceHeight);
             // The forms are shared by every set, so the loaded marks of the return shown before
             // are cleared first.
-            this.T.InitForms();
+            this.federalForms.InitForms();
             // The returns manager builds the forms before the province's processor is made, so
             // the province is read from the return itself.
-            this.W = this.ProvincialForms(CurrentEngine.GetString(ConstKeys.kSectionGeneralProperties, ConstKeys.kLineInformation2));
-            if (this.W != null)
+            this.provincialForms = this.ProvincialForms(CurrentEngine.GetString(ConstKeys.kSectionGeneralProperties, ConstKeys.kLineInformation2));
+            if (this.provincialForms != null)
             {
-                this.W.InitForms();
-                this.W.ReplaceFedForms(this.T);
+                this.provincialForms.InitForms();
+                this.provincialForms.ReplaceFedForms(this.federalForms);
             }
-            this.T.AddForms();
-            if (this.W != null)
+            this.federalForms.AddForms();
+            if (this.provincialForms != null)
             {
-                this.W.AddForms();
+                this.provincialForms.AddForms();
             }
         }
 
         partial void ClearFormSets()
         {
-            this.T = null;
-            this.W = null;
+            this.federalForms = null;
+            this.provincialForms = null;
         }
 
         ZenleRexProvForms ProvincialForms(string provSymbol)
         {
             switch (provSymbol)
             {
-                case "AB": return new ZenleRexABForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "BC": return new ZenleRexBCForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "MB": return new ZenleRexMBForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "NB": return new ZenleRexNBForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "AB": return new ZenleRexABForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "BC": return new ZenleRexBCForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "MB": return new ZenleRexMBForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "NB": return new ZenleRexNBForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
                 case "NF":
-                case "NL": return new ZenleRexNLForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "NS": return new ZenleRexNSForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "NU": return new ZenleRexNUForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "NT": return new ZenleRexNWTForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "ON": return new ZenleRexOnForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "PE": return new ZenleRexPEIForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "QC": return new ZenleRexQCForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "SK": return new ZenleRexSKForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
-                case "YT": return new ZenleRexYTForms(CurrentEngine, this.P, DeviceWidth, DeviceHeight);
+                case "NL": return new ZenleRexNLForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "NS": return new ZenleRexNSForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "NU": return new ZenleRexNUForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "NT": return new ZenleRexNWTForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "ON": return new ZenleRexOnForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "PE": return new ZenleRexPEIForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "QC": return new ZenleRexQCForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "SK": return new ZenleRexSKForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
+                case "YT": return new ZenleRexYTForms(CurrentEngine, this.provincialTabPages, DeviceWidth, DeviceHeight);
             }
             return null;
         }
@@ -76,22 +76,22 @@ namespace ElbeNor
         /// </summary>
         partial void GoToForm(string toForm)
         {
-            if (this.T == null)
+            if (this.federalForms == null)
             {
                 return;
             }
             bool added;
-            if (this.T.FindForm(toForm) != null)
+            if (this.federalForms.FindForm(toForm) != null)
             {
-                this.T.GoToForms(toForm, out added);
+                this.federalForms.GoToForms(toForm, out added);
                 this._mainTabGroup.Select(this._fedTabView);
             }
-            else if (this.W != null)
+            else if (this.provincialForms != null)
             {
-                this.W.GoToForms(toForm, out added);
+                this.provincialForms.GoToForms(toForm, out added);
                 this._mainTabGroup.Select(this._provTabView);
             }
-            this.A.Refresh();
+            this.formsExplorer.Refresh();
         }
 
         /// <summary>
@@ -104,8 +104,8 @@ namespace ElbeNor
             {
                 return;
             }
-            this.HB = name;
-            this.QB = index;
+            this.shownSlipName = name;
+            this.shownSlipIndex = index;
             ZenleRex.Forms.ZenleRexDynamicFormMgr formMgr = new ZenleRex.Forms.ZenleRexDynamicFormMgr(CurrentEngine, true);
             TSlipDefinitions.AddTslipDisplayInfo(formMgr, CurrentEngine, name, index);
             this._tslipTitle.StringValue = name;

@@ -23,26 +23,26 @@ namespace ElbeNor
             bool    anyChange = false;
             string  gotoFormName = "";
 
-            TaxForms frmForms = new TaxForms(T, W);
+            TaxForms frmForms = new TaxForms(federalForms, provincialForms);
 
             try
             {
-                // AA holds the dialog's window only while it is modal. The finally block clears it
+                // modalWindow holds the dialog's window only while it is modal. The finally block clears it
                 // again even if ShowModal throws.
-                AA = frmForms.Window;
+                modalWindow = frmForms.Window;
 
                 if (frmForms.ShowModal(this._ZenleRexEditor))
                 {
-                    AA = null;
+                    modalWindow = null;
 
                     // Federal
-                    foreach (var form in T.AllForms)
+                    foreach (var form in federalForms.AllForms)
                     {
                         if ((form != null) && form.changed)
                         {
                             if (!form.loaded)
                             {
-                                T.AddForm(form.name);
+                                federalForms.AddForm(form.name);
                                 // If several forms are added, the last one wins. Provincial forms
                                 // are scanned after federal ones, so an added provincial form is
                                 // the one navigated to.
@@ -50,8 +50,8 @@ namespace ElbeNor
                             }
                             else
                             {
-                                T.RemoveForm(form.name);
-                                this.A.RemoveFedForm(form.name);
+                                federalForms.RemoveForm(form.name);
+                                this.formsExplorer.RemoveFedForm(form.name);
                             }
                             // The flag is reset so the next visit to the dialog does not toggle
                             // this form back.
@@ -61,19 +61,19 @@ namespace ElbeNor
                     }
 
                     // Provincial
-                    foreach (var form in W.AllForms)
+                    foreach (var form in provincialForms.AllForms)
                     {
                         if ((form != null) && form.changed)
                         {
                             if (!form.loaded)
                             {
-                                W.AddForm(form.name);
+                                provincialForms.AddForm(form.name);
                                 gotoFormName = form.name;
                             }
                             else
                             {
-                                W.RemoveForm(form.name);
-                                this.A.RemoveProvForm(form.name);
+                                provincialForms.RemoveForm(form.name);
+                                this.formsExplorer.RemoveProvForm(form.name);
                             }
                             form.changed = false;
                             anyChange = true;
@@ -83,13 +83,13 @@ namespace ElbeNor
             }
             finally
             {
-                AA = null;
+                modalWindow = null;
             }
             if (anyChange)
             {
                 // The refresh runs once, after both lists have been applied, and not once per
                 // form.
-                this.A.Refresh();
+                this.formsExplorer.Refresh();
             }
             if (gotoFormName.Length != 0)
             {
@@ -163,14 +163,14 @@ namespace ElbeNor
             RRSPWindow frmRRSP = new RRSPWindow();
 
             try {
-                // As with the forms dialog, AA refers to the RRSP window only while it is shown.
+                // As with the forms dialog, modalWindow refers to the RRSP window only while it is shown.
                 // The result of the dialog is not used.
-                AA = frmRRSP.Window;
+                modalWindow = frmRRSP.Window;
 
                 bool result = frmRRSP.ShowModal(this._ZenleRexEditor);
             }
             finally {
-                AA = null;
+                modalWindow = null;
             }
         }
 
@@ -315,7 +315,7 @@ namespace ElbeNor
                 // The displayed number is 1-based and DisplayTSlip takes a 0-based index. For
                 // example, an item built from index 2 shows "3", and parsing it gives back 2. A
                 // title that does not parse as a number is ignored.
-                DisplayTSlip(HB, i - 1);                
+                DisplayTSlip(shownSlipName, i - 1);                
             }
             
         }
@@ -323,8 +323,8 @@ namespace ElbeNor
         [Action("TslipsNavNext:")]
         void TslipsNavNextPressed(NSObject sender)
         {
-            // No bounds check is made here; QB + 1 and QB - 1 are passed straight to DisplayTSlip.
-            DisplayTSlip(HB, QB + 1);
+            // No bounds check is made here; shownSlipIndex + 1 and shownSlipIndex - 1 are passed straight to DisplayTSlip.
+            DisplayTSlip(shownSlipName, shownSlipIndex + 1);
         }
 
         [Action("TslipsNavNumb:")]
@@ -341,13 +341,13 @@ namespace ElbeNor
             {
                 j = 1;
             }
-            DisplayTSlip(HB, j - 1);
+            DisplayTSlip(shownSlipName, j - 1);
         }
 
         [Action("TslipsNavPrevious:")]
         void TslipsNavPreviousPressed(NSObject sender)
         {
-            DisplayTSlip(HB, QB - 1);
+            DisplayTSlip(shownSlipName, shownSlipIndex - 1);
         }
 
         [Action("TSlipsNavRefresh:")]
@@ -358,14 +358,14 @@ namespace ElbeNor
             this._tslipIdList.RemoveAllItems();
             try
             {
-                TslipFilledInfo tslipInfo = (ZenleRex.TSlipDefinitions.TslipFilledInfoList(HB));
+                TslipFilledInfo tslipInfo = (ZenleRex.TSlipDefinitions.TslipFilledInfoList(shownSlipName));
 
                 if ((tslipInfo != null) && (tslipInfo.indexList.Count > 0))
                 {
                     foreach (int i in tslipInfo.indexList)
                     {
                         // i is 0-based, so the title shows i + 1.
-                        _tslipIdList.AddItem(HB + global::A.WR.A(27215) +
+                        _tslipIdList.AddItem(shownSlipName + global::A.WR.A(27215) +
                             (i + 1).ToString() + global::A.WR.A(27218));
                     }
                     // The list is enabled only when at least one filled slip exists; this handler

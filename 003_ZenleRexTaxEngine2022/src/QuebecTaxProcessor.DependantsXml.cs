@@ -175,12 +175,12 @@ namespace ZenleRex.TaxEngine
             get
             {
                 int num = 0;
-                if (!KI.IsL10_1Null() && KI.L10_1.Length != 0)
+                if (!rowTP_H.IsL10_1Null() && rowTP_H.L10_1.Length != 0)
                 {
                     num++;
                 }
 
-                if (!KI.IsL10_2Null() && KI.L10_2.Length != 0)
+                if (!rowTP_H.IsL10_2Null() && rowTP_H.L10_2.Length != 0)
                 {
                     num++;
                 }
@@ -197,12 +197,12 @@ namespace ZenleRex.TaxEngine
             get
             {
                 int num = 0;
-                if (!KI.IsL100_1Null() && KI.L100_1.Length != 0)
+                if (!rowTP_H.IsL100_1Null() && rowTP_H.L100_1.Length != 0)
                 {
                     num++;
                 }
 
-                if (!KI.IsL100_2Null() && KI.L100_2.Length != 0)
+                if (!rowTP_H.IsL100_2Null() && rowTP_H.L100_2.Length != 0)
                 {
                     num++;
                 }
@@ -285,7 +285,7 @@ namespace ZenleRex.TaxEngine
             get
             {
                 int num = 0;
-                foreach (TaxQCDataRep.TP_A_CRow row in WO.TP_A_C.Rows)
+                foreach (TaxQCDataRep.TP_A_CRow row in qcRep.TP_A_C.Rows)
                 {
                     int num2 = -1;
                     if (!row.IsDobNull() && row.Dob.Length == 8 && int.TryParse(row.Dob.Substring(0, 4), out var result))
@@ -312,7 +312,7 @@ namespace ZenleRex.TaxEngine
         private void Proc_tp_a_c(MRQXML.TP1DDeclarationFormulaire_TP1DTP1D_Autres_personnes_charge[] apc)
         {
             int num = 0;
-            foreach (TaxQCDataRep.TP_A_CRow row in WO.TP_A_C.Rows)
+            foreach (TaxQCDataRep.TP_A_CRow row in qcRep.TP_A_C.Rows)
             {
                 int num2 = -1;
                 if (!row.IsDobNull() && row.Dob.Length == 8 && int.TryParse(row.Dob.Substring(0, 4), out var result))
@@ -475,7 +475,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private bool IsListedInPartA(string fn, string ln)
         {
-            foreach (TaxQCDataRep.TP_A_ARow row in WO.TP_A_A.Rows)
+            foreach (TaxQCDataRep.TP_A_ARow row in qcRep.TP_A_A.Rows)
             {
                 if (!row.IsFnameNull() && !string.IsNullOrEmpty(row.Fname) && !row.IsLnameNull() && !string.IsNullOrEmpty(row.Lname) && fn.Equals(row.Fname) && ln.Equals(row.Lname))
                 {
@@ -495,7 +495,7 @@ namespace ZenleRex.TaxEngine
             get
             {
                 int num = 0;
-                foreach (TaxQCDataRep.TP_A_ARow row in WO.TP_A_A.Rows)
+                foreach (TaxQCDataRep.TP_A_ARow row in qcRep.TP_A_A.Rows)
                 {
                     int num2 = -1;
                     if (!row.IsDobNull() && row.Dob.Length == 8 && int.TryParse(row.Dob.Substring(0, 4), out var result))
@@ -522,7 +522,7 @@ namespace ZenleRex.TaxEngine
         private void Proc_EnfantsMineurs(MRQXML.TP1DDeclarationFormulaire_TP1DTP1D_Enfant_mineur[] childM)
         {
             int num = 0;
-            foreach (TaxQCDataRep.TP_A_ARow row in WO.TP_A_A.Rows)
+            foreach (TaxQCDataRep.TP_A_ARow row in qcRep.TP_A_A.Rows)
             {
                 int num2 = -1;
                 if (!row.IsDobNull() && row.Dob.Length == 8 && int.TryParse(row.Dob.Substring(0, 4), out var result))
@@ -602,7 +602,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private bool IsAdultInPartB(string fn, string ln)
         {
-            foreach (TaxQCDataRep.TP_A_BRow row in WO.TP_A_B.Rows)
+            foreach (TaxQCDataRep.TP_A_BRow row in qcRep.TP_A_B.Rows)
             {
                 int num = -1;
                 if (!row.IsDobNull() && row.Dob.Length == 8 && int.TryParse(row.Dob.Substring(0, 4), out var result))

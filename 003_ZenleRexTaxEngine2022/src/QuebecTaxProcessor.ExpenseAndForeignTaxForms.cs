@@ -10,7 +10,7 @@ namespace ZenleRex.TaxEngine
 
         public void ProcessTP232_1()
         {
-            TaxQCDataRep.TP232_1Row tp232 = (TaxQCDataRep.TP232_1Row)WO.TP232_1.Rows[0];
+            TaxQCDataRep.TP232_1Row tp232 = (TaxQCDataRep.TP232_1Row)qcRep.TP232_1.Rows[0];
 
             tp232.AT = tp232.A1 + tp232.A2 + tp232.A3 + tp232.A4;
             tp232.BT = tp232.B1 + tp232.B2 + tp232.B3 + tp232.B4;
@@ -19,7 +19,7 @@ namespace ZenleRex.TaxEngine
             tp232.Line1 = Sub(tp232.AT + tp232.BT, tp232.CT);
 
             tp232.Line3 = tp232.Line1 + tp232.Line2;
-            XO.Line233 = tp232.Line3;
+            rowTP_D.Line233 = tp232.Line3;
 
             tp232.Line30 = tp232.Line30_1 * 2;
             tp232.Line31 = DolMultiply(tp232.Line31_1, 1.5);
@@ -52,17 +52,17 @@ namespace ZenleRex.TaxEngine
             // Half of the remaining amount is carried to Line234. For example, Line3 = 10,000 and
             // Line20 = 4,000 give 3,000.
             tp232.Line22 = DolMultiply(tp232.Line21, .5);
-            XO.Line234 = tp232.Line22;
+            rowTP_D.Line234 = tp232.Line22;
 
         }
 
         public bool RequireTP348(int index)
         {
             // Returns false rather than throwing when no TP348 row exists for this index.
-            if (WO.TP348.Rows.Count <= index)
+            if (qcRep.TP348.Rows.Count <= index)
                 return false;
 
-            TaxQCDataRep.TP348Row tp348 = (TaxQCDataRep.TP348Row)WO.TP348.Rows[index];
+            TaxQCDataRep.TP348Row tp348 = (TaxQCDataRep.TP348Row)qcRep.TP348.Rows[index];
 
             return Nzero(tp348.Line24);
         }
@@ -88,11 +88,11 @@ namespace ZenleRex.TaxEngine
 
             // Line228 is rebuilt from zero on every pass so that repeated processing does not add
             // the same amounts twice.
-            XO.Line228 = 0;
+            rowTP_D.Line228 = 0;
 
             for (int i = 0; i < engMgr.DataCache.T1M.Rows.Count; i++)
             {
-                XO.Line228 += GetValueFromT1M(i);
+                rowTP_D.Line228 += GetValueFromT1M(i);
             }
 
            
@@ -105,18 +105,18 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private double GetValueFromT1M(int i)
         {
-            if (WO.TP348.Rows.Count <= i)
+            if (qcRep.TP348.Rows.Count <= i)
             {
                 // QD is held true while SetData runs so that any ProcessMovingExpenses triggered
                 // by the new row returns at once instead of re-entering this loop. It is cleared
                 // straight after.
                 QD = true;
-                engMgr.SetData(WO.TP348, global::A.QH.A(3477), i, engMgr.SIN);
+                engMgr.SetData(qcRep.TP348, global::A.QH.A(3477), i, engMgr.SIN);
             }
 
             QD = false;
 
-            TaxQCDataRep.TP348Row tp348 = (TaxQCDataRep.TP348Row)WO.TP348.Rows[i];
+            TaxQCDataRep.TP348Row tp348 = (TaxQCDataRep.TP348Row)qcRep.TP348.Rows[i];
             TaxDataRep.T1MRow t1m = (TaxDataRep.T1MRow)engMgr.DataCache.T1M.Rows[i];
 
             t1m.Dst3 = Sub(t1m.Dst1, t1m.Dst2);
@@ -169,166 +169,166 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                return Nzero(UO.Line15);
+                return Nzero(rowTP_E.Line15);
 
             }
         }
 
         private void ProcessTP776_42()
         {
-            TaxQCDataRep.TP_GRow tpG = (TaxQCDataRep.TP_GRow)WO.TP_G.Rows[0];
-            TaxQCDataRep.TP_NRow tpN = (TaxQCDataRep.TP_NRow)WO.TP_N.Rows[0];
+            TaxQCDataRep.TP_GRow tpG = (TaxQCDataRep.TP_GRow)qcRep.TP_G.Rows[0];
+            TaxQCDataRep.TP_NRow tpN = (TaxQCDataRep.TP_NRow)qcRep.TP_N.Rows[0];
 
             // L23 is overwritten with the same fixed amount on every run, so any value typed on
             // that line is replaced. L24 is then the excess of L22 over it, taxed at 15 % on L26.
-            AI.L23 = 40000;
+            rowTP776_42.L23 = 40000;
 
-            AI.L86 = tpG.Line98 + AI.L85;
+            rowTP776_42.L86 = tpG.Line98 + rowTP776_42.L85;
             // L86 is floored at zero, and L87 keeps only a positive Line98. L88 is therefore the
             // amount by which L85 lifts L86 above Line98.
-            if (AI.L86 < 0)
-                AI.L86 = 0;
+            if (rowTP776_42.L86 < 0)
+                rowTP776_42.L86 = 0;
             if (tpG.Line98 < 0)
-                AI.L87 = 0;
+                rowTP776_42.L87 = 0;
             else
-                AI.L87 = tpG.Line98;
+                rowTP776_42.L87 = tpG.Line98;
 
-            AI.L88 = Sub(AI.L86, AI.L87);
+            rowTP776_42.L88 = Sub(rowTP776_42.L86, rowTP776_42.L87);
 
-            AI.L97 = Sub(AI.L95, AI.L96);
-            AI.L101 = AI.L99 + AI.L100;
-            AI.L102 = Sub(AI.L98, AI.L101);
-            AI.L104 = AI.L97 + AI.L102 + AI.L103;
+            rowTP776_42.L97 = Sub(rowTP776_42.L95, rowTP776_42.L96);
+            rowTP776_42.L101 = rowTP776_42.L99 + rowTP776_42.L100;
+            rowTP776_42.L102 = Sub(rowTP776_42.L98, rowTP776_42.L101);
+            rowTP776_42.L104 = rowTP776_42.L97 + rowTP776_42.L102 + rowTP776_42.L103;
 
-            AI.L109 = AI.L107 + AI.L108;
+            rowTP776_42.L109 = rowTP776_42.L107 + rowTP776_42.L108;
 
-            AI.L117 = AI.L112 + AI.L113 + AI.L116;
-            AI.L119 = Sub(AI.L117, AI.L118);
+            rowTP776_42.L117 = rowTP776_42.L112 + rowTP776_42.L113 + rowTP776_42.L116;
+            rowTP776_42.L119 = Sub(rowTP776_42.L117, rowTP776_42.L118);
 
-            AI.L126 = GetValue(WO.TP_D297, global::A.QH.A(5017));
-            AI.L127 = AI.L122 + XO.Line241 + GetValue(WO.TP_D250, global::A.QH.A(19503)) + AI.L126;
-            AI.L130 = AI.L128 + AI.L129;
-            AI.L131 = Sub(AI.L127, AI.L130);
+            rowTP776_42.L126 = GetValue(qcRep.TP_D297, global::A.QH.A(5017));
+            rowTP776_42.L127 = rowTP776_42.L122 + rowTP_D.Line241 + GetValue(qcRep.TP_D250, global::A.QH.A(19503)) + rowTP776_42.L126;
+            rowTP776_42.L130 = rowTP776_42.L128 + rowTP776_42.L129;
+            rowTP776_42.L131 = Sub(rowTP776_42.L127, rowTP776_42.L130);
 
-            AI.L137 = AI.L135 + AI.L136;
-            AI.L139 = Sub(AI.L137, AI.L138);
+            rowTP776_42.L137 = rowTP776_42.L135 + rowTP776_42.L136;
+            rowTP776_42.L139 = Sub(rowTP776_42.L137, rowTP776_42.L138);
 
-            AI.L155 = AI.L150 + AI.L151 + AI.L153 + AI.L154;
+            rowTP776_42.L155 = rowTP776_42.L150 + rowTP776_42.L151 + rowTP776_42.L153 + rowTP776_42.L154;
 
-            AI.L158 = DolMultiply(AI.L158_1, .5);
+            rowTP776_42.L158 = DolMultiply(rowTP776_42.L158_1, .5);
 
-            AI.L160 = XO.Line287_2 + AI.L155 + AI.L158;
+            rowTP776_42.L160 = rowTP_D.Line287_2 + rowTP776_42.L155 + rowTP776_42.L158;
 
-            AI.L163_1 = XO.Line166 + XO.Line167;
+            rowTP776_42.L163_1 = rowTP_D.Line166 + rowTP_D.Line167;
             // Unlike Sub, plain subtraction is used here and on L170, L201, L213, L224 and L244,
             // so these lines may go negative.
-            AI.L163_2 = XO.Line128 - AI.L163_1;
+            rowTP776_42.L163_2 = rowTP_D.Line128 - rowTP776_42.L163_1;
 
-            AI.L166 = XO.Line234 + XO.Line290;
-            AI.L170 = AI.L166 - AI.L168;
+            rowTP776_42.L166 = rowTP_D.Line234 + rowTP_D.Line290;
+            rowTP776_42.L170 = rowTP776_42.L166 - rowTP776_42.L168;
 
-            AI.L171 = DolMultiply(AI.L170, .6);
+            rowTP776_42.L171 = DolMultiply(rowTP776_42.L170, .6);
 
-            AI.L172 = AI.L162 + AI.L163_2 + AI.L171;
+            rowTP776_42.L172 = rowTP776_42.L162 + rowTP776_42.L163_2 + rowTP776_42.L171;
 
-            AI.L182 = tpN.Line18 + tpN.Line54;
+            rowTP776_42.L182 = tpN.Line18 + tpN.Line54;
 
-            AI.L189 = AI.L117;
-            if (AI.L189 > AI.L119)
-                AI.L189 = AI.L119;
+            rowTP776_42.L189 = rowTP776_42.L117;
+            if (rowTP776_42.L189 > rowTP776_42.L119)
+                rowTP776_42.L189 = rowTP776_42.L119;
 
-            AI.L192 = tpN.Line14 + AI.L122;
-            AI.L194 = AI.L192;
-            if (AI.L194 > AI.L131)
-                AI.L194 = AI.L131;
+            rowTP776_42.L192 = tpN.Line14 + rowTP776_42.L122;
+            rowTP776_42.L194 = rowTP776_42.L192;
+            if (rowTP776_42.L194 > rowTP776_42.L131)
+                rowTP776_42.L194 = rowTP776_42.L131;
 
-            AI.L198 = tpN.Line52 + AI.L168;
-            AI.L199 = DolMultiply(AI.L198, .6);
+            rowTP776_42.L198 = tpN.Line52 + rowTP776_42.L168;
+            rowTP776_42.L199 = DolMultiply(rowTP776_42.L198, .6);
 
-            AI.L200 = AI.L104 + AI.L109 + AI.L189 + AI.L194 + AI.L154 + AI.L199;
-            AI.L201 = AI.L182 - AI.L200;
+            rowTP776_42.L200 = rowTP776_42.L104 + rowTP776_42.L109 + rowTP776_42.L189 + rowTP776_42.L194 + rowTP776_42.L154 + rowTP776_42.L199;
+            rowTP776_42.L201 = rowTP776_42.L182 - rowTP776_42.L200;
 
-            AI.L209 = tpN.Line34 + AI.L88;
-            AI.L210 = DolMultiply(AI.L209, .6);
-            AI.L211 = tpN.Line36 + AI.L88 + AI.L210;
+            rowTP776_42.L209 = tpN.Line34 + rowTP776_42.L88;
+            rowTP776_42.L210 = DolMultiply(rowTP776_42.L209, .6);
+            rowTP776_42.L211 = tpN.Line36 + rowTP776_42.L88 + rowTP776_42.L210;
 
-            AI.L213 = AI.L211 - AI.L163_2;
-            AI.L215 = Sub(AI.L201, AI.L213);
+            rowTP776_42.L213 = rowTP776_42.L211 - rowTP776_42.L163_2;
+            rowTP776_42.L215 = Sub(rowTP776_42.L201, rowTP776_42.L213);
 
-            AI.L222 = tpN.Line40 + tpN.Line64;
-            AI.L224 = AI.L222 - AI.L215;
+            rowTP776_42.L222 = tpN.Line40 + tpN.Line64;
+            rowTP776_42.L224 = rowTP776_42.L222 - rowTP776_42.L215;
 
-            AI.L233 = Sub(AI.L213, AI.L201);
-            AI.L235 = AI.L233;
+            rowTP776_42.L233 = Sub(rowTP776_42.L213, rowTP776_42.L201);
+            rowTP776_42.L235 = rowTP776_42.L233;
             // L235 is capped first by L234 and then by Line252, so L244 can never go below zero.
-            if (AI.L235 > AI.L234)
-                AI.L235 = AI.L234;
-            if (AI.L235 > XO.Line252)
-                AI.L235 = XO.Line252;
+            if (rowTP776_42.L235 > rowTP776_42.L234)
+                rowTP776_42.L235 = rowTP776_42.L234;
+            if (rowTP776_42.L235 > rowTP_D.Line252)
+                rowTP776_42.L235 = rowTP_D.Line252;
 
-            AI.L244 = XO.Line252 - AI.L235;
+            rowTP776_42.L244 = rowTP_D.Line252 - rowTP776_42.L235;
 
-            AI.L1 = XO.Line299;
+            rowTP776_42.L1 = rowTP_D.Line299;
 
-            AI.L8 = AI.L86;
+            rowTP776_42.L8 = rowTP776_42.L86;
 
-            AI.L10 = DolMultiply(AI.L8, .6);
+            rowTP776_42.L10 = DolMultiply(rowTP776_42.L8, .6);
 
-            AI.L18 = AI.L1 + AI.L88 + AI.L104 + AI.L109 + AI.L119 + AI.L131 + AI.L139 + AI.L10 + AI.L244 + AI.L16 + AI.L160;
-            AI.L21 = AI.L172 + AI.L224;
-            AI.L22 = AI.L18 - AI.L21;
-            AI.L24 = Sub(AI.L22, AI.L23);
-            AI.L26 = DolMultiply(AI.L24, .15);
+            rowTP776_42.L18 = rowTP776_42.L1 + rowTP776_42.L88 + rowTP776_42.L104 + rowTP776_42.L109 + rowTP776_42.L119 + rowTP776_42.L131 + rowTP776_42.L139 + rowTP776_42.L10 + rowTP776_42.L244 + rowTP776_42.L16 + rowTP776_42.L160;
+            rowTP776_42.L21 = rowTP776_42.L172 + rowTP776_42.L224;
+            rowTP776_42.L22 = rowTP776_42.L18 - rowTP776_42.L21;
+            rowTP776_42.L24 = Sub(rowTP776_42.L22, rowTP776_42.L23);
+            rowTP776_42.L26 = DolMultiply(rowTP776_42.L24, .15);
 
-            AI.L26_2 = XO.Line398_1;
+            rowTP776_42.L26_2 = rowTP_D.Line398_1;
 
 
-            AI.L27 = XO.Line399 - AI.L26_2;
-            AI.L30 = Sub(AI.L26, AI.L27);
+            rowTP776_42.L27 = rowTP_D.Line399 - rowTP776_42.L26_2;
+            rowTP776_42.L30 = Sub(rowTP776_42.L26, rowTP776_42.L27);
 
             // If the box is unchecked, L31 is treated as 100 % and L32 equals L30. If it is
             // checked, the user's percentage scales L32 and L48.
-            if (!IsChecked(AI, global::A.QH.A(19510)))
-                AI.L31 = 100;
+            if (!IsChecked(rowTP776_42, global::A.QH.A(19510)))
+                rowTP776_42.L31 = 100;
 
             // The division uses 100.0 so the percentage stays fractional. For example, L30 = 800
             // and L31 = 25 give 200.
-            AI.L32 = AI.L30 * AI.L31 / 100.0;
-            AI.L34 = Sub(AI.L32, UO.Line409);
+            rowTP776_42.L32 = rowTP776_42.L30 * rowTP776_42.L31 / 100.0;
+            rowTP776_42.L34 = Sub(rowTP776_42.L32, rowTP_E.Line409);
 
-            // UO.Line15 is written here. RequireTP776_42 reads it, so the schedule shows only
+            // rowTP_E.Line15 is written here. RequireTP776_42 reads it, so the schedule shows only
             // after this method has run.
-            UO.Line15 = AI.L34;
+            rowTP_E.Line15 = rowTP776_42.L34;
 
-            AI.L40 = XO.Line430;
-            if (AI.L40 < 0)
-                AI.L40 = 0;
+            rowTP776_42.L40 = rowTP_D.Line430;
+            if (rowTP776_42.L40 < 0)
+                rowTP776_42.L40 = 0;
 
-            AI.L42 = Sub(AI.L40, XO.Line431);
+            rowTP776_42.L42 = Sub(rowTP776_42.L40, rowTP_D.Line431);
 
-            AI.L43 = UO.Line405;
+            rowTP776_42.L43 = rowTP_E.Line405;
 
-            AI.L47 = XO.Line399 + UO.Line411 + XO.Line415 + XO.Line431 + AI.L30;
+            rowTP776_42.L47 = rowTP_D.Line399 + rowTP_E.Line411 + rowTP_D.Line415 + rowTP_D.Line431 + rowTP776_42.L30;
 
-            AI.L47_1 = Sub(AI.L43, AI.L47);
-            AI.L48 = AI.L47_1 * AI.L31 / 100.0;
-            AI.L50 = AI.L42;
-            // L50 takes the smallest of L42, L48 and L49, and the result feeds UO.Line13.
-            if (AI.L50 > AI.L48)
-                AI.L50 = AI.L48;
-            if (AI.L50 > AI.L49)
-                AI.L50 = AI.L49;
+            rowTP776_42.L47_1 = Sub(rowTP776_42.L43, rowTP776_42.L47);
+            rowTP776_42.L48 = rowTP776_42.L47_1 * rowTP776_42.L31 / 100.0;
+            rowTP776_42.L50 = rowTP776_42.L42;
+            // L50 takes the smallest of L42, L48 and L49, and the result feeds rowTP_E.Line13.
+            if (rowTP776_42.L50 > rowTP776_42.L48)
+                rowTP776_42.L50 = rowTP776_42.L48;
+            if (rowTP776_42.L50 > rowTP776_42.L49)
+                rowTP776_42.L50 = rowTP776_42.L49;
 
-            UO.Line13 = AI.L50;
+            rowTP_E.Line13 = rowTP776_42.L50;
 
-            AI.L51 = AI.L32;
+            rowTP776_42.L51 = rowTP776_42.L32;
 
-            AI.L56 = AI.L42 + UO.Line409 + XO.Line414 + XO.Line422 + XO.Line424;
-            AI.L58 = Sub(AI.L56, AI.L50);
-            AI.L59 = Sub(AI.L51, AI.L58);
-            AI.L60 = Sub(AI.L49, AI.L50);
-            AI.L61 = AI.L59 + AI.L60;
-            AI.L63 = AI.L61 + AI.L62;
+            rowTP776_42.L56 = rowTP776_42.L42 + rowTP_E.Line409 + rowTP_D.Line414 + rowTP_D.Line422 + rowTP_D.Line424;
+            rowTP776_42.L58 = Sub(rowTP776_42.L56, rowTP776_42.L50);
+            rowTP776_42.L59 = Sub(rowTP776_42.L51, rowTP776_42.L58);
+            rowTP776_42.L60 = Sub(rowTP776_42.L49, rowTP776_42.L50);
+            rowTP776_42.L61 = rowTP776_42.L59 + rowTP776_42.L60;
+            rowTP776_42.L63 = rowTP776_42.L61 + rowTP776_42.L62;
 
         }
 
@@ -340,7 +340,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                TaxQCDataRep.TP78_4Row tp = (TaxQCDataRep.TP78_4Row)WO.TP78_4.Rows[0];
+                TaxQCDataRep.TP78_4Row tp = (TaxQCDataRep.TP78_4Row)qcRep.TP78_4.Rows[0];
 
                 bool show = Nzero(tp.Line12);
                 return show;
@@ -350,8 +350,8 @@ namespace ZenleRex.TaxEngine
         private void ProcessTP78_4()
         {
 
-            TaxQCDataRep.TP78_4Row tp = (TaxQCDataRep.TP78_4Row)WO.TP78_4.Rows[0];
-            TaxQCDataRep.TP_D207Row tpD207 = (TaxQCDataRep.TP_D207Row)WO.TP_D207.Rows[0];
+            TaxQCDataRep.TP78_4Row tp = (TaxQCDataRep.TP78_4Row)qcRep.TP78_4.Rows[0];
+            TaxQCDataRep.TP_D207Row tpD207 = (TaxQCDataRep.TP_D207Row)qcRep.TP_D207.Rows[0];
  
             tp.Line4 = tp.Line1 + tp.Line2;
             bool L3_0 = IsChecked(tp, global::A.QH.A(19521));
@@ -411,9 +411,9 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                TaxQCDataRep.TP_D207Row tpD207 = (TaxQCDataRep.TP_D207Row)WO.TP_D207.Rows[0];
-                TaxQCDataRep.TP_D154Row tpD154 = (TaxQCDataRep.TP_D154Row)WO.TP_D154.Rows[0];
-                TaxQCDataRep.TP75_2Row tp = (TaxQCDataRep.TP75_2Row)WO.TP75_2.Rows[0];
+                TaxQCDataRep.TP_D207Row tpD207 = (TaxQCDataRep.TP_D207Row)qcRep.TP_D207.Rows[0];
+                TaxQCDataRep.TP_D154Row tpD154 = (TaxQCDataRep.TP_D154Row)qcRep.TP_D154.Rows[0];
+                TaxQCDataRep.TP75_2Row tp = (TaxQCDataRep.TP75_2Row)qcRep.TP75_2.Rows[0];
 
                 bool show = Nzero(tpD207.Line6) || Nzero(tpD154.Line13);
 
@@ -433,9 +433,9 @@ namespace ZenleRex.TaxEngine
 
         private void ProcessTP75_2()
         {
-            TaxQCDataRep.TP75_2Row tp = (TaxQCDataRep.TP75_2Row)WO.TP75_2.Rows[0];
-            TaxQCDataRep.TP_D207Row tpD207 = (TaxQCDataRep.TP_D207Row)WO.TP_D207.Rows[0];
-            TaxQCDataRep.TP_D154Row tpD154 = (TaxQCDataRep.TP_D154Row)WO.TP_D154.Rows[0];
+            TaxQCDataRep.TP75_2Row tp = (TaxQCDataRep.TP75_2Row)qcRep.TP75_2.Rows[0];
+            TaxQCDataRep.TP_D207Row tpD207 = (TaxQCDataRep.TP_D207Row)qcRep.TP_D207.Rows[0];
+            TaxQCDataRep.TP_D154Row tpD154 = (TaxQCDataRep.TP_D154Row)qcRep.TP_D154.Rows[0];
 
             // The address and Q23 text are refreshed only while this schedule's own table is being
             // processed.
@@ -471,7 +471,7 @@ namespace ZenleRex.TaxEngine
 
             tp.Line30 = Sub(tp.Line21, tp.Line29);
             tp.Line32 = tp.Line30 + tp.Line31;
-            tp.Line20 = XO.Line275;
+            tp.Line20 = rowTP_D.Line275;
 
             // These companion lines are zeroed when Line32 is zero.
             tp.Line20_1 = (!Nzero(tp.Line32) ? 0 : tp.Line20);
@@ -554,7 +554,7 @@ namespace ZenleRex.TaxEngine
 
         private void ProcessTP75_2S(StringCollection sc)
         {
-            TaxQCDataRep.TP75_2Row tp = (TaxQCDataRep.TP75_2Row)WO.TP75_2.Rows[0];
+            TaxQCDataRep.TP75_2Row tp = (TaxQCDataRep.TP75_2Row)qcRep.TP75_2.Rows[0];
 
             string error = global::A.QH.A(19558);
             if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
@@ -605,7 +605,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                TaxQCDataRep.TP78Row tp = (TaxQCDataRep.TP78Row)WO.TP78.Rows[0];
+                TaxQCDataRep.TP78Row tp = (TaxQCDataRep.TP78Row)qcRep.TP78.Rows[0];
                 bool show = Nzero(tp.Line42);
                 return show;
             }
@@ -615,8 +615,8 @@ namespace ZenleRex.TaxEngine
         {
 
 
-            TaxQCDataRep.TP78Row tp = (TaxQCDataRep.TP78Row)WO.TP78.Rows[0];
-            TaxQCDataRep.TP_D207Row tpD207 = (TaxQCDataRep.TP_D207Row)WO.TP_D207.Rows[0];
+            TaxQCDataRep.TP78Row tp = (TaxQCDataRep.TP78Row)qcRep.TP78.Rows[0];
+            TaxQCDataRep.TP_D207Row tpD207 = (TaxQCDataRep.TP_D207Row)qcRep.TP_D207.Rows[0];
 
             if (ProcessingTableName.Equals(global::A.QH.A(19924)))
             {
@@ -795,7 +795,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                TaxQCDataRep.TP772Row tp = (TaxQCDataRep.TP772Row)WO.TP772.Rows[0];
+                TaxQCDataRep.TP772Row tp = (TaxQCDataRep.TP772Row)qcRep.TP772.Rows[0];
 
                 bool show = Nzero(tp.Line90) || Nzero(tp.Line95);
 
@@ -808,22 +808,22 @@ namespace ZenleRex.TaxEngine
             // rowId selects the T2209 row and must be a valid index into that table.
             TaxDataRep.T2209Row t2209 = (TaxDataRep.T2209Row)engMgr.DataCache.T2209.Rows[rowId];
 
-            TaxQCDataRep.TP772Row tp = (TaxQCDataRep.TP772Row)WO.TP772.Rows[0];
+            TaxQCDataRep.TP772Row tp = (TaxQCDataRep.TP772Row)qcRep.TP772.Rows[0];
 
-            tp.Line1 = XO.Line401;
-            tp.Line2 = XO.Line443;
+            tp.Line1 = rowTP_D.Line401;
+            tp.Line2 = rowTP_D.Line443;
 
             tp.Line4 = tp.Line1 + tp.Line2 + tp.Line3;
-            tp.Line5 = XO.Line399;
-            tp.Line6 = UO.Line13;
+            tp.Line5 = rowTP_D.Line399;
+            tp.Line6 = rowTP_E.Line13;
 
             tp.Line7 = tp.Line5 + tp.Line6;
             tp.Line8 = Sub(tp.Line4, tp.Line7);
             tp.Line10 = tp.Line8;
 
-            tp.Line11 = XO.Line275 + GetValue(WO.TP_D276, global::A.QH.A(4995));
-            tp.Line12 = XO.Line290;
-            tp.Line13 = XO.Line292;
+            tp.Line11 = rowTP_D.Line275 + GetValue(qcRep.TP_D276, global::A.QH.A(4995));
+            tp.Line12 = rowTP_D.Line290;
+            tp.Line13 = rowTP_D.Line292;
 
             tp.Line15 = tp.Line12 + tp.Line13 + tp.Line14;
             tp.Line17 = Sub(tp.Line11, tp.Line15);
@@ -838,7 +838,7 @@ namespace ZenleRex.TaxEngine
 
             tp.Line40 = t2209.L21_1 + t2209.L21_2 + t2209.L21_3;
 
-            tp.Line43 = XO.Line292;
+            tp.Line43 = rowTP_D.Line292;
 
             tp.Line49 = tp.Line41 + tp.Line42 + tp.Line43 + tp.Line44 + tp.Line45;
 
@@ -885,7 +885,7 @@ namespace ZenleRex.TaxEngine
             tp.Line90 = tp.Line88 + tp.Line52;
             tp.Line92 = Sub(tp.Line90, tp.Line91);
            
-            UO.Line409 = tp.Line92;
+            rowTP_E.Line409 = tp.Line92;
             tp.Line95 = Sub(tp.Line70, tp.Line88);   
 
         }
@@ -898,7 +898,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                TaxQCDataRep.TP965_32Row tp = (TaxQCDataRep.TP965_32Row)WO.TP965_32.Rows[0];
+                TaxQCDataRep.TP965_32Row tp = (TaxQCDataRep.TP965_32Row)qcRep.TP965_32.Rows[0];
 
 
                // The schedule is required when Line29 or any of the column-C lines 31 to 35 is

@@ -9,18 +9,18 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                TaxQCDataRep.TP_D462Row tP_D462Row = WO.TP_D462.Rows[0] as TaxQCDataRep.TP_D462Row;
+                TaxQCDataRep.TP_D462Row tP_D462Row = qcRep.TP_D462.Rows[0] as TaxQCDataRep.TP_D462Row;
                 double total = 0.0;
                 tP_D462Row.L03 = 0.0;
                 GFA();
-                tP_D462Row.L01 = SO.Line50;
+                tP_D462Row.L01 = rowTP_B.Line50;
                 total += tP_D462Row.L01;
-                tP_D462Row.L24 = SO.Line69;
+                tP_D462Row.L24 = rowTP_B.Line69;
                 ProcessPohH();
-                tP_D462Row.L02 = KI.Line268 + KI.Line365 + KI.Line454;
+                tP_D462Row.L02 = rowTP_H.Line268 + rowTP_H.Line365 + rowTP_H.Line454;
                 total += tP_D462Row.L02;
                 CalcScheduleELine60();
-                tP_D462Row.L05 = UO.Line60;
+                tP_D462Row.L05 = rowTP_E.Line60;
                 total += tP_D462Row.L05;
                 // Notification is switched on while L06 may be rewritten. The finally block
                 // restores the previous setting even if the adoption calculation throws.
@@ -63,7 +63,7 @@ namespace ZenleRex.TaxEngine
                 AFA(tP_D462Row);
                 // The L28 credit requires age 70 or older and Line275 no higher than FO. Otherwise
                 // its lines are zeroed, so stale values from an earlier run are not totalled.
-                if (UserAge() >= 70 && XO.Line275 <= FO)
+                if (UserAge() >= 70 && rowTP_D.Line275 <= FO)
                 {
                     double eligibleExpenses = tP_D462Row.L28_1 + tP_D462Row.L28_2;
                     tP_D462Row.L28 = DolMultiplyQC(eligibleExpenses, 0.20);
@@ -88,7 +88,7 @@ namespace ZenleRex.TaxEngine
                 // this sum in step.
                 total += tP_D462Row.L04 + tP_D462Row.L06 + tP_D462Row.L07 + tP_D462Row.L08 + tP_D462Row.L09 + tP_D462Row.L10 + tP_D462Row.L15 + tP_D462Row.L18 + tP_D462Row.L19 + tP_D462Row.L24 + tP_D462Row.L25 + tP_D462Row.L28 + tP_D462Row.L29 + tP_D462Row.L30 + tP_D462Row.L_AE + tP_D462Row.LO;
                 // Line461 is set from the completed row after every line has been filled in.
-                XO.Line461 = GetLine462Code(tP_D462Row);
+                rowTP_D.Line461 = GetLine462Code(tP_D462Row);
                 return total;
             }
         }
@@ -97,7 +97,7 @@ namespace ZenleRex.TaxEngine
         {
             // When the combined amount exceeds HO, no credit is allowed, and the per-activity
             // lines are cleared along with it.
-            if (XO.Line275 + XO.Line51 > HO)
+            if (rowTP_D.Line275 + rowTP_D.Line51 > HO)
             {
                 creditRow.L25 = 0.0;
                 creditRow.L31 = 0.0;
@@ -106,7 +106,7 @@ namespace ZenleRex.TaxEngine
             }
             // For a married return filed with a linked partner, only the spouse with the higher
             // Line275 stays eligible.
-            bool eligible = !IsMariedNo5522 || !engMgr.IsLinkedReturns || engMgr.IsLinkedReturns && XO.Line275 > XO.Line51;
+            bool eligible = !IsMariedNo5522 || !engMgr.IsLinkedReturns || engMgr.IsLinkedReturns && rowTP_D.Line275 > rowTP_D.Line51;
             double totalExpenses = 0.0;
             creditRow.L31 = 0.0;
             creditRow.L32 = 0.0;
@@ -211,7 +211,7 @@ namespace ZenleRex.TaxEngine
             // off, so the couple's combined claim stays within one computed credit.
             if (engMgr.IsLinkedReturns)
             {
-                TaxQCDataRep.TP_D462Row linkedRow = TO.TP_D462.Rows[0] as TaxQCDataRep.TP_D462Row;
+                TaxQCDataRep.TP_D462Row linkedRow = qcRepSp.TP_D462.Rows[0] as TaxQCDataRep.TP_D462Row;
                 credit = Sub(credit, linkedRow.L25);
             }
             // If the override box is not checked, L25 always follows the computed credit. If it is
@@ -255,35 +255,35 @@ namespace ZenleRex.TaxEngine
 
         private void NFA()
         {
-            TaxQCDataRep.TP_JRow tP_JRow = WO.TP_J.Rows[0] as TaxQCDataRep.TP_JRow;
-            MO.L466_1 = GetMultiValue(WO.RL19, "L15_2_N");
-            MO.L466_2_1 = tP_JRow.Line89;
+            TaxQCDataRep.TP_JRow tP_JRow = qcRep.TP_J.Rows[0] as TaxQCDataRep.TP_JRow;
+            rowTP_GR.L466_1 = GetMultiValue(qcRep.RL19, "L15_2_N");
+            rowTP_GR.L466_2_1 = tP_JRow.Line89;
             // Converts the annual Line89 amount to a monthly figure. Example: 1200 gives 100.
-            MO.L466_2 = DolMultiplyQC(MO.L466_2_1, 1.0 / 12.0);
-            MO.L466_3 = Sub(MO.L466_1, MO.L466_2);
-            MO.L466_5 = tP_JRow.Line10;
+            rowTP_GR.L466_2 = DolMultiplyQC(rowTP_GR.L466_2_1, 1.0 / 12.0);
+            rowTP_GR.L466_3 = Sub(rowTP_GR.L466_1, rowTP_GR.L466_2);
+            rowTP_GR.L466_5 = tP_JRow.Line10;
             // Falls back to Line31_1 when Line10 is zero.
-            if (Zero(MO.L466_5))
+            if (Zero(rowTP_GR.L466_5))
             {
-                MO.L466_5 = tP_JRow.Line31_1;
+                rowTP_GR.L466_5 = tP_JRow.Line31_1;
             }
             // The 36% portion less the monthly amount is removed from L466_3. The result is then
             // scaled by L466_10, and the second block repeats this with L466_21 and L466_26.
-            MO.L466_6 = DolMultiplyQC(MO.L466_5, 0.36);
-            MO.L466_7 = MO.L466_2;
-            MO.L466_8 = Sub(MO.L466_6, MO.L466_7);
-            MO.L466_9 = Sub(MO.L466_3, MO.L466_8);
-            MO.L466_15 = DolMultiplyQC(MO.L466_9, MO.L466_10);
-            MO.L466_20 = MO.L466_3;
-            MO.L466_22 = DolMultiplyQC(MO.L466_21, 0.36);
-            MO.L466_23 = MO.L466_2;
-            MO.L466_24 = Sub(MO.L466_22, MO.L466_23);
-            MO.L466_25 = Sub(MO.L466_20, MO.L466_24);
-            MO.L466_27 = DolMultiplyQC(MO.L466_25, MO.L466_26);
-            MO.L466_28 = MO.L466_15;
-            MO.L466_29 = MO.L466_27;
-            MO.L466_30 = MO.L466_28 + MO.L466_29;
-            XO.Line466 = MO.L466_30;
+            rowTP_GR.L466_6 = DolMultiplyQC(rowTP_GR.L466_5, 0.36);
+            rowTP_GR.L466_7 = rowTP_GR.L466_2;
+            rowTP_GR.L466_8 = Sub(rowTP_GR.L466_6, rowTP_GR.L466_7);
+            rowTP_GR.L466_9 = Sub(rowTP_GR.L466_3, rowTP_GR.L466_8);
+            rowTP_GR.L466_15 = DolMultiplyQC(rowTP_GR.L466_9, rowTP_GR.L466_10);
+            rowTP_GR.L466_20 = rowTP_GR.L466_3;
+            rowTP_GR.L466_22 = DolMultiplyQC(rowTP_GR.L466_21, 0.36);
+            rowTP_GR.L466_23 = rowTP_GR.L466_2;
+            rowTP_GR.L466_24 = Sub(rowTP_GR.L466_22, rowTP_GR.L466_23);
+            rowTP_GR.L466_25 = Sub(rowTP_GR.L466_20, rowTP_GR.L466_24);
+            rowTP_GR.L466_27 = DolMultiplyQC(rowTP_GR.L466_25, rowTP_GR.L466_26);
+            rowTP_GR.L466_28 = rowTP_GR.L466_15;
+            rowTP_GR.L466_29 = rowTP_GR.L466_27;
+            rowTP_GR.L466_30 = rowTP_GR.L466_28 + rowTP_GR.L466_29;
+            rowTP_D.Line466 = rowTP_GR.L466_30;
         }
 
         private bool RFA
@@ -310,14 +310,14 @@ namespace ZenleRex.TaxEngine
 
         private void QFA()
         {
-            TaxQCDataRep.LE35Row lE35Row = WO.LE35.Rows[0] as TaxQCDataRep.LE35Row;
+            TaxQCDataRep.LE35Row lE35Row = qcRep.LE35.Rows[0] as TaxQCDataRep.LE35Row;
             // The RC381 row is selected by rowId, while the other rows are always row 0.
             TaxDataRep.RC381Row rC381Row = engMgr.DataCache.RC381.Rows[rowId] as TaxDataRep.RC381Row;
-            TaxQCDataRep.TP_LRow tP_LRow = WO.TP_L.Rows[0] as TaxQCDataRep.TP_LRow;
+            TaxQCDataRep.TP_LRow tP_LRow = qcRep.TP_L.Rows[0] as TaxQCDataRep.TP_LRow;
             lE35Row.Line1 = rC381Row.Line1_1;
             lE35Row.Line2 = rC381Row.Line1_2;
-            lE35Row.Line3 = XO.Line96_1;
-            lE35Row.Line5 = XO.Line98_1;
+            lE35Row.Line3 = rowTP_D.Line96_1;
+            lE35Row.Line5 = rowTP_D.Line98_1;
             lE35Row.Line6 = lE35Row.Line3 + lE35Row.Line5;
             // Guards the ratio against a zero or near-zero denominator. The ratio is truncated,
             // not rounded, to six decimals. Example: 300 / 1000 gives 0.3.
@@ -374,8 +374,8 @@ namespace ZenleRex.TaxEngine
             lE35Row.Line46 = DolMultiply(lE35Row.Line44, VD);
             lE35Row.Line47 = lE35Row.Line44;
             lE35Row.Line48 = DolMultiply(lE35Row.Line47, KO);
-            lE35Row.Line50 = XO.Line96;
-            lE35Row.Line51 = XO.Line98;
+            lE35Row.Line50 = rowTP_D.Line96;
+            lE35Row.Line51 = rowTP_D.Line98;
             lE35Row.Line52 = lE35Row.Line50 + lE35Row.Line51;
             lE35Row.Line53 = lE35Row.Line19;
             lE35Row.Line54 = lE35Row.Line46;
@@ -385,7 +385,7 @@ namespace ZenleRex.TaxEngine
             lE35Row.Line56 = lE35Row.Line53_1 + lE35Row.Line54_1;
             lE35Row.Line57 = lE35Row.Line55 + lE35Row.Line56;
             lE35Row.Line58 = Sub(lE35Row.Line52, lE35Row.Line57);
-            XO.Line452 = lE35Row.Line58;
+            rowTP_D.Line452 = lE35Row.Line58;
             lE35Row.Line60 = lE35Row.Line50;
             lE35Row.Line61 = DolMultiply(lE35Row.Line60, PD);
             lE35Row.Line62 = lE35Row.Line51;
@@ -446,7 +446,7 @@ namespace ZenleRex.TaxEngine
             lE35Row.Line106 = lE35Row.Line103;
             lE35Row.Line107 = DolMultiply(lE35Row.Line106, UD);
             lE35Row.Line110 = lE35Row.Line105 + lE35Row.Line107;
-            XO.Line445 = lE35Row.Line110;
+            rowTP_D.Line445 = lE35Row.Line110;
             lE35Row.Line111 = lE35Row.Line105;
             lE35Row.Line112 = DolMultiply(lE35Row.Line111, 0.5);
             lE35Row.Line113 = lE35Row.Line107;

@@ -16,7 +16,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string code = System.Convert.ToString(XO.Line437);
+                string code = System.Convert.ToString(rowTP_D.Line437);
                 int result = 0;
                 bool ev = int.TryParse(code.Substring(0, 1), out result);
                 // Code "52" gives 5, so true; code "3" gives false.
@@ -63,7 +63,7 @@ namespace ZenleRex.TaxEngine
                 {
                     num += 58179.0;
                 }
-                return XO.Line275 + XO.Line51 <= num;
+                return rowTP_D.Line275 + rowTP_D.Line51 <= num;
             }
         }
 
@@ -72,7 +72,7 @@ namespace ZenleRex.TaxEngine
             get
             {
                 // Reads the first LM_3_M row; the table must hold at least one row.
-                TaxQCDataRep.LM_3_MRow lM_3_MRow = (WO.LM_3_M.Rows[0] as TaxQCDataRep.LM_3_MRow);
+                TaxQCDataRep.LM_3_MRow lM_3_MRow = (qcRep.LM_3_M.Rows[0] as TaxQCDataRep.LM_3_MRow);
                 return IsChecked(lM_3_MRow, "L180");
             }
         }
@@ -85,19 +85,19 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                TaxQCDataRep.TP_D107Row tP_D107Row = (WO.TP_D107.Rows[0] as TaxQCDataRep.TP_D107Row);
+                TaxQCDataRep.TP_D107Row tP_D107Row = (qcRep.TP_D107.Rows[0] as TaxQCDataRep.TP_D107Row);
                 TaxEngineMessageCollection taxEngineMessageCollection = new TaxEngineMessageCollection();
                 // Line449 values from 27 through 31 inclusive raise the Line449 warning with the
                 // value in the text.
-                if (XO.Line449 >= 27.0 && XO.Line449 <= 31.0)
+                if (rowTP_D.Line449 >= 27.0 && rowTP_D.Line449 <= 31.0)
                 {
-                    int dummy = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage1(MSGID.Line449Exception, System.Convert.ToString(XO.Line449)));
+                    int dummy = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage1(MSGID.Line449Exception, System.Convert.ToString(rowTP_D.Line449)));
                 }
-                if (UO.Line14 < UO.Line15)
+                if (rowTP_E.Line14 < rowTP_E.Line15)
                 {
                     int dummy2 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.QC_MINIMUM_TAX));
                 }
-                if (SO.Line50 > 0.0)
+                if (rowTP_B.Line50 > 0.0)
                 {
                     int dummy3 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_B_PartD));
                 }
@@ -105,15 +105,15 @@ namespace ZenleRex.TaxEngine
                 // Line245 and Line123, gives T1032NoSQ; the next block checks the reverse case.
                 if (userIncome.Line116 > 1.0 || (userNetIncome.Line210 > 1.0 && UserAge() >= 65))
                 {
-                    if (Zero(XO.Line245))
+                    if (Zero(rowTP_D.Line245))
                     {
-                        if (Zero(XO.Line123))
+                        if (Zero(rowTP_D.Line123))
                         {
                             int dummy4 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.T1032NoSQ));
                         }
                     }
                 }
-                if (XO.Line245 > 1.0 || XO.Line123 > 1.0)
+                if (rowTP_D.Line245 > 1.0 || rowTP_D.Line123 > 1.0)
                 {
                     if (Zero(userIncome.Line116))
                     {
@@ -125,7 +125,7 @@ namespace ZenleRex.TaxEngine
                 }
                 if (UserAge() >= 65)
                 {
-                    if (XO.Line275 + XO.Line51 <= 50.0)
+                    if (rowTP_D.Line275 + rowTP_D.Line51 <= 50.0)
                     {
                         int dummy6 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_1029_TM));
                     }
@@ -133,14 +133,14 @@ namespace ZenleRex.TaxEngine
                 // Amounts on T4 Q_Line14, T4A Line027 or RL-1 box PA need Line449 filled.
                 if (GetMultiValue(engMgr.DataCache.T4, "Q_Line14") > 1.0 || GetMultiValue(engMgr.DataCache.UserT4A, "Line027") > 1.0 || Nzero(GetMultiValue(engMgr.DataCache.RL1, "LinePA")))
                 {
-                    if (XO.Line449 == 0.0)
+                    if (rowTP_D.Line449 == 0.0)
                     {
                         int dummy7 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_K_Line14Required));
                     }
                 }
                 if (GetMultiValue(engMgr.DataCache.T4, "Q_Line52") > 1.0)
                 {
-                    if (XO.IsL397_DNull() || XO.L397_D.Length == 0)
+                    if (rowTP_D.IsL397_DNull() || rowTP_D.L397_D.Length == 0)
                     {
                         int dummy8 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.Line397_1UnionName));
                     }
@@ -152,16 +152,16 @@ namespace ZenleRex.TaxEngine
                         int dummy9 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.Line104_TPD_Line107));
                     }
                 }
-                if (Nzero(XO.Line207))
+                if (Nzero(rowTP_D.Line207))
                 {
-                    if (Zero(XO.Line101))
+                    if (Zero(rowTP_D.Line101))
                     {
                         taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_D_207_101_CK));
                     }
                 }
                 int result = 0;
                 int result2 = 0;
-                TaxQCDataRep.TP_SDRow tP_SDRow = (WO.TP_SD.Rows[0] as TaxQCDataRep.TP_SDRow);
+                TaxQCDataRep.TP_SDRow tP_SDRow = (qcRep.TP_SD.Rows[0] as TaxQCDataRep.TP_SDRow);
                 // Line33 and Line36 are text; empty or non-numeric text leaves the parsed value at
                 // 0, which never triggers the conflict checks below.
                 if (!tP_SDRow.IsLine33Null() && tP_SDRow.Line33.Length > 0)
@@ -172,14 +172,14 @@ namespace ZenleRex.TaxEngine
                 {
                     bool dummy11 = int.TryParse(tP_SDRow.Line36, out result2);
                 }
-                if (SO.Line20 > 0.0 || SO.Line21 > 0.0)
+                if (rowTP_B.Line20 > 0.0 || rowTP_B.Line21 > 0.0)
                 {
                     if (result > 1)
                     {
                         int dummy12 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage1(MSGID.ANND_ANNB_CONFLICT, "Line67801"));
                     }
                 }
-                if (SO.Line20 > 0.0 || SO.Line21 > 0.0)
+                if (rowTP_B.Line20 > 0.0 || rowTP_B.Line21 > 0.0)
                 {
                     if (result2 > 1)
                     {
@@ -187,7 +187,7 @@ namespace ZenleRex.TaxEngine
                     }
                 }
                 // The T4 scan runs only while Line454 is zero.
-                if (Zero(XO.Line454))
+                if (Zero(rowTP_D.Line454))
                 {
                     double num = 0.0;
                     DataTable dataTable = engMgr.FindTable("T4");
@@ -225,7 +225,7 @@ namespace ZenleRex.TaxEngine
                         taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_D_Line454));
                     }
                 }
-                double multiValue = GetMultiValue(WO.RL5, "ChildRC");
+                double multiValue = GetMultiValue(qcRep.RL5, "ChildRC");
                 double multiValue2 = GetMultiValue(engMgr.DataCache.UserT5007, "Line13");
                 if (Nzero(multiValue) || Nzero(multiValue2))
                 {
@@ -236,14 +236,14 @@ namespace ZenleRex.TaxEngine
                         taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.T5007_RL5));
                     }
                 }
-                if (Nzero(XO.Line122))
+                if (Nzero(rowTP_D.Line122))
                 {
                     if (Nzero(GetValue("RL2_1", "L510")))
                     {
                         taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.ANN_Q_RL2));
                     }
                 }
-                if (Nzero(GetMultiValue(WO.RL10, "L414_T2") + GetMultiValue(WO.RL10, "L406_T2")))
+                if (Nzero(GetMultiValue(qcRep.RL10, "L414_T2") + GetMultiValue(qcRep.RL10, "L406_T2")))
                 {
                     if (Zero(userNetIncome.Line208))
                     {
@@ -251,11 +251,11 @@ namespace ZenleRex.TaxEngine
                     }
                 }
                 // RL-10 boxes L414_T2 plus L406_T2 and Line5 must be both zero or both non-zero.
-                if ((Nzero(GetMultiValue(WO.RL10, "L414_T2") + GetMultiValue(WO.RL10, "L406_T2")) && Zero(GetMultiValue(WO.RL10, "Line5"))) || (Nzero(GetMultiValue(WO.RL10, "Line5")) && Zero(GetMultiValue(WO.RL10, "L414_T2") + GetMultiValue(WO.RL10, "L406_T2"))))
+                if ((Nzero(GetMultiValue(qcRep.RL10, "L414_T2") + GetMultiValue(qcRep.RL10, "L406_T2")) && Zero(GetMultiValue(qcRep.RL10, "Line5"))) || (Nzero(GetMultiValue(qcRep.RL10, "Line5")) && Zero(GetMultiValue(qcRep.RL10, "L414_T2") + GetMultiValue(qcRep.RL10, "L406_T2"))))
                 {
                     int dummy14 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.RL10_WRN));
                 }
-                if (Nzero(GetMultiValue(WO.RL10, "L414_T2") + GetMultiValue(WO.RL10, "L406_T2")))
+                if (Nzero(GetMultiValue(qcRep.RL10, "L414_T2") + GetMultiValue(qcRep.RL10, "L406_T2")))
                 {
                     if (Zero(userNetFederalTax.Line413))
                     {
@@ -274,7 +274,7 @@ namespace ZenleRex.TaxEngine
                 {
                     int dummy15 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.ANN_D_WRN2));
                 }
-                if (Zero(XO.Line293))
+                if (Zero(rowTP_D.Line293))
                 {
                     if (Nzero(GetMultiValue(engMgr.DataCache.RL1, "L179")))
                     {
@@ -285,18 +285,18 @@ namespace ZenleRex.TaxEngine
                 {
                     int dummy17 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.ADDRESS_STNUMB_WARNING));
                 }
-                if (Zero(XO.Line241_2))
+                if (Zero(rowTP_D.Line241_2))
                 {
-                    if (Nzero(XO.Line241))
+                    if (Nzero(rowTP_D.Line241))
                     {
                         int dummy18 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_D_L241_WARNING));
                     }
                 }
                 if (UserAge() >= 70)
                 {
-                    if (Zero(SO.Line60))
+                    if (Zero(rowTP_B.Line60))
                     {
-                        if (Zero(SO.Line66))
+                        if (Zero(rowTP_B.Line66))
                         {
                             int dummy19 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_B_LINE60));
                         }
@@ -310,10 +310,10 @@ namespace ZenleRex.TaxEngine
                 {
                     int dummy20 = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.RL16DataMismatch2));
                 }
-                if (DblGreater(SO.Line21, 0.0))
+                if (DblGreater(rowTP_B.Line21, 0.0))
                 {
                     // A Line21 amount needs a non-zero SIN in L21_SIN.
-                    if (SO.IsL21_SINNull() || SO.L21_SIN == 0L)
+                    if (rowTP_B.IsL21_SINNull() || rowTP_B.L21_SIN == 0L)
                     {
                         taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_B_Line21_1NoFound));
                     }
@@ -410,9 +410,9 @@ namespace ZenleRex.TaxEngine
             {
                 if (!userInfo.IsMaritalStatusNull() && (userInfo.MaritalStatus.Equals("M") || userInfo.MaritalStatus.Equals("UL") || (userInfo.MaritalStatus.Equals("S") && IsChecked("UserS", "L8"))))
                 {
-                    if (!XO.IsLine52Null())
+                    if (!rowTP_D.IsLine52Null())
                     {
-                        return XO.Line52.Length == 0;
+                        return rowTP_D.Line52.Length == 0;
                     }
                     return true;
                 }
@@ -462,7 +462,7 @@ namespace ZenleRex.TaxEngine
 
         private void LinkSpouseReturn()
         {
-            TaxQCDataRep.TP_DRow obj = XO;
+            TaxQCDataRep.TP_DRow obj = rowTP_D;
             string value;
             // Only an 8-character marital change date is kept; any other length blanks Line13.
             if (!Netfile.IsMrtChDtNull() && checked(Netfile.MrtChDt.Length) == 8)
@@ -474,25 +474,25 @@ namespace ZenleRex.TaxEngine
                 value = "";
             }
             obj.Line13 = value;
-            // Links once: the spouse data set is fetched only when TO is still null and the
+            // Links once: the spouse data set is fetched only when qcRepSp is still null and the
             // returns are linked.
-            if (TO == null && engMgr.IsLinkedReturns)
+            if (qcRepSp == null && engMgr.IsLinkedReturns)
             {
-                TO = (engMgr.SpouseEngineMgr.WA as TaxQCDataRep);
-                if (!(TO == null))
+                qcRepSp = (engMgr.SpouseEngineMgr.WA as TaxQCDataRep);
+                if (!(qcRepSp == null))
                 {
-                    YO = (TO.TP_D.Rows[rowId] as TaxQCDataRep.TP_DRow);
-                    CO = true;
+                    qcRowTP_DSP = (qcRepSp.TP_D.Rows[rowId] as TaxQCDataRep.TP_DRow);
+                    isHasSpouse = true;
                     // When neither spouse has L14_2 checked, L33_1 is set to "1" with
                     // notifications forced on; the earlier notification setting is restored in
                     // finally even if the write throws.
-                    if (!IsChecked(SO, "L14_2") && !IsChecked(TO.TP_B, "L14_2"))
+                    if (!IsChecked(rowTP_B, "L14_2") && !IsChecked(qcRepSp.TP_B, "L14_2"))
                     {
                         bool enableInMemDbNotification = engMgr.EnableInMemDbNotification;
                         engMgr.EnableInMemDbNotification = true;
                         try
                         {
-                            SO.L33_1 = "1";
+                            rowTP_B.L33_1 = "1";
                         }
                         finally
                         {
@@ -503,7 +503,7 @@ namespace ZenleRex.TaxEngine
             }
             else if (!engMgr.IsLinkedReturns)
             {
-                CO = false;
+                isHasSpouse = false;
             }
         }
 
@@ -511,7 +511,7 @@ namespace ZenleRex.TaxEngine
         {
             userNetIncome.Line230 = GetMultiValue(engMgr.DataCache.Alimony, "AlimRxAmt1");
             userNetIncome.Line220 = GetMultiValue(engMgr.DataCache.Alimony, "AlimPymt1");
-            XO.Line224 = GetInt(engMgr.DataCache.Alimony, "RemoveDepTag", 0);
+            rowTP_D.Line224 = GetInt(engMgr.DataCache.Alimony, "RemoveDepTag", 0);
         }
 
         protected override void processUserInfo(string colName)
@@ -539,13 +539,13 @@ namespace ZenleRex.TaxEngine
         {
             set
             {
-                XO.Line452 = value;
+                rowTP_D.Line452 = value;
             }
         }
 
-        protected override double TP_L_Line27 => ((WO.TP_L.Rows[0] as TaxQCDataRep.TP_LRow).Line27);
+        protected override double TP_L_Line27 => ((qcRep.TP_L.Rows[0] as TaxQCDataRep.TP_LRow).Line27);
 
-        protected override double LE35_Line22_1 => ((WO.LE35.Rows[0] as TaxQCDataRep.LE35Row).Line22_1);
+        protected override double LE35_Line22_1 => ((qcRep.LE35.Rows[0] as TaxQCDataRep.LE35Row).Line22_1);
 
         protected override double MarginalRate(double netinc)
         {
@@ -553,11 +553,11 @@ namespace ZenleRex.TaxEngine
             double num2 = 0.0;
             // Picks the Quebec rate from the L401_1 bracket, highest threshold first, as a
             // percentage, and adds it to the base marginal rate.
-            num2 = ((!(MO.L401_1 > XI)) ? ((!(MO.L401_1 > CI)) ? ((!(MO.L401_1 > TI)) ? (YI * 100.0) : (MI * 100.0)) : (VI * 100.0)) : (EI * 100.0));
+            num2 = ((!(rowTP_GR.L401_1 > XI)) ? ((!(rowTP_GR.L401_1 > CI)) ? ((!(rowTP_GR.L401_1 > TI)) ? (YI * 100.0) : (MI * 100.0)) : (VI * 100.0)) : (EI * 100.0));
             return num2 + num;
         }
 
-        private double Line275PlusLine19 => XO.Line275 + XO.Line19;
+        private double Line275PlusLine19 => rowTP_D.Line275 + rowTP_D.Line19;
 
         private void FillUserInfoFields()
         {
@@ -566,73 +566,73 @@ namespace ZenleRex.TaxEngine
                 // Language "E" maps to Lg "2" and "F" to "1"; any other value leaves Lg unchanged.
                 if (userInfo.Language.Equals("E"))
                 {
-                    XO.Lg = "2";
+                    rowTP_D.Lg = "2";
                 }
                 else if (userInfo.Language.Equals("F"))
                 {
-                    XO.Lg = "1";
+                    rowTP_D.Lg = "1";
                 }
             }
             // The spouse name is written only when both parts are non-null, as "Last, First".
             if (!userInfo.IsSpouseFirstNameNull() && !userInfo.IsSpouseLastNameNull())
             {
-                XO.Line31 = userInfo.SpouseLastName + ", " + userInfo.SpouseFirstName;
+                rowTP_D.Line31 = userInfo.SpouseLastName + ", " + userInfo.SpouseFirstName;
             }
             if (IsQcMaried)
             {
-                XO.SP = "2";
+                rowTP_D.SP = "2";
             }
             else
             {
-                XO.SP = "1";
+                rowTP_D.SP = "1";
             }
-            XO.SN = ApplicationSerialNumber;
+            rowTP_D.SN = ApplicationSerialNumber;
             checked
             {
                 // Default print code and AuthNum "4" apply to platforms not listed in the switch.
                 QC_PrintCode = "11111110110000000000000000000000001100001000000000000000000060000111011";
-                XO.AuthNum = "4";
+                rowTP_D.AuthNum = "4";
                 switch (TaxApplication.CurrentPlatform)
                 {
                     case Platform.Efile:
-                        (WO.MR69.Rows[0] as TaxQCDataRep.MR69Row).Auth = ("MY SIGNATURE=1");
-                        XO.AuthNum = "1";
+                        (qcRep.MR69.Rows[0] as TaxQCDataRep.MR69Row).Auth = ("MY SIGNATURE=1");
+                        rowTP_D.AuthNum = "1";
                         QC_PrintCode = "11111111110000000000000000000000001100001000000000000000000060000111011";
                         break;
                     case Platform.iOS:
-                        XO.AuthNum = "3";
+                        rowTP_D.AuthNum = "3";
                         QC_PrintCode = "11111110110000000000000000000000001100001000000000000000000060000111011";
                         break;
                     case Platform.Android:
-                        XO.AuthNum = "2";
+                        rowTP_D.AuthNum = "2";
                         QC_PrintCode = "11111100110000000000000000000000001100001000000000000000000060000111011";
                         break;
                 }
             }
             // Only a four-character entry date is copied; other lengths blank Line18_1. The block
             // runs when either side holds a value, so a removed date also clears the field.
-            if (!userInfo.IsEntryDateNull() || !XO.IsLine18_1Null())
+            if (!userInfo.IsEntryDateNull() || !rowTP_D.IsLine18_1Null())
             {
                 string @string = GetString(userInfo, "EntryDate");
                 if (@string.Length == 4)
                 {
-                    XO.Line18_1 = (@string);
+                    rowTP_D.Line18_1 = (@string);
                 }
                 else
                 {
-                    XO.Line18_1 = ("");
+                    rowTP_D.Line18_1 = ("");
                 }
             }
-            if (!userInfo.IsDepartureDateNull() || !XO.IsLine18_2Null())
+            if (!userInfo.IsDepartureDateNull() || !rowTP_D.IsLine18_2Null())
             {
                 string string2 = GetString(userInfo, "DepartureDate");
                 if (string2.Length == 4)
                 {
-                    XO.Line18_2 = (string2);
+                    rowTP_D.Line18_2 = (string2);
                 }
                 else
                 {
-                    XO.Line18_2 = ("");
+                    rowTP_D.Line18_2 = ("");
                 }
             }
         }
@@ -771,10 +771,10 @@ namespace ZenleRex.TaxEngine
                 TaxEngineMessageCollection taxEngineMessageCollection = NetfileQCWarnings;
                 bool flag = Nzero(GetMultiValue(engMgr.DataCache.T5, "Q_Line13"));
                 bool flag2 = Nzero(GetMultiValue(engMgr.DataCache.T5, "L18"));
-                bool flag3 = Nzero(GetMultiValue(WO.RL3, "LinePA"));
-                bool flag4 = Nzero(GetMultiValue(WO.RL3, "L414_T2"));
-                bool flag5 = Nzero(GetMultiValue(WO.RL3, "L406_T2"));
-                bool flag6 = Nzero(GetMultiValue(WO.RL3, "ChildRC"));
+                bool flag3 = Nzero(GetMultiValue(qcRep.RL3, "LinePA"));
+                bool flag4 = Nzero(GetMultiValue(qcRep.RL3, "L414_T2"));
+                bool flag5 = Nzero(GetMultiValue(qcRep.RL3, "L406_T2"));
+                bool flag6 = Nzero(GetMultiValue(qcRep.RL3, "ChildRC"));
                 if ((flag && !flag4) || (!flag && flag4))
                 {
                     int dummy = taxEngineMessageCollection.Add(TaxEngineNLS.ErrorMessage2(MSGID.QC_T5_RL3_MISSMATCH, "Q_Line13", "L414_Q"));
@@ -891,12 +891,12 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                // Stores the RL-22 box A total, the RL-1 box P total and their difference on MO as
+                // Stores the RL-22 box A total, the RL-1 box P total and their difference on rowTP_GR as
                 // a side effect of reading this property.
-                MO.L105_1 = GetMultiValue(WO.RL22, WO.RL22.LineAColumn);
-                MO.L105_2 = GetMultiValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.LinePColumn);
-                MO.L105_3 = MO.L105_1 - MO.L105_2;
-                return MO.L105_3;
+                rowTP_GR.L105_1 = GetMultiValue(qcRep.RL22, qcRep.RL22.LineAColumn);
+                rowTP_GR.L105_2 = GetMultiValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.LinePColumn);
+                rowTP_GR.L105_3 = rowTP_GR.L105_1 - rowTP_GR.L105_2;
+                return rowTP_GR.L105_3;
             }
         }
 
@@ -918,7 +918,7 @@ namespace ZenleRex.TaxEngine
         protected override void HandleT4EChange()
         {
             DataTable userT4E = engMgr.DataCache.UserT4E;
-            DataTable rl6 = WO.RL6;
+            DataTable rl6 = qcRep.RL6;
             // With either table absent there is nothing to match, so the method leaves RL-6 as it
             // is.
             if (userT4E == null || rl6 == null)
@@ -968,14 +968,14 @@ namespace ZenleRex.TaxEngine
                     {
                         index = TaxProcessor.getNextRLId(userT4E, "RL6", row.Seq, engMgr);
                     }
-                    engMgr.SetData(WO.RL6, WO.RL6.LineAColumn, index, row.Line36);
-                    engMgr.SetData(WO.RL6, WO.RL6.DescColumn, index, !row.IsDescNull() ? row.Desc : "");
+                    engMgr.SetData(qcRep.RL6, qcRep.RL6.LineAColumn, index, row.Line36);
+                    engMgr.SetData(qcRep.RL6, qcRep.RL6.DescColumn, index, !row.IsDescNull() ? row.Desc : "");
                 }
                 foreach (TaxDataRep.UserT4ERow row in rowsToClear)
                 {
                     int index = row.RLId - 1;
-                    engMgr.SetData(WO.RL6, WO.RL6.LineAColumn, index, 0.0);
-                    engMgr.SetData(WO.RL6, WO.RL6.DescColumn, index, "");
+                    engMgr.SetData(qcRep.RL6, qcRep.RL6.LineAColumn, index, 0.0);
+                    engMgr.SetData(qcRep.RL6, qcRep.RL6.DescColumn, index, "");
                 }
             }
             catch (System.Exception) { }

@@ -6,42 +6,42 @@ namespace ZenleRex.TaxEngine
 	public partial class QuebecTaxProcessor : ProvincialTaxProcessor
 	{
 		/// <summary>
-		/// Fills the Quebec return lines on XO in a fixed order, because later lines read totals
+		/// Fills the Quebec return lines on rowTP_D in a fixed order, because later lines read totals
 		/// set earlier (Line350 feeds Line359, Line101 feeds Line199, Line430 feeds the refund
-		/// split). Returns without changes when XO is null.
+		/// split). Returns without changes when rowTP_D is null.
 		/// </summary>
 		protected override void ProcessP428()
 		{
-			if (XO == null) return;
-			XO.Line350 = DolMultiplyQC(YD, ProrateFactor);
+			if (rowTP_D == null) return;
+			rowTP_D.Line350 = DolMultiplyQC(YD, ProrateFactor);
 			LinkSpouseReturn();
 
-			if (CO)
+			if (isHasSpouse)
 			{
-				XO.Line51 = YO.Line275 + YO.Line19;
-				if (Zero(XO.Line51))
-					XO.L511 = "您与配偶均未满足税额抵免的要求.";
+				rowTP_D.Line51 = qcRowTP_DSP.Line275 + qcRowTP_DSP.Line19;
+				if (Zero(rowTP_D.Line51))
+					rowTP_D.L511 = "您与配偶均未满足税额抵免的要求.";
 				else
-					XO.L511 = "";
-				XO.Line123 = GetValue(TO.TP_Q, TO.TP_Q.Line22Column);
+					rowTP_D.L511 = "";
+				rowTP_D.Line123 = GetValue(qcRepSp.TP_Q, qcRepSp.TP_Q.Line22Column);
 				if (!engMgr.Loading)
 				{
-					TaxQCDataRep.TP_SRow TP_SRow = TO.TP_S.Rows[0] as TaxQCDataRep.TP_SRow;
-					if (YO.Line430 < 0) XO.Line431 = Sub(-YO.Line430, TP_SRow.Line20 * 0.15);
-					else XO.Line431 = 0;
-					if (XO.Line431 > XO.Line430)
-						XO.Line431 = XO.Line430;
+					TaxQCDataRep.TP_SRow TP_SRow = qcRepSp.TP_S.Rows[0] as TaxQCDataRep.TP_SRow;
+					if (qcRowTP_DSP.Line430 < 0) rowTP_D.Line431 = Sub(-qcRowTP_DSP.Line430, TP_SRow.Line20 * 0.15);
+					else rowTP_D.Line431 = 0;
+					if (rowTP_D.Line431 > rowTP_D.Line430)
+						rowTP_D.Line431 = rowTP_D.Line430;
 				}
-				XO.Line451_3 = GetValue(TO.TP_Q, TO.TP_Q.Line58Column);
-				XO.Line477 = YO.Line476;
+				rowTP_D.Line451_3 = GetValue(qcRepSp.TP_Q, qcRepSp.TP_Q.Line58Column);
+				rowTP_D.Line477 = qcRowTP_DSP.Line476;
 			}
 			else if (!IsMariedNo5522)
 			{
-				if (!userInfo.MaritalStatus.Equals("不变－选择这个选项代表你在2010年1月至今没有做过资产分割") || XO.IsLine13Null() || XO.Line13.Length != 8)
-					XO.Line51 = 0;
-				XO.Line123 = 0;
-				XO.Line37 = XO.Line52 = "";
-				XO.Line476 = XO.Line451_3 = XO.Line477 = 0;
+				if (!userInfo.MaritalStatus.Equals("不变－选择这个选项代表你在2010年1月至今没有做过资产分割") || rowTP_D.IsLine13Null() || rowTP_D.Line13.Length != 8)
+					rowTP_D.Line51 = 0;
+				rowTP_D.Line123 = 0;
+				rowTP_D.Line37 = rowTP_D.Line52 = "";
+				rowTP_D.Line476 = rowTP_D.Line451_3 = rowTP_D.Line477 = 0;
 			}
 
 			if (ProcessingTableName.Equals(NameOf.TP_D))
@@ -51,7 +51,7 @@ namespace ZenleRex.TaxEngine
 					HIA();
 				}
 			}
-			XO.Line97 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineHColumn);
+			rowTP_D.Line97 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineHColumn);
 			double value = GetValue(engMgr.DataCache.FS10, engMgr.DataCache.FS10.L3Column);
 			// Uses the FS10 amount when it is nonzero, otherwise the sum of T4 Line56, as the base
 			// for the annual cap.
@@ -62,11 +62,11 @@ namespace ZenleRex.TaxEngine
 			double annual = DolMultiplyQC(value, TaxProcessor.PPIPRatefEmply);
 			if (annual > TD)
 				annual = TD;
-			XO.Line96 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line16Column);
-			XO.Line98 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line17Column);
+			rowTP_D.Line96 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line16Column);
+			rowTP_D.Line98 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line17Column);
 
-			XO.Line98_1 = 0;
-			XO.Line96_1 = 0;
+			rowTP_D.Line98_1 = 0;
+			rowTP_D.Line96_1 = 0;
 			DataRowCollection row = GetRows(NameOf.T4);
 			bool first = false;
 			// For each T4 row, builds the amounts that go to Line98_1 and Line96_1. A row that
@@ -141,33 +141,33 @@ namespace ZenleRex.TaxEngine
 				{
 					if (!Zero(exemp))
 					{
-						XO.Line96_1 += exemp;
+						rowTP_D.Line96_1 += exemp;
 					}
 					else
-						XO.Line96_1 += l98;
+						rowTP_D.Line96_1 += l98;
 				}
 				else
 				{
-					XO.Line96_1 += exemp;
-					XO.Line98_1 += l98;
+					rowTP_D.Line96_1 += exemp;
+					rowTP_D.Line98_1 += l98;
 				}
 			}
 			// When no slip gave a nonzero l98 and the combined total is under 3500, both totals
 			// are reset to 0. For example, 1200 + 2000 = 3200 becomes 0 and 0.
 			if (!first)
 			{
-				if ((XO.Line98_1 + XO.Line96_1) < 3500)
+				if ((rowTP_D.Line98_1 + rowTP_D.Line96_1) < 3500)
 				{
-					XO.Line98_1 = 0;
-					XO.Line96_1 = 0;
+					rowTP_D.Line98_1 = 0;
+					rowTP_D.Line96_1 = 0;
 				}
 			}
 
-			XO.Line100 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineMColumn);
+			rowTP_D.Line100 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineMColumn);
 
 			row = engMgr.DataCache.T4.Rows;
 			DataRowCollection _rl1DCollection = engMgr.DataCache.RL1.Rows;
-			TaxQCDataRep.QC_NETFILERow QC_NETFILE = WO.QC_NETFILE.Rows[0] as TaxQCDataRep.QC_NETFILERow;
+			TaxQCDataRep.QC_NETFILERow QC_NETFILE = qcRep.QC_NETFILE.Rows[0] as TaxQCDataRep.QC_NETFILERow;
 			// Pairs T4 and RL1 rows by index, so row i of each table is treated as the same slip.
 			// When the counts differ, only the shorter count is visited and the extra rows keep
 			// their LineG1.
@@ -213,111 +213,111 @@ namespace ZenleRex.TaxEngine
 				}
 				RL1Row.LineG1 = 0;
 			}
-			XO.Line100 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineMColumn);
-			XO.Line101_1 = QIA + GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineAColumn)
+			rowTP_D.Line100 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineMColumn);
+			rowTP_D.Line101_1 = QIA + GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineAColumn)
 				+ GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineR2Column)
-				+ Sub(GetMultiValue(WO.RL25, WO.RL25.LineDColumn),
-					GetMultiValue(WO.RL25, WO.RL25.LineD2Column));
+				+ Sub(GetMultiValue(qcRep.RL25, qcRep.RL25.LineDColumn),
+					GetMultiValue(qcRep.RL25, qcRep.RL25.LineD2Column));
 			if (userFederalTax.Line362 > 0 || userFederalTax.Line395 > 0)
 			{
-				XO.Line101_1 += GetMultiValue(engMgr.DataCache.T4, DataCache.T4.Line87Column);
+				rowTP_D.Line101_1 += GetMultiValue(engMgr.DataCache.T4, DataCache.T4.Line87Column);
 			}
 			double value2 = GetValue(engMgr.DataCache.UserT1Line104, DataCache.UserT1Line104.ForeignColumn);
 			if (Nzero(value2))
 			{
-				XO.Line94 = "Y";
+				rowTP_D.Line94 = "Y";
 			}
-			double qcl = GetValue(WO.QC_NETFILE, WO.QC_NETFILE.Line101_3Column);
-			XO.Line101 = XO.Line101_1 + XO.Line101_2 + value2 + qcl;
-			XO.Line102_1 = RL1ExemptIncome;
-			XO.Line102 = XO.Line102_1 + XO.Line102_2 + qcl;
-			if (XO.Line102 > XO.Line101)
-				XO.Line102 = XO.Line101;
-			XO.Line105 = Line105Difference;
-			double K = XO.Line105;
-			XO.Line107 = JOA;
-			XO.Line110 = GetMultiValue(WO.RL6, WO.RL6.LineAColumn);
-			XO.Line111 = Sub(GetMultiValue(engMgr.DataCache.UserT4E, Data.UserT4E.Line14Column), GetMultiValue(engMgr.DataCache.UserT4E, Data.UserT4E.Line36Column));
-			XO.Line114 = GetMultiValue(engMgr.DataCache.UserT4AOAS, DataCache.UserT4AOAS.Line18Column)
-				+ GetMultiValue(WO.RL1O, WO.RL1O.LineRYColumn);
-			XO.Line119 = GetMultiValue(Data.RL2, Data.RL2.LineC1Column);
-			XO.Line122 = GetMultiValue(Data.RL2, Data.RL2.LineAColumn)
+			double qcl = GetValue(qcRep.QC_NETFILE, qcRep.QC_NETFILE.Line101_3Column);
+			rowTP_D.Line101 = rowTP_D.Line101_1 + rowTP_D.Line101_2 + value2 + qcl;
+			rowTP_D.Line102_1 = RL1ExemptIncome;
+			rowTP_D.Line102 = rowTP_D.Line102_1 + rowTP_D.Line102_2 + qcl;
+			if (rowTP_D.Line102 > rowTP_D.Line101)
+				rowTP_D.Line102 = rowTP_D.Line101;
+			rowTP_D.Line105 = Line105Difference;
+			double K = rowTP_D.Line105;
+			rowTP_D.Line107 = JOA;
+			rowTP_D.Line110 = GetMultiValue(qcRep.RL6, qcRep.RL6.LineAColumn);
+			rowTP_D.Line111 = Sub(GetMultiValue(engMgr.DataCache.UserT4E, Data.UserT4E.Line14Column), GetMultiValue(engMgr.DataCache.UserT4E, Data.UserT4E.Line36Column));
+			rowTP_D.Line114 = GetMultiValue(engMgr.DataCache.UserT4AOAS, DataCache.UserT4AOAS.Line18Column)
+				+ GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRYColumn);
+			rowTP_D.Line119 = GetMultiValue(Data.RL2, Data.RL2.LineC1Column);
+			rowTP_D.Line122 = GetMultiValue(Data.RL2, Data.RL2.LineAColumn)
 				+ GetMultiValue(Data.RL2, Data.RL2.LineB1Column)
 				+ GetMultiValue(Data.RL2, Data.RL2.LineB2Column)
 				+ GetMultiValue(Data.RL2, Data.RL2.LineK1Column)
-				+ GetMultiValue(WO.RL3, WO.RL3.LineJColumn)
-				+ GetMultiValue(WO.RL16, WO.RL16.LineDColumn)
+				+ GetMultiValue(qcRep.RL3, qcRep.RL3.LineJColumn)
+				+ GetMultiValue(qcRep.RL16, qcRep.RL16.LineDColumn)
 				+ GetValue(engMgr.DataCache.UserT1Line115, DataCache.UserT1Line115.Line05Column)
 				+ GetValue(engMgr.DataCache.UserT1Line115, DataCache.UserT1Line115.Line05_1Column)
 				+ GetValue(engMgr.DataCache.UserT1Line115, DataCache.UserT1Line115.Line06Column)
 				+ GetValue(engMgr.DataCache.UserT1Line115, DataCache.UserT1Line115.Line07Column);
 			if (engMgr.IsDeceased)
-				XO.Line122 += GetMultiValue(Data.RL2, Data.RL2.LineEColumn);
+				rowTP_D.Line122 += GetMultiValue(Data.RL2, Data.RL2.LineEColumn);
 			double by;
 			double cc;
 			{
-				by = System.Math.Round(GetMultiValue(WO.RL3, WO.RL3.LineA1Column)
-				+ GetMultiValue(WO.RL16, WO.RL16.LineC1Column)
-				+ GetMultiValue(WO.RL25, WO.RL25.LineA1Column)
+				by = System.Math.Round(GetMultiValue(qcRep.RL3, qcRep.RL3.LineA1Column)
+				+ GetMultiValue(qcRep.RL16, qcRep.RL16.LineC1Column)
+				+ GetMultiValue(qcRep.RL25, qcRep.RL25.LineA1Column)
 				+ GetMultiValue(Data.T5013, Data.T5013.Line52Column) / dividDeterm
-				+ XO.Line128_1 + XO.Line1286a1, 2, MidpointRounding.AwayFromZero);
+				+ rowTP_D.Line128_1 + rowTP_D.Line1286a1, 2, MidpointRounding.AwayFromZero);
 
-				cc = System.Math.Round(GetMultiValue(WO.RL3, WO.RL3.LineA2Column)
-				+ GetMultiValue(WO.RL16, WO.RL16.LineC2Column)
-				+ GetMultiValue(WO.RL25, WO.RL25.LineA2Column)
+				cc = System.Math.Round(GetMultiValue(qcRep.RL3, qcRep.RL3.LineA2Column)
+				+ GetMultiValue(qcRep.RL16, qcRep.RL16.LineC2Column)
+				+ GetMultiValue(qcRep.RL25, qcRep.RL25.LineA2Column)
 				+ GetMultiValue(Data.T5013, Data.T5013.Line51Column) / dividOrdin
-				+ XO.Line128_2 + XO.Line1286b1, 2, MidpointRounding.AwayFromZero);
-				XO.Line166 = by;
-				XO.Line167 = cc;
+				+ rowTP_D.Line128_2 + rowTP_D.Line1286b1, 2, MidpointRounding.AwayFromZero);
+				rowTP_D.Line166 = by;
+				rowTP_D.Line167 = cc;
 
 				{
 					// Each base is rounded to cents before it is multiplied, then the product is
 					// rounded again. For example, 100.005 becomes 100.01, and times 1.38 gives
 					// 138.0138, which rounds to 138.01.
-					double __xx = System.Math.Round(XO.Line166, 2, MidpointRounding.AwayFromZero) * dividDeterm
-						+ System.Math.Round(XO.Line167, 2, MidpointRounding.AwayFromZero) * dividOrdin;
-					XO.Line128 = System.Math.Round(__xx, 2, MidpointRounding.AwayFromZero);
+					double __xx = System.Math.Round(rowTP_D.Line166, 2, MidpointRounding.AwayFromZero) * dividDeterm
+						+ System.Math.Round(rowTP_D.Line167, 2, MidpointRounding.AwayFromZero) * dividOrdin;
+					rowTP_D.Line128 = System.Math.Round(__xx, 2, MidpointRounding.AwayFromZero);
 				}
 			}
 
-			XO.Line130_1 = GetMultiValue(WO.RL3, WO.RL3.LineDColumn)
-				+ GetMultiValue(WO.RL3, WO.RL3.LineEColumn)
-				+ GetMultiValue(WO.RL3, WO.RL3.LineFColumn)
-				+ GetMultiValue(WO.RL3, WO.RL3.LineHColumn)
-				+ GetMultiValue(WO.RL16, WO.RL16.LineEColumn)
-				+ GetMultiValue(WO.RL16, WO.RL16.LineFColumn)
-				+ GetMultiValue(WO.RL16, WO.RL16.LineG1Column)
+			rowTP_D.Line130_1 = GetMultiValue(qcRep.RL3, qcRep.RL3.LineDColumn)
+				+ GetMultiValue(qcRep.RL3, qcRep.RL3.LineEColumn)
+				+ GetMultiValue(qcRep.RL3, qcRep.RL3.LineFColumn)
+				+ GetMultiValue(qcRep.RL3, qcRep.RL3.LineHColumn)
+				+ GetMultiValue(qcRep.RL16, qcRep.RL16.LineEColumn)
+				+ GetMultiValue(qcRep.RL16, qcRep.RL16.LineFColumn)
+				+ GetMultiValue(qcRep.RL16, qcRep.RL16.LineG1Column)
 				+ GetT5008Amount();
 			TaxDataRep.UserSchedule4Row user4 = engMgr.DataCache.UserSchedule4.Rows[rowId] as TaxDataRep.UserSchedule4Row;
-			XO.Line130_3 = Sub(user4.Line121_4 + user4.Line121_5 + user4.Line121_6 + user4.Line121_7 + user4.Line121_8, user4.Line121_10);
-			XO.Line130 = XO.Line130_1 + XO.Line130_2 + XO.Line130_3;
+			rowTP_D.Line130_3 = Sub(user4.Line121_4 + user4.Line121_5 + user4.Line121_6 + user4.Line121_7 + user4.Line121_8, user4.Line121_10);
+			rowTP_D.Line130 = rowTP_D.Line130_1 + rowTP_D.Line130_2 + rowTP_D.Line130_3;
 			CalculateScheduleG();
 			CalculateLine142();
-			if (MO.L142_5 > 0)
+			if (rowTP_GR.L142_5 > 0)
 			{
-				XO.Line142 = MO.L142_5;
+				rowTP_D.Line142 = rowTP_GR.L142_5;
 			}
 			else
-				XO.Line142 = 0;
-			XO.Line147 = GetMultiValue(WO.RL5, WO.RL5.LineAColumn) + GetMultiValue(WO.RL5, WO.RL5.LineBColumn);
-			TaxQCDataRep.TP_D289Row TP_D289Row = WO.TP_D289.Rows[0] as TaxQCDataRep.TP_D289Row;
-			XO.Line289T = XO.Line289 + XO.Line289_1
+				rowTP_D.Line142 = 0;
+			rowTP_D.Line147 = GetMultiValue(qcRep.RL5, qcRep.RL5.LineAColumn) + GetMultiValue(qcRep.RL5, qcRep.RL5.LineBColumn);
+			TaxQCDataRep.TP_D289Row TP_D289Row = qcRep.TP_D289.Rows[0] as TaxQCDataRep.TP_D289Row;
+			rowTP_D.Line289T = rowTP_D.Line289 + rowTP_D.Line289_1
 				+ TP_D289Row.Line1 + TP_D289Row.Line2 + TP_D289Row.Line3;
 			// L289C shows which single source feeds Line289T, as a code from 1 to 5. It becomes 99
 			// as soon as a second source is nonzero.
-			int L289C = Nzero(XO.Line289_1) ? 1 : 0;
+			int L289C = Nzero(rowTP_D.Line289_1) ? 1 : 0;
 			if (Nzero(TP_D289Row.Line1))
 				L289C = L289C == 0 ? 2 : 99;
 			if (Nzero(TP_D289Row.Line2))
 				L289C = L289C == 0 ? 3 : 99;
 			if (Nzero(TP_D289Row.Line3))
 				L289C = L289C == 0 ? 4 : 99;
-			if (Nzero(XO.Line289))
+			if (Nzero(rowTP_D.Line289))
 				L289C = L289C == 0 ? 5 : 99;
-			XO.Line289C = L289C;
-			XO.Line148 = UOA;
-			TaxQCDataRep.TP_D207Row TP_D207Row = WO.TP_D207.Rows[0] as TaxQCDataRep.TP_D207Row;
-			DataRow _tp_d154Row = WO.TP_D154.Rows[0];
+			rowTP_D.Line289C = L289C;
+			rowTP_D.Line148 = UOA;
+			TaxQCDataRep.TP_D207Row TP_D207Row = qcRep.TP_D207.Rows[0] as TaxQCDataRep.TP_D207Row;
+			DataRow _tp_d154Row = qcRep.TP_D154.Rows[0];
 			TP_D207Row.Line6_2 = 0;
 			// Runs twice, with ProcessTP59S between the calls, because ProcessTP59S depends on the first set of
 			// income lines and changes inputs that the second run has to pick up.
@@ -330,209 +330,209 @@ namespace ZenleRex.TaxEngine
 			// is dropped. Otherwise a zero amount is replaced by SpouceUCCB.
 			if (IsMariedNo5522)
 			{
-				if (!DblEqual(XO.Line275, XO.Line51))
+				if (!DblEqual(rowTP_D.Line275, rowTP_D.Line51))
 				{
-					if (XO.Line275 > XO.Line51)
+					if (rowTP_D.Line275 > rowTP_D.Line51)
 						userLine117_1 = 0;
 					else if (Zero(userLine117_1))
 						userLine117_1 = userInfo.SpouceUCCB;
 				}
 			}
-			XO.Line278 = userLine117_1 + GetMultiValue(FI, WO.RL1O.LineCCColumn);
-			XO.Line276 = Line276Adjustments;
-			XO.Line279 = ToDolCent(XO.Line275) + ToDolCent(XO.Line276) + ToDolCent(XO.Line278);
+			rowTP_D.Line278 = userLine117_1 + GetMultiValue(qcAllRL1DataTable, qcRep.RL1O.LineCCColumn);
+			rowTP_D.Line276 = Line276Adjustments;
+			rowTP_D.Line279 = ToDolCent(rowTP_D.Line275) + ToDolCent(rowTP_D.Line276) + ToDolCent(rowTP_D.Line278);
 			RHA();
-			XO.Line287 = XO.Line287_1 + XO.Line287_2 + XO.Line287_3;
+			rowTP_D.Line287 = rowTP_D.Line287_1 + rowTP_D.Line287_2 + rowTP_D.Line287_3;
 			// Line286 gives the single source of Line287 as 1, 3 or 4. It becomes 80 when more
 			// than one source is nonzero.
-			int L286 = Nzero(XO.Line287_1) ? 1 : 0;
-			if (Nzero(XO.Line287_2))
+			int L286 = Nzero(rowTP_D.Line287_1) ? 1 : 0;
+			if (Nzero(rowTP_D.Line287_2))
 				L286 = L286 == 0 ? 3 : 80;
-			if (Nzero(XO.Line287_3))
+			if (Nzero(rowTP_D.Line287_3))
 				L286 = L286 == 0 ? 4 : 80;
-				XO.Line286 = L286;
+				rowTP_D.Line286 = L286;
 			MHA();
-			XO.Line293_1 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineR1Column);
-			XO.Line293 = XO.Line293_1 + XO.Line293_2;
-			XO.Line295_2 = GetValue(WO.TP_D154, WO.TP_D154.Line1Column);
-			XO.Line295_4 = GetValue(engMgr.DataCache.T1206, engMgr.DataCache.T1206.L6836Column);
-			XO.Line295 = XO.Line295_1 + XO.Line295_2 + XO.Line295_3
-				+ XO.Line295_4 + XO.Line295_5;
-			XO.Line297 = Line297Deductions;
-			XO.Line298 = ToDolCent(XO.Line287) + ToDolCent(
-				XO.Line289T) + ToDolCent(XO.Line290) + ToDolCent(XO.Line292) + ToDolCent(XO.Line293) + ToDolCent(XO.Line295) + ToDolCent(XO.Line297);
-			XO.Line299 = Sub(XO.Line279, XO.Line298);
+			rowTP_D.Line293_1 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineR1Column);
+			rowTP_D.Line293 = rowTP_D.Line293_1 + rowTP_D.Line293_2;
+			rowTP_D.Line295_2 = GetValue(qcRep.TP_D154, qcRep.TP_D154.Line1Column);
+			rowTP_D.Line295_4 = GetValue(engMgr.DataCache.T1206, engMgr.DataCache.T1206.L6836Column);
+			rowTP_D.Line295 = rowTP_D.Line295_1 + rowTP_D.Line295_2 + rowTP_D.Line295_3
+				+ rowTP_D.Line295_4 + rowTP_D.Line295_5;
+			rowTP_D.Line297 = Line297Deductions;
+			rowTP_D.Line298 = ToDolCent(rowTP_D.Line287) + ToDolCent(
+				rowTP_D.Line289T) + ToDolCent(rowTP_D.Line290) + ToDolCent(rowTP_D.Line292) + ToDolCent(rowTP_D.Line293) + ToDolCent(rowTP_D.Line295) + ToDolCent(rowTP_D.Line297);
+			rowTP_D.Line299 = Sub(rowTP_D.Line279, rowTP_D.Line298);
 			CalculateLine401();
-			XO.Line358 = GetMultiValue(WO.RL5, WO.RL5.LineMColumn) + QHA();
+			rowTP_D.Line358 = GetMultiValue(qcRep.RL5, qcRep.RL5.LineMColumn) + QHA();
 			// Line358 is capped at XD before it is subtracted from Line350.
-			if (DblGreater(XO.Line358, XD))
-				XO.Line358 = XD;
-			XO.Line359 = Sub(XO.Line350, XO.Line358);
+			if (DblGreater(rowTP_D.Line358, XD))
+				rowTP_D.Line358 = XD;
+			rowTP_D.Line359 = Sub(rowTP_D.Line350, rowTP_D.Line358);
 			FFA();
 			// Line376 is 0 unless the federal Line316 box is checked. It is recomputed from RO
 			// unless L376_1 is checked and the entered value does not exceed RO.
 			if (!IsChecked(engMgr.DataCache.UserFedWorkSheet, Data.UserFedWorkSheet.Line316Column))
 			{
-				XO.Line376 = 0;
+				rowTP_D.Line376 = 0;
 			}
-			else if (!IsChecked(XO, WO.TP_D.L376_1Column))
+			else if (!IsChecked(rowTP_D, qcRep.TP_D.L376_1Column))
 			{
-				XO.Line376 = DolMultiplyQC(RO, ProrateFactor);
+				rowTP_D.Line376 = DolMultiplyQC(RO, ProrateFactor);
 			}
-			else if (XO.Line376 > RO)
+			else if (rowTP_D.Line376 > RO)
 			{
-				XO.Line376 = DolMultiplyQC(RO, ProrateFactor);
+				rowTP_D.Line376 = DolMultiplyQC(RO, ProrateFactor);
 			}
 			CalculateScheduleS();
 			CalculateScheduleR();
 			CBA();
 
-			XO.Line377 = XO.Line359 + XO.Line361 + XO.Line367 + XO.Line376;
-			XO.Line377_1 = DolMultiplyQC(XO.Line377, 0.15);
-			XO.Line388 = XO.Line378 + XO.Line381 + XO.Line385;
-			XO.Line389 = DolMultiplyQC(XO.Line388, 0.20);
+			rowTP_D.Line377 = rowTP_D.Line359 + rowTP_D.Line361 + rowTP_D.Line367 + rowTP_D.Line376;
+			rowTP_D.Line377_1 = DolMultiplyQC(rowTP_D.Line377, 0.15);
+			rowTP_D.Line388 = rowTP_D.Line378 + rowTP_D.Line381 + rowTP_D.Line385;
+			rowTP_D.Line389 = DolMultiplyQC(rowTP_D.Line388, 0.20);
 			CalculateScheduleT();
 			// Line390 is capped at QO. Its amount is copied to L390_2 (marker "A") or L390_3
 			// (marker "B"), depending on which federal line is positive; "A" takes priority.
-			if (XO.Line390 > QO)
-				XO.Line390 = QO;
-			XO.Line3901 = "";
+			if (rowTP_D.Line390 > QO)
+				rowTP_D.Line390 = QO;
+			rowTP_D.Line3901 = "";
 			QC_NETFILE.L390_2 = QC_NETFILE.L390_3 = 0;
-			if (Nzero(XO.Line390))
+			if (Nzero(rowTP_D.Line390))
 			{
 				if (userFederalTax.Line362 > 0)
 				{
-					XO.Line3901 = "A";
-					QC_NETFILE.L390_2 = XO.Line390;
+					rowTP_D.Line3901 = "A";
+					QC_NETFILE.L390_2 = rowTP_D.Line390;
 				}
 				else if (userFederalTax.Line395 > 0 || userIncome.L10105 > 0)
 				{
-					XO.Line3901 = "B";
-					QC_NETFILE.L390_3 = XO.Line390;
+					rowTP_D.Line3901 = "B";
+					QC_NETFILE.L390_3 = rowTP_D.Line390;
 				}
 			}
 			CalculateLine391();
-			XO.Line397_1 = Sub(userNetIncome.Line212 + userNetIncome.Line212_2, XO.L397_1);
-			XO.Line397 = DolMultiplyQC(XO.Line397_1, 0.10);
+			rowTP_D.Line397_1 = Sub(userNetIncome.Line212 + userNetIncome.Line212_2, rowTP_D.L397_1);
+			rowTP_D.Line397 = DolMultiplyQC(rowTP_D.Line397_1, 0.10);
 			NewDwelling();
 			ProcessTP752_HA();
-			XO.Line399 = XO.Line377_1 + XO.Line389 + XO.Line390 + XO.Line391 + XO.Line392
-					+ XO.Line395 + XO.Line396 + XO.Line397 + XO.Line398 + XO.Line398_1;
+			rowTP_D.Line399 = rowTP_D.Line377_1 + rowTP_D.Line389 + rowTP_D.Line390 + rowTP_D.Line391 + rowTP_D.Line392
+					+ rowTP_D.Line395 + rowTP_D.Line396 + rowTP_D.Line397 + rowTP_D.Line398 + rowTP_D.Line398_1;
 
-			XO.Line406 = XO.Line399;
+			rowTP_D.Line406 = rowTP_D.Line399;
 
-			XO.Line413 = Sub(XO.Line401, XO.Line406);
+			rowTP_D.Line413 = Sub(rowTP_D.Line401, rowTP_D.Line406);
 			CalcScheduleELine413();
 			CalculateLine414();
-			XO.Line415 = System.Math.Round(by, 2, MidpointRounding.AwayFromZero) * AO
+			rowTP_D.Line415 = System.Math.Round(by, 2, MidpointRounding.AwayFromZero) * AO
 				+ System.Math.Round(cc, 2, MidpointRounding.AwayFromZero) * NO;
-			XO.Line415 = System.Math.Round(XO.Line415, 2, MidpointRounding.AwayFromZero);
-			XO.Line422 = GetMultiValue(WO.RL26, WO.RL26.LineBColumn) + GetMultiValue(WO.RL26, WO.RL26.LineDColumn);
+			rowTP_D.Line415 = System.Math.Round(rowTP_D.Line415, 2, MidpointRounding.AwayFromZero);
+			rowTP_D.Line422 = GetMultiValue(qcRep.RL26, qcRep.RL26.LineBColumn) + GetMultiValue(qcRep.RL26, qcRep.RL26.LineDColumn);
 			CalculateLine424();
-			XO.Line425 = XO.Line414 + XO.Line415 + XO.Line422 + XO.Line424;
-			XO.Line430 = XO.Line413 - XO.Line425;
+			rowTP_D.Line425 = rowTP_D.Line414 + rowTP_D.Line415 + rowTP_D.Line422 + rowTP_D.Line424;
+			rowTP_D.Line430 = rowTP_D.Line413 - rowTP_D.Line425;
 			// Line431 was set from the spouse's Line430 during the spouse step earlier. It is
 			// cleared here when this return's own Line430 is negative, or when the user is not
 			// married.
-			if (CO && XO.Line430 < 0)
+			if (isHasSpouse && rowTP_D.Line430 < 0)
 			{
-				XO.Line431 = 0;
+				rowTP_D.Line431 = 0;
 			}
 			else if (!IsQcMaried)
-				XO.Line431 = 0;
+				rowTP_D.Line431 = 0;
 			CalcScheduleELine432();
-			if (!XO.IsLine437Null() && XO.Line437.Length != 0)
+			if (!rowTP_D.IsLine437Null() && rowTP_D.Line437.Length != 0)
 				{
-					if (!IsChecked(XO, WO.TP_D.Line438_1Column))
+					if (!IsChecked(rowTP_D, qcRep.TP_D.Line438_1Column))
 					{
-						XO.Line438 = GO;
+						rowTP_D.Line438 = GO;
 					}
 					else
 					{
-						XO.Line438 = 0;
+						rowTP_D.Line438 = 0;
 					}
 				}
 				else
 				{
-					XO.Line438 = 0;
+					rowTP_D.Line438 = 0;
 				}
-			XO.Line439 = GetValue(WO.TP_R, WO.TP_R.Line24Column)
-				+ GetValue(WO.TP_R, WO.TP_R.Line44Column);
+			rowTP_D.Line439 = GetValue(qcRep.TP_R, qcRep.TP_R.Line24Column)
+				+ GetValue(qcRep.TP_R, qcRep.TP_R.Line44Column);
 			// The part of Line97 above the capped annual amount goes to Line457. When Line97 is
 			// under the cap and the base is below 2000, Line457 is Line97 minus Line439, so it is
 			// set after Line439.
-			if (DblGreater(XO.Line97, annual))
+			if (DblGreater(rowTP_D.Line97, annual))
 			{
-				XO.Line457 = Sub(XO.Line97, annual);
+				rowTP_D.Line457 = Sub(rowTP_D.Line97, annual);
 			}
 			else if (value < 2000)
 			{
-				XO.Line457 = XO.Line97;
-				XO.Line457 = Sub(XO.Line457, XO.Line439);
+				rowTP_D.Line457 = rowTP_D.Line97;
+				rowTP_D.Line457 = Sub(rowTP_D.Line457, rowTP_D.Line439);
 			}
 			else
-				XO.Line457 = 0;
+				rowTP_D.Line457 = 0;
 
-			XO.Line441 = GetMultiValue(WO.RL19, WO.RL19.LineAColumn)
-				+ GetMultiValue(WO.RL19, WO.RL19.LineBColumn)
-				+ GetMultiValue(WO.RL19, WO.RL19.LineCColumn)
-				+ GetMultiValue(WO.RL19, WO.RL19.LineDColumn)
-				+ GetMultiValue(WO.RL19, WO.RL19.LineGColumn)
-				+ GetMultiValue(WO.RL19, WO.RL19.LineHColumn);
-			XO.Line443 = XO.Line443_1 + XO.Line443_2 + XO.Line443_3 + XO.Line443_4 + XO.Line443_5 + XO.Line443_6;
-			XO.Line442 = Line443Code;
-			XO.Line445 = 0;
+			rowTP_D.Line441 = GetMultiValue(qcRep.RL19, qcRep.RL19.LineAColumn)
+				+ GetMultiValue(qcRep.RL19, qcRep.RL19.LineBColumn)
+				+ GetMultiValue(qcRep.RL19, qcRep.RL19.LineCColumn)
+				+ GetMultiValue(qcRep.RL19, qcRep.RL19.LineDColumn)
+				+ GetMultiValue(qcRep.RL19, qcRep.RL19.LineGColumn)
+				+ GetMultiValue(qcRep.RL19, qcRep.RL19.LineHColumn);
+			rowTP_D.Line443 = rowTP_D.Line443_1 + rowTP_D.Line443_2 + rowTP_D.Line443_3 + rowTP_D.Line443_4 + rowTP_D.Line443_5 + rowTP_D.Line443_6;
+			rowTP_D.Line442 = Line443Code;
+			rowTP_D.Line445 = 0;
 			double tc_1 = 0;
 			if (IsUsingRC381)
 			{
-				TaxQCDataRep.LE35Row LE35Row = WO.LE35.Rows[0] as TaxQCDataRep.LE35Row;
-				XO.Line445 = LE35Row.Line110;
+				TaxQCDataRep.LE35Row LE35Row = qcRep.LE35.Rows[0] as TaxQCDataRep.LE35Row;
+				rowTP_D.Line445 = LE35Row.Line110;
 				tc_1 = LE35Row.Line107 + LE35Row.Line112;
 			}
 			else
 			{
-				XO.Line445 = MO.L445_21;
-				tc_1 = MO.L445_37 + MO.L445_41;
+				rowTP_D.Line445 = rowTP_GR.L445_21;
+				tc_1 = rowTP_GR.L445_37 + rowTP_GR.L445_41;
 			}
 			CalcScheduleF(tc_1);
 			IBA();
-			XO.Line447 = JO.Line98;
-			XO.Line450 = XO.Line432 + XO.Line438 + XO.Line439 + XO.Line441
-				+ XO.Line443 + XO.Line445 + XO.Line446 + XO.Line447;
+			rowTP_D.Line447 = rowTP_K.Line98;
+			rowTP_D.Line450 = rowTP_D.Line432 + rowTP_D.Line438 + rowTP_D.Line439 + rowTP_D.Line441
+				+ rowTP_D.Line443 + rowTP_D.Line445 + rowTP_D.Line446 + rowTP_D.Line447;
 
 			double abt = GetMultiValue(engMgr.DataCache.UserT4E, Data.UserT4E.Line23Column);
-			double RL6G = GetMultiValue(WO.RL6, WO.RL6.LineGColumn);
+			double RL6G = GetMultiValue(qcRep.RL6, qcRep.RL6.LineGColumn);
 			// When the T4E amount equals RL6 box G, it is treated as the same amount and counted
 			// once.
 			if (DblEqual(abt, RL6G))
 				abt = 0;
-			XO.Line451 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineEColumn)
+			rowTP_D.Line451 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineEColumn)
 				+ GetMultiValue(Data.RL2, Data.RL2.LineJColumn)
 				+ RL6G
-				+ GetMultiValue(WO.RL25, WO.RL25.LineIColumn)
+				+ GetMultiValue(qcRep.RL25, qcRep.RL25.LineIColumn)
 				+ abt
 				+ GetMultiValue(engMgr.DataCache.UserT4AOAS, engMgr.DataCache.UserT4AOAS.Line23Column);
 
-			XO.Line451_2 = Sub(XO.Line451, XO.Line451_1);
+			rowTP_D.Line451_2 = Sub(rowTP_D.Line451, rowTP_D.Line451_1);
 			if (IsUsingRC381)
 			{
 				QFA();
 			}
-			XO.Line454 = userTaxResult.Line438;
+			rowTP_D.Line454 = userTaxResult.Line438;
 
 			TFA();
 			EBA();
-			XO.Line456 = VO.Line90;
+			rowTP_D.Line456 = rowTP_P.Line90;
 			CalculateScheduleJ();
 			ProcessVD358();
-			XO.Line462 = KFA;
+			rowTP_D.Line462 = KFA;
 			FQA();
-			XO.Line465 = XO.Line451_2 + XO.Line451_3 + XO.Line452 + XO.Line453 + XO.Line454
-				+ XO.Line455 + XO.Line456 + XO.Line457 + XO.Line458 + XO.Line459 + XO.Line460 + XO.Line462 + XO.Line463;
+			rowTP_D.Line465 = rowTP_D.Line451_2 + rowTP_D.Line451_3 + rowTP_D.Line452 + rowTP_D.Line453 + rowTP_D.Line454
+				+ rowTP_D.Line455 + rowTP_D.Line456 + rowTP_D.Line457 + rowTP_D.Line458 + rowTP_D.Line459 + rowTP_D.Line460 + rowTP_D.Line462 + rowTP_D.Line463;
 
 			NFA();
-			XO.Line468 = XO.Line465 + XO.Line466;
-			XO.Line470 = XO.Line450 - XO.Line468;
+			rowTP_D.Line468 = rowTP_D.Line465 + rowTP_D.Line466;
+			rowTP_D.Line470 = rowTP_D.Line450 - rowTP_D.Line468;
 
 			// Nothing is split into refund or balance while loading. Line474/478/480 apply to a
 			// negative Line470 and Line475/479 to a positive one, and the unused side is zeroed.
@@ -540,68 +540,68 @@ namespace ZenleRex.TaxEngine
 			{
 
 
-				if (XO.Line470 < 0)
+				if (rowTP_D.Line470 < 0)
 				{
-					XO.Line475 = 0;
-					XO.Line479 = 0;
-					XO.Line477 = 0;
-					XO.Line481 = 0;
-					XO.Line474 = -XO.Line470;
-					// Line476 is clamped to Line474 and, for a spouse, to YO.Line475 only when the
+					rowTP_D.Line475 = 0;
+					rowTP_D.Line479 = 0;
+					rowTP_D.Line477 = 0;
+					rowTP_D.Line481 = 0;
+					rowTP_D.Line474 = -rowTP_D.Line470;
+					// Line476 is clamped to Line474 and, for a spouse, to qcRowTP_DSP.Line475 only when the
 					// user is editing L476. Notifications are briefly turned on so the clamped
 					// value reaches the UI, then restored.
-					if (XO.Line476 > XO.Line474)
+					if (rowTP_D.Line476 > rowTP_D.Line474)
 						if (ProcessingColName.Equals("L476"))
 						{
 							bool ss = engMgr.DisableNotification;
 							engMgr.DisableNotification = false;
-							XO.Line476 = XO.Line474;
+							rowTP_D.Line476 = rowTP_D.Line474;
 							engMgr.DisableNotification = ss;
 						}
-					if (CO)
+					if (isHasSpouse)
 						if (!spouseEngMgr.Loading
 							&& ProcessingColName.Equals("L476"))
 						{
-							if (XO.Line476 > YO.Line475)
+							if (rowTP_D.Line476 > qcRowTP_DSP.Line475)
 							{
 								bool ss = engMgr.DisableNotification;
 								engMgr.DisableNotification = false;
-								XO.Line476 = YO.Line475;
+								rowTP_D.Line476 = qcRowTP_DSP.Line475;
 								engMgr.DisableNotification = ss;
 							}
 						}
 
-					XO.Line478 = Sub(XO.Line474, XO.Line476);
+					rowTP_D.Line478 = Sub(rowTP_D.Line474, rowTP_D.Line476);
 
-					if (IsChecked(XO, WO.TP_D.Line480_1Column))
+					if (IsChecked(rowTP_D, qcRep.TP_D.Line480_1Column))
 					{
 						// Line480 is filled only when the Line480_1 box is checked, Line478 is at
 						// most 3000 and nothing is moved through Line476.
-						if (XO.Line478 <= 3000 && Zero(XO.Line476))
-							XO.Line480 = XO.Line478;
+						if (rowTP_D.Line478 <= 3000 && Zero(rowTP_D.Line476))
+							rowTP_D.Line480 = rowTP_D.Line478;
 						else 
-							XO.Line480 = 0;
+							rowTP_D.Line480 = 0;
 					}
 					else
-						XO.Line480 = 0;
+						rowTP_D.Line480 = 0;
 				}
 				else
 				{
-					XO.Line474 = 0;
-					XO.Line478 = 0;
-					XO.Line480 = 0;
-					XO.Line478 = XO.Line474 = 0;
-					XO.Line475 = XO.Line470;
+					rowTP_D.Line474 = 0;
+					rowTP_D.Line478 = 0;
+					rowTP_D.Line480 = 0;
+					rowTP_D.Line478 = rowTP_D.Line474 = 0;
+					rowTP_D.Line475 = rowTP_D.Line470;
 					// Line477 is clamped to Line475 only while the user is editing L477.
-					if (XO.Line477 > XO.Line475)
+					if (rowTP_D.Line477 > rowTP_D.Line475)
 						if (ProcessingColName.Equals("L477"))
 						{
 							bool ss = engMgr.DisableNotification;
 							engMgr.DisableNotification = false;
-							XO.Line477 = XO.Line475;
+							rowTP_D.Line477 = rowTP_D.Line475;
 							engMgr.DisableNotification = ss;
 						}
-					XO.Line479 = Sub(XO.Line475, XO.Line477);
+					rowTP_D.Line479 = Sub(rowTP_D.Line475, rowTP_D.Line477);
 				}
 			}
 
@@ -635,38 +635,38 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		void ProcessIncomeLines(double K)
 		{
-			TaxQCDataRep.QC_NETFILERow QC_NETFILE = WO.QC_NETFILE.Rows[0] as TaxQCDataRep.QC_NETFILERow;
-			XO.Line154 = KIA;
+			TaxQCDataRep.QC_NETFILERow QC_NETFILE = qcRep.QC_NETFILE.Rows[0] as TaxQCDataRep.QC_NETFILERow;
+			rowTP_D.Line154 = KIA;
 			TBA();
-			XO.Line164 = GetValue(WO.TP_L, WO.TP_L.Line34Column);
-			XO.Line199 = ToDolCent(XO.Line101) + ToDolCent(K) + ToDolCent(XO.Line107) + ToDolCent(XO.Line110)
-				+ ToDolCent(XO.Line111) + ToDolCent(XO.Line114) + ToDolCent(XO.Line119) + ToDolCent(XO.Line122)
-				+ ToDolCent(XO.Line123) + ToDolCent(XO.Line128) + ToDolCent(XO.Line130) + ToDolCent(XO.Line136) + ToDolCent(XO.Line139) + ToDolCent(XO.Line142)
-				+ ToDolCent(XO.Line147) + ToDolCent(XO.Line148) + ToDolCent(XO.Line154) + ToDolCent(XO.Line164);
+			rowTP_D.Line164 = GetValue(qcRep.TP_L, qcRep.TP_L.Line34Column);
+			rowTP_D.Line199 = ToDolCent(rowTP_D.Line101) + ToDolCent(K) + ToDolCent(rowTP_D.Line107) + ToDolCent(rowTP_D.Line110)
+				+ ToDolCent(rowTP_D.Line111) + ToDolCent(rowTP_D.Line114) + ToDolCent(rowTP_D.Line119) + ToDolCent(rowTP_D.Line122)
+				+ ToDolCent(rowTP_D.Line123) + ToDolCent(rowTP_D.Line128) + ToDolCent(rowTP_D.Line130) + ToDolCent(rowTP_D.Line136) + ToDolCent(rowTP_D.Line139) + ToDolCent(rowTP_D.Line142)
+				+ ToDolCent(rowTP_D.Line147) + ToDolCent(rowTP_D.Line148) + ToDolCent(rowTP_D.Line154) + ToDolCent(rowTP_D.Line164);
 
-			XO.Line201 = RIA;
+			rowTP_D.Line201 = RIA;
 
 			// Line205_1 combines RL1 box D minus D1 with Line20 from non-Quebec T4 slips.
-			XO.Line205_1 = Sub(GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineDColumn), GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineD1Column)) + NonQuebecT4Line20Total;
+			rowTP_D.Line205_1 = Sub(GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineDColumn), GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineD1Column)) + NonQuebecT4Line20Total;
 			
-			XO.Line205 = XO.Line205_1 + XO.Line205_2;
-			XO.Line207 = NIA;
+			rowTP_D.Line205 = rowTP_D.Line205_1 + rowTP_D.Line205_2;
+			rowTP_D.Line207 = NIA;
 
-			XO.Line214 = GetValue(Data.UserSchedule7, Data.UserSchedule7.Line10Column);
-			XO.Line212 = GetValue(engMgr.DataCache.UserSchedule7, Data.UserSchedule7.Line6Column)
+			rowTP_D.Line214 = GetValue(Data.UserSchedule7, Data.UserSchedule7.Line10Column);
+			rowTP_D.Line212 = GetValue(engMgr.DataCache.UserSchedule7, Data.UserSchedule7.Line6Column)
 				+ GetValue(engMgr.DataCache.UserSchedule7, Data.UserSchedule7.Line7Column);
 			CalculateLine225();
-			XO.Line225 = MO.L225_5;
-			XO.Line231_1 = GetMultiValue(WO.RL15, WO.RL15.Line15Column);
+			rowTP_D.Line225 = rowTP_GR.L225_5;
+			rowTP_D.Line231_1 = GetMultiValue(qcRep.RL15, qcRep.RL15.Line15Column);
 
 			// L231D is written before Line231 is summed, and Line231 adds the stored L231A to
 			// L231C parts.
-			QC_NETFILE.L231D = XO.Line231_2 + XO.Line231_3;
-			XO.Line231 = XO.Line231_1 + XO.Line231_2 + XO.Line231_3
+			QC_NETFILE.L231D = rowTP_D.Line231_2 + rowTP_D.Line231_3;
+			rowTP_D.Line231 = rowTP_D.Line231_1 + rowTP_D.Line231_2 + rowTP_D.Line231_3
 				+ QC_NETFILE.L231A + QC_NETFILE.L231B + QC_NETFILE.L231C;
 
 			ProcessTP232_1();
-			XO.Line236 = 0;
+			rowTP_D.Line236 = 0;
 			// CalculateTaxableIncome runs both before and after FHA, so its results reflect the values FHA sets.
 			CalculateTaxableIncome(QC_NETFILE);
 			FHA();

@@ -228,25 +228,25 @@ namespace ZenleRex.TaxEngine
               {
                 // For this product the e-mail and the L551 consent must agree both ways; the two
                 // tests use > 6 and < 6, so an e-mail of exactly 6 characters passes both.
-                if (!XO.IsemailNull() && XO.email.Length > 6 && XO.email.Length < 70)
+                if (!rowTP_D.IsemailNull() && rowTP_D.email.Length > 6 && rowTP_D.email.Length < 70)
                  {
-                   if (XO.IsL551Null() || !XO.L551.Equals(global::A.QH.A(466)))
+                   if (rowTP_D.IsL551Null() || !rowTP_D.L551.Equals(global::A.QH.A(466)))
                      errors.Add(TaxEngineNLS.ErrorMessage(MSGID.Email_No551or550));
                  }
-                if (!XO.IsL551Null() && XO.L551.Equals(global::A.QH.A(466)))
+                if (!rowTP_D.IsL551Null() && rowTP_D.L551.Equals(global::A.QH.A(466)))
                    {
-                   if (XO.IsemailNull() || XO.email.Length < 6)
+                   if (rowTP_D.IsemailNull() || rowTP_D.email.Length < 6)
                         errors.Add(TaxEngineNLS.ErrorMessage(MSGID.Email_No551or550));
                    }
               }
-            if (!XO.IsLine13Null())
+            if (!rowTP_D.IsLine13Null())
                  {
                   // Only an 8-character Line13 date is checked, and only its first four characters
                   // as the year; shorter or longer entries are not reported here.
-                  if (XO.Line13.Length == 8)
+                  if (rowTP_D.Line13.Length == 8)
                      {
                       int changeYear = 0;
-                       if (!int.TryParse(XO.Line13.Substring(0, 4),out changeYear) || changeYear != 2022)
+                       if (!int.TryParse(rowTP_D.Line13.Substring(0, 4),out changeYear) || changeYear != 2022)
                                  errors.Add(TaxEngineNLS.ErrorMessage(MSGID.MART_ST_CHG_ERR));
                       }
                   }
@@ -260,9 +260,9 @@ namespace ZenleRex.TaxEngine
                     errors.Add(TaxEngineNLS.ErrorMessage(MSGID.DOB_SP_REQ));
               if (userInfo.IsSpouseFirstNameNull() || userInfo.IsSpouseLastNameNull() || userInfo.SpouseFirstName.Length < 2 || userInfo.SpouseLastName.Length < 2)
                 errors.Add(TaxEngineNLS.ErrorMessage(MSGID.NAME_SP_REQ));   
-              if (Zero(XO.Line51))
+              if (Zero(rowTP_D.Line51))
                   {
-                   if (!IsChecked(XO, global::A.QH.A(22785))) 
+                   if (!IsChecked(rowTP_D, global::A.QH.A(22785))) 
                           errors.Add(TaxEngineNLS.ErrorMessage(MSGID.INC_SP_NIL));
                   }
 
@@ -270,27 +270,27 @@ namespace ZenleRex.TaxEngine
                // skipped; the user's own SIN at line 243 is compared without that guard.
                if (userInfo.SpouseSIN != 0)
                   {
-                   if (userInfo.SpouseSIN == XO.Line224)
+                   if (userInfo.SpouseSIN == rowTP_D.Line224)
                          errors.Add(TaxEngineNLS.ErrorMessage(MSGID.SP_SIN_SUP_SIN));
                   }
              }
 
          if (TaxApplication.ProductVersion == TaxApplication.PDT_PROSYS)
               {
-                if (!XO.IsemailNull() && XO.email.Length > 6 && XO.email.Length < 70)
+                if (!rowTP_D.IsemailNull() && rowTP_D.email.Length > 6 && rowTP_D.email.Length < 70)
                   {
-                   if (!XO.IsL550Null() && XO.L550.Equals(global::A.QH.A(466)))
+                   if (!rowTP_D.IsL550Null() && rowTP_D.L550.Equals(global::A.QH.A(466)))
                       {
-                      if (XO.IsL551Null() || !XO.L551.Equals(global::A.QH.A(466)))
+                      if (rowTP_D.IsL551Null() || !rowTP_D.L551.Equals(global::A.QH.A(466)))
                           errors.Add(TaxEngineNLS.ErrorMessage(MSGID.L550QC_emailError));
                       }
                   }
               }
    
-           if (userInfo.SIN == XO.Line224)
+           if (userInfo.SIN == rowTP_D.Line224)
                    errors.Add(TaxEngineNLS.ErrorMessage(MSGID.SIN_SUP_SIN));
    
-           if (XO.IsSexNull() || XO.Sex.Length == 0 || (!XO.Sex.Equals(global::A.QH.A(442)) && !XO.Sex.Equals(global::A.QH.A(445))))
+           if (rowTP_D.IsSexNull() || rowTP_D.Sex.Length == 0 || (!rowTP_D.Sex.Equals(global::A.QH.A(442)) && !rowTP_D.Sex.Equals(global::A.QH.A(445))))
                   errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QC_SEX));  
 
            // An RL-16 Box 87 amount needs at least one of boxes 64, 66, 69 or 71 to be non-zero,
@@ -307,62 +307,62 @@ namespace ZenleRex.TaxEngine
               }
 
 
-          if (IsChecked(XO, global::A.QH.A(22837)))
+          if (IsChecked(rowTP_D, global::A.QH.A(22837)))
               {
-               if (Zero(ZO.Line31))
+               if (Zero(rowTP_R.Line31))
                   {
-                   if (!DblEqual(XO.Line97, TD))
+                   if (!DblEqual(rowTP_D.Line97, TD))
                      {
-                      if (!IsChecked(ZO, global::A.QH.A(22850)))
+                      if (!IsChecked(rowTP_R, global::A.QH.A(22850)))
                             errors.Add(TaxEngineNLS.ErrorMessage(MSGID.L94_L31));
                      }
                   }
                }
-          if (Nzero(XO.Line97))
+          if (Nzero(rowTP_D.Line97))
               {
-               if (Zero(XO.Line101))
+               if (Zero(rowTP_D.Line101))
                    errors.Add(TaxEngineNLS.ErrorMessage(MSGID.L97_L101));
               }
 
                // Each of the following code values requires the matching detail text; the message
                // is raised only when that text is empty.
-               if (XO.Line106 == 5 || XO.Line106 == 9)
+               if (rowTP_D.Line106 == 5 || rowTP_D.Line106 == 9)
                {
                    if (GetString(global::A.QH.A(22861), global::A.QH.A(22876)).Length == 0)
                        errors.Add(TaxEngineNLS.ErrorMessage(MSGID.Line1071));
                }
 
-               if (XO.Line149 == 19)
+               if (rowTP_D.Line149 == 19)
                {
                    if (GetString(global::A.QH.A(22893), global::A.QH.A(22908)).Length == 0)
                        errors.Add(TaxEngineNLS.ErrorMessage(MSGID.Line1481));
                }
 
-               if (XO.Line153 == 15 || XO.Line153 == 16 || XO.Line153 == 66)
+               if (rowTP_D.Line153 == 15 || rowTP_D.Line153 == 16 || rowTP_D.Line153 == 66)
                {
                    if (GetString(global::A.QH.A(22925), global::A.QH.A(22940)).Length == 0)
                        errors.Add(TaxEngineNLS.ErrorMessage(MSGID.L1541));
                }
 
-               if (XO.Line206 == 13 || XO.Line206 == 22)
+               if (rowTP_D.Line206 == 13 || rowTP_D.Line206 == 22)
                {
                    if (GetString(global::A.QH.A(22951), global::A.QH.A(22966)).Length == 0)
                        errors.Add(TaxEngineNLS.ErrorMessage(MSGID.Line2071));
                }
 
-               if (XO.Line249 == 17 || XO.Line249 == 77)
+               if (rowTP_D.Line249 == 17 || rowTP_D.Line249 == 77)
                {
                    if (GetString(global::A.QH.A(22983), global::A.QH.A(22998)).Length == 0)
                        errors.Add(TaxEngineNLS.ErrorMessage(MSGID.L2501));
                }
 
-               if (XO.Line277 == 28)
+               if (rowTP_D.Line277 == 28)
                {
                    if (GetString(global::A.QH.A(23009), global::A.QH.A(23024)).Length == 0)
                        errors.Add(TaxEngineNLS.ErrorMessage(MSGID.L2761));
                }
 
-               if (XO.Line286 == 80)
+               if (rowTP_D.Line286 == 80)
                {
                    if (GetString(global::A.QH.A(6900), global::A.QH.A(23035)).Length == 0)
                        errors.Add(TaxEngineNLS.ErrorMessage(MSGID.L2871));
@@ -370,63 +370,63 @@ namespace ZenleRex.TaxEngine
 
                // When Line290 exceeds Line139 the error is suppressed if the TP_G Line290Err value
                // is non-zero.
-               if (XO.Line290 > XO.Line139)
+               if (rowTP_D.Line290 > rowTP_D.Line139)
                {
-                   if (Zero(GetValue(WO.TP_G, "Line290Err")))
+                   if (Zero(GetValue(qcRep.TP_G, "Line290Err")))
                        errors.Add(TaxEngineNLS.ErrorMessage3(MSGID.Line127_253, global::A.QH.A(23059), global::A.QH.A(23072), global::A.QH.A(23079)));
                }
 
                // LineCountCheck and an 8-character date must agree: a non-zero count needs the
                // date, and a zero count forbids it.
-               if ((Nzero(GetValue(WO.TP_G, "LineCountCheck")) && GetString(global::A.QH.A(20854), global::A.QH.A(23099)).Length != 8) || (Zero(GetValue(WO.TP_G, "LineCountCheck")) && GetString(global::A.QH.A(20854), global::A.QH.A(23099)).Length == 8))
+               if ((Nzero(GetValue(qcRep.TP_G, "LineCountCheck")) && GetString(global::A.QH.A(20854), global::A.QH.A(23099)).Length != 8) || (Zero(GetValue(qcRep.TP_G, "LineCountCheck")) && GetString(global::A.QH.A(20854), global::A.QH.A(23099)).Length == 8))
                    errors.Add(TaxEngineNLS.ErrorMessage3(MSGID.EntriesMismatch, global::A.QH.A(23112) , global::A.QH.A(23129), global::A.QH.A(23134)));
 
-               if (XO.Line296 == 88)
+               if (rowTP_D.Line296 == 88)
                {
                    if (GetString(global::A.QH.A(23139), global::A.QH.A(23154)).Length == 0)
                        errors.Add(TaxEngineNLS.ErrorMessage(MSGID.L2971));
                }
 
-               if (XO.Line296 == 12)
+               if (rowTP_D.Line296 == 12)
                {
                    if (GetString(global::A.QH.A(23139), global::A.QH.A(23154)).Length == 0)
                        errors.Add(TaxEngineNLS.ErrorMessage(MSGID.L2971_12));
                }
 
                // These five Line296 codes are always reported, whatever else is filled in.
-               if (XO.Line296 == 7 || XO.Line296 == 11 || XO.Line296 == 15 || XO.Line296 == 18 || XO.Line296 == 20)
+               if (rowTP_D.Line296 == 7 || rowTP_D.Line296 == 11 || rowTP_D.Line296 == 15 || rowTP_D.Line296 == 18 || rowTP_D.Line296 == 20)
                    errors.Add(TaxEngineNLS.ErrorMessage(MSGID.C0296T));
 
-               if (IsChecked(XO, global::A.QH.A(23165)) || Nzero(XO.Line438))
+               if (IsChecked(rowTP_D, global::A.QH.A(23165)) || Nzero(rowTP_D.Line438))
                {
-                   if (XO.IsLine437Null() || XO.Line437.Length == 0)
+                   if (rowTP_D.IsLine437Null() || rowTP_D.Line437.Length == 0)
                        errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QCLine436));
                }
 
-               if (!XO.IsLine437Null())
+               if (!rowTP_D.IsLine437Null())
                {
-                   if (XO.Line437.Length > 0)
+                   if (rowTP_D.Line437.Length > 0)
                    {
                        // A Line437 value that is present must be 8 characters, pass the mod-10
                        // check and satisfy HasLine437CodeAtLeast4; an empty value is tested only by the check above.
-                       if (XO.Line437.Length != 8 || !CheckMod10(XO.Line437) || !HasLine437CodeAtLeast4)
+                       if (rowTP_D.Line437.Length != 8 || !CheckMod10(rowTP_D.Line437) || !HasLine437CodeAtLeast4)
                            errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QCLine437));
                    }
 
                }
 
 
-               if (XO.Line449 == 20 && !IsQcMaried)
+               if (rowTP_D.Line449 == 20 && !IsQcMaried)
                    errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QLine449));
 
-               if (XO.Line461 == 99)
+               if (rowTP_D.Line461 == 99)
                {
                    if (GetString(global::A.QH.A(23180), global::A.QH.A(23195)).Length == 0)
                        errors.Add(TaxEngineNLS.ErrorMessage(MSGID.L4611));
                }
                            
    
-           foreach (TaxQCDataRep.TP_A_ARow annexARow in WO.TP_A_A)
+           foreach (TaxQCDataRep.TP_A_ARow annexARow in qcRep.TP_A_A)
              {
               if (DblGreater(annexARow.Line7,0.0))
                 {
@@ -497,7 +497,7 @@ namespace ZenleRex.TaxEngine
               }
            // Assumes LM_3_M always has a first row; index 0 throws when the table is empty and
            // there is no handler around this code.
-           lm3Row = WO.LM_3_M[0];
+           lm3Row = qcRep.LM_3_M[0];
            // When the box is checked, L515 must be 5 characters, L516 3 characters and L517
            // non-empty; when it is not checked, all three must be blank.
            if (IsChecked(lm3Row, global::A.QH.A(4141)))
@@ -516,28 +516,28 @@ namespace ZenleRex.TaxEngine
                }
 
            HHA(errors);
-           if (!XO.IsLine18_1Null())
+           if (!rowTP_D.IsLine18_1Null())
                {
-                if (XO.Line18_1.Length == 8)
+                if (rowTP_D.Line18_1.Length == 8)
                    {
-                    if (XO.IsLine18Null() || XO.Line18.Length == 0 || XO.Line18.Equals(global::A.QH.A(102)))
+                    if (rowTP_D.IsLine18Null() || rowTP_D.Line18.Length == 0 || rowTP_D.Line18.Equals(global::A.QH.A(102)))
                        errors.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_D_EntryErr1));
                     }
                }
           // With an 8-character Line18_1 date and a one-character non-zero Line18 code, only codes
           // 1 and 3 are accepted among 1 to 8; a non-numeric character passes this switch.
-          if (!XO.IsLine18_1Null())
+          if (!rowTP_D.IsLine18_1Null())
                {
-                if (XO.Line18_1.Length == 8)
+                if (rowTP_D.Line18_1.Length == 8)
                    {
-                     if (!XO.IsLine18Null())
+                     if (!rowTP_D.IsLine18Null())
                          {
-                           if (XO.Line18.Length == 1)
+                           if (rowTP_D.Line18.Length == 1)
                               {
-                               if (!XO.Line18.Equals(global::A.QH.A(102)))
+                               if (!rowTP_D.Line18.Equals(global::A.QH.A(102)))
                                   {
                                     int line18Code = 0;
-                                     if (int.TryParse(XO.Line18,out line18Code))
+                                     if (int.TryParse(rowTP_D.Line18,out line18Code))
                                          {
                                            if ((line18Code >= 1 && line18Code <= 8))
                                              {
@@ -559,7 +559,7 @@ namespace ZenleRex.TaxEngine
                                    // Line19 zero needs the nil indicator; this runs for any
                                    // one-character Line18 other than the zero value, even when the
                                    // code was already rejected above.
-                                   if (Zero(XO.Line19))
+                                   if (Zero(rowTP_D.Line19))
                                       {
                                         if(userIncome.IsL5293NilNull() || !userIncome.L5293Nil.StartsWith(global::A.QH.A(949)))
                                             errors.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_D_Line19IsNil)); 
@@ -570,55 +570,55 @@ namespace ZenleRex.TaxEngine
                     }
                 }
 
-           if (DblGreater(XO.Line476, XO.Line474))
+           if (DblGreater(rowTP_D.Line476, rowTP_D.Line474))
               errors.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_D476_GT_TPD474));
 
-              if (DblGreater(XO.Line477, XO.Line475))
+              if (DblGreater(rowTP_D.Line477, rowTP_D.Line475))
               errors.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_D477_GT_TPD475)); 
    
-           // CO gates the checks that compare the user's data (XO, WO) with the spouse's (YO, TO);
+           // isHasSpouse gates the checks that compare the user's data (rowTP_D, qcRep) with the spouse's (qcRowTP_DSP, qcRepSp);
            // C annex mismatches report only the first side that differs, thanks to the else.
-           if (CO)
+           if (isHasSpouse)
              {
-               if (DblGreater(XO.Line476, YO.Line475))
+               if (DblGreater(rowTP_D.Line476, qcRowTP_DSP.Line475))
                     errors.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_D476_GT_SPD475));
 
-                if (!DblEqual(GetValue(WO.TP_C, "L10038b"),YO.Line455))
+                if (!DblEqual(GetValue(qcRep.TP_C, "L10038b"),qcRowTP_DSP.Line455))
                     errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QC_AN_C_L96_1));
-                  else if (!DblEqual(GetValue(TO.TP_C, "L10038b"),XO.Line455))
+                  else if (!DblEqual(GetValue(qcRepSp.TP_C, "L10038b"),rowTP_D.Line455))
                      errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QC_AN_C_L96_2));
                 
-                if (!DblEqual(GetValue(WO.TP_B, "L25500"),YO.Line361) ||  
-                     !DblEqual(GetValue(TO.TP_B, "L25500"),XO.Line361))
+                if (!DblEqual(GetValue(qcRep.TP_B, "L25500"),qcRowTP_DSP.Line361) ||  
+                     !DblEqual(GetValue(qcRepSp.TP_B, "L25500"),rowTP_D.Line361))
                    errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QC_AN_B_L33_1));
 
-                if (!DblEqual(GetValue(TO.TP_P,"L20631"),GetValue(WO.TP_P1,"L20634")) )
+                if (!DblEqual(GetValue(qcRepSp.TP_P,"L20631"),GetValue(qcRep.TP_P1,"L20634")) )
                    errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QC_AN_P_L86_89));
 
-                if (IsChecked(WO.TP_Q, "L2070"))
+                if (IsChecked(qcRep.TP_Q, "L2070"))
                   {
-                   if (IsChecked(TO.TP_Q, "L2070"))
+                   if (IsChecked(qcRepSp.TP_Q, "L2070"))
                      errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QC_AQ_DUPLICATE));
                    }
               }
 
                // Line57 and Line58 must be both positive or both blank or zero; either one alone
                // raises the message.
-               if ((!VO.IsLine57Null() && VO.Line57 > 0 && (VO.IsLine58Null() || VO.Line58 == 0)) || (!VO.IsLine58Null() && VO.Line58 > 0 && (VO.IsLine57Null() || VO.Line57 == 0)))
+               if ((!rowTP_P.IsLine57Null() && rowTP_P.Line57 > 0 && (rowTP_P.IsLine58Null() || rowTP_P.Line58 == 0)) || (!rowTP_P.IsLine58Null() && rowTP_P.Line58 > 0 && (rowTP_P.IsLine57Null() || rowTP_P.Line57 == 0)))
                    errors.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_P_L57_58));
 
-               if (!VO.IsLine51Null() && VO.Line51 != 0)
+               if (!rowTP_P.IsLine51Null() && rowTP_P.Line51 != 0)
                {
-                   if (!CheckMod10(VO.Line51))
-                       errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.SIN_NOT_VALID2, System.Convert.ToString(VO.Line51), VO.Line50_1 + global::A.QH.A(118) + VO.Line50_2));
+                   if (!CheckMod10(rowTP_P.Line51))
+                       errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.SIN_NOT_VALID2, System.Convert.ToString(rowTP_P.Line51), rowTP_P.Line50_1 + global::A.QH.A(118) + rowTP_P.Line50_2));
                }
 
-               if (!XO.IsLine37Null())
+               if (!rowTP_D.IsLine37Null())
                {
-                   if (XO.Line37.Length == 8)
+                   if (rowTP_D.Line37.Length == 8)
                    {
                        // An 8-character Line37 date must start with the expected year prefix.
-                       if (!XO.Line37.Substring(0, 4).Equals(global::A.QH.A(363)))
+                       if (!rowTP_D.Line37.Substring(0, 4).Equals(global::A.QH.A(363)))
                            errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QC_SpouseDD));
                    }
                }
@@ -641,7 +641,7 @@ namespace ZenleRex.TaxEngine
                // 1); the dates are checked only when longer than 2 characters.
                if (HasTP64_3(0))
                {
-                   TaxQCDataRep.TP64_3Row userTp64Row = WO.TP64_3[0];
+                   TaxQCDataRep.TP64_3Row userTp64Row = qcRep.TP64_3[0];
                    string firstDate = GetString(global::A.QH.A(23297), global::A.QH.A(23310), 0);
                    string secondDate = GetString(global::A.QH.A(23297), global::A.QH.A(23323), 0);
                    if (firstDate.Length > 2 && !firstDate.StartsWith(global::A.QH.A(363)))
@@ -659,7 +659,7 @@ namespace ZenleRex.TaxEngine
                }
                if (HasTP64_3(1))
                {
-                   TaxQCDataRep.TP64_3Row spouseTp64Row = WO.TP64_3[1];
+                   TaxQCDataRep.TP64_3Row spouseTp64Row = qcRep.TP64_3[1];
                    string firstDate = GetString(global::A.QH.A(23297), global::A.QH.A(23310), 1);
                    string secondDate = GetString(global::A.QH.A(23297), global::A.QH.A(23323), 1);
                    if (firstDate.Length > 2 && !firstDate.StartsWith(global::A.QH.A(363)))
@@ -678,7 +678,7 @@ namespace ZenleRex.TaxEngine
                if (RequireVD358) 
                {
                    int gstNumber = 0;
-                   TaxQCDataRep.VD358Row vd358Row = WO.VD358[0];
+                   TaxQCDataRep.VD358Row vd358Row = qcRep.VD358[0];
                    // The length test is on Gst but the numeric parse is on Gst1; int.TryParse also
                    // fails for numbers above Int32.MaxValue.
                    if (vd358Row.IsGstNull() || vd358Row.Gst.Length != 16 || !int.TryParse(vd358Row.Gst1, out gstNumber))
@@ -688,10 +688,10 @@ namespace ZenleRex.TaxEngine
                BQA(errors);
    
    
-              if (CO)
+              if (isHasSpouse)
                 {
-                 TaxQCDataRep.TP1029_SARow userSaRow = WO.TP1029_SA[0];
-                 TaxQCDataRep.TP1029_SARow spouseSaRow = TO.TP1029_SA[0];
+                 TaxQCDataRep.TP1029_SARow userSaRow = qcRep.TP1029_SA[0];
+                 TaxQCDataRep.TP1029_SARow spouseSaRow = qcRepSp.TP1029_SA[0];
                  // Each annex line must equal the matching line on the spouse's annex.
                  if (!DblEqual(userSaRow.Line30,spouseSaRow.Line32))
                            errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.T1029SA_er, global::A.QH.A(23336), global::A.QH.A(4241)));
@@ -701,9 +701,9 @@ namespace ZenleRex.TaxEngine
                  }
 
               
-                if (Nzero(XO.Line460))
+                if (Nzero(rowTP_D.Line460))
                    {
-                        if (!IsChecked(WO.TP1029_BF, "L4603"))
+                        if (!IsChecked(qcRep.TP1029_BF, "L4603"))
                              errors.Add(TaxEngineNLS.ErrorMessage(MSGID.T1029BFError));
                    }
 
@@ -712,27 +712,27 @@ namespace ZenleRex.TaxEngine
                 // exactly 65 also needs L3913, so one return can get all three messages.
                 if ((age >= 60 && age <= 65))
                    {
-                    if (Nzero(XO.Line391))
+                    if (Nzero(rowTP_D.Line391))
                        {
-                        if (!IsChecked(WO.TP_GR, "L3911"))
+                        if (!IsChecked(qcRep.TP_GR, "L3911"))
                              errors.Add(TaxEngineNLS.ErrorMessage(MSGID.TP391Error));
                        }
                    }
  
                  if (age > 60 )
                    {
-                    if (Nzero(XO.Line391) && Zero(MO.L391_4))
+                    if (Nzero(rowTP_D.Line391) && Zero(rowTP_GR.L391_4))
                        {
-                        if (!IsChecked(WO.TP_GR, "L3912"))
+                        if (!IsChecked(qcRep.TP_GR, "L3912"))
                              errors.Add(TaxEngineNLS.ErrorMessage(MSGID.TP391_4_Error));
                          }
                     }
                  
                  if (age == 65)
                     {
-                     if (Nzero(XO.Line391) && Zero(MO.L391_11))
+                     if (Nzero(rowTP_D.Line391) && Zero(rowTP_GR.L391_11))
                         {
-                              if (!IsChecked(WO.TP_GR, "L3913"))
+                              if (!IsChecked(qcRep.TP_GR, "L3913"))
                                   errors.Add(TaxEngineNLS.ErrorMessage(MSGID.TP391_11_Error));
                          }
                      }
@@ -743,7 +743,7 @@ namespace ZenleRex.TaxEngine
                 // PIN checks are skipped.
                 try
                   {
-                   TaxQCDataRep.TP_LRow pinRow = WO.TP_L[0];
+                   TaxQCDataRep.TP_LRow pinRow = qcRep.TP_L[0];
                    if (Nzero(pinRow.Line22_2) || Nzero(pinRow.Line12_2))
                       {
                         // A PIN shorter than 15 characters is reported when either related amount
@@ -762,13 +762,13 @@ namespace ZenleRex.TaxEngine
                 catch (Exception ex1)
                   { }
 
-               if (Nzero(XO.Line390))
+               if (Nzero(rowTP_D.Line390))
                   {
-                    if (GetInt(WO.QC_NETFILE, "ProdVersion") < 200)
+                    if (GetInt(qcRep.QC_NETFILE, "ProdVersion") < 200)
                         errors.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_D_Line390));
                    }
 
-               if (Nzero(XO.Line390) &&  Zero(userFederalTax.Line362) && Zero(userFederalTax.Line395) && Zero(userIncome.L10105))
+               if (Nzero(rowTP_D.Line390) &&  Zero(userFederalTax.Line362) && Zero(userFederalTax.Line395) && Zero(userIncome.L10105))
                    errors.Add(TaxEngineNLS.ErrorMessage(MSGID.TP_D_Line390_362_395));
 
 
@@ -788,21 +788,21 @@ namespace ZenleRex.TaxEngine
                 }
 
 
-              if (XO.Line476 > XO.Line474)
+              if (rowTP_D.Line476 > rowTP_D.Line474)
                   errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QCLine476_Line474));
 
               // Days over 366 are rejected, which allows for a leap year.
-              tp350Row = WO.TP350_1[0];
+              tp350Row = qcRep.TP350_1[0];
               if (tp350Row.L2363 > 366.00 || tp350Row.L2364 > 366.00)
                 errors.Add(TaxEngineNLS.ErrorMessage(MSGID.TP350_1_MaxDays));
 
               // tpLRow reads the same first TP_L row as the PIN checks but with no exception
               // handler, so an empty TP_L throws here.
-              tpLRow = WO.TP_L[0];
+              tpLRow = qcRep.TP_L[0];
      
-              if (!XO.IsLine459Null())
+              if (!rowTP_D.IsLine459Null())
                   {
-                    if (Nzero(XO.Line459) && Zero(XO.Line207) && Zero(XO.Line397_1))
+                    if (Nzero(rowTP_D.Line459) && Zero(rowTP_D.Line207) && Zero(rowTP_D.Line397_1))
                         {
                          if (Zero(tpLRow.Line34))
                                errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QC_TVQ_INELLIGIBLE));
@@ -812,9 +812,9 @@ namespace ZenleRex.TaxEngine
 
         // A null Line100 is always reported; otherwise the message needs Line101 at zero together
         // with a non-zero Line96 or Line98.
-        if (XO.IsLine100Null() || (Zero(XO.Line101) && 
-            ((!XO.IsLine96Null() && Nzero(XO.Line96)) || 
-             (!XO.IsLine98Null() && Nzero(XO.Line98)))))
+        if (rowTP_D.IsLine100Null() || (Zero(rowTP_D.Line101) && 
+            ((!rowTP_D.IsLine96Null() && Nzero(rowTP_D.Line96)) || 
+             (!rowTP_D.IsLine98Null() && Nzero(rowTP_D.Line98)))))
                  errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QC_CPP_QPP_NOINCOME));
      
            

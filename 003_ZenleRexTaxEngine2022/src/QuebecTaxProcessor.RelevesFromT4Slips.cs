@@ -253,28 +253,28 @@ namespace ZenleRex.TaxEngine {
                 }
             }
             int i = 0;
-            while (i < II.Rows.Count) {
-                int nseq = engMgr.GetSeq(II, i);
-                // Line500 of FI for each II row is the sum of T4 lines 501, 502, 503 and 500. For
+            while (i < qcT4DataTable.Rows.Count) {
+                int nseq = engMgr.GetSeq(qcT4DataTable, i);
+                // Line500 of qcAllRL1DataTable for each qcT4DataTable row is the sum of T4 lines 501, 502, 503 and 500. For
                 // example, 10 + 20 + 0 + 5 gives 35.
-                engMgr.SetData(FI, engMgr.QcRecSlipData.Line500, nseq, engMgr.GetValue(II, engMgr.DataCache.T4.Line501Column, nseq) + engMgr.GetValue(II, engMgr.DataCache.T4.Line502Column, nseq) + engMgr.GetValue(II, engMgr.DataCache.T4.Line503Column, nseq) + engMgr.GetValue(II, engMgr.DataCache.T4.Line500Column, nseq));
+                engMgr.SetData(qcAllRL1DataTable, engMgr.QcRecSlipData.Line500, nseq, engMgr.GetValue(qcT4DataTable, engMgr.DataCache.T4.Line501Column, nseq) + engMgr.GetValue(qcT4DataTable, engMgr.DataCache.T4.Line502Column, nseq) + engMgr.GetValue(qcT4DataTable, engMgr.DataCache.T4.Line503Column, nseq) + engMgr.GetValue(qcT4DataTable, engMgr.DataCache.T4.Line500Column, nseq));
                 i++;
             }
             int k = 0;
-            while (k < FI.Rows.Count) {
-                int kseq = engMgr.GetSeq(FI, k);
+            while (k < qcAllRL1DataTable.Rows.Count) {
+                int kseq = engMgr.GetSeq(qcAllRL1DataTable, k);
                 double total = 0;
-                // The sum starts at column 2, so the first two FI columns are left out of the
+                // The sum starts at column 2, so the first two qcAllRL1DataTable columns are left out of the
                 // total.
                 int l = 2;
-                while (l < FI.Columns.Count) {
-                    total += engMgr.GetValue(FI, FI.Columns[l].ColumnName, kseq);
+                while (l < qcAllRL1DataTable.Columns.Count) {
+                    total += engMgr.GetValue(qcAllRL1DataTable, qcAllRL1DataTable.Columns[l].ColumnName, kseq);
                     l++;
                 }
                 // A zero total is not written, so a value already in LineN__ stays when the sum is
                 // zero.
                 if (Nzero(total))
-                    engMgr.SetData(II, engMgr.DataCache.T4.LineN__Column, kseq, total);
+                    engMgr.SetData(qcT4DataTable, engMgr.DataCache.T4.LineN__Column, kseq, total);
                 k++;
             }
         }

@@ -36,12 +36,12 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// Returns the table itself when XO.Line154 is positive. Otherwise it works on a copy, so
+        /// Returns the table itself when rowTP_D.Line154 is positive. Otherwise it works on a copy, so
         /// DS.Releves is never edited here.
         /// </summary>
         private DataTable FilterRelevesTable(QCNetfileDS.RelevesDataTable RelevesT)
         {
-            if (XO.Line154 > 0d)
+            if (rowTP_D.Line154 > 0d)
             {
                 return RelevesT;
             }
@@ -131,10 +131,10 @@ namespace ZenleRex.TaxEngine
                     {
                         amount = GetMultiValue(releve._Table, releve.Col);
                     }
-                    else if (releve._Table.Equals(global::A.QH.A(4018)) && Nzero(XO.Line154) && releve.Col.Equals(global::A.QH.A(4047)))
+                    else if (releve._Table.Equals(global::A.QH.A(4018)) && Nzero(rowTP_D.Line154) && releve.Col.Equals(global::A.QH.A(4047)))
                     {
-                        // With XO.Line154 nonzero, this one column is exported as a sum. That is
-                        // the sixteen WO.RL1O columns plus three RL1 columns, all taken from the
+                        // With rowTP_D.Line154 nonzero, this one column is exported as a sum. That is
+                        // the sixteen qcRep.RL1O columns plus three RL1 columns, all taken from the
                         // same row index.
                         string[] otherColumns =
                         {
@@ -145,7 +145,7 @@ namespace ZenleRex.TaxEngine
                         };
                         foreach (string columnName in otherColumns)
                         {
-                            amount += GetValue(WO.RL1O, columnName, releve.row);
+                            amount += GetValue(qcRep.RL1O, columnName, releve.row);
                         }
                         amount += GetValue(Data.RL1, Data.RL1.LO6Column, releve.row);
                         amount += GetValue(Data.RL1, Data.RL1.LO7Column, releve.row);
@@ -282,11 +282,11 @@ namespace ZenleRex.TaxEngine
                             amount = Math.Round(amount, 2, MidpointRounding.AwayFromZero);
                             // A rounded amount is emitted only if it is nonzero and at least
                             // 0.015. The one exempt line may go negative. The field must also be
-                            // supported, or be the other named line while XO.Line452 is nonzero.
+                            // supported, or be the other named line while rowTP_D.Line452 is nonzero.
                             // mapLine must parse as an int, or int.Parse throws.
                             if (Nzero(amount)
                                 && (amount >= 0.015 || mapLine.Equals(global::A.QH.A(14418)))
-                                && (GenIfSupportField(int.Parse(mapLine)) || (mapLine.Equals(global::A.QH.A(14407)) && Nzero(XO.Line452))))
+                                && (GenIfSupportField(int.Parse(mapLine)) || (mapLine.Equals(global::A.QH.A(14407)) && Nzero(rowTP_D.Line452))))
                             {
                                 XmlNode amountNode = Doc.CreateElement(ElemName(layoutRow[global::A.QH.A(22157)]));
                                 amountNode.InnerText = string.Format(global::A.QH.A(6228), amount);

@@ -107,11 +107,11 @@ namespace ZenleRex.TaxEngine
 			get
 			{
 				double num = 0.0;
-				DataTable rL = WO.RL5;
+				DataTable rL = qcRep.RL5;
 				for (int i = 0; i < ((DataTable)engMgr.DataCache.UserT5007).Rows.Count; i++)
 				{
 					int num2 = i;
-					if (engMgr.GetSeq(engMgr.DataCache.UserT5007, i) != -1 && (num2 >= rL.Rows.Count || !IsChecked(rL, WO.RL5.UnlnkColumn, num2)))
+					if (engMgr.GetSeq(engMgr.DataCache.UserT5007, i) != -1 && (num2 >= rL.Rows.Count || !IsChecked(rL, qcRep.RL5.UnlnkColumn, num2)))
 					{
 						num += engMgr.GetValue(engMgr.DataCache.UserT5007, Data.UserT5007.Line10Column, i);
 					}
@@ -130,27 +130,27 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				TaxQCDataRep.TP_D148Row tP_D148Row = (TaxQCDataRep.TP_D148Row)WO.TP_D148.Rows[0];
+				TaxQCDataRep.TP_D148Row tP_D148Row = (TaxQCDataRep.TP_D148Row)qcRep.TP_D148.Rows[0];
 				int num = 0;
-				tP_D148Row.Line1 = GetMultiValue(WO.RL5, WO.RL5.LineCColumn) + GetMultiValue(WO.RL1O, WO.RL1O.LineRTColumn);
+				tP_D148Row.Line1 = GetMultiValue(qcRep.RL5, qcRep.RL5.LineCColumn) + GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRTColumn);
 				if (!Zero(tP_D148Row.Line1))
 				{
 					num = 1;
 				}
 
-				tP_D148Row.Line2 = GetMultiValue(WO.RL5, WO.RL5.LineEColumn);
+				tP_D148Row.Line2 = GetMultiValue(qcRep.RL5, qcRep.RL5.LineEColumn);
 				if (!Zero(tP_D148Row.Line2))
 				{
 					num = ((num != 0) ? 19 : 2);
 				}
 
-				tP_D148Row.Line3 = GetMultiValue(WO.RL5, WO.RL5.LineDColumn);
+				tP_D148Row.Line3 = GetMultiValue(qcRep.RL5, qcRep.RL5.LineDColumn);
 				if (!Zero(tP_D148Row.Line3))
 				{
 					num = ((num != 0) ? 19 : 3);
 				}
 
-				tP_D148Row.Line4 = GetMultiValue(WO.RL5, WO.RL5.LineKColumn);
+				tP_D148Row.Line4 = GetMultiValue(qcRep.RL5, qcRep.RL5.LineKColumn);
 				if (!Zero(tP_D148Row.Line4))
 				{
 					num = ((num != 0) ? 19 : 4);
@@ -163,7 +163,7 @@ namespace ZenleRex.TaxEngine
 
 				// Line 6, the T5007 total, counts only when RL5 box C and line 2 are both zero.
 				// Otherwise it is forced to 0, so the same income is not counted twice.
-				if (Zero(GetMultiValue(WO.RL5, WO.RL5.LineCColumn)) && Zero(tP_D148Row.Line2))
+				if (Zero(GetMultiValue(qcRep.RL5, qcRep.RL5.LineCColumn)) && Zero(tP_D148Row.Line2))
 				{
 					tP_D148Row.Line6 = SOA;
 				}
@@ -183,10 +183,10 @@ namespace ZenleRex.TaxEngine
 					num = ((num != 0) ? 19 : 7);
 				}
 
-				XO.Line149 = num;
+				rowTP_D.Line149 = num;
 				// Line295_1 leaves out Line5, which is the only difference from the returned
 				// total.
-				XO.Line295_1 = tP_D148Row.Line1 + tP_D148Row.Line6 + tP_D148Row.Line7 + tP_D148Row.Line3 + tP_D148Row.Line2 + tP_D148Row.Line4;
+				rowTP_D.Line295_1 = tP_D148Row.Line1 + tP_D148Row.Line6 + tP_D148Row.Line7 + tP_D148Row.Line3 + tP_D148Row.Line2 + tP_D148Row.Line4;
 				return tP_D148Row.Line1 + tP_D148Row.Line2 + tP_D148Row.Line3 + tP_D148Row.Line4 + tP_D148Row.Line5 + tP_D148Row.Line6 + tP_D148Row.Line7;
 			}
 		}
@@ -197,23 +197,23 @@ namespace ZenleRex.TaxEngine
 			{
 				// Same code scheme as above: the lone non-zero line, or 9 when more than one line
 				// is non-zero. Line107_6 reports code 5.
-				TaxQCDataRep.TP_D107Row tP_D107Row = (TaxQCDataRep.TP_D107Row)WO.TP_D107.Rows[0];
+				TaxQCDataRep.TP_D107Row tP_D107Row = (TaxQCDataRep.TP_D107Row)qcRep.TP_D107.Rows[0];
 				int num = 0;
 				if (!Zero(tP_D107Row.Line107_1))
 				{
 					num = 1;
 				}
 
-				XO.Line165 = GetValue(engMgr.DataCache.UserT1Line104, Data.UserT1Line104.WLPPExpColumn);
+				rowTP_D.Line165 = GetValue(engMgr.DataCache.UserT1Line104, Data.UserT1Line104.WLPPExpColumn);
 				// Sub is used so that the RL1O box RN total is reduced by the expense figure kept
 				// in Line165.
-				tP_D107Row.Line107_2 = Sub(GetMultiValue(WO.RL1O, WO.RL1O.LineRNColumn), XO.Line165);
+				tP_D107Row.Line107_2 = Sub(GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRNColumn), rowTP_D.Line165);
 				if (!Zero(tP_D107Row.Line107_2))
 				{
 					num = ((num != 0) ? 9 : 2);
 				}
 
-				tP_D107Row.Line107_3 = GetMultiValue(WO.RL25, WO.RL25.LineD2Column);
+				tP_D107Row.Line107_3 = GetMultiValue(qcRep.RL25, qcRep.RL25.LineD2Column);
 				if (!Zero(tP_D107Row.Line107_3))
 				{
 					num = ((num != 0) ? 9 : 3);
@@ -229,7 +229,7 @@ namespace ZenleRex.TaxEngine
 					num = ((num != 0) ? 9 : 5);
 				}
 
-				XO.Line106 = num;
+				rowTP_D.Line106 = num;
 				return tP_D107Row.Line107_1 + tP_D107Row.Line107_2 + tP_D107Row.Line107_3 + tP_D107Row.Line107_4 + tP_D107Row.Line107_6;
 			}
 		}
@@ -241,20 +241,20 @@ namespace ZenleRex.TaxEngine
 				// Line33 on TP_F is rebuilt from zero on each read and collects only lines 2, 5
 				// and 12. It must be reset first, because the += steps would otherwise add onto
 				// the previous total.
-				TaxQCDataRep.TP_D154Row tP_D154Row = (TaxQCDataRep.TP_D154Row)WO.TP_D154.Rows[0];
-				TaxQCDataRep.TP_FRow tP_FRow = (TaxQCDataRep.TP_FRow)WO.TP_F.Rows[0];
+				TaxQCDataRep.TP_D154Row tP_D154Row = (TaxQCDataRep.TP_D154Row)qcRep.TP_D154.Rows[0];
+				TaxQCDataRep.TP_FRow tP_FRow = (TaxQCDataRep.TP_FRow)qcRep.TP_F.Rows[0];
 
 				int num = 0;
 				tP_FRow.Line33 = 0.0;
 				string text = "";
-				tP_D154Row.Line1 = GetMultiValue(WO.RL1O, WO.RL1O.LineRBColumn);
+				tP_D154Row.Line1 = GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRBColumn);
 				if (!Zero(tP_D154Row.Line1))
 				{
 					num = 1;
 					text += "1, ";
 				}
 
-				tP_D154Row.Line2 = GetMultiValue(WO.RL1O, WO.RL1O.LineRSColumn) + GetMultiValue(Data.RL1, Data.RL1.LO5Column);
+				tP_D154Row.Line2 = GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRSColumn) + GetMultiValue(Data.RL1, Data.RL1.LO5Column);
 				if (!Zero(tP_D154Row.Line2))
 				{
 					num = ((num != 0) ? 66 : 2);
@@ -262,9 +262,9 @@ namespace ZenleRex.TaxEngine
 					text += "2, ";
 				}
 
-				double num2 = GetMultiValue(WO.RL1O, WO.RL1O.LineRCColumn);
+				double num2 = GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRCColumn);
 				tP_D154Row.Line3_1 = Sub(num2, tP_D154Row.Line3_2);
-				tP_D154Row.Line3 = GetMultiValue(WO.RL1O, WO.RL1O.LineRGColumn) + GetMultiValue(WO.RL1O, WO.RL1O.LineRHColumn) + GetMultiValue(WO.RL1O, WO.RL1O.LineCDColumn) + GetMultiValue(WO.RL16, WO.RL16.LineG3Column) + GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line106Column) + GetMultiValue(WO.RL1O, WO.RL1O.LineRUColumn) + GetMultiValue(WO.RL1O, WO.RL1O.LineRVColumn) + GetMultiValue(WO.RL1O, WO.RL1O.LineRAColumn) + GetMultiValue(WO.RL1O, WO.RL1O.LineRLColumn) + GetMultiValue(WO.RL1O, WO.RL1O.LineRQColumn) + GetMultiValue(WO.RL1O, WO.RL1O.LineRZColumn) + GetMultiValue(WO.RL1O, WO.RL1O.LineRXColumn) + GetMultiValue(WO.RL1O, WO.RL1O.LineRIColumn) + GetMultiValue(WO.RL1O, WO.RL1O.LineRJColumn) + num2;
+				tP_D154Row.Line3 = GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRGColumn) + GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRHColumn) + GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineCDColumn) + GetMultiValue(qcRep.RL16, qcRep.RL16.LineG3Column) + GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line106Column) + GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRUColumn) + GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRVColumn) + GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRAColumn) + GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRLColumn) + GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRQColumn) + GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRZColumn) + GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRXColumn) + GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRIColumn) + GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineRJColumn) + num2;
 				// Line 3 includes the box RC amount (num2), so box RC on its own does not count.
 				// Box RC reaches the total only through Line3_1, which is RC less Line3_2.
 				if (!Zero(tP_D154Row.Line3) && !Zero(Sub(tP_D154Row.Line3, num2)))
@@ -307,7 +307,7 @@ namespace ZenleRex.TaxEngine
 					text += "7, ";
 				}
 
-				tP_D154Row.Line8 = GetMultiValue(WO.RL16, WO.RL16.LineG2Column) + GetMultiValue(WO.RL16, WO.RL16.LineBColumn);
+				tP_D154Row.Line8 = GetMultiValue(qcRep.RL16, qcRep.RL16.LineG2Column) + GetMultiValue(qcRep.RL16, qcRep.RL16.LineBColumn);
 				if (!Zero(tP_D154Row.Line8))
 				{
 					num = ((num != 0) ? 66 : 8);
@@ -337,7 +337,7 @@ namespace ZenleRex.TaxEngine
 					text += "11, ";
 				}
 
-				tP_D154Row.Line12 = GetMultiValue(WO.RL1O, WO.RL1O.LineCAColumn);
+				tP_D154Row.Line12 = GetMultiValue(qcRep.RL1O, qcRep.RL1O.LineCAColumn);
 				if (!Zero(tP_D154Row.Line12))
 				{
 					num = ((num != 0) ? 66 : 12);
@@ -366,7 +366,7 @@ namespace ZenleRex.TaxEngine
 					text = "";
 				}
 
-				XO.Line153 = num;
+				rowTP_D.Line153 = num;
 				// The line list is written to L1541 only for code 66, and only when the field is
 				// null, empty or was filled earlier by this code (it starts with "1"). Other text
 				// is left unchanged.
@@ -382,13 +382,13 @@ namespace ZenleRex.TaxEngine
 					tP_D154Row.L1541 = text;
 				}
 
-				XO.Line169 = tP_D154Row.Line16;
+				rowTP_D.Line169 = tP_D154Row.Line16;
 				double num3 = tP_D154Row.Line1 + tP_D154Row.Line2 + Sub(tP_D154Row.Line3, num2) + tP_D154Row.Line3_1 + tP_D154Row.Line4 + tP_D154Row.Line5 + tP_D154Row.Line6 + tP_D154Row.Line7 + tP_D154Row.Line8 + tP_D154Row.Line9 + tP_D154Row.Line10 + tP_D154Row.Line11 + tP_D154Row.Line12 + tP_D154Row.Line13 + tP_D154Row.Line14 + tP_D154Row.Line15 + tP_D154Row.Line16;
 				// A zero total clears the code even if a line flagged it earlier, for example when
 				// positive and negative entries cancel out.
 				if (Zero(num3))
 				{
-					XO.Line153 = 0;
+					rowTP_D.Line153 = 0;
 				}
 
 				return num3;
@@ -399,7 +399,7 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				TaxQCDataRep.TP_D207Row tP_D207Row = (TaxQCDataRep.TP_D207Row)WO.TP_D207.Rows[0];
+				TaxQCDataRep.TP_D207Row tP_D207Row = (TaxQCDataRep.TP_D207Row)qcRep.TP_D207.Rows[0];
 				int num = 0;
 				// Lines 5 and 7 are reset and rebuilt by ProcessTP59 only while the RL1 table is being
 				// processed. At other times they keep their stored values.
@@ -477,7 +477,7 @@ namespace ZenleRex.TaxEngine
 					num = ((num != 0) ? 22 : 10);
 				}
 
-				XO.Line206 = num;
+				rowTP_D.Line206 = num;
 				return tP_D207Row.Line1 + tP_D207Row.Line2 + tP_D207Row.Line3 + tP_D207Row.Line4 + tP_D207Row.Line5 + tP_D207Row.Line6 + tP_D207Row.Line7 + tP_D207Row.Line8 + tP_D207Row.Line9 + tP_D207Row.Line18 + tP_D207Row.Line12 + tP_D207Row.Line13 + tP_D207Row.Line13_1;
 			}
 		}
@@ -490,8 +490,8 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				TaxQCDataRep.TP_D154Row tP_D154Row = (TaxQCDataRep.TP_D154Row)WO.TP_D154.Rows[0];
-				if (!IsChecked(MO, "ApplyL434Adjust"))
+				TaxQCDataRep.TP_D154Row tP_D154Row = (TaxQCDataRep.TP_D154Row)qcRep.TP_D154.Rows[0];
+				if (!IsChecked(rowTP_GR, "ApplyL434Adjust"))
 				{
 					double num = GetMultiValue(Data.RL1, Data.RL1.L211Column);
 					double num2 = 0.0;
@@ -500,54 +500,54 @@ namespace ZenleRex.TaxEngine
 					if (DblEqual(num, 0.0))
 					{
 						num2 = GetMultiValue(Data.RL1, Data.RL1.LineJColumn);
-						if (!DblEqual(num2, XO.Line101))
+						if (!DblEqual(num2, rowTP_D.Line101))
 						{
 							num2 = 0.0;
 						}
 					}
 
-					MO.L201_1 = Sub(XO.Line101, num2) + XO.Line107 + GetMultiValue(Data.RL1, Data.RL1.LO5Column);
-					if (XO.Line105 > 0.0)
+					rowTP_GR.L201_1 = Sub(rowTP_D.Line101, num2) + rowTP_D.Line107 + GetMultiValue(Data.RL1, Data.RL1.LO5Column);
+					if (rowTP_D.Line105 > 0.0)
 					{
-						MO.L201_1 += XO.Line105;
+						rowTP_GR.L201_1 += rowTP_D.Line105;
 					}
 
-					MO.L201_1 = Sub(MO.L201_1, GetMultiValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.L211Column));
-					MO.L201_1_2 = MO.L201_1_0 + MO.L201_1_1;
+					rowTP_GR.L201_1 = Sub(rowTP_GR.L201_1, GetMultiValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.L211Column));
+					rowTP_GR.L201_1_2 = rowTP_GR.L201_1_0 + rowTP_GR.L201_1_1;
 				}
 				else
 				{
-					MO.L201_1 = 0.0;
+					rowTP_GR.L201_1 = 0.0;
 				}
 
-				MO.L201_1_3 = Sub(MO.L201_1, MO.L201_1_2);
-				MO.L201_2 = tP_D154Row.Line2;
-				MO.L201_3 = tP_D154Row.Line3_1;
-				MO.L201_4 = tP_D154Row.Line12;
-				MO.L201_5 = GetValue(WO.TP_L, WO.TP_L.Line27Column);
-				if (MO.L201_5 < 0.0)
+				rowTP_GR.L201_1_3 = Sub(rowTP_GR.L201_1, rowTP_GR.L201_1_2);
+				rowTP_GR.L201_2 = tP_D154Row.Line2;
+				rowTP_GR.L201_3 = tP_D154Row.Line3_1;
+				rowTP_GR.L201_4 = tP_D154Row.Line12;
+				rowTP_GR.L201_5 = GetValue(qcRep.TP_L, qcRep.TP_L.Line27Column);
+				if (rowTP_GR.L201_5 < 0.0)
 				{
-					MO.L201_5 = 0.0;
+					rowTP_GR.L201_5 = 0.0;
 				}
 
-				MO.L201_6 = MO.L201_1_3 + MO.L201_2 + MO.L201_3 + MO.L201_4 + MO.L201_5;
-				if (Zero(XO.Line293))
+				rowTP_GR.L201_6 = rowTP_GR.L201_1_3 + rowTP_GR.L201_2 + rowTP_GR.L201_3 + rowTP_GR.L201_4 + rowTP_GR.L201_5;
+				if (Zero(rowTP_D.Line293))
 				{
-					MO.L201_7 = 0.0;
+					rowTP_GR.L201_7 = 0.0;
 				}
 				else
 				{
-					MO.L201_7 = GetMultiValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.LineR2Column);
+					rowTP_GR.L201_7 = GetMultiValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.LineR2Column);
 				}
 
-				MO.L201_8 = Sub(MO.L201_6, MO.L201_7);
-				MO.L201_9 = DolMultiplyQC(MO.L201_8, 0.06);
-				if (MO.L201_9 > CD)
+				rowTP_GR.L201_8 = Sub(rowTP_GR.L201_6, rowTP_GR.L201_7);
+				rowTP_GR.L201_9 = DolMultiplyQC(rowTP_GR.L201_8, 0.06);
+				if (rowTP_GR.L201_9 > CD)
 				{
 					return CD;
 				}
 
-				return MO.L201_9;
+				return rowTP_GR.L201_9;
 			}
 		}
 
@@ -603,14 +603,14 @@ namespace ZenleRex.TaxEngine
 					{
 						if (!ProvicialSymbol(t2.Line10).Equals("QC"))
 						{
-							XO.Line95 = "T";
+							rowTP_D.Line95 = "T";
 							return;
 						}
 					}
 				}
 			}
 
-			XO.Line95 = "";
+			rowTP_D.Line95 = "";
 		}
     }
 }

@@ -154,12 +154,12 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				return Nzero(GetValue(WO.TP_G, QH.A(22375))) || Nzero(GetValue(engMgr.DataCache.UserCapitalGain, QH.A(5938))) || Nzero(GetValue(engMgr.DataCache.UserSchedule3, QH.A(22388))) || Nzero(GetValue(engMgr.DataCache.UserSchedule3, QH.A(22403))) || Nzero(GetValue(engMgr.DataCache.UserSchedule3, QH.A(22418))) || Nzero(GetValue(engMgr.DataCache.UserSchedule3, QH.A(22433))) || Nzero(GetValue(engMgr.DataCache.UserSchedule3, QH.A(14370))) || Nzero(GetValue(engMgr.DataCache.UserSchedule3, QH.A(14295)));
+				return Nzero(GetValue(qcRep.TP_G, QH.A(22375))) || Nzero(GetValue(engMgr.DataCache.UserCapitalGain, QH.A(5938))) || Nzero(GetValue(engMgr.DataCache.UserSchedule3, QH.A(22388))) || Nzero(GetValue(engMgr.DataCache.UserSchedule3, QH.A(22403))) || Nzero(GetValue(engMgr.DataCache.UserSchedule3, QH.A(22418))) || Nzero(GetValue(engMgr.DataCache.UserSchedule3, QH.A(22433))) || Nzero(GetValue(engMgr.DataCache.UserSchedule3, QH.A(14370))) || Nzero(GetValue(engMgr.DataCache.UserSchedule3, QH.A(14295)));
 			}
 		}
 		private void CalculateScheduleG()
 		{
-			TaxQCDataRep.TP_GRow scheduleG = (TaxQCDataRep.TP_GRow)WO.TP_G.Rows[0];
+			TaxQCDataRep.TP_GRow scheduleG = (TaxQCDataRep.TP_GRow)qcRep.TP_G.Rows[0];
 			TaxDataRep.UserSchedule3Row userSchedule3Row = (TaxDataRep.UserSchedule3Row)engMgr.DataCache.UserSchedule3.Rows[0];
 			TaxDataRep.UserCapitalGainRow userCapitalGainRow = (TaxDataRep.UserCapitalGainRow)engMgr.DataCache.UserCapitalGain.Rows[0];
 			TaxDataRep.T2017Row t2017Row = (TaxDataRep.T2017Row)engMgr.DataCache.T2017.Rows[rowId];
@@ -189,7 +189,7 @@ namespace ZenleRex.TaxEngine
 			scheduleG.Line38 = Sub(t2017Row.L6692 + t2017Row.L6699, scheduleG.Line32);
 			scheduleG.Line77 = t2017Row.L6684 + t2017Row.L6685;
 			scheduleG.Line94 = userSchedule3Row.Line161;
-			scheduleG.Line22 = GetMultiValue(WO.RL3, WO.RL3.LineIColumn) + GetMultiValue(engMgr.DataCache.T5013, Data.T5013.Line70Column) + (GetMultiValue(WO.RL16, WO.RL16.LineAColumn) - GetMultiValue(WO.RL16, WO.RL16.LineHColumn)) + GetMultiValue(WO.RL25, WO.RL25.LineBColumn);
+			scheduleG.Line22 = GetMultiValue(qcRep.RL3, qcRep.RL3.LineIColumn) + GetMultiValue(engMgr.DataCache.T5013, Data.T5013.Line70Column) + (GetMultiValue(qcRep.RL16, qcRep.RL16.LineAColumn) - GetMultiValue(qcRep.RL16, qcRep.RL16.LineHColumn)) + GetMultiValue(qcRep.RL25, qcRep.RL25.LineBColumn);
 			scheduleG.Line26 = scheduleG.Line11 + userCapitalGainRow.Line132 + scheduleG.Line12 + userSchedule3Row.Line138 + userSchedule3Row.Line158 + userSchedule3Row.Line159 + scheduleG.Line22 + scheduleG.Line24;
 			scheduleG.Line30 = scheduleG.Line26 - scheduleG.Line28;
 			scheduleG.Line34 = scheduleG.Line30 - scheduleG.Line32;
@@ -227,7 +227,7 @@ namespace ZenleRex.TaxEngine
 				}
 			}
 			scheduleG.Line54 = userSchedule3Row.Line110_1 + userSchedule3Row.Line110_2 + userSchedule3Row.Line107_1 + userSchedule3Row.Line107_2 + scheduleG.Line54_1;
-			scheduleG.Line56 = GetMultiValue(WO.RL16, QH.A(20187)) + GetMultiValue(WO.RL25, QH.A(15440));
+			scheduleG.Line56 = GetMultiValue(qcRep.RL16, QH.A(20187)) + GetMultiValue(qcRep.RL25, QH.A(15440));
 			scheduleG.Line60 = scheduleG.Line54 + scheduleG.Line56 + scheduleG.Line58;
 			scheduleG.Line68 = scheduleG.Line60 - scheduleG.Line63;
 			scheduleG.Line80 = scheduleG.Line74 - scheduleG.Line77;
@@ -240,10 +240,10 @@ namespace ZenleRex.TaxEngine
 			scheduleG.Line98 = DolMultiplyQC(scheduleG.Line96_2, 0.5);
 			if (scheduleG.Line98 > 0.0)
 			{
-				this.XO.Line139 = scheduleG.Line98;
+				this.rowTP_D.Line139 = scheduleG.Line98;
 				return;
 			}
-			this.XO.Line139 = 0.0;
+			this.rowTP_D.Line139 = 0.0;
 		}
 		public static QCNetfileDS DS
 		{
@@ -251,13 +251,13 @@ namespace ZenleRex.TaxEngine
 			{
 				// Built once, on first access, from an embedded resource. Later calls return the
 				// cached set.
-				if (WD == null)
+				if (qcNetfileData == null)
 				{
-					WD = new QCNetfileDS();
+					qcNetfileData = new QCNetfileDS();
 					Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(TaxFormProcessor.assemblyName + QH.A(22498));
-					WD.ReadXml(manifestResourceStream);
+					qcNetfileData.ReadXml(manifestResourceStream);
 				}
-				return WD;
+				return qcNetfileData;
 			}
 		}
 		public string Next_QC_ISA
@@ -378,9 +378,9 @@ namespace ZenleRex.TaxEngine
 		}
 		public void ProcessForNetfile()
 		{
-			if (!this.XO.IsLine437Null() && this.XO.Line437.Length != 0)
+			if (!this.rowTP_D.IsLine437Null() && this.rowTP_D.Line437.Length != 0)
 			{
-				this.XO.Line437_1 = QH.A(22612) + this.XO.Line437;
+				this.rowTP_D.Line437_1 = QH.A(22612) + this.rowTP_D.Line437;
 			}
 		}
 		private double DependantExpenseTotal
@@ -420,9 +420,9 @@ namespace ZenleRex.TaxEngine
 				this.ProcessNetfileOnlyLines();
 				this.ProcessForNetfile();
 				// Line476 is kept only when Line470 is negative.
-				if (!(this.XO.Line470 < 0.0))
+				if (!(this.rowTP_D.Line470 < 0.0))
 				{
-					this.XO.Line476 = 0.0;
+					this.rowTP_D.Line476 = 0.0;
 				}
 				double savedL9903 = this.Netfile.L9903;
 				double savedLine214 = this.userNetIncome.Line214;
@@ -440,7 +440,7 @@ namespace ZenleRex.TaxEngine
 					}
 				}
 				double savedLine450 = this.userTaxResult.Line450;
-				if (!Nzero(this.ZO.Line26) && !Nzero(this.ZO.Line24) && !Nzero(this.ZO.Line30) && !Nzero(this.ZO.Line31) && !Nzero(this.ZO.Line44))
+				if (!Nzero(this.rowTP_R.Line26) && !Nzero(this.rowTP_R.Line24) && !Nzero(this.rowTP_R.Line30) && !Nzero(this.rowTP_R.Line31) && !Nzero(this.rowTP_R.Line44))
 				{
 					this.userTaxResult.Line450 = 0.0;
 				}

@@ -11,12 +11,12 @@ namespace ZenleRex.TaxEngine
         {
             // These reference amounts are assigned before any qualification test, so they are
             // present even when a section is zeroed below.
-            KI.Line41_1 = FG;
-            KI.Line43_1 = BG;
-            KI.Line41_2 = FG;
-            KI.Line43_2 = BG;
-            KI.Line131_1 = KI.Line131_2 = TG;
-            KI.Line133_1 = KI.Line133_2 = CG;
+            rowTP_H.Line41_1 = FG;
+            rowTP_H.Line43_1 = BG;
+            rowTP_H.Line41_2 = FG;
+            rowTP_H.Line43_2 = BG;
+            rowTP_H.Line131_1 = rowTP_H.Line131_2 = TG;
+            rowTP_H.Line133_1 = rowTP_H.Line133_2 = CG;
 
             if (ProcessingTableName.Equals(TP_J_H) || ProcessingTableName.Equals(TP_J))
             {
@@ -25,8 +25,8 @@ namespace ZenleRex.TaxEngine
 
                 // The address and postal code are copied from the user profile on every pass
                 // unless L90 is checked. Checking L90 keeps whatever was typed on the form.
-                if (!IsChecked(KI, "L90") && !userInfo.IsFullAddressNull()) KI.Adress = userInfo.FullAddress;
-                if (!IsChecked(KI, "L90") && !userInfo.IsPostalCodeNull()) KI.PC = userInfo.PostalCode;
+                if (!IsChecked(rowTP_H, "L90") && !userInfo.IsFullAddressNull()) rowTP_H.Adress = userInfo.FullAddress;
+                if (!IsChecked(rowTP_H, "L90") && !userInfo.IsPostalCodeNull()) rowTP_H.PC = userInfo.PostalCode;
 
                 // year and month are shared by all four sections. Each TryParse overwrites them,
                 // so no value carries over from one section into the next check.
@@ -36,173 +36,173 @@ namespace ZenleRex.TaxEngine
                 // && binds tighter than ||, so the section is computed when L2 alone is checked,
                 // when L4 and L6 are both checked, or when L8 is checked, and only if both date
                 // fields are non-empty.
-                if (!KI.IsL10_1Null() && !KI.IsL12_1Null() && KI.L10_1.Length > 0 && KI.L12_1.Length > 0
-                    && (IsChecked(KI, "L2") || IsChecked(KI, "L4") && IsChecked(KI, "L6") || IsChecked(KI, "L8")))
+                if (!rowTP_H.IsL10_1Null() && !rowTP_H.IsL12_1Null() && rowTP_H.L10_1.Length > 0 && rowTP_H.L12_1.Length > 0
+                    && (IsChecked(rowTP_H, "L2") || IsChecked(rowTP_H, "L4") && IsChecked(rowTP_H, "L6") || IsChecked(rowTP_H, "L8")))
                 {
-                    KI.Line44_1 = Sub(KI.Line42_1, KI.Line43_1);
-                    KI.Line46_1 = KI.Line44_1 * GG;
-                    if (KI.Line46_1 > WG) KI.Line47_1 = WG; else KI.Line47_1 = KI.Line46_1;
-                    KI.Line48_1 = Sub(KI.Line41_1, KI.Line47_1);
-                    KI.Line49_1 = 0;
+                    rowTP_H.Line44_1 = Sub(rowTP_H.Line42_1, rowTP_H.Line43_1);
+                    rowTP_H.Line46_1 = rowTP_H.Line44_1 * GG;
+                    if (rowTP_H.Line46_1 > WG) rowTP_H.Line47_1 = WG; else rowTP_H.Line47_1 = rowTP_H.Line46_1;
+                    rowTP_H.Line48_1 = Sub(rowTP_H.Line41_1, rowTP_H.Line47_1);
+                    rowTP_H.Line49_1 = 0;
                     // L18_1 must be exactly 8 characters. The first four are read as a year and
                     // the next two as a month. Proration applies only when that year is 2022 minus
                     // 18. For example, month 4 with Line48_1 of 1200 gives Line49_1 = 1200 / 12 *
                     // 4 = 400.
-                    if (!KI.IsL18_1Null() && KI.L18_1.Length == 8)
+                    if (!rowTP_H.IsL18_1Null() && rowTP_H.L18_1.Length == 8)
                     {
-                        if (Int32.TryParse(KI.L18_1.Substring(0, 4), out year))
+                        if (Int32.TryParse(rowTP_H.L18_1.Substring(0, 4), out year))
                             if ((2022 - year) == 18)
-                                if (Int32.TryParse(KI.L18_1.Substring(4, 2), out month))
+                                if (Int32.TryParse(rowTP_H.L18_1.Substring(4, 2), out month))
                                     if (month > 0)
-                                        KI.Line49_1 = KI.Line48_1 / 12.0 * month;
+                                        rowTP_H.Line49_1 = rowTP_H.Line48_1 / 12.0 * month;
                     }
-                    KI.Line51_1 = KI.Line50_1 + KI.Line49_1;
-                    KI.Line52_1 = Sub(KI.Line48_1, KI.Line51_1);
+                    rowTP_H.Line51_1 = rowTP_H.Line50_1 + rowTP_H.Line49_1;
+                    rowTP_H.Line52_1 = Sub(rowTP_H.Line48_1, rowTP_H.Line51_1);
                     // The cap on the user-entered Line53_1 is skipped while the engine is loading,
                     // so stored values come back unchanged and are only clamped on a later
                     // recalculation.
-                    if (KI.Line53_1 > KI.Line52_1) if (!engMgr.Loading) { KI.Line53_1 = KI.Line52_1; }
-                    KI.Line54_1 = Sub(KI.Line52_1, KI.Line53_1);
+                    if (rowTP_H.Line53_1 > rowTP_H.Line52_1) if (!engMgr.Loading) { rowTP_H.Line53_1 = rowTP_H.Line52_1; }
+                    rowTP_H.Line54_1 = Sub(rowTP_H.Line52_1, rowTP_H.Line53_1);
                 }
                 else
                 {
                     // Only derived lines are zeroed here. The entered lines 42, 50 and 53 keep
                     // their values, so they reappear once the section qualifies again.
-                    KI.Line44_1 = KI.Line46_1 = KI.Line47_1 = KI.Line48_1 = KI.Line49_1 = KI.Line51_1 = KI.Line52_1 = KI.Line54_1 = 0;
+                    rowTP_H.Line44_1 = rowTP_H.Line46_1 = rowTP_H.Line47_1 = rowTP_H.Line48_1 = rowTP_H.Line49_1 = rowTP_H.Line51_1 = rowTP_H.Line52_1 = rowTP_H.Line54_1 = 0;
                 }
 
-                if (!KI.IsL10_2Null() && !KI.IsL12_2Null() && KI.L10_2.Length > 0 && KI.L12_2.Length > 0
-                    && (IsChecked(KI, "L22") || IsChecked(KI, "L24") && IsChecked(KI, "L26") || IsChecked(KI, "L28")))
+                if (!rowTP_H.IsL10_2Null() && !rowTP_H.IsL12_2Null() && rowTP_H.L10_2.Length > 0 && rowTP_H.L12_2.Length > 0
+                    && (IsChecked(rowTP_H, "L22") || IsChecked(rowTP_H, "L24") && IsChecked(rowTP_H, "L26") || IsChecked(rowTP_H, "L28")))
                 {
-                    KI.Line44_2 = Sub(KI.Line42_2, KI.Line43_2);
-                    KI.Line46_2 = KI.Line44_2 * GG;
-                    if (KI.Line46_2 > WG) KI.Line47_2 = WG; else KI.Line47_2 = KI.Line46_2;
-                    KI.Line48_2 = Sub(KI.Line41_2, KI.Line47_2);
-                    KI.Line49_2 = 0;
-                    if (!KI.IsL18_2Null() && KI.L18_2.Length == 8)
+                    rowTP_H.Line44_2 = Sub(rowTP_H.Line42_2, rowTP_H.Line43_2);
+                    rowTP_H.Line46_2 = rowTP_H.Line44_2 * GG;
+                    if (rowTP_H.Line46_2 > WG) rowTP_H.Line47_2 = WG; else rowTP_H.Line47_2 = rowTP_H.Line46_2;
+                    rowTP_H.Line48_2 = Sub(rowTP_H.Line41_2, rowTP_H.Line47_2);
+                    rowTP_H.Line49_2 = 0;
+                    if (!rowTP_H.IsL18_2Null() && rowTP_H.L18_2.Length == 8)
                     {
-                        if (Int32.TryParse(KI.L18_2.Substring(0, 4), out year))
+                        if (Int32.TryParse(rowTP_H.L18_2.Substring(0, 4), out year))
                             if ((2022 - year) == 18)
-                                if (Int32.TryParse(KI.L18_2.Substring(4, 2), out month))
+                                if (Int32.TryParse(rowTP_H.L18_2.Substring(4, 2), out month))
                                     if (month > 0)
-                                        KI.Line49_2 = KI.Line48_2 / 12.0 * month;
+                                        rowTP_H.Line49_2 = rowTP_H.Line48_2 / 12.0 * month;
                     }
-                    KI.Line51_2 = KI.Line50_2 + KI.Line49_2;
-                    KI.Line52_2 = Sub(KI.Line48_2, KI.Line51_2);
-                    if (KI.Line53_2 > KI.Line52_2) if (!engMgr.Loading) { KI.Line53_2 = KI.Line52_2; }
-                    KI.Line54_2 = Sub(KI.Line52_2, KI.Line53_2);
+                    rowTP_H.Line51_2 = rowTP_H.Line50_2 + rowTP_H.Line49_2;
+                    rowTP_H.Line52_2 = Sub(rowTP_H.Line48_2, rowTP_H.Line51_2);
+                    if (rowTP_H.Line53_2 > rowTP_H.Line52_2) if (!engMgr.Loading) { rowTP_H.Line53_2 = rowTP_H.Line52_2; }
+                    rowTP_H.Line54_2 = Sub(rowTP_H.Line52_2, rowTP_H.Line53_2);
                 }
                 else
                 {
-                    KI.Line44_2 = KI.Line46_2 = KI.Line47_2 = KI.Line48_2 = KI.Line49_2 = KI.Line51_2 = KI.Line52_2 = KI.Line54_2 = 0;
+                    rowTP_H.Line44_2 = rowTP_H.Line46_2 = rowTP_H.Line47_2 = rowTP_H.Line48_2 = rowTP_H.Line49_2 = rowTP_H.Line51_2 = rowTP_H.Line52_2 = rowTP_H.Line54_2 = 0;
                 }
 
                 // H-2
-                if (!KI.IsL100_1Null() && !KI.IsL102_1Null() && KI.L100_1.Length > 0 && KI.L102_1.Length > 0
-                    && (IsChecked(KI, "L102") || IsChecked(KI, "L104") && IsChecked(KI, "L106") || IsChecked(KI, "L108")))
+                if (!rowTP_H.IsL100_1Null() && !rowTP_H.IsL102_1Null() && rowTP_H.L100_1.Length > 0 && rowTP_H.L102_1.Length > 0
+                    && (IsChecked(rowTP_H, "L102") || IsChecked(rowTP_H, "L104") && IsChecked(rowTP_H, "L106") || IsChecked(rowTP_H, "L108")))
                 {
-                    KI.Line134_1 = Sub(KI.Line132_1, KI.Line133_1);
-                    KI.Line136_1 = KI.Line134_1 * XG;
-                    if (KI.Line136_1 > WG) KI.Line137_1 = WG; else KI.Line137_1 = KI.Line136_1;
-                    KI.Line138_1 = Sub(KI.Line131_1, KI.Line137_1);
-                    KI.Line139_1 = 0;
-                    if (!KI.IsL108_1Null())
+                    rowTP_H.Line134_1 = Sub(rowTP_H.Line132_1, rowTP_H.Line133_1);
+                    rowTP_H.Line136_1 = rowTP_H.Line134_1 * XG;
+                    if (rowTP_H.Line136_1 > WG) rowTP_H.Line137_1 = WG; else rowTP_H.Line137_1 = rowTP_H.Line136_1;
+                    rowTP_H.Line138_1 = Sub(rowTP_H.Line131_1, rowTP_H.Line137_1);
+                    rowTP_H.Line139_1 = 0;
+                    if (!rowTP_H.IsL108_1Null())
                     {
-                        if (KI.L108_1.Length == 8)
+                        if (rowTP_H.L108_1.Length == 8)
                         {
-                            if (Int32.TryParse(KI.L108_1.Substring(0, 4), out year))
+                            if (Int32.TryParse(rowTP_H.L108_1.Substring(0, 4), out year))
                                 if ((2022 - year) == 18)
-                                    if (Int32.TryParse(KI.L108_1.Substring(4, 2), out month))
+                                    if (Int32.TryParse(rowTP_H.L108_1.Substring(4, 2), out month))
                                         if (month > 0)
-                                            KI.Line139_1 = KI.Line138_1 / 12.0 * month;
+                                            rowTP_H.Line139_1 = rowTP_H.Line138_1 / 12.0 * month;
                         }
                     }
-                    KI.Line141_1 = KI.Line140_1 + KI.Line139_1;
-                    KI.Line142_1 = Sub(KI.Line138_1, KI.Line141_1);
-                    if (KI.Line143_1 > KI.Line142_1) if (!engMgr.Loading) { KI.Line143_1 = KI.Line142_1; }
-                    KI.Line144_1 = Sub(KI.Line142_1, KI.Line143_1);
+                    rowTP_H.Line141_1 = rowTP_H.Line140_1 + rowTP_H.Line139_1;
+                    rowTP_H.Line142_1 = Sub(rowTP_H.Line138_1, rowTP_H.Line141_1);
+                    if (rowTP_H.Line143_1 > rowTP_H.Line142_1) if (!engMgr.Loading) { rowTP_H.Line143_1 = rowTP_H.Line142_1; }
+                    rowTP_H.Line144_1 = Sub(rowTP_H.Line142_1, rowTP_H.Line143_1);
                 }
                 else
                 {
-                    KI.Line134_1 = KI.Line136_1 = KI.Line137_1 = KI.Line138_1 = KI.Line139_1 = KI.Line141_1 = KI.Line142_1 = KI.Line144_1 = 0;
+                    rowTP_H.Line134_1 = rowTP_H.Line136_1 = rowTP_H.Line137_1 = rowTP_H.Line138_1 = rowTP_H.Line139_1 = rowTP_H.Line141_1 = rowTP_H.Line142_1 = rowTP_H.Line144_1 = 0;
                 }
 
-                if (!KI.IsL100_2Null() && !KI.IsL102_2Null() && KI.L100_2.Length > 0 && KI.L102_2.Length > 0
-                    && (IsChecked(KI, "L123") || IsChecked(KI, "L125") && IsChecked(KI, "L127") || IsChecked(KI, "L129")))
+                if (!rowTP_H.IsL100_2Null() && !rowTP_H.IsL102_2Null() && rowTP_H.L100_2.Length > 0 && rowTP_H.L102_2.Length > 0
+                    && (IsChecked(rowTP_H, "L123") || IsChecked(rowTP_H, "L125") && IsChecked(rowTP_H, "L127") || IsChecked(rowTP_H, "L129")))
                 {
-                    KI.Line134_2 = Sub(KI.Line132_2, KI.Line133_2);
-                    KI.Line136_2 = KI.Line134_2 * XG;
-                    if (KI.Line136_2 > WG) KI.Line137_2 = WG; else KI.Line137_2 = KI.Line136_2;
-                    KI.Line138_2 = Sub(KI.Line131_2, KI.Line137_2);
-                    KI.Line139_2 = 0;
-                    if (!KI.IsL108_2Null())
+                    rowTP_H.Line134_2 = Sub(rowTP_H.Line132_2, rowTP_H.Line133_2);
+                    rowTP_H.Line136_2 = rowTP_H.Line134_2 * XG;
+                    if (rowTP_H.Line136_2 > WG) rowTP_H.Line137_2 = WG; else rowTP_H.Line137_2 = rowTP_H.Line136_2;
+                    rowTP_H.Line138_2 = Sub(rowTP_H.Line131_2, rowTP_H.Line137_2);
+                    rowTP_H.Line139_2 = 0;
+                    if (!rowTP_H.IsL108_2Null())
                     {
-                        if (KI.L108_2.Length == 8)
+                        if (rowTP_H.L108_2.Length == 8)
                         {
-                            if (Int32.TryParse(KI.L108_2.Substring(0, 4), out year))
+                            if (Int32.TryParse(rowTP_H.L108_2.Substring(0, 4), out year))
                                 if ((2022 - year) == 18)
-                                    if (Int32.TryParse(KI.L108_2.Substring(4, 2), out month))
+                                    if (Int32.TryParse(rowTP_H.L108_2.Substring(4, 2), out month))
                                         if (month > 0)
-                                            KI.Line139_2 = KI.Line138_2 / 12.0 * month;
+                                            rowTP_H.Line139_2 = rowTP_H.Line138_2 / 12.0 * month;
                         }
                     }
-                    KI.Line141_2 = KI.Line140_2 + KI.Line139_2;
-                    KI.Line142_2 = Sub(KI.Line138_2, KI.Line141_2);
-                    if (KI.Line143_2 > KI.Line142_2) if (!engMgr.Loading) { KI.Line143_2 = KI.Line142_2; }
-                    KI.Line144_2 = Sub(KI.Line142_2, KI.Line143_2);
+                    rowTP_H.Line141_2 = rowTP_H.Line140_2 + rowTP_H.Line139_2;
+                    rowTP_H.Line142_2 = Sub(rowTP_H.Line138_2, rowTP_H.Line141_2);
+                    if (rowTP_H.Line143_2 > rowTP_H.Line142_2) if (!engMgr.Loading) { rowTP_H.Line143_2 = rowTP_H.Line142_2; }
+                    rowTP_H.Line144_2 = Sub(rowTP_H.Line142_2, rowTP_H.Line143_2);
                 }
                 else
                 {
-                    KI.Line134_2 = KI.Line136_2 = KI.Line137_2 = KI.Line138_2 = KI.Line139_2 = KI.Line141_2 = KI.Line142_2 = KI.Line144_2 = 0;
+                    rowTP_H.Line134_2 = rowTP_H.Line136_2 = rowTP_H.Line137_2 = rowTP_H.Line138_2 = rowTP_H.Line139_2 = rowTP_H.Line141_2 = rowTP_H.Line142_2 = rowTP_H.Line144_2 = 0;
                 }
 
-                KI.Line265 = KI.Line54_1 + KI.Line54_2;
+                rowTP_H.Line265 = rowTP_H.Line54_1 + rowTP_H.Line54_2;
                 // The ceiling for Line266 is YG for each section whose Line54 is positive: 0, YG
                 // or 2 × YG. With neither section positive, any amount entered in Line266 is
                 // forced to 0.
                 double limit = 0;
-                if (KI.Line54_1 > 0) limit = YG;
-                if (KI.Line54_2 > 0) limit += YG;
-                if (KI.Line266 > limit) KI.Line266 = limit;
+                if (rowTP_H.Line54_1 > 0) limit = YG;
+                if (rowTP_H.Line54_2 > 0) limit += YG;
+                if (rowTP_H.Line266 > limit) rowTP_H.Line266 = limit;
                 // For example, a Line266 of 1000 gives Line267 = 300.
-                KI.Line267 = DolMultiply(KI.Line266, 0.3);
-                KI.Line268 = KI.Line265 + KI.Line267;
+                rowTP_H.Line267 = DolMultiply(rowTP_H.Line266, 0.3);
+                rowTP_H.Line268 = rowTP_H.Line265 + rowTP_H.Line267;
 
                 //H207
-                KI.Line365 = KI.Line144_1 + KI.Line144_2;
+                rowTP_H.Line365 = rowTP_H.Line144_1 + rowTP_H.Line144_2;
 
                 //Line451-454
-                if (!KI.IsL410_1Null() && !KI.IsL412_1Null() && KI.L410_1.Length > 0 && KI.L412_1.Length > 0
-                    && (IsChecked(KI, "L418") || IsChecked(KI, "L420") && IsChecked(KI, "L422") || IsChecked(KI, "L424")))
+                if (!rowTP_H.IsL410_1Null() && !rowTP_H.IsL412_1Null() && rowTP_H.L410_1.Length > 0 && rowTP_H.L412_1.Length > 0
+                    && (IsChecked(rowTP_H, "L418") || IsChecked(rowTP_H, "L420") && IsChecked(rowTP_H, "L422") || IsChecked(rowTP_H, "L424")))
                 {
-                    KI.Line451_1 = MG;
-                    KI.Line453_1 = Sub(KI.Line451_1, KI.Line452_1);
+                    rowTP_H.Line451_1 = MG;
+                    rowTP_H.Line453_1 = Sub(rowTP_H.Line451_1, rowTP_H.Line452_1);
                 }
                 else
                 {
-                    KI.Line451_1 = KI.Line453_1 = 0;
+                    rowTP_H.Line451_1 = rowTP_H.Line453_1 = 0;
                 }
 
-                if (!KI.IsL410_2Null() && !KI.IsL412_2Null() && KI.L410_2.Length > 0 && KI.L412_2.Length > 0
-                    && (IsChecked(KI, "L430") || IsChecked(KI, "L432") && IsChecked(KI, "L434") || IsChecked(KI, "L436")))
+                if (!rowTP_H.IsL410_2Null() && !rowTP_H.IsL412_2Null() && rowTP_H.L410_2.Length > 0 && rowTP_H.L412_2.Length > 0
+                    && (IsChecked(rowTP_H, "L430") || IsChecked(rowTP_H, "L432") && IsChecked(rowTP_H, "L434") || IsChecked(rowTP_H, "L436")))
                 {
-                    KI.Line451_2 = MG;
-                    KI.Line453_2 = Sub(KI.Line451_2, KI.Line452_2);
+                    rowTP_H.Line451_2 = MG;
+                    rowTP_H.Line453_2 = Sub(rowTP_H.Line451_2, rowTP_H.Line452_2);
                 }
                 else
                 {
-                    KI.Line451_2 = KI.Line453_2 = 0;
+                    rowTP_H.Line451_2 = rowTP_H.Line453_2 = 0;
                 }
 
-                KI.Line454 = KI.Line453_1 + KI.Line453_2;
+                rowTP_H.Line454 = rowTP_H.Line453_1 + rowTP_H.Line453_2;
             }
         }
 
         void ProcessPohA(StringCollection Errors)
         {
             // Both tables are assumed to hold at least one row. Row 0 is the only one examined.
-            TaxQCDataRep.TP_HRow ph = (TaxQCDataRep.TP_HRow)WO.TP_H.Rows[0];
-            TaxQCDataRep.TP_SDRow psd = (TaxQCDataRep.TP_SDRow)WO.TP_SD.Rows[0];
+            TaxQCDataRep.TP_HRow ph = (TaxQCDataRep.TP_HRow)qcRep.TP_H.Rows[0];
+            TaxQCDataRep.TP_SDRow psd = (TaxQCDataRep.TP_SDRow)qcRep.TP_SD.Rows[0];
 
 
             // A nonzero total on Line268 or Line454 requires at least one of L2, L4, L6 or L8 to
@@ -241,9 +241,9 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                TaxQCDataRep.TP_JRow pj = (TaxQCDataRep.TP_JRow)WO.TP_J.Rows[0];
+                TaxQCDataRep.TP_JRow pj = (TaxQCDataRep.TP_JRow)qcRep.TP_J.Rows[0];
 
-                bool res = Nzero(XO.Line458);
+                bool res = Nzero(rowTP_D.Line458);
 
                 // This getter writes AdStr1 and AdStr2 on the row as a side effect whenever
                 // Line458 is nonzero, so reading it changes the data.
@@ -279,7 +279,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                TaxQCDataRep.TP_JRow pj = (TaxQCDataRep.TP_JRow)WO.TP_J.Rows[0];
+                TaxQCDataRep.TP_JRow pj = (TaxQCDataRep.TP_JRow)qcRep.TP_J.Rows[0];
                 // A null ck7 counts as applicable.
                 if (!pj.Isck7Null())
                 {
@@ -293,7 +293,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                TaxQCDataRep.TP_JRow pj = (TaxQCDataRep.TP_JRow)WO.TP_J.Rows[0];
+                TaxQCDataRep.TP_JRow pj = (TaxQCDataRep.TP_JRow)qcRep.TP_J.Rows[0];
 
                 // The schedule counts as filled when Line75 is nonzero. Otherwise all three of
                 // ck1, ck2 and ck3 must be checked, and a null box counts as unchecked.
@@ -321,9 +321,9 @@ namespace ZenleRex.TaxEngine
         {
             // An index past the last row returns false instead of throwing, so callers may probe
             // indexes that have no row.
-            if (WO.TPZ1029MD5.Rows.Count <= index)
+            if (qcRep.TPZ1029MD5.Rows.Count <= index)
                 return false;
-            TaxQCDataRep.TPZ1029MD5Row md5 = (TaxQCDataRep.TPZ1029MD5Row)WO.TPZ1029MD5.Rows[index];
+            TaxQCDataRep.TPZ1029MD5Row md5 = (TaxQCDataRep.TPZ1029MD5Row)qcRep.TPZ1029MD5.Rows[index];
             return Nzero(md5.Line19);
         }
 
@@ -333,12 +333,12 @@ namespace ZenleRex.TaxEngine
             // The loop bound must match the number of entries in sections.
             for (int i = 0; i < 12; i++)
             {
-                double dol = GetValue(WO.TP_J, sections[i] + "Line49");
+                double dol = GetValue(qcRep.TP_J, sections[i] + "Line49");
                 // Line51 is capped at 80% of Line49 in each section. For example, a Line49 of 1000
                 // allows at most 800 in Line51. A Line51 at or below the cap is left untouched.
-                if (GetValue(WO.TP_J, sections[i] + "Line51") > dol * 0.8)
+                if (GetValue(qcRep.TP_J, sections[i] + "Line51") > dol * 0.8)
                 {
-                    SetValue(WO.TP_J, sections[i] + "Line51", DolMultiply(dol, 0.8));
+                    SetValue(qcRep.TP_J, sections[i] + "Line51", DolMultiply(dol, 0.8));
                 }
             }
 

@@ -12,11 +12,11 @@ namespace ZenleRex.TaxEngine
 	{
 		private void CalculateScheduleJ()
 		{
-			TaxQCDataRep.TP_JRow row = WO.TP_J [ 0 ];
+			TaxQCDataRep.TP_JRow row = qcRep.TP_J [ 0 ];
 			ProcessPoh20Operating( row );
 			if ( isNotApplicable )
 			{
-				XO.Line458 = 0.0;
+				rowTP_D.Line458 = 0.0;
 			}
 			else
 			{
@@ -293,10 +293,10 @@ namespace ZenleRex.TaxEngine
 				{
 					num6++;
 				}
-				// The monthly pattern counts are stored as doubles in MO for the L466 fields.
-				this.MO.L466_21 = num5;
-				this.MO.L466_10 = num4;
-				this.MO.L466_26 = num6;
+				// The monthly pattern counts are stored as doubles in rowTP_GR for the L466 fields.
+				this.rowTP_GR.L466_21 = num5;
+				this.rowTP_GR.L466_10 = num4;
+				this.rowTP_GR.L466_26 = num6;
 				row.Line22 = ( ( ( (((((((((row.Line10 + row.Line11) + row.Line12) + row.Line13) + row.Line14) + row.Line15) + row.Line16) + row.Line17) + row.Line18) + row.Line19) + row.Line20) + row.Line21));
 				// Line23 is only kept for a Quebec-married filer whose spouse is 70 or older.
 				// Otherwise it is forced to zero, whatever was entered.
@@ -323,7 +323,7 @@ namespace ZenleRex.TaxEngine
 				// also only taken when the filer is Quebec-married.
 				if ( this.Zero ( row.Line2 ) )
 				{
-					row.Line80 = XO.Line275;
+					row.Line80 = rowTP_D.Line275;
 				}
 				else
 				{
@@ -331,7 +331,7 @@ namespace ZenleRex.TaxEngine
 				}
 				if ( this.IsQcMaried && this.Zero ( row.Line2 ) )
 				{
-					row.Line81 = XO.Line51;
+					row.Line81 = rowTP_D.Line51;
 				}
 				else
 				{
@@ -344,7 +344,7 @@ namespace ZenleRex.TaxEngine
 				// stale values from an earlier run don't show.
 				if ( row.Line82 <= KL )
 				{
-					this.MO.L458_16 = ( this.MO.L458_15 = ( this.MO.L458_14 = ( this.MO.L458_13 = ( this.MO.L458_12 = ( this.MO.L458_11 = ( this.MO.L458_10 = ( this.MO.L458_6 = ( this.MO.L458_5 = ( this.MO.L458_4 = ( this.MO.L458_3 = ( this.MO.L458_2 = ( this.MO.L458_1 = row.Line89 = 0.0))))))))))));
+					this.rowTP_GR.L458_16 = ( this.rowTP_GR.L458_15 = ( this.rowTP_GR.L458_14 = ( this.rowTP_GR.L458_13 = ( this.rowTP_GR.L458_12 = ( this.rowTP_GR.L458_11 = ( this.rowTP_GR.L458_10 = ( this.rowTP_GR.L458_6 = ( this.rowTP_GR.L458_5 = ( this.rowTP_GR.L458_4 = ( this.rowTP_GR.L458_3 = ( this.rowTP_GR.L458_2 = ( this.rowTP_GR.L458_1 = row.Line89 = 0.0))))))))))));
 				}
 				else
 				{
@@ -354,40 +354,40 @@ namespace ZenleRex.TaxEngine
 					// fields of the other branch are zeroed.
 					if ( !this.IsChecked ( row, "MaritalAssistedL" ) && !this.IsChecked ( row, "MaritalSpouseL" ) )
 					{
-						this.MO.L458_6 = ( this.MO.L458_5 = ( this.MO.L458_4 = ( this.MO.L458_3 = ( this.MO.L458_2 = ( this.MO.L458_1 = 0.0)))));
+						this.rowTP_GR.L458_6 = ( this.rowTP_GR.L458_5 = ( this.rowTP_GR.L458_4 = ( this.rowTP_GR.L458_3 = ( this.rowTP_GR.L458_2 = ( this.rowTP_GR.L458_1 = 0.0)))));
 						double num7 = 100000.0;
-						this.MO.L458_10 = row.Line82;
-						if ( this.MO.L458_10 > num7 )
+						this.rowTP_GR.L458_10 = row.Line82;
+						if ( this.rowTP_GR.L458_10 > num7 )
 						{
 							// The first bracket stops at num7, so income above 100000 only feeds
 							// the 7% part.
-							this.MO.L458_10 = num7;
+							this.rowTP_GR.L458_10 = num7;
 						}
-						this.MO.L458_11 = this.Sub ( this.MO.L458_10, KL );
-						this.MO.L458_12 = this.DolMultiplyQC ( this.MO.L458_11, 0.029999999999999999 );
-						this.MO.L458_13 = row.Line82;
-						this.MO.L458_14 = this.Sub ( this.MO.L458_13, num7 );
-						this.MO.L458_15 = this.DolMultiplyQC ( this.MO.L458_14, 0.070000000000000007 );
-						this.MO.L458_16 = this.MO.L458_12 + this.MO.L458_15;
-						row.Line89 = this.MO.L458_16;
+						this.rowTP_GR.L458_11 = this.Sub ( this.rowTP_GR.L458_10, KL );
+						this.rowTP_GR.L458_12 = this.DolMultiplyQC ( this.rowTP_GR.L458_11, 0.029999999999999999 );
+						this.rowTP_GR.L458_13 = row.Line82;
+						this.rowTP_GR.L458_14 = this.Sub ( this.rowTP_GR.L458_13, num7 );
+						this.rowTP_GR.L458_15 = this.DolMultiplyQC ( this.rowTP_GR.L458_14, 0.070000000000000007 );
+						this.rowTP_GR.L458_16 = this.rowTP_GR.L458_12 + this.rowTP_GR.L458_15;
+						row.Line89 = this.rowTP_GR.L458_16;
 					}
 					else
 					{
 						// With a marital box checked, the reduction is 3% of income above KL,
 						// limited to 1% of Line75. For example, Line75 = 10000 caps the reduction
 						// at 100. The work fields of the other branch are zeroed.
-						this.MO.L458_16 = ( this.MO.L458_15 = ( this.MO.L458_14 = ( this.MO.L458_13 = ( this.MO.L458_12 = ( this.MO.L458_11 = ( this.MO.L458_10 = 0.0))))));
-						this.MO.L458_1 = row.Line75;
-						this.MO.L458_2 = this.DolMultiplyQC ( this.MO.L458_1, 0.01 );
-						this.MO.L458_3 = row.Line82;
-						this.MO.L458_4 = this.Sub ( this.MO.L458_3, KL );
-						this.MO.L458_5 = this.DolMultiplyQC ( this.MO.L458_4, 0.029999999999999999 );
-						this.MO.L458_6 = this.MO.L458_5;
-						if ( this.MO.L458_6 > this.MO.L458_2 )
+						this.rowTP_GR.L458_16 = ( this.rowTP_GR.L458_15 = ( this.rowTP_GR.L458_14 = ( this.rowTP_GR.L458_13 = ( this.rowTP_GR.L458_12 = ( this.rowTP_GR.L458_11 = ( this.rowTP_GR.L458_10 = 0.0))))));
+						this.rowTP_GR.L458_1 = row.Line75;
+						this.rowTP_GR.L458_2 = this.DolMultiplyQC ( this.rowTP_GR.L458_1, 0.01 );
+						this.rowTP_GR.L458_3 = row.Line82;
+						this.rowTP_GR.L458_4 = this.Sub ( this.rowTP_GR.L458_3, KL );
+						this.rowTP_GR.L458_5 = this.DolMultiplyQC ( this.rowTP_GR.L458_4, 0.029999999999999999 );
+						this.rowTP_GR.L458_6 = this.rowTP_GR.L458_5;
+						if ( this.rowTP_GR.L458_6 > this.rowTP_GR.L458_2 )
 						{
-							this.MO.L458_6 = this.MO.L458_2;
+							this.rowTP_GR.L458_6 = this.rowTP_GR.L458_2;
 						}
-						row.Line89 = this.MO.L458_6;
+						row.Line89 = this.rowTP_GR.L458_6;
 					}
 				}
 				// The credit is Line88 minus the reduction, then capped at FL.
@@ -396,10 +396,10 @@ namespace ZenleRex.TaxEngine
 				{
 					row.Line90 = FL;
 				}
-				XO.Line458 = row.Line90;
+				rowTP_D.Line458 = row.Line90;
 				// The RL19 amount replaces a zero computed credit only when ck1, ck2 and ck3 are
-				// all non-null and equal to "0". If any of them is null, XO.Line458 stays zero.
-				double value = this.GetMultiValue ( WO.RL19, "Rl19_3" );
+				// all non-null and equal to "0". If any of them is null, rowTP_D.Line458 stays zero.
+				double value = this.GetMultiValue ( qcRep.RL19, "Rl19_3" );
 				if ( this.Nzero ( value ) )
 				{
 					if ( this.Zero ( row.Line90 ) )
@@ -416,7 +416,7 @@ namespace ZenleRex.TaxEngine
 										{
 											if ( row.ck3.Equals ( "0" ) )
 											{
-												XO.Line458 = value;
+												rowTP_D.Line458 = value;
 											}
 										}
 									}
@@ -434,7 +434,7 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		public bool RequireTP1029_61_MD
 		{
-			get { return Nzero ( WO.TP_J [ 0 ].Line36 ); }
+			get { return Nzero ( qcRep.TP_J [ 0 ].Line36 ); }
 		}
 
 		private double TPZ1029MD5Total
@@ -442,9 +442,9 @@ namespace ZenleRex.TaxEngine
 			get
 			{
 				double num = 0.0;
-				for ( int i = 0 ; i < WO.TPZ1029MD5.Rows.Count ; i++ )
+				for ( int i = 0 ; i < qcRep.TPZ1029MD5.Rows.Count ; i++ )
 				{
-					TaxQCDataRep.TPZ1029MD5Row tPZ1029MD5Row = WO.TPZ1029MD5.Rows [ i ] as TaxQCDataRep.TPZ1029MD5Row;
+					TaxQCDataRep.TPZ1029MD5Row tPZ1029MD5Row = qcRep.TPZ1029MD5.Rows [ i ] as TaxQCDataRep.TPZ1029MD5Row;
 					// A Line17 at or below 0.001 gives a zero percentage, which avoids dividing by
 					// zero.
 					if ( tPZ1029MD5Row.Line17 > 0.0010)
@@ -512,14 +512,14 @@ namespace ZenleRex.TaxEngine
 		}
 		private void ValidateScheduleJ( StringCollection messages )
 		{
-			TaxQCDataRep.TP_JRow row = WO.TP_J [ 0 ];
+			TaxQCDataRep.TP_JRow row = qcRep.TP_J [ 0 ];
 			// A null ck4 or ck5 is read as "", so that box counts as unchecked in the StartsWith
 			// tests below.
 			string left = ( row.Isck4Null ( ) == false ) ? row.ck4 : "";
 			string left2 = ( row.Isck5Null ( ) == false ) ? row.ck5 : "";
 			// The age check only applies when the credit is above 1, so tiny rounding amounts
 			// don't raise it.
-			if ( XO.Line458 > 1.0 )
+			if ( rowTP_D.Line458 > 1.0 )
 			{
 				if ( this.UserAge ( ) < 70 )
 				{
@@ -621,10 +621,10 @@ namespace ZenleRex.TaxEngine
 			};
 			for ( int i = 0 ; i < 12 ; i++ )
 			{
-				double value2 = this.GetValue ( WO.TP_J, array [ i ] + "_d12" );
+				double value2 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d12" );
 				value += value2 * num13;
 				string fieldName = ( flag ? array2 [ i ] : array [ i ] );
-				double value3 = this.GetValue ( WO.TP_J, array [ i ] + "_d13" );
+				double value3 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d13" );
 				// A range check fires only when both the month's _d12 amount and the checked field
 				// are nonzero, so empty months and blank fields never raise TPJ_ERR1.
 				if ( this.Nzero ( value2 ) )
@@ -637,7 +637,7 @@ namespace ZenleRex.TaxEngine
 						}
 					}
 				}
-				value3 = this.GetValue ( WO.TP_J, array [ i ] + "_d16" );
+				value3 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d16" );
 				if ( this.Nzero ( value2 ) )
 				{
 					if ( this.Nzero ( value3 ) )
@@ -648,7 +648,7 @@ namespace ZenleRex.TaxEngine
 						}
 					}
 				}
-				value3 = this.GetValue ( WO.TP_J, array [ i ] + "_d17" );
+				value3 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d17" );
 				if ( this.Nzero ( value2 ) )
 				{
 					if ( this.Nzero ( value3 ) )
@@ -659,7 +659,7 @@ namespace ZenleRex.TaxEngine
 						}
 					}
 				}
-				value3 = this.GetValue ( WO.TP_J, array [ i ] + "_d18" );
+				value3 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d18" );
 				if ( this.Nzero ( value2 ) )
 				{
 					if ( this.Nzero ( value3 ) )
@@ -670,7 +670,7 @@ namespace ZenleRex.TaxEngine
 						}
 					}
 				}
-				value3 = this.GetValue ( WO.TP_J, array [ i ] + "_d19" );
+				value3 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d19" );
 				if ( this.Nzero ( value2 ) )
 				{
 					if ( this.Nzero ( value3 ) )
@@ -681,7 +681,7 @@ namespace ZenleRex.TaxEngine
 						}
 					}
 				}
-				value3 = this.GetValue ( WO.TP_J, array [ i ] + "_d20" );
+				value3 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d20" );
 				if ( this.Nzero ( value2 ) )
 				{
 					if ( this.Nzero ( value3 ) )
@@ -694,7 +694,7 @@ namespace ZenleRex.TaxEngine
 				}
 				// Any month whose field is above 80% of its _d12 amount is reported. For example,
 				// _d12 = 500 allows up to 400.
-				if ( this.GetValue ( WO.TP_J, array3 [ i ] ) > value2 * 0.8)
+				if ( this.GetValue ( qcRep.TP_J, array3 [ i ] ) > value2 * 0.8)
 				{
 					// The message number is 10 for January through 21 for December, matching
 					// Line10 to Line21.
@@ -706,13 +706,13 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				if ( this.Nzero ( this.JO.Line98 ) )
+				if ( this.Nzero ( this.rowTP_K.Line98 ) )
 				{
 					return true;
 				}
 				// The exact == 0.0 test on Line449 is stricter than Zero on Line447. When Line98
 				// is nonzero, this always returns true.
-				return this.XO.Line449 == 0.0 && this.Zero ( this.XO.Line447 );
+				return this.rowTP_D.Line449 == 0.0 && this.Zero ( this.rowTP_D.Line447 );
 			}
 		}
 	}

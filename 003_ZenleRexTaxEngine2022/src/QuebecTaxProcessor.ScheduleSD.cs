@@ -8,16 +8,16 @@ namespace ZenleRex.TaxEngine
 	{
 		private void RHA()
 		{
-			TaxQCDataRep.TP965_32Row _TQDR32 = (TaxQCDataRep.TP965_32Row)WO.TP965_32.Rows[0];
-			_TQDR32.Line1 = XO.Line275;
+			TaxQCDataRep.TP965_32Row _TQDR32 = (TaxQCDataRep.TP965_32Row)qcRep.TP965_32.Rows[0];
+			_TQDR32.Line1 = rowTP_D.Line275;
 
-			_TQDR32.Line2 = XO.Line292;
-			_TQDR32.Line3 = XO.Line148;
+			_TQDR32.Line2 = rowTP_D.Line292;
+			_TQDR32.Line3 = rowTP_D.Line148;
 			_TQDR32.Line4 = _TQDR32.Line2 + _TQDR32.Line3;
 			_TQDR32.Line5 = Sub(_TQDR32.Line1, _TQDR32.Line4);
 			//Dual2012
 			_TQDR32.Line25 = _TQDR32.Line20 + _TQDR32.Line21 + _TQDR32.Line22 + _TQDR32.Line23 + _TQDR32.Line24;
-			_TQDR32.Line26 = GetMultiValue(WO.RL7, WO.RL7.DonationValueColumn);
+			_TQDR32.Line26 = GetMultiValue(qcRep.RL7, qcRep.RL7.DonationValueColumn);
 			_TQDR32.Line27 = _TQDR32.Line25 + _TQDR32.Line26;
 
 			/*for 1995*/
@@ -25,7 +25,7 @@ namespace ZenleRex.TaxEngine
 			_TQDR32.Line28 = DolMultiply(_TQDR32.Line5, .30);
 			// When line 31 is checked, line 29 is the user's own entry. It is only trimmed to the
 			// cap when not loading, so a saved value reloads unchanged.
-			if (IsChecked(_TQDR32, WO.TP965_32.Line31Column))
+			if (IsChecked(_TQDR32, qcRep.TP965_32.Line31Column))
 			{
 				/*max amount*/
 				if (!engMgr.Loading)
@@ -51,7 +51,7 @@ namespace ZenleRex.TaxEngine
 				engMgr.EnableInMemDbNotification = _OldCacheStatus;
 			}
 			//Dual2012
-			XO.Line287_2 = _TQDR32.Line29; 
+			rowTP_D.Line287_2 = _TQDR32.Line29; 
 
 			/*for 1995*/
 			double _LimitedAmount = _TQDR32.Line29;
@@ -130,7 +130,7 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				TaxQCDataRep.TP752_0_0_6Row _TQDR7506 = (TaxQCDataRep.TP752_0_0_6Row)WO.TP752_0_0_6.Rows[0];
+				TaxQCDataRep.TP752_0_0_6Row _TQDR7506 = (TaxQCDataRep.TP752_0_0_6Row)qcRep.TP752_0_0_6.Rows[0];
 				return Nzero(_TQDR7506.Line36);
 			}
 		}
@@ -138,10 +138,10 @@ namespace ZenleRex.TaxEngine
 		/*ACPA2011*/
 		private double QHA()
 		{
-			TaxQCDataRep.TP752_0_0_6Row _TQDR7506 = (TaxQCDataRep.TP752_0_0_6Row)WO.TP752_0_0_6.Rows[0];
+			TaxQCDataRep.TP752_0_0_6Row _TQDR7506 = (TaxQCDataRep.TP752_0_0_6Row)qcRep.TP752_0_0_6.Rows[0];
 
 			// Outside its own table, the method returns the stored line 36 without recalculating.
-			if (!ProcessingTableName.Equals(WO.TP752_0_0_6.TableName))
+			if (!ProcessingTableName.Equals(qcRep.TP752_0_0_6.TableName))
 				return _TQDR7506.Line36;
 
 			/*only support 2012, Dual2012*/
@@ -190,8 +190,8 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)WO.TP_SD.Rows[0];
-				bool _req = IsChecked(_TSR, WO.TP_SD.Line13Column);
+				TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)qcRep.TP_SD.Rows[0];
+				bool _req = IsChecked(_TSR, qcRep.TP_SD.Line13Column);
 				if (_req)
 				{
 					// The identity lines are filled in only when the stored last name is missing
@@ -225,7 +225,7 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)WO.TP_SD.Rows[0];
+				TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)qcRep.TP_SD.Rows[0];
 				if (_TSR.IsLine32_1Null()
 					|| _TSR.IsLine32_2Null()
 					|| _TSR.IsLine32_3Null())
@@ -251,7 +251,7 @@ namespace ZenleRex.TaxEngine
 
 		public void FixSDIdSectionForXml()
 		{
-			TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)WO.TP_SD.Rows[0];
+			TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)qcRep.TP_SD.Rows[0];
 			if(!_TSR.IsLine13Null())
 			{
 				if(IsChecked(_TSR.Line13))
@@ -266,7 +266,7 @@ namespace ZenleRex.TaxEngine
 
 		public void ResetSDIdSection()
 		{
-			TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)WO.TP_SD.Rows[0];
+			TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)qcRep.TP_SD.Rows[0];
 			if(!_TSR.IsLine13Null())
 			{
 				if(IsChecked(_TSR.Line13))
@@ -287,8 +287,8 @@ namespace ZenleRex.TaxEngine
 				{
 					return String.Empty;
 				}
-				TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)WO.TP_SD.Rows[0];
-				bool _req = IsChecked(_TSR, WO.TP_SD.Line13Column);
+				TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)qcRep.TP_SD.Rows[0];
+				bool _req = IsChecked(_TSR, qcRep.TP_SD.Line13Column);
 				return String.Empty;
 			}
 		}
@@ -319,7 +319,7 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				return Nzero(XO.Line236);
+				return Nzero(rowTP_D.Line236);
 			}
 		}
 		/*3.6.0.0*/
@@ -328,7 +328,7 @@ namespace ZenleRex.TaxEngine
 		private void FHA()
 		{
 			System.Data.DataRow _row = this.engMgr.DataCache.RL1.Rows[0];
-			TaxQCDataRep.TP350_1Row _TPCR35 = (TaxQCDataRep.TP350_1Row)WO.TP350_1.Rows[0];
+			TaxQCDataRep.TP350_1Row _TPCR35 = (TaxQCDataRep.TP350_1Row)qcRep.TP350_1.Rows[0];
 
 			if (ProcessingTableName.Equals(Data.RL1.TableName)
 				|| ProcessingTableName.Equals(TableName.TP350_2_3)
@@ -337,7 +337,7 @@ namespace ZenleRex.TaxEngine
 			{
 				// Unless the user ticked UserFilled, the values are computed by CopyT2222ToTP350_1 with
 				// notification on. Otherwise CalculateTP350_1Days is used.
-				if (!IsChecked(_TPCR35, WO.TP350_1.UserFilledColumn))
+				if (!IsChecked(_TPCR35, qcRep.TP350_1.UserFilledColumn))
 				{
 					/*use computed value*/
 					bool _OldCacheStatus = engMgr.EnableInMemDbNotification;
@@ -373,7 +373,7 @@ namespace ZenleRex.TaxEngine
 				_TPCR35.L2365 = _TPCR35.Line4 + _TPCR35.Line10;
 			}
 
-			_TPCR35.Line15 = XO.Line275;
+			_TPCR35.Line15 = rowTP_D.Line275;
 			// Line 17 is 20% of line 275, limited to line 14. For example, 20,000 gives 4,000,
 			// then the smaller of that and line 14.
 			_TPCR35.Line16 = DolMultiply(_TPCR35.Line15, .2);
@@ -382,7 +382,7 @@ namespace ZenleRex.TaxEngine
 			/*work on 5,6*/
 			_TPCR35.L2366 = GetMultiValue(this.engMgr.DataCache.RL1, Data.RL1.LineKColumn);
 			_TPCR35.L2367 = GetMultiValue(this.engMgr.DataCache.RL1, Data.RL1.LineK1Column);
-			if (IsChecked(_TPCR35, WO.TP350_1.Line1_3Column))
+			if (IsChecked(_TPCR35, qcRep.TP350_1.Line1_3Column))
 			{
 				_TPCR35.LF1 = 0.0;
 				// For each of the four rows, the value is the larger of E1_n and Cn, capped by Dn
@@ -399,7 +399,7 @@ namespace ZenleRex.TaxEngine
 				if (_TPCR35.LF1 > _TPCR35.LD1) _TPCR35.LF1 = _TPCR35.LD1;
 				if (_TPCR35.LF1 > _TPCR35.LE1) _TPCR35.LF1 = _TPCR35.LE1;
 			}
-			if (IsChecked(_TPCR35, WO.TP350_1.Line1_4Column))
+			if (IsChecked(_TPCR35, qcRep.TP350_1.Line1_4Column))
 			{
 				_TPCR35.LF2 = 0.0;
 				_TPCR35.LG2 = (_TPCR35.LE1_2 > _TPCR35.LC2 ? _TPCR35.LE1_2 : _TPCR35.LC2);
@@ -413,7 +413,7 @@ namespace ZenleRex.TaxEngine
 				if (_TPCR35.LF2 > _TPCR35.LD2) _TPCR35.LF2 = _TPCR35.LD2;
 				if (_TPCR35.LF2 > _TPCR35.LE2) _TPCR35.LF2 = _TPCR35.LE2;
 			}
-			if (IsChecked(_TPCR35, WO.TP350_1.Line1_5Column))
+			if (IsChecked(_TPCR35, qcRep.TP350_1.Line1_5Column))
 			{
 				_TPCR35.LF3 = 0.0;
 				_TPCR35.LG3 = (_TPCR35.LE1_3 > _TPCR35.LC3 ? _TPCR35.LE1_3 : _TPCR35.LC3);
@@ -427,7 +427,7 @@ namespace ZenleRex.TaxEngine
 				if (_TPCR35.LF3 > _TPCR35.LD3) _TPCR35.LF3 = _TPCR35.LD3;
 				if (_TPCR35.LF3 > _TPCR35.LE3) _TPCR35.LF3 = _TPCR35.LE3;
 			}
-			if (IsChecked(_TPCR35, WO.TP350_1.Line1_6Column))
+			if (IsChecked(_TPCR35, qcRep.TP350_1.Line1_6Column))
 			{
 				_TPCR35.LF4 = 0.0;
 				_TPCR35.LG4 = (_TPCR35.LE1_4 > _TPCR35.LC4 ? _TPCR35.LE1_4 : _TPCR35.LC4);
@@ -450,7 +450,7 @@ namespace ZenleRex.TaxEngine
 			_TPCR35.Line22 = DolMultiply(_TPCR35.Line21, .5/*ACPA2012, alway half way between min and max*/);
 			_TPCR35.Line23 = _TPCR35.Line22 + _TPCR35.Line20 + _TPCR35.Line19;
 			/*Dual2012*/
-			XO.Line236 = _TPCR35.Line23;
+			rowTP_D.Line236 = _TPCR35.Line23;
 		}
 
 		private bool OHA(string _Q)
@@ -467,7 +467,7 @@ namespace ZenleRex.TaxEngine
 
 		private void IHA()
 		{
-			TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)WO.TP_SD.Rows[0];
+			TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)qcRep.TP_SD.Rows[0];
 			_TSR.Line1 = userInfo.LastName;
 			_TSR.Line2 = userInfo.FirstName;
 			_TSR.Line6 = userInfo.DateOfBirth;
@@ -561,8 +561,8 @@ namespace ZenleRex.TaxEngine
 					else
 						_TSR.Line14_2 = "";
 
-					_TSR.Line14_3 = XO.IsStCpRRNull()
-						? "" : XO.StCpRR.Replace(WO.TP_D.StCpRRComma, "");
+					_TSR.Line14_3 = rowTP_D.IsStCpRRNull()
+						? "" : rowTP_D.StCpRR.Replace(qcRep.TP_D.StCpRRComma, "");
 					_TSR.Line15 = userInfo.IsCityNull()
 						? "" : userInfo.City;
 					_TSR.Line15_1 = userInfo.IsProvTerrNull()
@@ -582,7 +582,7 @@ namespace ZenleRex.TaxEngine
 
 		private void DHA(StringCollection _SC)
 		{
-			TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)WO.TP_SD.Rows[0];
+			TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)qcRep.TP_SD.Rows[0];
 
 			int _F = 0, _I = 0, _N = 0;
 			string _Y = "";

@@ -20,13 +20,13 @@ namespace ZenleRex
 			{
 				//Form Schedule-A
 				System.Data.DataRow DataRow;
-				DataRow = WO.TP_A.Rows[rowId];
+				DataRow = qcRep.TP_A.Rows[rowId];
 				TaxQCDataRep.TP_ARow dr;
 				dr = (TaxQCDataRep.TP_ARow)DataRow;
 
 				dr.L367_22 = 0.0;
 				KB = 0;
-				foreach (TaxQCDataRep.TP_A_ARow dr_a in WO.TP_A_A.Rows)
+				foreach (TaxQCDataRep.TP_A_ARow dr_a in qcRep.TP_A_A.Rows)
 				{
 					// Line7 is capped at ZF before anything below reads it.
 					if (dr_a.Line7 > ZF)
@@ -73,7 +73,7 @@ namespace ZenleRex
 				
 				dr.L367_29 = 0.0;
 
-				foreach (TaxQCDataRep.TP_A_BRow dr_b in WO.TP_A_B.Rows)
+				foreach (TaxQCDataRep.TP_A_BRow dr_b in qcRep.TP_A_B.Rows)
 				{
 					int age;
 					age = -1;
@@ -119,7 +119,7 @@ namespace ZenleRex
 				}
 
 				dr.L367_56 = 0.0;
-				foreach (TaxQCDataRep.TP_A_CRow dr_c in WO.TP_A_C.Rows)
+				foreach (TaxQCDataRep.TP_A_CRow dr_c in qcRep.TP_A_C.Rows)
 				{
 					// Line37 is set on every row, including rows skipped below, and is prorated by
 					// ProrateFactor.
@@ -161,7 +161,7 @@ namespace ZenleRex
 					{
 						bool revised;
 						revised = false;
-						foreach (TaxQCDataRep.TP_A_BRow dr_b in WO.TP_A_B.Rows)
+						foreach (TaxQCDataRep.TP_A_BRow dr_b in qcRep.TP_A_B.Rows)
 						{
 							if (!dr_b.IsFnameNull())
 							{
@@ -218,11 +218,11 @@ namespace ZenleRex
 				}
 				// Line367 is always the sum of the three part totals rebuilt above, so no earlier
 				// value survives.
-				XO.Line367 = dr.L367_22 + dr.L367_29 + dr.L367_56 ;
+				rowTP_D.Line367 = dr.L367_22 + dr.L367_29 + dr.L367_56 ;
 
-				XO.Line398_1 = 0.0;
+				rowTP_D.Line398_1 = 0.0;
 				// Part D rows count only when both names are present. Line65 is summed as entered.
-				foreach (TaxQCDataRep.TP_A_DRow dr_d in WO.TP_A_D.Rows)
+				foreach (TaxQCDataRep.TP_A_DRow dr_d in qcRep.TP_A_D.Rows)
 				{
 					if (!dr_d.IsFnameNull())
 					{
@@ -232,7 +232,7 @@ namespace ZenleRex
 							{
 								if (!String.IsNullOrEmpty(dr_d.Lname))
 								{
-									XO.Line398_1 = XO.Line398_1 + dr_d.Line65;
+									rowTP_D.Line398_1 = rowTP_D.Line398_1 + dr_d.Line65;
 								}
 							}
 						}
@@ -246,7 +246,7 @@ namespace ZenleRex
 				get
 				{
 					// Schedule B is required as soon as any one of these credit lines is nonzero.
-					if (Nzero(SO.Line33) || Nzero(SO.Line36) || Nzero(SO.Line30) || Nzero(SO.Line22) || Nzero(SO.Line50) || Nzero(XO.Line361) || Nzero(XO.Line381))
+					if (Nzero(rowTP_B.Line33) || Nzero(rowTP_B.Line36) || Nzero(rowTP_B.Line30) || Nzero(rowTP_B.Line22) || Nzero(rowTP_B.Line50) || Nzero(rowTP_D.Line361) || Nzero(rowTP_D.Line381))
 					{
 						return true;
 					}
@@ -256,17 +256,17 @@ namespace ZenleRex
 			
 			private void GFA()
 			{
-				SO.Line10 = XO.Line275;
-				SO.Line12 = Sub(XO.Line51, userIncome.L5267);
-				SO.Line14 = SO.Line10 + SO.Line12;
-				SO.Line15 = XO.Line275 + XO.Line19 + XO.Line51;
-				SO.Line16 = RB;
+				rowTP_B.Line10 = rowTP_D.Line275;
+				rowTP_B.Line12 = Sub(rowTP_D.Line51, userIncome.L5267);
+				rowTP_B.Line14 = rowTP_B.Line10 + rowTP_B.Line12;
+				rowTP_B.Line15 = rowTP_D.Line275 + rowTP_D.Line19 + rowTP_D.Line51;
+				rowTP_B.Line16 = RB;
 
-				SO.Line18 = Sub(SO.Line15, SO.Line16);
+				rowTP_B.Line18 = Sub(rowTP_B.Line15, rowTP_B.Line16);
 
 				// While the spouse's entry in this table and column is being processed, the
 				// spouse's copy is refreshed before its values are read below.
-				if (CO)
+				if (isHasSpouse)
 				{
 					if (ProcessingTableName.Equals(global::A.QH.A(20816)))
 					{
@@ -278,68 +278,68 @@ namespace ZenleRex
 				}
 				bool maried = IsQcMaried;
 				
-				SO.Line21 = 0.0;
-				if (IsChecked(SO, global::A.QH.A(24744)))
+				rowTP_B.Line21 = 0.0;
+				if (IsChecked(rowTP_B, global::A.QH.A(24744)))
 				{
-					if (!maried || IsChecked(SO, global::A.QH.A(24755)))
+					if (!maried || IsChecked(rowTP_B, global::A.QH.A(24755)))
 					{
 						// && binds tighter than ||, so this holds when Line13 is null, or when
-						// Line13 is empty and JO Line57 is null or empty.
-						if (XO.IsLine13Null() || XO.Line13.Equals("") && (JO.IsLine57Null() || JO.Line57.Equals("")))
+						// Line13 is empty and rowTP_K Line57 is null or empty.
+						if (rowTP_D.IsLine13Null() || rowTP_D.Line13.Equals("") && (rowTP_K.IsLine57Null() || rowTP_K.Line57.Equals("")))
 						{
-							SO.Line20 = QB;
+							rowTP_B.Line20 = QB;
 							// Line21 is filled only for an unmarried filer with this box checked.
 							// Otherwise it stays at the zero set above.
-							if (IsChecked(SO, global::A.QH.A(24766)) && !maried)
+							if (IsChecked(rowTP_B, global::A.QH.A(24766)) && !maried)
 							{
-								SO.Line21 = Sub(HB, DB * SO.Line21_1);
+								rowTP_B.Line21 = Sub(HB, DB * rowTP_B.Line21_1);
 							}
 						} else {
-							SO.Line20 = 0.0;
+							rowTP_B.Line20 = 0.0;
 						}
 					} else {
-						SO.Line20 = 0.0;
+						rowTP_B.Line20 = 0.0;
 					}
 				} else {
-					SO.Line20 = 0.0;
+					rowTP_B.Line20 = 0.0;
 				}
 
 				if (UserAge() >= 65)
 				{
-					SO.Line22 = OB;
+					rowTP_B.Line22 = OB;
 				} else {
-					SO.Line22 = 0.0;
+					rowTP_B.Line22 = 0.0;
 				}
 				if (IsQcMaried)
 				{
 					if (SpouseAge() >= 65)
 					{
-						SO.Line23 = IB;
+						rowTP_B.Line23 = IB;
 					} else {
-						SO.Line23 = 0.0;
+						rowTP_B.Line23 = 0.0;
 					}
 				} else {
-					SO.Line23 = 0.0;
+					rowTP_B.Line23 = 0.0;
 				}
 				// Line33 is cleared for an unmarried filer. For a married one it keeps its value
 				// unless the linked spouse value replaces it further down.
 				if (!IsQcMaried)
 				{
-					SO.Line33 = 0.0;
+					rowTP_B.Line33 = 0.0;
 				}
 				
 				//Dispaly Lin1 if any of them has value
-				if (Nzero(XO.Line122) || Nzero(XO.Line123))
+				if (Nzero(rowTP_D.Line122) || Nzero(rowTP_D.Line123))
 				{
 					//the data for Applicant//
 					TaxQCDataRep.TP_D250Row dr250;
-					dr250 = (TaxQCDataRep.TP_D250Row)WO.TP_D250.Rows[0];
+					dr250 = (TaxQCDataRep.TP_D250Row)qcRep.TP_D250.Rows[0];
 					
 					TaxQCDataRep.TP_D297Row dr297;
-					dr297 = (TaxQCDataRep.TP_D297Row)WO.TP_D297.Rows[0];
+					dr297 = (TaxQCDataRep.TP_D297Row)qcRep.TP_D297.Rows[0];
 					
 					TaxQCDataRep.TP_QRow drq;
-					drq = (TaxQCDataRep.TP_QRow)WO.TP_Q.Rows[0];
+					drq = (TaxQCDataRep.TP_QRow)qcRep.TP_Q.Rows[0];
 
 					double taxCreditReversal;
 					taxCreditReversal = 0.0;
@@ -363,10 +363,10 @@ namespace ZenleRex
 					
 					// When linked, a nonzero spouse amount replaces the applicant's reversal. The
 					// flag then records which return the reversal came from.
-					if (CO)
+					if (isHasSpouse)
 					{
 						TaxQCDataRep.TP_QRow drqspouse;
-						drqspouse = (TaxQCDataRep.TP_QRow) TO.TP_Q.Rows[0];
+						drqspouse = (TaxQCDataRep.TP_QRow) qcRepSp.TP_Q.Rows[0];
 						if (Nzero(drqspouse.Line10_2))
 						{
 							double TPC_ResidenceMonths;
@@ -381,48 +381,48 @@ namespace ZenleRex
 					}
 					// Line1_1 is reduced only by a reversal taken from the spouse's return.
 					// Line1_6 is reduced by whichever reversal was kept.
-					SO.Line1_1 = Sub(XO.Line122 + XO.Line123, applicantReversal ? 0.0 : taxCreditReversal);
+					rowTP_B.Line1_1 = Sub(rowTP_D.Line122 + rowTP_D.Line123, applicantReversal ? 0.0 : taxCreditReversal);
 						
-					SO.Line1_2 = dr250.L04;
-					SO.Line1_5 = dr297.Line9 + dr297.Line12 + dr297.Line18;
-					SO.Line1_6 = Sub(XO.Line245, taxCreditReversal);
+					rowTP_B.Line1_2 = dr250.L04;
+					rowTP_B.Line1_5 = dr297.Line9 + dr297.Line12 + dr297.Line18;
+					rowTP_B.Line1_6 = Sub(rowTP_D.Line245, taxCreditReversal);
 
-					SO.Line1_7 = SO.Line1_2 + SO.Line1_3 + SO.Line1_4 + SO.Line1_5 + SO.Line1_6;
-					SO.Line1_8 = Sub(SO.Line1_1, SO.Line1_7);
-					SO.Line1_9 = DolMultiplyQC(SO.Line1_8, BB);
+					rowTP_B.Line1_7 = rowTP_B.Line1_2 + rowTP_B.Line1_3 + rowTP_B.Line1_4 + rowTP_B.Line1_5 + rowTP_B.Line1_6;
+					rowTP_B.Line1_8 = Sub(rowTP_B.Line1_1, rowTP_B.Line1_7);
+					rowTP_B.Line1_9 = DolMultiplyQC(rowTP_B.Line1_8, BB);
 					// Line1_9 is the rate BB applied to Line1_8, capped at GB.
-					if (DblGreater(SO.Line1_9, GB))
+					if (DblGreater(rowTP_B.Line1_9, GB))
 					{
-						SO.Line1_9 = GB;
+						rowTP_B.Line1_9 = GB;
 					}
 				} else {
-					SO.Line1_1 = 0.0;
-					SO.Line1_2 = 0.0;
-					SO.Line1_3 = 0.0;
-					SO.Line1_4 = 0.0;
-					SO.Line1_5 = 0.0;
-					SO.Line1_6 = 0.0;
-					SO.Line1_7 = 0.0;
-					SO.Line1_8 = 0.0;
-					SO.Line1_9 = 0.0;
+					rowTP_B.Line1_1 = 0.0;
+					rowTP_B.Line1_2 = 0.0;
+					rowTP_B.Line1_3 = 0.0;
+					rowTP_B.Line1_4 = 0.0;
+					rowTP_B.Line1_5 = 0.0;
+					rowTP_B.Line1_6 = 0.0;
+					rowTP_B.Line1_7 = 0.0;
+					rowTP_B.Line1_8 = 0.0;
+					rowTP_B.Line1_9 = 0.0;
 				}
 
 				//Spouse
-				if (CO)
+				if (isHasSpouse)
 				{
-					if (Nzero(YO.Line122) || Nzero(YO.Line123))
+					if (Nzero(qcRowTP_DSP.Line122) || Nzero(qcRowTP_DSP.Line123))
 					{
 						TaxQCDataRep.TP_D250Row dr250;
-						dr250 = (TaxQCDataRep.TP_D250Row) TO.TP_D250.Rows[0];
+						dr250 = (TaxQCDataRep.TP_D250Row) qcRepSp.TP_D250.Rows[0];
 
 						TaxQCDataRep.TP_D297Row dr297;
-						dr297 = (TaxQCDataRep.TP_D297Row) TO.TP_D297.Rows[0];
+						dr297 = (TaxQCDataRep.TP_D297Row) qcRepSp.TP_D297.Rows[0];
 
 						TaxQCDataRep.TP_QRow drq;
-						drq = (TaxQCDataRep.TP_QRow) WO.TP_Q.Rows[0];
+						drq = (TaxQCDataRep.TP_QRow) qcRep.TP_Q.Rows[0];
 
 						TaxQCDataRep.TP_BRow drb;
-						drb = (TaxQCDataRep.TP_BRow) TO.TP_B.Rows[0];
+						drb = (TaxQCDataRep.TP_BRow) qcRepSp.TP_B.Rows[0];
 
 
 						double taxCreditReversal;
@@ -442,7 +442,7 @@ namespace ZenleRex
 							applicantReversal = false;
 						}
 						TaxQCDataRep.TP_QRow TP_QRowS;
-						TP_QRowS = (TaxQCDataRep.TP_QRow)TO.TP_Q.Rows[0];
+						TP_QRowS = (TaxQCDataRep.TP_QRow)qcRepSp.TP_Q.Rows[0];
 						// When the spouse's own return carries an amount, it overrides the one
 						// read just above.
 						if (Nzero(TP_QRowS.Line10_2))
@@ -457,68 +457,68 @@ namespace ZenleRex
 							taxCreditReversal = TP_QRowS.Line10_2 * TPC_ResidenceMonths; //Reversal for Dependant Children. 
 							applicantReversal = true;
 						}
-						SO.Line2_1 = Sub(YO.Line122 + YO.Line123, applicantReversal ? 0.0 : taxCreditReversal);
-						SO.Line2_2 = dr250.L04; 
-						SO.Line2_3 = drb.Line1_3;  //Primary and secondary education tuition fees
-						SO.Line2_4 = drb.Line1_4;  //Every month has full-time in postsecondary in Q2
-						SO.Line2_5 = dr297.Line9 + dr297.Line12 + dr297.Line18;
-						SO.Line2_6 = Sub(YO.Line245, taxCreditReversal);
+						rowTP_B.Line2_1 = Sub(qcRowTP_DSP.Line122 + qcRowTP_DSP.Line123, applicantReversal ? 0.0 : taxCreditReversal);
+						rowTP_B.Line2_2 = dr250.L04; 
+						rowTP_B.Line2_3 = drb.Line1_3;  //Primary and secondary education tuition fees
+						rowTP_B.Line2_4 = drb.Line1_4;  //Every month has full-time in postsecondary in Q2
+						rowTP_B.Line2_5 = dr297.Line9 + dr297.Line12 + dr297.Line18;
+						rowTP_B.Line2_6 = Sub(qcRowTP_DSP.Line245, taxCreditReversal);
 
 					} else {
-						SO.Line2_1 = 0.0;
-						SO.Line2_2 = 0.0;
-						SO.Line2_3 = 0.0;
-						SO.Line2_4 = 0.0;
-						SO.Line2_5 = 0.0;
-						SO.Line2_6 = 0.0;
-						SO.Line2_7 = 0.0;
-						SO.Line2_8 = 0.0;
-						SO.Line2_9 = 0.0;
+						rowTP_B.Line2_1 = 0.0;
+						rowTP_B.Line2_2 = 0.0;
+						rowTP_B.Line2_3 = 0.0;
+						rowTP_B.Line2_4 = 0.0;
+						rowTP_B.Line2_5 = 0.0;
+						rowTP_B.Line2_6 = 0.0;
+						rowTP_B.Line2_7 = 0.0;
+						rowTP_B.Line2_8 = 0.0;
+						rowTP_B.Line2_9 = 0.0;
 					}
 				} else if (!IsQcMaried) {
-					SO.Line2_1 = 0.0;
-					SO.Line2_2 = 0.0;
-					SO.Line2_3 = 0.0;
-					SO.Line2_4 = 0.0;
-					SO.Line2_5 = 0.0;
-					SO.Line2_6 = 0.0;
+					rowTP_B.Line2_1 = 0.0;
+					rowTP_B.Line2_2 = 0.0;
+					rowTP_B.Line2_3 = 0.0;
+					rowTP_B.Line2_4 = 0.0;
+					rowTP_B.Line2_5 = 0.0;
+					rowTP_B.Line2_6 = 0.0;
 				}
 				// These run for every filer, so Line2_9 is always recomputed from the current
 				// Line2_1 to Line2_6 and capped at GB.
-				SO.Line2_7 = SO.Line2_2 + SO.Line2_3 + SO.Line2_4 + SO.Line2_5 + SO.Line2_6;
-				SO.Line2_8 = Sub(SO.Line2_1, SO.Line2_7);
-				SO.Line2_9 = DolMultiplyQC(SO.Line2_8, BB);
-				if (DblGreater(SO.Line2_9, GB))
+				rowTP_B.Line2_7 = rowTP_B.Line2_2 + rowTP_B.Line2_3 + rowTP_B.Line2_4 + rowTP_B.Line2_5 + rowTP_B.Line2_6;
+				rowTP_B.Line2_8 = Sub(rowTP_B.Line2_1, rowTP_B.Line2_7);
+				rowTP_B.Line2_9 = DolMultiplyQC(rowTP_B.Line2_8, BB);
+				if (DblGreater(rowTP_B.Line2_9, GB))
 				{
-					SO.Line2_9 = GB;
+					rowTP_B.Line2_9 = GB;
 				}
-				SO.Line27 = SO.Line1_9;
-				SO.Line28 = SO.Line2_9;
-				SO.Line30 = SO.Line20 + SO.Line21 + SO.Line22 + SO.Line23 + SO.Line27 + SO.Line28;
-				SO.Line31 = DolMultiply(SO.Line18, FB);
-				SO.Line32 = Sub(SO.Line30, SO.Line31);
+				rowTP_B.Line27 = rowTP_B.Line1_9;
+				rowTP_B.Line28 = rowTP_B.Line2_9;
+				rowTP_B.Line30 = rowTP_B.Line20 + rowTP_B.Line21 + rowTP_B.Line22 + rowTP_B.Line23 + rowTP_B.Line27 + rowTP_B.Line28;
+				rowTP_B.Line31 = DolMultiply(rowTP_B.Line18, FB);
+				rowTP_B.Line32 = Sub(rowTP_B.Line30, rowTP_B.Line31);
 
                 // On a linked return, Line33 comes from the spouse's return unless this box is
                 // checked, in which case the entered amount is kept.
-                if (IsLinked && !IsChecked(SO, global::A.QH.A(19547)))
+                if (IsLinked && !IsChecked(rowTP_B, global::A.QH.A(19547)))
                 {
-                    SO.Line33 = SPValue(global::A.QH.A(6900), global::A.QH.A(24777));
+                    rowTP_B.Line33 = SPValue(global::A.QH.A(6900), global::A.QH.A(24777));
                 }
 
-                SO.Line34 = Sub(SO.Line32, SO.Line33);
-				XO.Line361 = SO.Line34;
+                rowTP_B.Line34 = Sub(rowTP_B.Line32, rowTP_B.Line33);
+				rowTP_D.Line361 = rowTP_B.Line34;
 
 
 
 				// Line32 has already used Line31 by this point, so this only clears the stored
 				// Line31.
-				if (Zero(SO.Line30))
+				if (Zero(rowTP_B.Line30))
 				{
-					SO.Line31 = 0.0;
+					rowTP_B.Line31 = 0.0;
 				}
 
-                SO.L36_2 = GetMultiValue(engMgr.DataCache.RL1, global::A.QH.A(23482)) + GetMultiValue(WO.RL22, global::A.QH.A(15429));
-                SO.L36_1 = userFederalTax.Line330;
+                rowTP_B.L36_2 = GetMultiValue(engMgr.DataCache.RL1, global::A.QH.A(23482)) + GetMultiValue(qcRep.RL22, global::A.QH.A(15429));
+                rowTP_B.L36_1 = userFederalTax.Line330;
                 double attLimit, vanLimit, movLimit;
 				attLimit = TaxGlobalContants.MedicalExpAtt;
 				vanLimit = TaxGlobalContants.MedicalExpVan;
@@ -528,20 +528,20 @@ namespace ZenleRex
 				isXV = IsChecked(userFederalTax, global::A.QH.A(24807));
 				// Each kind of expense is capped separately for each of its two entries. For the
 				// first kind, the cap is lifted when that entry's box is checked.
-				SO.L36_1 = (userFederalTax.Line330_A > attLimit && !isXS ? attLimit : userFederalTax.Line330_A)
+				rowTP_B.L36_1 = (userFederalTax.Line330_A > attLimit && !isXS ? attLimit : userFederalTax.Line330_A)
 						 + (userFederalTax.Line330_A2 > attLimit && !isXV? attLimit : userFederalTax.Line330_A2);
-				SO.L36_1 += (userFederalTax.Line330_V > vanLimit ? vanLimit : userFederalTax.Line330_V)
+				rowTP_B.L36_1 += (userFederalTax.Line330_V > vanLimit ? vanLimit : userFederalTax.Line330_V)
 						  + (userFederalTax.Line330_V2 > vanLimit ? vanLimit : userFederalTax.Line330_V2);
-                SO.L36_1 += (userFederalTax.Line330_M > movLimit ? movLimit : userFederalTax.Line330_M)
+                rowTP_B.L36_1 += (userFederalTax.Line330_M > movLimit ? movLimit : userFederalTax.Line330_M)
 						  + (userFederalTax.Line330_M2 > movLimit ? movLimit : userFederalTax.Line330_M2);
-				SO.L36_1 += userFederalTax.Line330_O;
-                SO.L36_1 += GetMultiValue(engMgr.DataCache.T4, global::A.QH.A(23454)) + GetMultiValue(engMgr.DataCache.UserT4A, global::A.QH.A(23467));
+				rowTP_B.L36_1 += userFederalTax.Line330_O;
+                rowTP_B.L36_1 += GetMultiValue(engMgr.DataCache.T4, global::A.QH.A(23454)) + GetMultiValue(engMgr.DataCache.UserT4A, global::A.QH.A(23467));
 
-                SO.Line36 = Sub(SO.L36_1 + SO.L36_2 + SO.L36_3 + JO.Line98, SO.L36_4);
+                rowTP_B.Line36 = Sub(rowTP_B.L36_1 + rowTP_B.L36_2 + rowTP_B.L36_3 + rowTP_K.Line98, rowTP_B.L36_4);
 
 
-				SO.Line36 = SO.Line36 + userFederalTax.Line330_DP;
-				SO.Line36 = SO.Line36 + userFederalTax.Line330_PS;
+				rowTP_B.Line36 = rowTP_B.Line36 + userFederalTax.Line330_DP;
+				rowTP_B.Line36 = rowTP_B.Line36 + userFederalTax.Line330_PS;
 
                 // ZB keeps the largest Line330_TP seen. Line330_TP is first restored from ZB, then
                 // cut down to Line36 while not loading. When no cut is needed, ZB is cleared.
@@ -551,98 +551,98 @@ namespace ZenleRex
                     userFederalTax.Line330_TP = ZB;
                 }
                 
-                if (userFederalTax.Line330_TP > SO.Line36 && !engMgr.Loading)
+                if (userFederalTax.Line330_TP > rowTP_B.Line36 && !engMgr.Loading)
                 {
                     if(ZB < userFederalTax.Line330_TP)
                     {
                         ZB = userFederalTax.Line330_TP;
                     }
-                    userFederalTax.Line330_TP = SO.Line36;
+                    userFederalTax.Line330_TP = rowTP_B.Line36;
                 }else{
                     ZB = 0.0;
                 }
 
-                SO.Line36 = SO.Line36 - userFederalTax.Line330_TP;
+                rowTP_B.Line36 = rowTP_B.Line36 - userFederalTax.Line330_TP;
 
 				// Line36 never goes below zero before the net medical amount is worked out.
-				if (SO.Line36 < 0.0)
+				if (rowTP_B.Line36 < 0.0)
 				{
-					SO.Line36 = 0.0;
+					rowTP_B.Line36 = 0.0;
 				}
 				
-				// With no medical expenses, Line37, Line39, Line40 and XO.Line381 are all forced
+				// With no medical expenses, Line37, Line39, Line40 and rowTP_D.Line381 are all forced
 				// to zero.
-				if (SO.Line36 > 0.0)
+				if (rowTP_B.Line36 > 0.0)
 				{
-					SO.Line37 = SO.Line14;
-					SO.Line39 = DolMultiply(SO.Line37, WB);
-					SO.Line40 = Sub(SO.Line36, SO.Line39);
-					XO.Line381 = SO.Line40;
+					rowTP_B.Line37 = rowTP_B.Line14;
+					rowTP_B.Line39 = DolMultiply(rowTP_B.Line37, WB);
+					rowTP_B.Line40 = Sub(rowTP_B.Line36, rowTP_B.Line39);
+					rowTP_D.Line381 = rowTP_B.Line40;
 				}else{
-					SO.Line37 = SO.Line39 = XO.Line381 = SO.Line40 = 0.0;
+					rowTP_B.Line37 = rowTP_B.Line39 = rowTP_D.Line381 = rowTP_B.Line40 = 0.0;
 				}
 
-				SO.Line36N = SO.Line36;
+				rowTP_B.Line36N = rowTP_B.Line36;
 				
-				SO.Line46 = VB;
-				SO.Line46N = 0.0;
+				rowTP_B.Line46 = VB;
+				rowTP_B.Line46N = 0.0;
                 
 				// The work premium needs all of the following: the box unchecked, family income
 				// Line14 no more than TB, age 18 or more, LFA above CB, and Quebec residence on
 				// December 31. In every other case lines 41 to 50 are zeroed.
-				if (!IsChecked(SO, global::A.QH.A(24824)) && SO.Line14 <= TB && UserAge() >= 18 && LFA > CB && IsQCResidentOnDec31) { 
+				if (!IsChecked(rowTP_B, global::A.QH.A(24824)) && rowTP_B.Line14 <= TB && UserAge() >= 18 && LFA > CB && IsQCResidentOnDec31) { 
                     TaxQCDataRep.TP_D250Row dr250;
-					dr250 = (TaxQCDataRep.TP_D250Row)WO.TP_D250.Rows[0];
+					dr250 = (TaxQCDataRep.TP_D250Row)qcRep.TP_D250.Rows[0];
 					
-					SO.Line41 = SO.Line40;
+					rowTP_B.Line41 = rowTP_B.Line40;
 
-					SO.Line42 = dr250.L07;
-					SO.Line43 = SO.Line41 + SO.Line42;
-					SO.Line44 = DolMultiply(SO.Line43, XB);
+					rowTP_B.Line42 = dr250.L07;
+					rowTP_B.Line43 = rowTP_B.Line41 + rowTP_B.Line42;
+					rowTP_B.Line44 = DolMultiply(rowTP_B.Line43, XB);
 					// Line44 is the rate XB applied to Line43, capped at YB. The reduction below
 					// applies only when Line44 is positive.
-					if (DblGreater(SO.Line44, YB))
+					if (DblGreater(rowTP_B.Line44, YB))
 					{
-						SO.Line44 = YB;
+						rowTP_B.Line44 = YB;
 					}
-					if (SO.Line44 > 0.0)
+					if (rowTP_B.Line44 > 0.0)
 					{
-						SO.Line45 = SO.Line14;
-						SO.Line47 = Sub(SO.Line45, SO.Line46);
-						SO.Line48 = DolMultiply(SO.Line47, EB);
-						SO.Line50 = Sub(SO.Line44, SO.Line48);
+						rowTP_B.Line45 = rowTP_B.Line14;
+						rowTP_B.Line47 = Sub(rowTP_B.Line45, rowTP_B.Line46);
+						rowTP_B.Line48 = DolMultiply(rowTP_B.Line47, EB);
+						rowTP_B.Line50 = Sub(rowTP_B.Line44, rowTP_B.Line48);
 					} else {
-						SO.Line45 = SO.Line47 = SO.Line48 = SO.Line50 = 0.0;
+						rowTP_B.Line45 = rowTP_B.Line47 = rowTP_B.Line48 = rowTP_B.Line50 = 0.0;
 					}
 				} else {
-					SO.Line41 = SO.Line42 = SO.Line43 = SO.Line44 = SO.Line45 = SO.Line47 = SO.Line48 = SO.Line50 = 0.0;
+					rowTP_B.Line41 = rowTP_B.Line42 = rowTP_B.Line43 = rowTP_B.Line44 = rowTP_B.Line45 = rowTP_B.Line47 = rowTP_B.Line48 = rowTP_B.Line50 = 0.0;
 				}
 				
 				// Line46N shows the threshold only when income actually exceeds it.
-				if (SO.Line47 > 0.0)
+				if (rowTP_B.Line47 > 0.0)
 				{
-					SO.Line46N = SO.Line46;
+					rowTP_B.Line46N = rowTP_B.Line46;
 				}
 				
-				SO.Line41N = SO.Line41;
+				rowTP_B.Line41N = rowTP_B.Line41;
 				
-				SO.Line42N = SO.Line42;
+				rowTP_B.Line42N = rowTP_B.Line42;
 
 
 				// Only filers aged 70 or more get this part. Line69 is 20% of Line67. For example,
 				// Line67 = 1000 gives 200.
 				if (UserAge() >= 70)
 				{
-					SO.Line62 = PB;
-					SO.Line64 = Sub(SO.Line60, SO.Line62);
-					SO.Line67 = SO.Line64 + SO.Line66;
-					SO.Line69 = DolMultiply(SO.Line67, 0.2);
-					if (SO.Line69 > 0.0)
+					rowTP_B.Line62 = PB;
+					rowTP_B.Line64 = Sub(rowTP_B.Line60, rowTP_B.Line62);
+					rowTP_B.Line67 = rowTP_B.Line64 + rowTP_B.Line66;
+					rowTP_B.Line69 = DolMultiply(rowTP_B.Line67, 0.2);
+					if (rowTP_B.Line69 > 0.0)
 					{
-						SO.Line62N = PB;
+						rowTP_B.Line62N = PB;
 					}
 				} else {
-					SO.Line67 = SO.Line64 = SO.Line69 = SO.Line62 = 0.0;
+					rowTP_B.Line67 = rowTP_B.Line64 = rowTP_B.Line69 = rowTP_B.Line62 = 0.0;
 				}
 			}
 
@@ -651,7 +651,7 @@ namespace ZenleRex
 				get
 				{
 					TaxQCDataRep.TP_CRow dr100;
-					dr100 = (TaxQCDataRep.TP_CRow)WO.TP_C.Rows[0];
+					dr100 = (TaxQCDataRep.TP_CRow)qcRep.TP_C.Rows[0];
 					if (Nzero(dr100.L98) || Nzero(dr100.L96))
 					{
 						return true;
@@ -669,13 +669,13 @@ namespace ZenleRex
 				get
 				{
 					TaxQCDataRep.TP_LRow drq;
-					drq = (TaxQCDataRep.TP_LRow)WO.TP_L.Rows[0];
+					drq = (TaxQCDataRep.TP_LRow)qcRep.TP_L.Rows[0];
 
-					TaxQCDataRep.TP_D107Row D107 = (TaxQCDataRep.TP_D107Row)WO.TP_D107.Rows[0];
-					TaxQCDataRep.TP_D154Row D154 = (TaxQCDataRep.TP_D154Row)WO.TP_D154.Rows[0];
+					TaxQCDataRep.TP_D107Row D107 = (TaxQCDataRep.TP_D107Row)qcRep.TP_D107.Rows[0];
+					TaxQCDataRep.TP_D154Row D154 = (TaxQCDataRep.TP_D154Row)qcRep.TP_D154.Rows[0];
 					double G1;
-					G1 = Sub(XO.Line101, XO.Line102) + XO.Line105 + XO.Line107;
-					double G2 = D107.Line107_2 + XO.Line205 + XO.Line207;
+					G1 = Sub(rowTP_D.Line101, rowTP_D.Line102) + rowTP_D.Line105 + rowTP_D.Line107;
+					double G2 = D107.Line107_2 + rowTP_D.Line205 + rowTP_D.Line207;
 					double G3;
 					G3 = Sub(G1, G2);
 					double Q3 = 0.0;
@@ -707,7 +707,7 @@ namespace ZenleRex
 
 			
 			/// <summary>
-			/// This is a rate lookup in KG, which is ordered by ascending threshold in column 0. K
+			/// This is a rate lookup in qcIncomeTable, which is ordered by ascending threshold in column 0. K
 			/// below the first threshold gives 78, and K at or above the last gives 67. Otherwise
 			/// the result is column 1 of the first row whose threshold is at least K. The value is
 			/// a percentage, divided by 100 where it is used.
@@ -715,30 +715,30 @@ namespace ZenleRex
 			private static int WFA(double K)
 			{
 				int y;
-				y = KG.GetLength(0);
-				if (K < KG[0, 0])
+				y = qcIncomeTable.GetLength(0);
+				if (K < qcIncomeTable[0, 0])
 				{
 					return 78;
 				}
-				if (K == KG[0, 0])
+				if (K == qcIncomeTable[0, 0])
 				{
-					return KG[0, 1];
+					return qcIncomeTable[0, 1];
 				}
-				if (K >= KG[y - 1, 0])
+				if (K >= qcIncomeTable[y - 1, 0])
 				{
 					return 67;
 				}
 				for (int i = 1; i<y; i++)
 				{
-					if (K > KG[i - 1, 0])
+					if (K > qcIncomeTable[i - 1, 0])
 					{
-						if (K <= KG[i, 0])
+						if (K <= qcIncomeTable[i, 0])
 						{
-							return KG[i, 1];
+							return qcIncomeTable[i, 1];
 						}
 					}
 				}
-				// This line is reached only if the KG thresholds are not ascending.
+				// This line is reached only if the qcIncomeTable thresholds are not ascending.
 				return 0;
 			}
 
@@ -746,7 +746,7 @@ namespace ZenleRex
 			{
 				TaxQCDataRep.TP_CRow dr100;
 				
-				dr100 = (TaxQCDataRep.TP_CRow)WO.TP_C.Rows[0];
+				dr100 = (TaxQCDataRep.TP_CRow)qcRep.TP_C.Rows[0];
 
 				int infirmS = 0;
 				int age;
@@ -883,7 +883,7 @@ namespace ZenleRex
                 dr100.L39 = DependExp(null, true);
                 dr100.L40 = GetMultiValue(global::A.QH.A(23878), global::A.QH.A(23482)) + GetMultiValue(global::A.QH.A(4018), global::A.QH.A(24052));
 
-				if (CO) {
+				if (isHasSpouse) {
                     dr100.L40 = dr100.L40 + spouseEngMgr.GetMultiValue(global::A.QH.A(23878), global::A.QH.A(23482));
                     dr100.L40 = dr100.L40 + spouseEngMgr.GetMultiValue(global::A.QH.A(4018), global::A.QH.A(24052));
 				}
@@ -900,8 +900,8 @@ namespace ZenleRex
 
 				dr100.L50 = dr100.L43 + dr100.L45 + dr100.L47;
 
-				dr100.L76 = XO.Line275 + XO.Line19;
-				dr100.L78 = XO.Line51;
+				dr100.L76 = rowTP_D.Line275 + rowTP_D.Line19;
+				dr100.L78 = rowTP_D.Line51;
 				dr100.L80 = dr100.L76 + dr100.L78;
 
 				// The claimable expense is capped at the per-child limit total in L50.
@@ -928,7 +928,7 @@ namespace ZenleRex
                         // Depending on the column being edited, the linked spouse receives either
                         // the L96_1 value or the part of the credit this return leaves unclaimed.
                         if(engMgr.EntryColumnName.Equals(global::A.QH.A(24833))){
-                            spouseEngMgr.SetData(TO.TP_C, global::A.QH.A(24833), dr100.L96_1);
+                            spouseEngMgr.SetData(qcRepSp.TP_C, global::A.QH.A(24833), dr100.L96_1);
                         }
 
                         if(engMgr.EntryColumnName.Equals(global::A.QH.A(23245))){
@@ -938,7 +938,7 @@ namespace ZenleRex
                             
                             double amt;
                             amt = Sub(dr100.L94, dr100.L96);
-                            spouseEngMgr.SetData(TO.TP_C, global::A.QH.A(23245),amt);
+                            spouseEngMgr.SetData(qcRepSp.TP_C, global::A.QH.A(23245),amt);
                         }
                     }
                 }
@@ -958,10 +958,10 @@ namespace ZenleRex
                 else {
                     dr100.L96 = 0.0;
                 }
-                // Both amounts are rounded to cents before the subtraction, so XO.Line455 is
+                // Both amounts are rounded to cents before the subtraction, so rowTP_D.Line455 is
                 // always a cent amount.
                 dr100.L98 = Sub(ToDolCent(dr100.L94), ToDolCent(dr100.L96));
-				XO.Line455 = dr100.L98;
+				rowTP_D.Line455 = dr100.L98;
 			}
 		}
 	}

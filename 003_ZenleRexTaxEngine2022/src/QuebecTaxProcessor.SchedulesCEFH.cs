@@ -9,7 +9,7 @@ namespace ZenleRex.TaxEngine
         private void CheckScheduleC(StringCollection errors)
         {
             if (!RequireSC) return;
-            TaxQCDataRep.TP_CRow tP_CRow = WO.TP_C.Rows[0] as TaxQCDataRep.TP_CRow;
+            TaxQCDataRep.TP_CRow tP_CRow = qcRep.TP_C.Rows[0] as TaxQCDataRep.TP_CRow;
             // At least one of the nine boxes must be checked when this schedule is required.
             if (!IsChecked(tP_CRow, "Line024_1001") && !IsChecked(tP_CRow, "Line024_1002") && !IsChecked(tP_CRow, "Line024_1003") && !IsChecked(tP_CRow, "Line024_1004") && !IsChecked(tP_CRow, "Line024_1005") && !IsChecked(tP_CRow, "Line024_1006") && !IsChecked(tP_CRow, "Line024_1007") && !IsChecked(tP_CRow, "Line024_1008") && !IsChecked(tP_CRow, "Line024_1009")) errors.Add(TaxEngineNLS.ErrorMessage(MSGID.ANNEXEC_ERROR1));
             bool flag = false;
@@ -53,7 +53,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                if (Nzero(UO.Line402) || Nzero(UO.Line409) || Nzero(UO.Line411) || Nzero(UO.Line13) || Nzero(UO.Line15) || Nzero(UO.Line17) || Nzero(UO.Line21) || Nzero(UO.Line22) || Nzero(UO.Line60)) return true;
+                if (Nzero(rowTP_E.Line402) || Nzero(rowTP_E.Line409) || Nzero(rowTP_E.Line411) || Nzero(rowTP_E.Line13) || Nzero(rowTP_E.Line15) || Nzero(rowTP_E.Line17) || Nzero(rowTP_E.Line21) || Nzero(rowTP_E.Line22) || Nzero(rowTP_E.Line60)) return true;
                 return false;
             }
         }
@@ -62,12 +62,12 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                return Nzero(UO.Line30_1);
+                return Nzero(rowTP_E.Line30_1);
             }
         }
         private DataTable FilterScheduleETable(QCNetfileDS.AnnexeEDataTable table)
         {
-            TaxQCDataRep.TP_ERow tP_ERow = WO.TP_E.Rows[0] as TaxQCDataRep.TP_ERow;
+            TaxQCDataRep.TP_ERow tP_ERow = qcRep.TP_E.Rows[0] as TaxQCDataRep.TP_ERow;
             DataTable dataTable = table.Copy();
             // When none of the three lines is set, every row whose Line09 is not 'N/A' loses its
             // table and column mapping, so those values are not filed.
@@ -98,88 +98,88 @@ namespace ZenleRex.TaxEngine
 
         private void CalcScheduleELine413()
         {
-            UO.Line401 = XO.Line401;
-            UO.Line405 = UO.Line401 + UO.Line402;
-            UO.Line406 = XO.Line399;
+            rowTP_E.Line401 = rowTP_D.Line401;
+            rowTP_E.Line405 = rowTP_E.Line401 + rowTP_E.Line402;
+            rowTP_E.Line406 = rowTP_D.Line399;
             ProcessTP772();
             if (Zero(userNetFederalTax.Line429))
             {
                 // Records whether the federal Line429 amount is zero.
-                UO.E4092 = "NO";
+                rowTP_E.E4092 = "NO";
             }
             else
             {
-                UO.E4092 = "YES";
+                rowTP_E.E4092 = "YES";
             }
-            UO.Line412 = UO.Line406 + UO.Line409 + UO.Line411;
-            UO.Line413 = UO.Line405 - UO.Line412;
-            XO.Line413 = UO.Line413;
+            rowTP_E.Line412 = rowTP_E.Line406 + rowTP_E.Line409 + rowTP_E.Line411;
+            rowTP_E.Line413 = rowTP_E.Line405 - rowTP_E.Line412;
+            rowTP_D.Line413 = rowTP_E.Line413;
         }
 
         private void CalcScheduleELine432()
         {
-            UO.Line10 = XO.Line430;
-            UO.Line11 = XO.Line431;
-            UO.Line12 = Sub(UO.Line10, UO.Line11);
-            UO.Line14 = Sub(UO.Line12, UO.Line13);
+            rowTP_E.Line10 = rowTP_D.Line430;
+            rowTP_E.Line11 = rowTP_D.Line431;
+            rowTP_E.Line12 = Sub(rowTP_E.Line10, rowTP_E.Line11);
+            rowTP_E.Line14 = Sub(rowTP_E.Line12, rowTP_E.Line13);
             ProcessTP776_42();
             // The larger of Line14 and Line15 carries forward; when Line14 wins, Line15 is reset
             // to 0.
-            if (UO.Line14 > UO.Line15)
+            if (rowTP_E.Line14 > rowTP_E.Line15)
             {
-                UO.Line16 = UO.Line14;
-                UO.Line15 = 0.0;
+                rowTP_E.Line16 = rowTP_E.Line14;
+                rowTP_E.Line15 = 0.0;
             }
             else
             {
-                UO.Line16 = UO.Line15;
+                rowTP_E.Line16 = rowTP_E.Line15;
             }
-            UO.Line18 = Sub(UO.Line16, UO.Line17);
-            UO.Line18_1 = UO.Line18;
-            XO.Line432 = UO.Line18;
+            rowTP_E.Line18 = Sub(rowTP_E.Line16, rowTP_E.Line17);
+            rowTP_E.Line18_1 = rowTP_E.Line18;
+            rowTP_D.Line432 = rowTP_E.Line18;
             // When none of the user inputs 13, 15 or 17 is set, the displayed chain is zeroed, but
-            // XO.Line432 has already received the computed value.
-            if (Zero(UO.Line13) && Zero(UO.Line15) && Zero(UO.Line17)) UO.Line10 = UO.Line11 = UO.Line12 = UO.Line14 = UO.Line16 = UO.Line18 = UO.Line18_1 = 0;
+            // rowTP_D.Line432 has already received the computed value.
+            if (Zero(rowTP_E.Line13) && Zero(rowTP_E.Line15) && Zero(rowTP_E.Line17)) rowTP_E.Line10 = rowTP_E.Line11 = rowTP_E.Line12 = rowTP_E.Line14 = rowTP_E.Line16 = rowTP_E.Line18 = rowTP_E.Line18_1 = 0;
         }
         private void CalcScheduleELine60()
         {
-            UO.Line23 = UO.Line21 + UO.Line22;
-            UO.Line24 = 0.0;
-            UO.Line25 = Sub(UO.Line23, UO.Line24);
+            rowTP_E.Line23 = rowTP_E.Line21 + rowTP_E.Line22;
+            rowTP_E.Line24 = 0.0;
+            rowTP_E.Line25 = Sub(rowTP_E.Line23, rowTP_E.Line24);
             double num = 0.0;
             // The ratio applies only when Line28 is nonzero and at least Line27, so it never
             // exceeds 1. It is rounded to four places: 90/365 gives 0.2466, shown as 24.66.
-            if (Nzero(UO.Line28) && UO.Line28 >= UO.Line27)
+            if (Nzero(rowTP_E.Line28) && rowTP_E.Line28 >= rowTP_E.Line27)
             {
-                num = Math.Round(UO.Line27 / UO.Line28, 4, MidpointRounding.AwayFromZero);
+                num = Math.Round(rowTP_E.Line27 / rowTP_E.Line28, 4, MidpointRounding.AwayFromZero);
             }
-            UO.Line29 = DolMultiply(num, 100.0);
-            UO.Line30 = DolMultiply(UO.Line26, num);
+            rowTP_E.Line29 = DolMultiply(num, 100.0);
+            rowTP_E.Line30 = DolMultiply(rowTP_E.Line26, num);
             num = 0.0;
-            if (Nzero(UO.Line28_1) && UO.Line28_1 >= UO.Line27_1)
+            if (Nzero(rowTP_E.Line28_1) && rowTP_E.Line28_1 >= rowTP_E.Line27_1)
             {
-                num = Math.Round(UO.Line27_1 / UO.Line28_1, 4, MidpointRounding.AwayFromZero);
+                num = Math.Round(rowTP_E.Line27_1 / rowTP_E.Line28_1, 4, MidpointRounding.AwayFromZero);
             }
-            UO.Line29_1 = DolMultiply(num, 100.0);
-            UO.Line30_1 = DolMultiply(UO.Line26_1, num);
-            UO.Line31 = UO.Line30 + UO.Line30_1;
-            UO.Line32 = 0.0;
-            UO.Line60 = 0.0;
-            UO.Line32 = UO.Line23;
-            if (UO.Line32 > UO.Line31)
+            rowTP_E.Line29_1 = DolMultiply(num, 100.0);
+            rowTP_E.Line30_1 = DolMultiply(rowTP_E.Line26_1, num);
+            rowTP_E.Line31 = rowTP_E.Line30 + rowTP_E.Line30_1;
+            rowTP_E.Line32 = 0.0;
+            rowTP_E.Line60 = 0.0;
+            rowTP_E.Line32 = rowTP_E.Line23;
+            if (rowTP_E.Line32 > rowTP_E.Line31)
             {
-                UO.Line32 = UO.Line31;
+                rowTP_E.Line32 = rowTP_E.Line31;
             }
             // The credit is 85% of the smaller of the eligible total and the prorated sum: with
             // 1000 and 800, Line60 = 680.
-            UO.Line60 = DolMultiply(UO.Line32, 0.85);
+            rowTP_E.Line60 = DolMultiply(rowTP_E.Line32, 0.85);
         }
 
         public bool RequireSF
         {
             get
             {
-                return Nzero(XO.Line446);
+                return Nzero(rowTP_D.Line446);
             }
         }
 
@@ -189,9 +189,9 @@ namespace ZenleRex.TaxEngine
             {
                 // Schedule F's extra part is required only when there is a contribution and at
                 // least one of the listed entry lines is nonzero.
-                TaxQCDataRep.TP_FRow tP_FRow = WO.TP_F.Rows[0] as TaxQCDataRep.TP_FRow;
+                TaxQCDataRep.TP_FRow tP_FRow = qcRep.TP_F.Rows[0] as TaxQCDataRep.TP_FRow;
 
-                if (Zero(XO.Line446)) return false;
+                if (Zero(rowTP_D.Line446)) return false;
 
                 if (Nzero(tP_FRow.Line20) || Nzero(tP_FRow.Line30) || Nzero(tP_FRow.Line31) || Nzero(tP_FRow.Line33) || Nzero(tP_FRow.Line41) || Nzero(tP_FRow.Line42) || Nzero(tP_FRow.Line44) || Nzero(tP_FRow.Line45) || Nzero(tP_FRow.Line60) || Nzero(tP_FRow.Line62)) return true;
 
@@ -201,7 +201,7 @@ namespace ZenleRex.TaxEngine
 
         private DataTable FilterScheduleFTable(QCNetfileDS.AnnexeFDataTable table)
         {
-            TaxQCDataRep.TP_FRow tP_FRow = WO.TP_F.Rows[0] as TaxQCDataRep.TP_FRow;
+            TaxQCDataRep.TP_FRow tP_FRow = qcRep.TP_F.Rows[0] as TaxQCDataRep.TP_FRow;
             DataTable dataTable = table.Copy();
 
             // When the lower-bracket amount exceeds OG, the 77A and 80A rows are removed from
@@ -235,53 +235,53 @@ namespace ZenleRex.TaxEngine
 
         private void CalcScheduleF(double line43_1)
         {
-            TaxQCDataRep.TP_FRow tP_FRow = WO.TP_F.Rows[0] as TaxQCDataRep.TP_FRow;
-            TaxQCDataRep.TP_D250Row tP_D250Row = WO.TP_D250.Rows[0] as TaxQCDataRep.TP_D250Row;
-            TaxQCDataRep.TP_D276Row tP_D276Row = WO.TP_D276.Rows[0] as TaxQCDataRep.TP_D276Row;
-            tP_FRow.Line10 = XO.Line199 + tP_D276Row.Line8;
-            // Unless the box is checked, Line12 always follows XO.Line101. When checked, the
-            // user's value is kept but capped at XO.Line101, except during loading, so that loaded
+            TaxQCDataRep.TP_FRow tP_FRow = qcRep.TP_F.Rows[0] as TaxQCDataRep.TP_FRow;
+            TaxQCDataRep.TP_D250Row tP_D250Row = qcRep.TP_D250.Rows[0] as TaxQCDataRep.TP_D250Row;
+            TaxQCDataRep.TP_D276Row tP_D276Row = qcRep.TP_D276.Rows[0] as TaxQCDataRep.TP_D276Row;
+            tP_FRow.Line10 = rowTP_D.Line199 + tP_D276Row.Line8;
+            // Unless the box is checked, Line12 always follows rowTP_D.Line101. When checked, the
+            // user's value is kept but capped at rowTP_D.Line101, except during loading, so that loaded
             // data is not altered.
             if (!IsChecked(tP_FRow, "IND_016/024024_1001"))
             {
-                tP_FRow.Line12 = XO.Line101;
+                tP_FRow.Line12 = rowTP_D.Line101;
             }
-            else if (tP_FRow.Line12 > XO.Line101)
+            else if (tP_FRow.Line12 > rowTP_D.Line101)
             {
-                if (!engMgr.Loading) tP_FRow.Line12 = XO.Line101;
+                if (!engMgr.Loading) tP_FRow.Line12 = rowTP_D.Line101;
             }
-            tP_FRow.Line14 = XO.Line105;
+            tP_FRow.Line14 = rowTP_D.Line105;
             tP_FRow.Line16 = tP_FRow.Line12 + tP_FRow.Line14;
             tP_FRow.Line18 = Sub(tP_FRow.Line10, tP_FRow.Line16);
-            tP_FRow.Line22 = XO.Line114;
-            tP_FRow.Line23 = XO.Line128;
-            tP_FRow.Line24 = XO.Line166 + XO.Line167;
+            tP_FRow.Line22 = rowTP_D.Line114;
+            tP_FRow.Line23 = rowTP_D.Line128;
+            tP_FRow.Line24 = rowTP_D.Line166 + rowTP_D.Line167;
             tP_FRow.Line25 = Sub(tP_FRow.Line23, tP_FRow.Line24);
-            tP_FRow.Line26 = XO.Line142;
-            tP_FRow.Line28 = XO.Line147;
-            tP_FRow.Line29 = XO.Line148;
-            tP_FRow.Line30 = XO.Line295_2;
+            tP_FRow.Line26 = rowTP_D.Line142;
+            tP_FRow.Line28 = rowTP_D.Line147;
+            tP_FRow.Line29 = rowTP_D.Line148;
+            tP_FRow.Line30 = rowTP_D.Line295_2;
             tP_FRow.Line34 = tP_FRow.Line20 + tP_FRow.Line22 + tP_FRow.Line25 + tP_FRow.Line26 + tP_FRow.Line28 + tP_FRow.Line29 + tP_FRow.Line30 + tP_FRow.Line31 + tP_FRow.Line33;
             tP_FRow.Line36 = Sub(tP_FRow.Line18, tP_FRow.Line34);
             tP_FRow.Line77A = QG;
             tP_FRow.Line81B = DG;
             tP_FRow.Line81A = 0.0;
             tP_FRow.Line77B = HG;
-            // Income not above NG means no contribution: XO.Line446 is set to 0 and the result
+            // Income not above NG means no contribution: rowTP_D.Line446 is set to 0 and the result
             // lines are cleared.
             if (!DblGreater(tP_FRow.Line36, NG))
             {
-                XO.Line446 = 0;
+                rowTP_D.Line446 = 0;
                 ClearScheduleF(tP_FRow);
                 return;
             }
-            tP_FRow.Line43 = ZO.Line26;
+            tP_FRow.Line43 = rowTP_R.Line26;
             tP_FRow.Line43_1 = line43_1;
             tP_FRow.Line45 = tP_D250Row.L04 + tP_D250Row.L05 + tP_D250Row.L06 + tP_D250Row.L11 + tP_D250Row.L14 + tP_D250Row.L15;
-            tP_FRow.Line46 = XO.Line245;
-            tP_FRow.Line54 = XO.Line225;
-            tP_FRow.Line56 = XO.Line231;
-            tP_FRow.Line58 = XO.Line234;
+            tP_FRow.Line46 = rowTP_D.Line245;
+            tP_FRow.Line54 = rowTP_D.Line225;
+            tP_FRow.Line56 = rowTP_D.Line231;
+            tP_FRow.Line58 = rowTP_D.Line234;
             tP_FRow.Line68 = tP_FRow.Line41 + tP_FRow.Line42 + tP_FRow.Line43 + tP_FRow.Line43_1 + tP_FRow.Line44 + tP_FRow.Line45 + tP_FRow.Line46 + tP_FRow.Line54 + tP_FRow.Line56 + tP_FRow.Line58 + tP_FRow.Line60 + tP_FRow.Line62;
             tP_FRow.Line70 = Sub(tP_FRow.Line36, tP_FRow.Line68);
             if (DblGreater(tP_FRow.Line70, NG))
@@ -302,7 +302,7 @@ namespace ZenleRex.TaxEngine
                     {
                         tP_FRow.Line82B = IG;
                     }
-                    XO.Line446 = tP_FRow.Line82B;
+                    rowTP_D.Line446 = tP_FRow.Line82B;
                     tP_FRow.Line77BN = tP_FRow.Line77B;
                     tP_FRow.Line81BN = tP_FRow.Line81B;
                     tP_FRow.Line76A = 0.0;
@@ -324,7 +324,7 @@ namespace ZenleRex.TaxEngine
                 {
                     tP_FRow.Line82A = OG;
                 }
-                XO.Line446 = tP_FRow.Line82A;
+                rowTP_D.Line446 = tP_FRow.Line82A;
                 tP_FRow.Line77AN = tP_FRow.Line77A;
                 tP_FRow.Line76B = 0.0;
                 tP_FRow.Line77BN = 0.0;
@@ -343,7 +343,7 @@ namespace ZenleRex.TaxEngine
                 tP_FRow.Line78B = 0;
                 tP_FRow.Line80B = 0;
                 tP_FRow.Line82B = 0;
-                XO.Line446 = 0;
+                rowTP_D.Line446 = 0;
             }
         }
 
@@ -351,7 +351,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                TaxQCDataRep.TP1029_AN_ARow tP1029_AN_ARow = WO.TP1029_AN_A.Rows[rowId] as TaxQCDataRep.TP1029_AN_ARow;
+                TaxQCDataRep.TP1029_AN_ARow tP1029_AN_ARow = qcRep.TP1029_AN_A.Rows[rowId] as TaxQCDataRep.TP1029_AN_ARow;
                 // True only when Line15 holds exactly 8 characters and Lines 16 and 17 are both
                 // non-empty.
                 if (!tP1029_AN_ARow.IsLine15Null() && tP1029_AN_ARow.Line15.Length == 8 && !tP1029_AN_ARow.IsLine16Null() && tP1029_AN_ARow.Line16.Length != 0 && !tP1029_AN_ARow.IsLine17Null() && tP1029_AN_ARow.Line17.Length != 0) return true;
@@ -365,7 +365,7 @@ namespace ZenleRex.TaxEngine
             {
                 string val1 = "";
                 bool flag;
-                if (Nzero(KI.Line268) || Nzero(KI.Line365) || Nzero(KI.Line454))
+                if (Nzero(rowTP_H.Line268) || Nzero(rowTP_H.Line365) || Nzero(rowTP_H.Line454))
                 {
                     flag = true;
                 }
@@ -374,66 +374,66 @@ namespace ZenleRex.TaxEngine
                     flag = false;
                 }
                 // This getter also writes the split name fields for every filled name, so reading
-                // it changes KI.
-                if (!KI.IsL10_1Null() && KI.L10_1.Length > 0)
+                // it changes rowTP_H.
+                if (!rowTP_H.IsL10_1Null() && rowTP_H.L10_1.Length > 0)
                 {
-                    KI.L10_1a = SplitName(KI.L10_1, out val1);
-                    KI.L10_1b = val1;
+                    rowTP_H.L10_1a = SplitName(rowTP_H.L10_1, out val1);
+                    rowTP_H.L10_1b = val1;
                 }
-                if (!KI.IsL12_1Null() && KI.L12_1.Length > 0)
+                if (!rowTP_H.IsL12_1Null() && rowTP_H.L12_1.Length > 0)
                 {
-                    KI.L12_1a = SplitName(KI.L12_1, out val1);
-                    KI.L12_1b = val1;
+                    rowTP_H.L12_1a = SplitName(rowTP_H.L12_1, out val1);
+                    rowTP_H.L12_1b = val1;
                 }
-                if (!KI.IsL10_2Null() && KI.L10_2.Length > 0)
+                if (!rowTP_H.IsL10_2Null() && rowTP_H.L10_2.Length > 0)
                 {
-                    KI.L10_2a = SplitName(KI.L10_2, out val1);
-                    KI.L10_2b = val1;
+                    rowTP_H.L10_2a = SplitName(rowTP_H.L10_2, out val1);
+                    rowTP_H.L10_2b = val1;
                 }
-                if (!KI.IsL12_2Null() && KI.L12_2.Length > 0)
+                if (!rowTP_H.IsL12_2Null() && rowTP_H.L12_2.Length > 0)
                 {
-                    KI.L12_2a = SplitName(KI.L12_2, out val1);
-                    KI.L12_2b = val1;
+                    rowTP_H.L12_2a = SplitName(rowTP_H.L12_2, out val1);
+                    rowTP_H.L12_2b = val1;
                 }
-                if (!KI.IsL100_1Null() && KI.L100_1.Length > 0)
+                if (!rowTP_H.IsL100_1Null() && rowTP_H.L100_1.Length > 0)
                 {
-                    KI.L100_1a = SplitName(KI.L100_1, out val1);
-                    KI.L100_1b = val1;
+                    rowTP_H.L100_1a = SplitName(rowTP_H.L100_1, out val1);
+                    rowTP_H.L100_1b = val1;
                 }
-                if (!KI.IsL102_1Null() && KI.L102_1.Length > 0)
+                if (!rowTP_H.IsL102_1Null() && rowTP_H.L102_1.Length > 0)
                 {
-                    KI.L102_1a = SplitName(KI.L102_1, out val1);
-                    KI.L102_1b = val1;
+                    rowTP_H.L102_1a = SplitName(rowTP_H.L102_1, out val1);
+                    rowTP_H.L102_1b = val1;
                 }
-                if (!KI.IsL100_2Null() && KI.L100_2.Length > 0)
+                if (!rowTP_H.IsL100_2Null() && rowTP_H.L100_2.Length > 0)
                 {
-                    KI.L100_2a = SplitName(KI.L100_2, out val1);
-                    KI.L100_2b = val1;
+                    rowTP_H.L100_2a = SplitName(rowTP_H.L100_2, out val1);
+                    rowTP_H.L100_2b = val1;
                 }
-                if (!KI.IsL102_2Null() && KI.L102_2.Length > 0)
+                if (!rowTP_H.IsL102_2Null() && rowTP_H.L102_2.Length > 0)
                 {
-                    KI.L102_2a = SplitName(KI.L102_2, out val1);
-                    KI.L102_2b = val1;
+                    rowTP_H.L102_2a = SplitName(rowTP_H.L102_2, out val1);
+                    rowTP_H.L102_2b = val1;
                 }
-                if (!KI.IsL410_1Null() && KI.L410_1.Length > 0)
+                if (!rowTP_H.IsL410_1Null() && rowTP_H.L410_1.Length > 0)
                 {
-                    KI.L410_1a = SplitName(KI.L410_1, out val1);
-                    KI.L410_1b = val1;
+                    rowTP_H.L410_1a = SplitName(rowTP_H.L410_1, out val1);
+                    rowTP_H.L410_1b = val1;
                 }
-                if (!KI.IsL412_1Null() && KI.L412_1.Length > 0)
+                if (!rowTP_H.IsL412_1Null() && rowTP_H.L412_1.Length > 0)
                 {
-                    KI.L412_1a = SplitName(KI.L412_1, out val1);
-                    KI.L412_1b = val1;
+                    rowTP_H.L412_1a = SplitName(rowTP_H.L412_1, out val1);
+                    rowTP_H.L412_1b = val1;
                 }
-                if (!KI.IsL410_2Null() && KI.L410_2.Length > 0)
+                if (!rowTP_H.IsL410_2Null() && rowTP_H.L410_2.Length > 0)
                 {
-                    KI.L410_2a = SplitName(KI.L410_2, out val1);
-                    KI.L410_2b = val1;
+                    rowTP_H.L410_2a = SplitName(rowTP_H.L410_2, out val1);
+                    rowTP_H.L410_2b = val1;
                 }
-                if (!KI.IsL412_2Null() && KI.L412_2.Length > 0)
+                if (!rowTP_H.IsL412_2Null() && rowTP_H.L412_2.Length > 0)
                 {
-                    KI.L412_2a = SplitName(KI.L412_2, out val1);
-                    KI.L412_2b = val1;
+                    rowTP_H.L412_2a = SplitName(rowTP_H.L412_2, out val1);
+                    rowTP_H.L412_2b = val1;
                 }
                 return flag;
             }
@@ -467,7 +467,7 @@ namespace ZenleRex.TaxEngine
             return text;
         }
         /// <summary>
-        /// Days between two MMDD values read from KI columns, both placed in the given year,
+        /// Days between two MMDD values read from rowTP_H columns, both placed in the given year,
         /// counting both ends. Returns 0 when either column is null, malformed, out of range or
         /// reversed.
         /// </summary>
@@ -477,10 +477,10 @@ namespace ZenleRex.TaxEngine
             int result2 = 0;
             int result3 = 0;
             int result4 = 0;
-            if (!KI.IsNull(startColumn) && !KI.IsNull(endColumn))
+            if (!rowTP_H.IsNull(startColumn) && !rowTP_H.IsNull(endColumn))
             {
-                string s = (string)KI[startColumn];
-                string s2 = (string)KI[endColumn];
+                string s = (string)rowTP_H[startColumn];
+                string s2 = (string)rowTP_H[endColumn];
                 // Start and end must each be exactly four digits, month then day ("MMDD"); any
                 // other length or a non-numeric part yields 0 days.
                 if (s.Length == 4 && s2.Length == 4 && int.TryParse(s.Substring(0, 2), out result) && int.TryParse(s.Substring(2), out result2) && int.TryParse(s2.Substring(0, 2), out result3) && int.TryParse(s2.Substring(2), out result4))
@@ -524,9 +524,9 @@ namespace ZenleRex.TaxEngine
             // data in the first entry is left as it is.
             if (!IsQcMaried)
             {
-                KI.L2_2 = "";
+                rowTP_H.L2_2 = "";
             }
-            else if (!KI.IsL8SP_1Null() && KI.L8SP_1.Length != 0)
+            else if (!rowTP_H.IsL8SP_1Null() && rowTP_H.L8SP_1.Length != 0)
             {
                 // Notifications are forced on only while the entry being edited is this field, and
                 // the previous setting is restored afterward.
@@ -539,20 +539,20 @@ namespace ZenleRex.TaxEngine
                 // A value starting with "S" copies the spouse's identity from the user record into
                 // the first entry; otherwise, when the user is editing this field, the copied
                 // values are cleared.
-                if (KI.L8SP_1.StartsWith("S"))
+                if (rowTP_H.L8SP_1.StartsWith("S"))
                 {
-                    KI.L8_1 = ((TaxApplication.taxFormLanguage != TaxFormLanguage.FRENCH) ? "XYZ" : "WXY");
-                    KI.L12_1 = (userInfo.IsSpouseFirstNameNull() ? "" : userInfo.SpouseFirstName);
-                    KI.L10_1 = (userInfo.IsSpouseLastNameNull() ? "" : userInfo.SpouseLastName);
-                    KI.L14_1 = (userInfo.IsSpouseSINNull() ? 0 : userInfo.SpouseSIN);
-                    KI.L18_1 = (userInfo.IsSpouseDOBNull() ? "" : userInfo.SpouseDOB);
-                    KI.Line42_1 = XO.Line51;
+                    rowTP_H.L8_1 = ((TaxApplication.taxFormLanguage != TaxFormLanguage.FRENCH) ? "XYZ" : "WXY");
+                    rowTP_H.L12_1 = (userInfo.IsSpouseFirstNameNull() ? "" : userInfo.SpouseFirstName);
+                    rowTP_H.L10_1 = (userInfo.IsSpouseLastNameNull() ? "" : userInfo.SpouseLastName);
+                    rowTP_H.L14_1 = (userInfo.IsSpouseSINNull() ? 0 : userInfo.SpouseSIN);
+                    rowTP_H.L18_1 = (userInfo.IsSpouseDOBNull() ? "" : userInfo.SpouseDOB);
+                    rowTP_H.Line42_1 = rowTP_D.Line51;
                 }
                 else if (isSpouseEntry)
                 {
-                    KI.L14_1 = 0;
-                    KI.L12_1 = (KI.L18_1 = "");
-                    KI.L10_1 = (KI.L8_1 = "");
+                    rowTP_H.L14_1 = 0;
+                    rowTP_H.L12_1 = (rowTP_H.L18_1 = "");
+                    rowTP_H.L10_1 = (rowTP_H.L8_1 = "");
                 }
                 if (isSpouseEntry)
                 {
@@ -562,7 +562,7 @@ namespace ZenleRex.TaxEngine
             num = 0;
             num2 = 0;
             num3 = 0;
-            if (!KI.IsL10_1Null() && KI.L10_1.Length != 0)
+            if (!rowTP_H.IsL10_1Null() && rowTP_H.L10_1.Length != 0)
             {
                 // Day counts run only when the name field for this entry is filled; otherwise all
                 // three years stay 0 and every flag below clears.
@@ -572,95 +572,95 @@ namespace ZenleRex.TaxEngine
             }
             // The raw count is kept in the plain field and a copy capped at 365 in the N field;
             // the cap only bites for a full leap-year span, where the raw value is 366.
-            KI.L24N_1 = (KI.L24_1 = num);
-            KI.L26N_1 = (KI.L26_1 = num2);
-            KI.L28N_1 = (KI.L28_1 = num3);
-            if (KI.L24N_1 > 365)
+            rowTP_H.L24N_1 = (rowTP_H.L24_1 = num);
+            rowTP_H.L26N_1 = (rowTP_H.L26_1 = num2);
+            rowTP_H.L28N_1 = (rowTP_H.L28_1 = num3);
+            if (rowTP_H.L24N_1 > 365)
             {
-                KI.L24N_1 = 365;
+                rowTP_H.L24N_1 = 365;
             }
-            if (KI.L26N_1 > 365)
+            if (rowTP_H.L26N_1 > 365)
             {
-                KI.L26N_1 = 365;
+                rowTP_H.L26N_1 = 365;
             }
-            if (KI.L28N_1 > 365)
+            if (rowTP_H.L28N_1 > 365)
             {
-                KI.L28N_1 = 365;
+                rowTP_H.L28N_1 = 365;
             }
             int num4 = 0;
             int num5 = 0;
             int num6 = 0;
-            if (!KI.IsL10_2Null() && KI.L10_2.Length != 0)
+            if (!rowTP_H.IsL10_2Null() && rowTP_H.L10_2.Length != 0)
             {
                 num4 = CountDaysInYear(2021, "L22DM_2", "L22JL_2");
                 num5 = CountDaysInYear(2022, "L24DM_2", "L24JL_2");
                 num6 = CountDaysInYear(2023, "L26DM_2", "L26JL_2");
             }
-            KI.L24N_2 = (KI.L24_2 = num4);
-            KI.L26N_2 = (KI.L26_2 = num5);
-            KI.L28N_2 = (KI.L28_2 = num6);
-            if (KI.L24N_2 > 365)
+            rowTP_H.L24N_2 = (rowTP_H.L24_2 = num4);
+            rowTP_H.L26N_2 = (rowTP_H.L26_2 = num5);
+            rowTP_H.L28N_2 = (rowTP_H.L28_2 = num6);
+            if (rowTP_H.L24N_2 > 365)
             {
-                KI.L24N_2 = 365;
+                rowTP_H.L24N_2 = 365;
             }
-            if (KI.L26N_2 > 365)
+            if (rowTP_H.L26N_2 > 365)
             {
-                KI.L26N_2 = 365;
+                rowTP_H.L26N_2 = 365;
             }
-            if (KI.L28N_2 > 365)
+            if (rowTP_H.L28N_2 > 365)
             {
-                KI.L28N_2 = 365;
+                rowTP_H.L28N_2 = 365;
             }
             // Exactly a full year (365, or 366 in a leap year) sets the second flag; over 182 days
             // but less than a full year sets the first; 182 days or fewer leaves both blank.
             if (num2 == 365 || num2 == 366)
             {
-                KI.L34_1 = "";
-                KI.L36_1 = "NO";
+                rowTP_H.L34_1 = "";
+                rowTP_H.L36_1 = "NO";
             }
             else if (num2 > 182)
             {
-                KI.L34_1 = "NO";
-                KI.L36_1 = "";
+                rowTP_H.L34_1 = "NO";
+                rowTP_H.L36_1 = "";
             }
             else
             {
-                KI.L34_1 = "";
-                KI.L36_1 = "";
+                rowTP_H.L34_1 = "";
+                rowTP_H.L36_1 = "";
             }
             // Either two consecutive years together reach 365 days, with the earlier pair only
             // counting when the middle year is not a full year by itself, and the matching
             // "CUR"/"YES" markers are set.
-            if (((num + num2 >= 365 && num2 != 365 && num2 != 366 && !KI.IsL24T_1Null() && KI.L24T_1.Equals("CUR") && !KI.IsL26F_1Null() && KI.L26F_1.Equals("YES")) || (num2 + num3 >= 365 && !KI.IsL26T_1Null() && KI.L26T_1.Equals("CUR") && !KI.IsL28F_1Null() && KI.L28F_1.Equals("YES"))))
+            if (((num + num2 >= 365 && num2 != 365 && num2 != 366 && !rowTP_H.IsL24T_1Null() && rowTP_H.L24T_1.Equals("CUR") && !rowTP_H.IsL26F_1Null() && rowTP_H.L26F_1.Equals("YES")) || (num2 + num3 >= 365 && !rowTP_H.IsL26T_1Null() && rowTP_H.L26T_1.Equals("CUR") && !rowTP_H.IsL28F_1Null() && rowTP_H.L28F_1.Equals("YES"))))
             {
-                KI.L38_1 = "NO";
+                rowTP_H.L38_1 = "NO";
             }
             else
             {
-                KI.L38_1 = "";
+                rowTP_H.L38_1 = "";
             }
             if (num5 == 365 || num5 == 366)
             {
-                KI.L34_2 = "";
-                KI.L36_2 = "NO";
+                rowTP_H.L34_2 = "";
+                rowTP_H.L36_2 = "NO";
             }
             else if (num5 > 182)
             {
-                KI.L34_2 = "NO";
-                KI.L36_2 = "";
+                rowTP_H.L34_2 = "NO";
+                rowTP_H.L36_2 = "";
             }
             else
             {
-                KI.L34_2 = "";
-                KI.L36_2 = "";
+                rowTP_H.L34_2 = "";
+                rowTP_H.L36_2 = "";
             }
-            if (((num4 + num5 >= 365 && num5 != 365 && num5 != 366 && !KI.IsL24T_2Null() && KI.L24T_2.Equals("CUR") && !KI.IsL26F_2Null() && KI.L26F_2.Equals("YES")) || (num5 + num6 >= 365 && !KI.IsL26T_2Null() && KI.L26T_2.Equals("CUR") && !KI.IsL28F_2Null() && KI.L28F_2.Equals("YES"))))
+            if (((num4 + num5 >= 365 && num5 != 365 && num5 != 366 && !rowTP_H.IsL24T_2Null() && rowTP_H.L24T_2.Equals("CUR") && !rowTP_H.IsL26F_2Null() && rowTP_H.L26F_2.Equals("YES")) || (num5 + num6 >= 365 && !rowTP_H.IsL26T_2Null() && rowTP_H.L26T_2.Equals("CUR") && !rowTP_H.IsL28F_2Null() && rowTP_H.L28F_2.Equals("YES"))))
             {
-                KI.L38_2 = "NO";
+                rowTP_H.L38_2 = "NO";
             }
             else
             {
-                KI.L38_2 = "";
+                rowTP_H.L38_2 = "";
             }
             CalcScheduleHPart2();
             CalcScheduleHPart3();
@@ -670,96 +670,96 @@ namespace ZenleRex.TaxEngine
             int num = 0;
             int num2 = 0;
             int num3 = 0;
-            if (!KI.IsL100_1Null() && KI.L100_1.Length != 0)
+            if (!rowTP_H.IsL100_1Null() && rowTP_H.L100_1.Length != 0)
             {
                 num = CountDaysInYear(2021, "L110DM_1", "L110JL_1");
                 num2 = CountDaysInYear(2022, "L112DM_1", "L112JL_1");
                 num3 = CountDaysInYear(2023, "L114DM_1", "L114JL_1");
             }
-            KI.L114N_1 = (KI.L114_1 = num);
-            KI.L116N_1 = (KI.L116_1 = num2);
-            KI.L118N_1 = (KI.L118_1 = num3);
-            if (KI.L114N_1 > 365)
+            rowTP_H.L114N_1 = (rowTP_H.L114_1 = num);
+            rowTP_H.L116N_1 = (rowTP_H.L116_1 = num2);
+            rowTP_H.L118N_1 = (rowTP_H.L118_1 = num3);
+            if (rowTP_H.L114N_1 > 365)
             {
-                KI.L114N_1 = 365;
+                rowTP_H.L114N_1 = 365;
             }
-            if (KI.L116N_1 > 365)
+            if (rowTP_H.L116N_1 > 365)
             {
-                KI.L116N_1 = 365;
+                rowTP_H.L116N_1 = 365;
             }
-            if (KI.L118N_1 > 365)
+            if (rowTP_H.L118N_1 > 365)
             {
-                KI.L118N_1 = 365;
+                rowTP_H.L118N_1 = 365;
             }
             int num4 = 0;
             int num5 = 0;
             int num6 = 0;
-            if (!KI.IsL100_2Null() && KI.L100_2.Length != 0)
+            if (!rowTP_H.IsL100_2Null() && rowTP_H.L100_2.Length != 0)
             {
                 num4 = CountDaysInYear(2021, "L110DM_2", "L110JL_2");
                 num5 = CountDaysInYear(2022, "L112DM_2", "L112JL_2");
                 num6 = CountDaysInYear(2023, "L114DM_2", "L114JL_2");
             }
-            KI.L114N_2 = (KI.L114_2 = num4);
-            KI.L116N_2 = (KI.L116_2 = num5);
-            KI.L118N_2 = (KI.L118_2 = num6);
-            if (KI.L114N_2 > 365)
+            rowTP_H.L114N_2 = (rowTP_H.L114_2 = num4);
+            rowTP_H.L116N_2 = (rowTP_H.L116_2 = num5);
+            rowTP_H.L118N_2 = (rowTP_H.L118_2 = num6);
+            if (rowTP_H.L114N_2 > 365)
             {
-                KI.L114N_2 = 365;
+                rowTP_H.L114N_2 = 365;
             }
-            if (KI.L116N_2 > 365)
+            if (rowTP_H.L116N_2 > 365)
             {
-                KI.L116N_2 = 365;
+                rowTP_H.L116N_2 = 365;
             }
-            if (KI.L118N_2 > 365)
+            if (rowTP_H.L118N_2 > 365)
             {
-                KI.L118N_2 = 365;
+                rowTP_H.L118N_2 = 365;
             }
             if (num2 == 365 || num2 == 366)
             {
-                KI.L124_1 = "";
-                KI.L126_1 = "NO";
+                rowTP_H.L124_1 = "";
+                rowTP_H.L126_1 = "NO";
             }
             else if (num2 > 182)
             {
-                KI.L124_1 = "NO";
-                KI.L126_1 = "";
+                rowTP_H.L124_1 = "NO";
+                rowTP_H.L126_1 = "";
             }
             else
             {
-                KI.L124_1 = "";
-                KI.L126_1 = "";
+                rowTP_H.L124_1 = "";
+                rowTP_H.L126_1 = "";
             }
-            if (((num + num2 >= 365 && num2 != 365 && num2 != 366 && !KI.IsL114T_1Null() && KI.L114T_1.Equals("CUR") && !KI.IsL116F_1Null() && KI.L116F_1.Equals("YES")) || (num2 + num3 >= 365 && !KI.IsL116T_1Null() && KI.L116T_1.Equals("CUR") && !KI.IsL118F_1Null() && KI.L118F_1.Equals("YES"))))
+            if (((num + num2 >= 365 && num2 != 365 && num2 != 366 && !rowTP_H.IsL114T_1Null() && rowTP_H.L114T_1.Equals("CUR") && !rowTP_H.IsL116F_1Null() && rowTP_H.L116F_1.Equals("YES")) || (num2 + num3 >= 365 && !rowTP_H.IsL116T_1Null() && rowTP_H.L116T_1.Equals("CUR") && !rowTP_H.IsL118F_1Null() && rowTP_H.L118F_1.Equals("YES"))))
             {
-                KI.L128_1 = "NO";
+                rowTP_H.L128_1 = "NO";
             }
             else
             {
-                KI.L128_1 = "";
+                rowTP_H.L128_1 = "";
             }
             if (num5 == 365 || num5 == 366)
             {
-                KI.L124_2 = "";
-                KI.L126_2 = "NO";
+                rowTP_H.L124_2 = "";
+                rowTP_H.L126_2 = "NO";
             }
             else if (num5 > 182)
             {
-                KI.L124_2 = "NO";
-                KI.L126_2 = "";
+                rowTP_H.L124_2 = "NO";
+                rowTP_H.L126_2 = "";
             }
             else
             {
-                KI.L124_2 = "";
-                KI.L126_2 = "";
+                rowTP_H.L124_2 = "";
+                rowTP_H.L126_2 = "";
             }
-            if (((num4 + num5 >= 365 && num5 != 365 && num5 != 366 && !KI.IsL114T_2Null() && KI.L114T_2.Equals("CUR") && !KI.IsL116F_2Null() && KI.L116F_2.Equals("YES")) || (num5 + num6 >= 365 && !KI.IsL116T_2Null() && KI.L116T_2.Equals("CUR") && !KI.IsL118F_2Null() && KI.L118F_2.Equals("YES"))))
+            if (((num4 + num5 >= 365 && num5 != 365 && num5 != 366 && !rowTP_H.IsL114T_2Null() && rowTP_H.L114T_2.Equals("CUR") && !rowTP_H.IsL116F_2Null() && rowTP_H.L116F_2.Equals("YES")) || (num5 + num6 >= 365 && !rowTP_H.IsL116T_2Null() && rowTP_H.L116T_2.Equals("CUR") && !rowTP_H.IsL118F_2Null() && rowTP_H.L118F_2.Equals("YES"))))
             {
-                KI.L128_2 = "NO";
+                rowTP_H.L128_2 = "NO";
             }
             else
             {
-                KI.L128_2 = "";
+                rowTP_H.L128_2 = "";
             }
         }
 
@@ -768,96 +768,96 @@ namespace ZenleRex.TaxEngine
             int num = 0;
             int num2 = 0;
             int num3 = 0;
-            if (!KI.IsL410_1Null() && KI.L410_1.Length != 0)
+            if (!rowTP_H.IsL410_1Null() && rowTP_H.L410_1.Length != 0)
             {
                 num = CountDaysInYear(2021, "L420DM_1", "L420JL_1");
                 num2 = CountDaysInYear(2022, "L422DM_1", "L422JL_1");
                 num3 = CountDaysInYear(2023, "L424DM_1", "L424JL_1");
             }
-            KI.L424N_1 = (KI.L424_1 = num);
-            KI.L426N_1 = (KI.L426_1 = num2);
-            KI.L428N_1 = (KI.L428_1 = num3);
-            if (KI.L424N_1 > 365)
+            rowTP_H.L424N_1 = (rowTP_H.L424_1 = num);
+            rowTP_H.L426N_1 = (rowTP_H.L426_1 = num2);
+            rowTP_H.L428N_1 = (rowTP_H.L428_1 = num3);
+            if (rowTP_H.L424N_1 > 365)
             {
-                KI.L424N_1 = 365;
+                rowTP_H.L424N_1 = 365;
             }
-            if (KI.L426N_1 > 365)
+            if (rowTP_H.L426N_1 > 365)
             {
-                KI.L426N_1 = 365;
+                rowTP_H.L426N_1 = 365;
             }
-            if (KI.L428N_1 > 365)
+            if (rowTP_H.L428N_1 > 365)
             {
-                KI.L428N_1 = 365;
+                rowTP_H.L428N_1 = 365;
             }
             int num4 = 0;
             int num5 = 0;
             int num6 = 0;
-            if (!KI.IsL410_2Null() && KI.L410_2.Length != 0)
+            if (!rowTP_H.IsL410_2Null() && rowTP_H.L410_2.Length != 0)
             {
                 num4 = CountDaysInYear(2021, "L420DM_2", "L420JL_2");
                 num5 = CountDaysInYear(2022, "L422DM_2", "L422JL_2");
                 num6 = CountDaysInYear(2023, "L424DM_2", "L424JL_2");
             }
-            KI.L424N_2 = (KI.L424_2 = num4);
-            KI.L426N_2 = (KI.L426_2 = num5);
-            KI.L428N_2 = (KI.L428_2 = num6);
-            if (KI.L424N_2 > 365)
+            rowTP_H.L424N_2 = (rowTP_H.L424_2 = num4);
+            rowTP_H.L426N_2 = (rowTP_H.L426_2 = num5);
+            rowTP_H.L428N_2 = (rowTP_H.L428_2 = num6);
+            if (rowTP_H.L424N_2 > 365)
             {
-                KI.L424N_2 = 365;
+                rowTP_H.L424N_2 = 365;
             }
-            if (KI.L426N_2 > 365)
+            if (rowTP_H.L426N_2 > 365)
             {
-                KI.L426N_2 = 365;
+                rowTP_H.L426N_2 = 365;
             }
-            if (KI.L428N_2 > 365)
+            if (rowTP_H.L428N_2 > 365)
             {
-                KI.L428N_2 = 365;
+                rowTP_H.L428N_2 = 365;
             }
             if (num2 == 365 || num2 == 366)
             {
-                KI.L434_1 = "";
-                KI.L436_1 = "NO";
+                rowTP_H.L434_1 = "";
+                rowTP_H.L436_1 = "NO";
             }
             else if (num2 > 182)
             {
-                KI.L434_1 = "NO";
-                KI.L436_1 = "";
+                rowTP_H.L434_1 = "NO";
+                rowTP_H.L436_1 = "";
             }
             else
             {
-                KI.L434_1 = "";
-                KI.L436_1 = "";
+                rowTP_H.L434_1 = "";
+                rowTP_H.L436_1 = "";
             }
-            if (((num + num2 >= 365 && num2 != 365 && num2 != 366 && !KI.IsL424T_1Null() && KI.L424T_1.Equals("CUR") && !KI.IsL426F_1Null() && KI.L426F_1.Equals("YES")) || (num2 + num3 >= 365 && !KI.IsL426T_1Null() && KI.L426T_1.Equals("CUR") && !KI.IsL428F_1Null() && KI.L428F_1.Equals("YES"))))
+            if (((num + num2 >= 365 && num2 != 365 && num2 != 366 && !rowTP_H.IsL424T_1Null() && rowTP_H.L424T_1.Equals("CUR") && !rowTP_H.IsL426F_1Null() && rowTP_H.L426F_1.Equals("YES")) || (num2 + num3 >= 365 && !rowTP_H.IsL426T_1Null() && rowTP_H.L426T_1.Equals("CUR") && !rowTP_H.IsL428F_1Null() && rowTP_H.L428F_1.Equals("YES"))))
             {
-                KI.L438_1 = "NO";
+                rowTP_H.L438_1 = "NO";
             }
             else
             {
-                KI.L438_1 = "";
+                rowTP_H.L438_1 = "";
             }
             if (num5 == 365 || num5 == 366)
             {
-                KI.L434_2 = "";
-                KI.L436_2 = "NO";
+                rowTP_H.L434_2 = "";
+                rowTP_H.L436_2 = "NO";
             }
             else if (num5 > 182)
             {
-                KI.L434_2 = "NO";
-                KI.L436_2 = "";
+                rowTP_H.L434_2 = "NO";
+                rowTP_H.L436_2 = "";
             }
             else
             {
-                KI.L434_2 = "";
-                KI.L436_2 = "";
+                rowTP_H.L434_2 = "";
+                rowTP_H.L436_2 = "";
             }
-            if (((num4 + num5 >= 365 && num5 != 365 && num5 != 366 && !KI.IsL424T_2Null() && KI.L424T_2.Equals("CUR") && !KI.IsL426F_2Null() && KI.L426F_2.Equals("YES")) || (num5 + num6 >= 365 && !KI.IsL426T_2Null() && KI.L426T_2.Equals("CUR") && !KI.IsL428F_2Null() && KI.L428F_2.Equals("YES"))))
+            if (((num4 + num5 >= 365 && num5 != 365 && num5 != 366 && !rowTP_H.IsL424T_2Null() && rowTP_H.L424T_2.Equals("CUR") && !rowTP_H.IsL426F_2Null() && rowTP_H.L426F_2.Equals("YES")) || (num5 + num6 >= 365 && !rowTP_H.IsL426T_2Null() && rowTP_H.L426T_2.Equals("CUR") && !rowTP_H.IsL428F_2Null() && rowTP_H.L428F_2.Equals("YES"))))
             {
-                KI.L438_2 = "NO";
+                rowTP_H.L438_2 = "NO";
             }
             else
             {
-                KI.L438_2 = "";
+                rowTP_H.L438_2 = "";
             }
         }
     }

@@ -15,7 +15,7 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				TaxQCDataRep.TP_LRow scheduleL = (TaxQCDataRep.TP_LRow)this.WO.TP_L.Rows[0];
+				TaxQCDataRep.TP_LRow scheduleL = (TaxQCDataRep.TP_LRow)this.qcRep.TP_L.Rows[0];
 				if (!base.Nzero(scheduleL.Line34))
 				{
 					if (!base.Nzero(scheduleL.Line40) && !base.Nzero(scheduleL.Line12))
@@ -55,7 +55,7 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				TaxQCDataRep.LM53Row form53 = (TaxQCDataRep.LM53Row)this.WO.LM53.Rows[0];
+				TaxQCDataRep.LM53Row form53 = (TaxQCDataRep.LM53Row)this.qcRep.LM53.Rows[0];
 				return base.Nzero(form53.Line1);
 			}
 		}
@@ -64,9 +64,9 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				if (!base.Nzero(base.GetValue(this.WO.TP_M, global::A.QH.A(28296))))
+				if (!base.Nzero(base.GetValue(this.qcRep.TP_M, global::A.QH.A(28296))))
 				{
-					return base.Nzero(base.GetValue(this.WO.TP_M, global::A.QH.A(28309)));
+					return base.Nzero(base.GetValue(this.qcRep.TP_M, global::A.QH.A(28309)));
 				}
 				return true;
 			}
@@ -77,7 +77,7 @@ namespace ZenleRex.TaxEngine
 			get
 			{
 				bool result = true;
-				TaxQCDataRep.TP_NRow scheduleN = (TaxQCDataRep.TP_NRow)this.WO.TP_N.Rows[0];
+				TaxQCDataRep.TP_NRow scheduleN = (TaxQCDataRep.TP_NRow)this.qcRep.TP_N.Rows[0];
 				if (!base.Nzero(scheduleN.Line10))
 				{
 					if (!base.Nzero(scheduleN.Line14))
@@ -112,10 +112,10 @@ namespace ZenleRex.TaxEngine
 
 		private void IBA()
 		{
-			TaxQCDataRep.TP_D148Row d148Row = (TaxQCDataRep.TP_D148Row)this.WO.TP_D148.Rows[0];
+			TaxQCDataRep.TP_D148Row d148Row = (TaxQCDataRep.TP_D148Row)this.qcRep.TP_D148.Rows[0];
 
-			bool spouseIncluded = this.IsQcMaried && base.IsChecked(this.JO, global::A.QH.A(26330));
-			int exemptionCode = this.XO.Line449;
+			bool spouseIncluded = this.IsQcMaried && base.IsChecked(this.rowTP_K, global::A.QH.A(26330));
+			int exemptionCode = this.rowTP_D.Line449;
 			// A stored code is kept only when it is 1 to 21, 23 to 26, 33 or 35; any other value,
 			// including zero or negative, is recomputed below.
 			if (exemptionCode <= 0 || (exemptionCode >= 27 || exemptionCode == 22) && exemptionCode != 33 && exemptionCode != 35)
@@ -128,7 +128,7 @@ namespace ZenleRex.TaxEngine
 				exemptionCode = 0;
 				userAge = base.UserAge();
 				spouseAge = base.SpouseAge();
-				bool line28Unchecked = this.JO.IsLine28Null() || !base.IsChecked(this.JO.Line28);
+				bool line28Unchecked = this.rowTP_K.IsLine28Null() || !base.IsChecked(this.rowTP_K.Line28);
 				if (this.IsQcMaried)
 				{
 					// The age tests use strict comparisons, so a person or spouse aged exactly 65
@@ -148,7 +148,7 @@ namespace ZenleRex.TaxEngine
 					}
 					// Checked after the age tests and not chained to them, so a low combined
 					// income replaces 28, 29 or 31 with 34.
-					if (this.IOA + this.XO.Line51 <= QuebecTaxProcessor.EL)
+					if (this.rowTP_D.Line275 + this.rowTP_D.Line51 <= QuebecTaxProcessor.EL)
 					{
 						exemptionCode = 34;
 					}
@@ -161,389 +161,389 @@ namespace ZenleRex.TaxEngine
 				{
 					exemptionCode = 27;
 				}
-				else if (this.IOA <= QuebecTaxProcessor.VL)
+				else if (this.rowTP_D.Line275 <= QuebecTaxProcessor.VL)
 				{
 					exemptionCode = 32;
 				}
 			}
 			// A new immigrant always ends with code 0 here, whatever was computed above.
-			this.XO.Line449 = ((!this.IsNewImmigrant) ? exemptionCode : 0);
+			this.rowTP_D.Line449 = ((!this.IsNewImmigrant) ? exemptionCode : 0);
 			// Either of these boxes also forces code 0, which keeps the full premium calculation
 			// further down.
-			if (base.IsChecked(this.JO, global::A.QH.A(23894)) || base.IsChecked(this.JO, global::A.QH.A(26341)))
+			if (base.IsChecked(this.rowTP_K, global::A.QH.A(23894)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26341)))
 			{
-				this.XO.Line449 = 0;
+				this.rowTP_D.Line449 = 0;
 			}
 			if (this.IsQcMaried)
 			{
-				this.JO.Line41 = QuebecTaxProcessor.PL;
+				this.rowTP_K.Line41 = QuebecTaxProcessor.PL;
 			}
 			else
 			{
-				this.JO.Line41 = QuebecTaxProcessor.ZL;
+				this.rowTP_K.Line41 = QuebecTaxProcessor.ZL;
 			}
 			int numChildren = this.GBA;
 			// Both child amounts are reset first, so only the one matching the marital status is
 			// ever non-zero.
-			this.JO.Line42 = this.JO.Line44 = 0.0;
+			this.rowTP_K.Line42 = this.rowTP_K.Line44 = 0.0;
 			if (this.IsQcMaried)
 			{
 				if (numChildren == 1)
 				{
-					this.JO.Line42 = QuebecTaxProcessor.SL;
+					this.rowTP_K.Line42 = QuebecTaxProcessor.SL;
 				}
 				else if (numChildren > 1)
 				{
-					this.JO.Line42 = QuebecTaxProcessor.UL;
+					this.rowTP_K.Line42 = QuebecTaxProcessor.UL;
 				}
 			}
 			else if (numChildren == 1)
 			{
-				this.JO.Line44 = QuebecTaxProcessor.JL;
+				this.rowTP_K.Line44 = QuebecTaxProcessor.JL;
 			}
 			else if (numChildren > 1)
 			{
-				this.JO.Line44 = QuebecTaxProcessor.KW;
+				this.rowTP_K.Line44 = QuebecTaxProcessor.KW;
 			}
-			if (!this.JO.IsL44OvNull() && base.IsChecked(this.JO.L44Ov))
+			if (!this.rowTP_K.IsL44OvNull() && base.IsChecked(this.rowTP_K.L44Ov))
 			{
-				this.JO.Line44 = 0.0;
+				this.rowTP_K.Line44 = 0.0;
 			}
 			// Codes 14 and up mean no premium is owed unless the spouse is included, so the income
 			// and deduction lines are zeroed; line 42 is not cleared here.
-			if (this.XO.Line449 >= 14 && !spouseIncluded)
+			if (this.rowTP_D.Line449 >= 14 && !spouseIncluded)
 			{
-				this.JO.Line36 = 0.0;
-				this.JO.Line37 = 0.0;
-				this.JO.Line41 = 0.0;
-				this.JO.Line44 = 0.0;
+				this.rowTP_K.Line36 = 0.0;
+				this.rowTP_K.Line37 = 0.0;
+				this.rowTP_K.Line41 = 0.0;
+				this.rowTP_K.Line44 = 0.0;
 			}
 			else
 			{
-				this.JO.Line36 = this.IOA;
-				this.JO.Line37 = this.XO.Line51;
+				this.rowTP_K.Line36 = this.rowTP_D.Line275;
+				this.rowTP_K.Line37 = this.rowTP_D.Line51;
 			}
 			// Line 48 is net family income after deductions; Sub is taken as not going below zero,
 			// since a zero result skips the month counting.
-			this.JO.Line40 = this.JO.Line36 + this.JO.Line37;
-			this.JO.Line46 = this.JO.Line41 + this.JO.Line42 + this.JO.Line44;
-			this.JO.Line48 = base.Sub(this.JO.Line40, this.JO.Line46);
-			if (base.Zero(this.JO.Line48))
+			this.rowTP_K.Line40 = this.rowTP_K.Line36 + this.rowTP_K.Line37;
+			this.rowTP_K.Line46 = this.rowTP_K.Line41 + this.rowTP_K.Line42 + this.rowTP_K.Line44;
+			this.rowTP_K.Line48 = base.Sub(this.rowTP_K.Line40, this.rowTP_K.Line46);
+			if (base.Zero(this.rowTP_K.Line48))
 			{
-				this.JO.Line74 = 0;
-				this.JO.Line61 = 0;
-				this.JO.Line62 = 0;
-				this.JO.Line75 = 0;
-				this.JO.Line76 = 0;
+				this.rowTP_K.Line74 = 0;
+				this.rowTP_K.Line61 = 0;
+				this.rowTP_K.Line62 = 0;
+				this.rowTP_K.Line75 = 0;
+				this.rowTP_K.Line76 = 0;
 			}
 			else
 			{
 				// Months are counted only when at least one of these boxes is checked; the first
 				// six boxes feed line 60 and the next six feed line 61, so each count is between 0
 				// and 6 and line 62 is between 0 and 12.
-				if (base.IsChecked(this.JO, global::A.QH.A(4259)) || base.IsChecked(this.JO, global::A.QH.A(21023)) || base.IsChecked(this.JO, global::A.QH.A(4282)) || base.IsChecked(this.JO, global::A.QH.A(26354)) || base.IsChecked(this.JO, global::A.QH.A(26367)) || base.IsChecked(this.JO, global::A.QH.A(5615)) || base.IsChecked(this.JO, global::A.QH.A(7477)) || base.IsChecked(this.JO, global::A.QH.A(26380)) || base.IsChecked(this.JO, global::A.QH.A(26393)) || base.IsChecked(this.JO, global::A.QH.A(23894)))
+				if (base.IsChecked(this.rowTP_K, global::A.QH.A(4259)) || base.IsChecked(this.rowTP_K, global::A.QH.A(21023)) || base.IsChecked(this.rowTP_K, global::A.QH.A(4282)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26354)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26367)) || base.IsChecked(this.rowTP_K, global::A.QH.A(5615)) || base.IsChecked(this.rowTP_K, global::A.QH.A(7477)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26380)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26393)) || base.IsChecked(this.rowTP_K, global::A.QH.A(23894)))
 				{
-					this.JO.Line60 = 0;
-					if (base.IsChecked(this.JO, global::A.QH.A(26406)))
+					this.rowTP_K.Line60 = 0;
+					if (base.IsChecked(this.rowTP_K, global::A.QH.A(26406)))
 					{
-						this.JO.Line60++;
+						this.rowTP_K.Line60++;
 					}
-					if (base.IsChecked(this.JO, global::A.QH.A(26415)))
+					if (base.IsChecked(this.rowTP_K, global::A.QH.A(26415)))
 					{
-						this.JO.Line60++;
+						this.rowTP_K.Line60++;
 					}
-					if (base.IsChecked(this.JO, global::A.QH.A(26424)))
+					if (base.IsChecked(this.rowTP_K, global::A.QH.A(26424)))
 					{
-						this.JO.Line60++;
+						this.rowTP_K.Line60++;
 					}
-					if (base.IsChecked(this.JO, global::A.QH.A(26433)))
+					if (base.IsChecked(this.rowTP_K, global::A.QH.A(26433)))
 					{
-						this.JO.Line60++;
+						this.rowTP_K.Line60++;
 					}
-					if (base.IsChecked(this.JO, global::A.QH.A(26442)))
+					if (base.IsChecked(this.rowTP_K, global::A.QH.A(26442)))
 					{
-						this.JO.Line60++;
+						this.rowTP_K.Line60++;
 					}
-					if (base.IsChecked(this.JO, global::A.QH.A(26451)))
+					if (base.IsChecked(this.rowTP_K, global::A.QH.A(26451)))
 					{
-						this.JO.Line60++;
+						this.rowTP_K.Line60++;
 					}
-					this.JO.Line61 = 0;
-					if (base.IsChecked(this.JO, global::A.QH.A(26460)))
+					this.rowTP_K.Line61 = 0;
+					if (base.IsChecked(this.rowTP_K, global::A.QH.A(26460)))
 					{
-						this.JO.Line61++;
+						this.rowTP_K.Line61++;
 					}
-					if (base.IsChecked(this.JO, global::A.QH.A(26469)))
+					if (base.IsChecked(this.rowTP_K, global::A.QH.A(26469)))
 					{
-						this.JO.Line61++;
+						this.rowTP_K.Line61++;
 					}
-					if (base.IsChecked(this.JO, global::A.QH.A(26478)))
+					if (base.IsChecked(this.rowTP_K, global::A.QH.A(26478)))
 					{
-						this.JO.Line61++;
+						this.rowTP_K.Line61++;
 					}
-					if (base.IsChecked(this.JO, global::A.QH.A(26487)))
+					if (base.IsChecked(this.rowTP_K, global::A.QH.A(26487)))
 					{
-						this.JO.Line61++;
+						this.rowTP_K.Line61++;
 					}
-					if (base.IsChecked(this.JO, global::A.QH.A(26496)))
+					if (base.IsChecked(this.rowTP_K, global::A.QH.A(26496)))
 					{
-						this.JO.Line61++;
+						this.rowTP_K.Line61++;
 					}
-					if (base.IsChecked(this.JO, global::A.QH.A(26505)))
+					if (base.IsChecked(this.rowTP_K, global::A.QH.A(26505)))
 					{
-						this.JO.Line61++;
+						this.rowTP_K.Line61++;
 					}
-					this.JO.Line62 = this.JO.Line60 + this.JO.Line61;
+					this.rowTP_K.Line62 = this.rowTP_K.Line60 + this.rowTP_K.Line61;
 				}
 				else
 				{
-					this.JO.Line60 = 0;
-					this.JO.Line61 = 0;
-					this.JO.Line62 = 0;
+					this.rowTP_K.Line60 = 0;
+					this.rowTP_K.Line61 = 0;
+					this.rowTP_K.Line62 = 0;
 				}
 				// The spouse's month counts follow the same rule and are kept at zero unless the
 				// spouse is included.
 				if (spouseIncluded)
 				{
-					if (base.IsChecked(this.JO, global::A.QH.A(24102)) || base.IsChecked(this.JO, global::A.QH.A(26514)) || base.IsChecked(this.JO, global::A.QH.A(7410)) || base.IsChecked(this.JO, global::A.QH.A(26527)) || base.IsChecked(this.JO, global::A.QH.A(26540)) || base.IsChecked(this.JO, global::A.QH.A(26553)) || base.IsChecked(this.JO, global::A.QH.A(26566)) || base.IsChecked(this.JO, global::A.QH.A(23816)) || base.IsChecked(this.JO, global::A.QH.A(26579)) || base.IsChecked(this.JO, global::A.QH.A(26341)))
+					if (base.IsChecked(this.rowTP_K, global::A.QH.A(24102)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26514)) || base.IsChecked(this.rowTP_K, global::A.QH.A(7410)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26527)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26540)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26553)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26566)) || base.IsChecked(this.rowTP_K, global::A.QH.A(23816)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26579)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26341)))
 					{
-						this.JO.Line74 = 0;
-						if (base.IsChecked(this.JO, global::A.QH.A(26592)))
+						this.rowTP_K.Line74 = 0;
+						if (base.IsChecked(this.rowTP_K, global::A.QH.A(26592)))
 						{
-							this.JO.Line74++;
+							this.rowTP_K.Line74++;
 						}
-						if (base.IsChecked(this.JO, global::A.QH.A(26601)))
+						if (base.IsChecked(this.rowTP_K, global::A.QH.A(26601)))
 						{
-							this.JO.Line74++;
+							this.rowTP_K.Line74++;
 						}
-						if (base.IsChecked(this.JO, global::A.QH.A(26610)))
+						if (base.IsChecked(this.rowTP_K, global::A.QH.A(26610)))
 						{
-							this.JO.Line74++;
+							this.rowTP_K.Line74++;
 						}
-						if (base.IsChecked(this.JO, global::A.QH.A(26619)))
+						if (base.IsChecked(this.rowTP_K, global::A.QH.A(26619)))
 						{
-							this.JO.Line74++;
+							this.rowTP_K.Line74++;
 						}
-						if (base.IsChecked(this.JO, global::A.QH.A(26628)))
+						if (base.IsChecked(this.rowTP_K, global::A.QH.A(26628)))
 						{
-							this.JO.Line74++;
+							this.rowTP_K.Line74++;
 						}
-						if (base.IsChecked(this.JO, global::A.QH.A(26637)))
+						if (base.IsChecked(this.rowTP_K, global::A.QH.A(26637)))
 						{
-							this.JO.Line74++;
+							this.rowTP_K.Line74++;
 						}
-						this.JO.Line75 = 0;
-						if (base.IsChecked(this.JO, global::A.QH.A(26646)))
+						this.rowTP_K.Line75 = 0;
+						if (base.IsChecked(this.rowTP_K, global::A.QH.A(26646)))
 						{
-							this.JO.Line75++;
+							this.rowTP_K.Line75++;
 						}
-						if (base.IsChecked(this.JO, global::A.QH.A(26655)))
+						if (base.IsChecked(this.rowTP_K, global::A.QH.A(26655)))
 						{
-							this.JO.Line75++;
+							this.rowTP_K.Line75++;
 						}
-						if (base.IsChecked(this.JO, global::A.QH.A(26664)))
+						if (base.IsChecked(this.rowTP_K, global::A.QH.A(26664)))
 						{
-							this.JO.Line75++;
+							this.rowTP_K.Line75++;
 						}
-						if (base.IsChecked(this.JO, global::A.QH.A(26673)))
+						if (base.IsChecked(this.rowTP_K, global::A.QH.A(26673)))
 						{
-							this.JO.Line75++;
+							this.rowTP_K.Line75++;
 						}
-						if (base.IsChecked(this.JO, global::A.QH.A(26682)))
+						if (base.IsChecked(this.rowTP_K, global::A.QH.A(26682)))
 						{
-							this.JO.Line75++;
+							this.rowTP_K.Line75++;
 						}
-						if (base.IsChecked(this.JO, global::A.QH.A(26691)))
+						if (base.IsChecked(this.rowTP_K, global::A.QH.A(26691)))
 						{
-							this.JO.Line75++;
+							this.rowTP_K.Line75++;
 						}
-						this.JO.Line76 = this.JO.Line74 + this.JO.Line75;
+						this.rowTP_K.Line76 = this.rowTP_K.Line74 + this.rowTP_K.Line75;
 					}
 					else
 					{
-						this.JO.Line74 = 0;
-						this.JO.Line75 = 0;
-						this.JO.Line76 = 0;
+						this.rowTP_K.Line74 = 0;
+						this.rowTP_K.Line75 = 0;
+						this.rowTP_K.Line76 = 0;
 					}
 				}
 				else
 				{
-					this.JO.Line74 = 0;
-					this.JO.Line75 = 0;
-					this.JO.Line76 = 0;
+					this.rowTP_K.Line74 = 0;
+					this.rowTP_K.Line75 = 0;
+					this.rowTP_K.Line76 = 0;
 				}
 			}
-			this.JO.Line78B1 = QuebecTaxProcessor.AW;
-			this.JO.Line78B2 = QuebecTaxProcessor.NW;
-			this.JO.Line82B1 = QuebecTaxProcessor.OW;
-			this.JO.Line82B2 = QuebecTaxProcessor.IW;
-			this.JO.Line78A1 = 0.0;
-			this.JO.Line78A2 = 0.0;
+			this.rowTP_K.Line78B1 = QuebecTaxProcessor.AW;
+			this.rowTP_K.Line78B2 = QuebecTaxProcessor.NW;
+			this.rowTP_K.Line82B1 = QuebecTaxProcessor.OW;
+			this.rowTP_K.Line82B2 = QuebecTaxProcessor.IW;
+			this.rowTP_K.Line78A1 = 0.0;
+			this.rowTP_K.Line78A2 = 0.0;
 			// Clears the A and B column lines so values from an earlier run, or from the other
 			// marital status branch, do not survive into the output.
 			this.WBA();
 			// Income up to CW uses column A with no fixed amount; higher income uses column B,
 			// which adds a fixed amount on line 82.
-			if (this.JO.Line48 <= QuebecTaxProcessor.CW)
+			if (this.rowTP_K.Line48 <= QuebecTaxProcessor.CW)
 			{
 				if (!this.IsQcMaried)
 				{
-					this.JO.Line77A1 = this.JO.Line48;
-					this.JO.Line79A1 = base.Sub(this.JO.Line77A1, this.JO.Line78A1);
-					this.JO.Line81A1 = base.DolMultiply(this.JO.Line79A1, QuebecTaxProcessor.RW);
-					this.JO.Line83A1 = this.JO.Line81A1 + 0.0;
+					this.rowTP_K.Line77A1 = this.rowTP_K.Line48;
+					this.rowTP_K.Line79A1 = base.Sub(this.rowTP_K.Line77A1, this.rowTP_K.Line78A1);
+					this.rowTP_K.Line81A1 = base.DolMultiply(this.rowTP_K.Line79A1, QuebecTaxProcessor.RW);
+					this.rowTP_K.Line83A1 = this.rowTP_K.Line81A1 + 0.0;
 					// Each branch caps the premium at XW, whichever rate is used.
-					if (this.JO.Line83A1 > QuebecTaxProcessor.XW)
+					if (this.rowTP_K.Line83A1 > QuebecTaxProcessor.XW)
 					{
-						this.JO.Line83A1 = QuebecTaxProcessor.XW;
+						this.rowTP_K.Line83A1 = QuebecTaxProcessor.XW;
 					}
-					this.JO.Line84 = this.JO.Line83A1;
-					this.JO.Line78 = this.JO.Line78A1;
+					this.rowTP_K.Line84 = this.rowTP_K.Line83A1;
+					this.rowTP_K.Line78 = this.rowTP_K.Line78A1;
 					// Lines 80 and L801 show the rate as a percentage, so a rate of 0.05 is shown
 					// as 5.
-					this.JO.Line80 = QuebecTaxProcessor.RW * 100.0;
-					this.JO.Line82 = 0.0;
-					this.JO.Line77 = this.JO.Line77A1;
-					this.JO.Line79 = this.JO.Line79A1;
-					this.JO.Line81 = this.JO.Line81A1;
-					this.JO.Line83 = this.JO.Line83A1;
-					this.JO.L831 = 0.0;
-					this.JO.L811 = 0.0;
-					this.JO.L791 = 0.0;
-					this.JO.L771 = 0.0;
+					this.rowTP_K.Line80 = QuebecTaxProcessor.RW * 100.0;
+					this.rowTP_K.Line82 = 0.0;
+					this.rowTP_K.Line77 = this.rowTP_K.Line77A1;
+					this.rowTP_K.Line79 = this.rowTP_K.Line79A1;
+					this.rowTP_K.Line81 = this.rowTP_K.Line81A1;
+					this.rowTP_K.Line83 = this.rowTP_K.Line83A1;
+					this.rowTP_K.L831 = 0.0;
+					this.rowTP_K.L811 = 0.0;
+					this.rowTP_K.L791 = 0.0;
+					this.rowTP_K.L771 = 0.0;
 					// These lines are blanked only in the single, low income branch.
-					this.JO.Line64 = "";
-					this.JO.Line65 = "";
-					this.JO.Line66 = "";
-					this.JO.Line67 = "";
-					this.JO.Line68 = "";
-					this.JO.Line69 = "";
-					this.JO.Line70 = "";
-					this.JO.Line71 = "";
-					this.JO.Line72 = "";
-					this.JO.Line73 = "";
+					this.rowTP_K.Line64 = "";
+					this.rowTP_K.Line65 = "";
+					this.rowTP_K.Line66 = "";
+					this.rowTP_K.Line67 = "";
+					this.rowTP_K.Line68 = "";
+					this.rowTP_K.Line69 = "";
+					this.rowTP_K.Line70 = "";
+					this.rowTP_K.Line71 = "";
+					this.rowTP_K.Line72 = "";
+					this.rowTP_K.Line73 = "";
 				}
 				else
 				{
 					// A married return writes its results to the L7xx and L8xx lines and zeroes
 					// the single person lines 77 to 83.
-					this.JO.Line77A2 = this.JO.Line48;
-					this.JO.Line79A2 = base.Sub(this.JO.Line77A2, this.JO.Line78A2);
-					this.JO.Line81A2 = base.DolMultiply(this.JO.Line79A2, QuebecTaxProcessor.HW);
-					this.JO.Line83A2 = this.JO.Line81A2 + 0.0;
-					if (this.JO.Line83A2 > QuebecTaxProcessor.XW)
+					this.rowTP_K.Line77A2 = this.rowTP_K.Line48;
+					this.rowTP_K.Line79A2 = base.Sub(this.rowTP_K.Line77A2, this.rowTP_K.Line78A2);
+					this.rowTP_K.Line81A2 = base.DolMultiply(this.rowTP_K.Line79A2, QuebecTaxProcessor.HW);
+					this.rowTP_K.Line83A2 = this.rowTP_K.Line81A2 + 0.0;
+					if (this.rowTP_K.Line83A2 > QuebecTaxProcessor.XW)
 					{
-						this.JO.Line83A2 = QuebecTaxProcessor.XW;
+						this.rowTP_K.Line83A2 = QuebecTaxProcessor.XW;
 					}
-					this.JO.Line84 = this.JO.Line83A2;
-					this.JO.Line80 = 0.0;
-					this.JO.L771 = this.JO.Line77A2;
-					this.JO.L791 = this.JO.Line79A2;
-					this.JO.L811 = this.JO.Line81A2;
-					this.JO.L831 = this.JO.Line83A2;
-					this.JO.Line83 = 0.0;
-					this.JO.Line81 = 0.0;
-					this.JO.Line79 = 0.0;
-					this.JO.Line77 = 0.0;
-					this.JO.L781 = this.JO.Line78A2;
-					this.JO.L801 = QuebecTaxProcessor.HW * 100.0;
-					this.JO.L821 = 0.0;
+					this.rowTP_K.Line84 = this.rowTP_K.Line83A2;
+					this.rowTP_K.Line80 = 0.0;
+					this.rowTP_K.L771 = this.rowTP_K.Line77A2;
+					this.rowTP_K.L791 = this.rowTP_K.Line79A2;
+					this.rowTP_K.L811 = this.rowTP_K.Line81A2;
+					this.rowTP_K.L831 = this.rowTP_K.Line83A2;
+					this.rowTP_K.Line83 = 0.0;
+					this.rowTP_K.Line81 = 0.0;
+					this.rowTP_K.Line79 = 0.0;
+					this.rowTP_K.Line77 = 0.0;
+					this.rowTP_K.L781 = this.rowTP_K.Line78A2;
+					this.rowTP_K.L801 = QuebecTaxProcessor.HW * 100.0;
+					this.rowTP_K.L821 = 0.0;
 				}
 			}
 			else if (!this.IsQcMaried)
 			{
-				this.JO.Line77B1 = this.JO.Line48;
-				this.JO.Line79B1 = base.Sub(this.JO.Line77B1, this.JO.Line78B1);
-				this.JO.Line81B1 = base.DolMultiply(this.JO.Line79B1, QuebecTaxProcessor.QW);
-				this.JO.Line82 = QuebecTaxProcessor.OW;
-				this.JO.Line83B1 = this.JO.Line81B1 + this.JO.Line82;
-				if (this.JO.Line83B1 > QuebecTaxProcessor.XW)
+				this.rowTP_K.Line77B1 = this.rowTP_K.Line48;
+				this.rowTP_K.Line79B1 = base.Sub(this.rowTP_K.Line77B1, this.rowTP_K.Line78B1);
+				this.rowTP_K.Line81B1 = base.DolMultiply(this.rowTP_K.Line79B1, QuebecTaxProcessor.QW);
+				this.rowTP_K.Line82 = QuebecTaxProcessor.OW;
+				this.rowTP_K.Line83B1 = this.rowTP_K.Line81B1 + this.rowTP_K.Line82;
+				if (this.rowTP_K.Line83B1 > QuebecTaxProcessor.XW)
 				{
-					this.JO.Line83B1 = QuebecTaxProcessor.XW;
+					this.rowTP_K.Line83B1 = QuebecTaxProcessor.XW;
 				}
-				this.JO.Line84 = this.JO.Line83B1;
-				this.JO.Line78 = this.JO.Line78B1;
-				this.JO.Line80 = QuebecTaxProcessor.QW * 100.0;
-				this.JO.Line77 = this.JO.Line77B1;
-				this.JO.Line79 = this.JO.Line79B1;
-				this.JO.Line81 = this.JO.Line81B1;
-				this.JO.Line83 = this.JO.Line83B1;
-				this.JO.L821 = 0.0;
-				this.JO.L801 = 0.0;
-				this.JO.L781 = 0.0;
-				this.JO.L831 = 0.0;
-				this.JO.L811 = 0.0;
-				this.JO.L791 = 0.0;
-				this.JO.L771 = 0.0;
+				this.rowTP_K.Line84 = this.rowTP_K.Line83B1;
+				this.rowTP_K.Line78 = this.rowTP_K.Line78B1;
+				this.rowTP_K.Line80 = QuebecTaxProcessor.QW * 100.0;
+				this.rowTP_K.Line77 = this.rowTP_K.Line77B1;
+				this.rowTP_K.Line79 = this.rowTP_K.Line79B1;
+				this.rowTP_K.Line81 = this.rowTP_K.Line81B1;
+				this.rowTP_K.Line83 = this.rowTP_K.Line83B1;
+				this.rowTP_K.L821 = 0.0;
+				this.rowTP_K.L801 = 0.0;
+				this.rowTP_K.L781 = 0.0;
+				this.rowTP_K.L831 = 0.0;
+				this.rowTP_K.L811 = 0.0;
+				this.rowTP_K.L791 = 0.0;
+				this.rowTP_K.L771 = 0.0;
 			}
 			else
 			{
-				this.JO.Line77B2 = this.JO.Line48;
-				this.JO.Line79B2 = base.Sub(this.JO.Line77B2, this.JO.Line78B2);
-				this.JO.Line81B2 = base.DolMultiply(this.JO.Line79B2, QuebecTaxProcessor.DW);
-				this.JO.Line83B2 = this.JO.Line81B2 + QuebecTaxProcessor.IW;
-				if (this.JO.Line83B2 > QuebecTaxProcessor.XW)
+				this.rowTP_K.Line77B2 = this.rowTP_K.Line48;
+				this.rowTP_K.Line79B2 = base.Sub(this.rowTP_K.Line77B2, this.rowTP_K.Line78B2);
+				this.rowTP_K.Line81B2 = base.DolMultiply(this.rowTP_K.Line79B2, QuebecTaxProcessor.DW);
+				this.rowTP_K.Line83B2 = this.rowTP_K.Line81B2 + QuebecTaxProcessor.IW;
+				if (this.rowTP_K.Line83B2 > QuebecTaxProcessor.XW)
 				{
-					this.JO.Line83B2 = QuebecTaxProcessor.XW;
+					this.rowTP_K.Line83B2 = QuebecTaxProcessor.XW;
 				}
-				this.JO.Line84 = this.JO.Line83B2;
-				this.JO.Line80 = 0.0;
-				this.JO.L771 = this.JO.Line77B2;
-				this.JO.L791 = this.JO.Line79B2;
-				this.JO.L811 = this.JO.Line81B2;
-				this.JO.L831 = this.JO.Line83B2;
-				this.JO.Line83 = 0.0;
-				this.JO.Line81 = 0.0;
-				this.JO.Line79 = 0.0;
-				this.JO.Line77 = 0.0;
-				this.JO.L781 = this.JO.Line78B2;
-				this.JO.L801 = QuebecTaxProcessor.DW * 100.0;
-				this.JO.L821 = QuebecTaxProcessor.IW;
+				this.rowTP_K.Line84 = this.rowTP_K.Line83B2;
+				this.rowTP_K.Line80 = 0.0;
+				this.rowTP_K.L771 = this.rowTP_K.Line77B2;
+				this.rowTP_K.L791 = this.rowTP_K.Line79B2;
+				this.rowTP_K.L811 = this.rowTP_K.Line81B2;
+				this.rowTP_K.L831 = this.rowTP_K.Line83B2;
+				this.rowTP_K.Line83 = 0.0;
+				this.rowTP_K.Line81 = 0.0;
+				this.rowTP_K.Line79 = 0.0;
+				this.rowTP_K.Line77 = 0.0;
+				this.rowTP_K.L781 = this.rowTP_K.Line78B2;
+				this.rowTP_K.L801 = QuebecTaxProcessor.DW * 100.0;
+				this.rowTP_K.L821 = QuebecTaxProcessor.IW;
 			}
 			// The user's premium lines are filled only with no exemption code; otherwise lines 85
 			// to 89 keep their earlier values and line 90 stays zero from WBA.
-			if (this.XO.Line449 == 0)
+			if (this.rowTP_D.Line449 == 0)
 			{
 				// Months without coverage reduce the premium in proportion; for example a premium
 				// of 600 with 3 such months gives 150 on line 85 and 450 on line 86.
-				this.JO.Line85 = base.DolMultiply(this.JO.Line84, this.JO.Line62 / 12.0);
-				this.JO.Line86 = base.Sub(this.JO.Line84, this.JO.Line85);
-				this.JO.Line87 = (base.Nzero(this.JO.Line84) ? QuebecTaxProcessor.FW : 0.0);
-				this.JO.Line88_1 = base.DolMultiply(this.JO.Line60, QuebecTaxProcessor.BW);
-				this.JO.Line88_2 = base.DolMultiply(this.JO.Line61, QuebecTaxProcessor.GW);
-				this.JO.Line88 = this.JO.Line88_1 + this.JO.Line88_2;
-				this.JO.Line89 = base.Sub(this.JO.Line87, this.JO.Line88);
+				this.rowTP_K.Line85 = base.DolMultiply(this.rowTP_K.Line84, this.rowTP_K.Line62 / 12.0);
+				this.rowTP_K.Line86 = base.Sub(this.rowTP_K.Line84, this.rowTP_K.Line85);
+				this.rowTP_K.Line87 = (base.Nzero(this.rowTP_K.Line84) ? QuebecTaxProcessor.FW : 0.0);
+				this.rowTP_K.Line88_1 = base.DolMultiply(this.rowTP_K.Line60, QuebecTaxProcessor.BW);
+				this.rowTP_K.Line88_2 = base.DolMultiply(this.rowTP_K.Line61, QuebecTaxProcessor.GW);
+				this.rowTP_K.Line88 = this.rowTP_K.Line88_1 + this.rowTP_K.Line88_2;
+				this.rowTP_K.Line89 = base.Sub(this.rowTP_K.Line87, this.rowTP_K.Line88);
 				// The premium is the smaller of the prorated amount and the ceiling on line 89.
-				if (this.JO.Line86 > this.JO.Line89)
+				if (this.rowTP_K.Line86 > this.rowTP_K.Line89)
 				{
-					this.JO.Line90 = this.JO.Line89;
+					this.rowTP_K.Line90 = this.rowTP_K.Line89;
 				}
 				else
 				{
-					this.JO.Line90 = this.JO.Line86;
+					this.rowTP_K.Line90 = this.rowTP_K.Line86;
 				}
 			}
 			if (spouseIncluded)
 			{
 				// The spouse's share starts from the same line 84 premium and is prorated by the
 				// spouse's months on line 76.
-				this.JO.Line91 = this.JO.Line84;
-				this.JO.Line92 = base.DolMultiply(this.JO.Line91, this.JO.Line76 / 12.0);
-				this.JO.Line93 = base.Sub(this.JO.Line91, this.JO.Line92);
-				this.JO.Line95_1 = base.DolMultiply(this.JO.Line74, QuebecTaxProcessor.WW);
-				this.JO.Line95_2 = base.DolMultiply(this.JO.Line75, QuebecTaxProcessor.TW);
-				this.JO.Line95 = this.JO.Line95_1 + this.JO.Line95_2;
-				this.JO.Line94 = QuebecTaxProcessor.LW;
-				this.JO.Line96 = base.Sub(this.JO.Line94, this.JO.Line95);
+				this.rowTP_K.Line91 = this.rowTP_K.Line84;
+				this.rowTP_K.Line92 = base.DolMultiply(this.rowTP_K.Line91, this.rowTP_K.Line76 / 12.0);
+				this.rowTP_K.Line93 = base.Sub(this.rowTP_K.Line91, this.rowTP_K.Line92);
+				this.rowTP_K.Line95_1 = base.DolMultiply(this.rowTP_K.Line74, QuebecTaxProcessor.WW);
+				this.rowTP_K.Line95_2 = base.DolMultiply(this.rowTP_K.Line75, QuebecTaxProcessor.TW);
+				this.rowTP_K.Line95 = this.rowTP_K.Line95_1 + this.rowTP_K.Line95_2;
+				this.rowTP_K.Line94 = QuebecTaxProcessor.LW;
+				this.rowTP_K.Line96 = base.Sub(this.rowTP_K.Line94, this.rowTP_K.Line95);
 				// The spouse's share is the smaller of the prorated amount and the ceiling on line
 				// 96.
-				if (this.JO.Line93 < this.JO.Line96)
+				if (this.rowTP_K.Line93 < this.rowTP_K.Line96)
 				{
-					this.JO.Line97 = this.JO.Line93;
+					this.rowTP_K.Line97 = this.rowTP_K.Line93;
 				}
 				else
 				{
-					this.JO.Line97 = this.JO.Line96;
+					this.rowTP_K.Line97 = this.rowTP_K.Line96;
 				}
 				// On a linked return this sends a value to the spouse's engine.
 				if (base.IsLinked)
@@ -553,20 +553,20 @@ namespace ZenleRex.TaxEngine
 			}
 			else
 			{
-				this.JO.Line94 = 0.0;
-				this.JO.Line91 = 0.0;
-				this.JO.Line92 = 0.0;
-				this.JO.Line93 = 0.0;
-				this.JO.Line95 = 0.0;
-				this.JO.Line96 = 0.0;
-				this.JO.Line97 = 0.0;
-				this.JO.Line95_1 = 0.0;
-				this.JO.Line95_2 = 0.0;
+				this.rowTP_K.Line94 = 0.0;
+				this.rowTP_K.Line91 = 0.0;
+				this.rowTP_K.Line92 = 0.0;
+				this.rowTP_K.Line93 = 0.0;
+				this.rowTP_K.Line95 = 0.0;
+				this.rowTP_K.Line96 = 0.0;
+				this.rowTP_K.Line97 = 0.0;
+				this.rowTP_K.Line95_1 = 0.0;
+				this.rowTP_K.Line95_2 = 0.0;
 			}
-			this.JO.Line98 = this.JO.Line90 + this.JO.Line97;
+			this.rowTP_K.Line98 = this.rowTP_K.Line90 + this.rowTP_K.Line97;
 			// The exemption code is stored on line 449N only when the total premium on line 98 is
 			// zero.
-			this.XO.Line449N = ((!base.Nzero(this.JO.Line98)) ? this.XO.Line449 : 0);
+			this.rowTP_D.Line449N = ((!base.Nzero(this.rowTP_K.Line98)) ? this.rowTP_D.Line449 : 0);
 		}
 
 		/// <summary>
@@ -576,9 +576,9 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		private void FBA(XmlDocument doc)
 		{
-			bool spouseIncluded = this.IsQcMaried && base.IsChecked(this.JO, global::A.QH.A(26330));
+			bool spouseIncluded = this.IsQcMaried && base.IsChecked(this.rowTP_K, global::A.QH.A(26330));
 			// Returns early when the premium was computed, so nothing is removed.
-			if ((this.XO.Line449 < 14 || spouseIncluded) && !base.Zero(this.JO.Line48))
+			if ((this.rowTP_D.Line449 < 14 || spouseIncluded) && !base.Zero(this.rowTP_K.Line48))
 			{
 				return;
 			}
@@ -608,7 +608,7 @@ namespace ZenleRex.TaxEngine
 					documentElement.RemoveChild(node);
 				}
 			}
-			if (this.JO.Line76 == 0)
+			if (this.rowTP_K.Line76 == 0)
 			{
 				string[] spouseTags = new string[]
 				{
@@ -643,7 +643,7 @@ namespace ZenleRex.TaxEngine
 		private void BBA(XmlDocument doc)
 		{
 			string[] tags;
-			if (this.JO.Line76 == 0)
+			if (this.rowTP_K.Line76 == 0)
 			{
 				tags = new string[]
 				{
@@ -719,17 +719,17 @@ namespace ZenleRex.TaxEngine
 			bool isEnglish = TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH;
 			string item = isEnglish ? global::A.QH.A(27080) : global::A.QH.A(26862);
 			// Warns when an exempt code sits beside counted months or a spouse premium.
-			if (this.XO.Line449 >= 14 && (this.JO.Line62 != 0 || this.JO.Line76 != 0 || this.JO.Line97 > 0.0))
+			if (this.rowTP_D.Line449 >= 14 && (this.rowTP_K.Line62 != 0 || this.rowTP_K.Line76 != 0 || this.rowTP_K.Line97 > 0.0))
 			{
 				messages.Add(item);
 			}
 			// A covered-situation box is checked but no months were counted; the message depends
 			// on whether an exemption code applies.
-			if (this.JO.Line62 == 0)
+			if (this.rowTP_K.Line62 == 0)
 			{
-				if (base.IsChecked(this.JO, global::A.QH.A(4259)) || base.IsChecked(this.JO, global::A.QH.A(21023)) || base.IsChecked(this.JO, global::A.QH.A(4282)) || base.IsChecked(this.JO, global::A.QH.A(26354)) || base.IsChecked(this.JO, global::A.QH.A(26367)) || base.IsChecked(this.JO, global::A.QH.A(5615)) || base.IsChecked(this.JO, global::A.QH.A(7477)) || base.IsChecked(this.JO, global::A.QH.A(26380)) || base.IsChecked(this.JO, global::A.QH.A(26393)) || base.IsChecked(this.JO, global::A.QH.A(23894)))
+				if (base.IsChecked(this.rowTP_K, global::A.QH.A(4259)) || base.IsChecked(this.rowTP_K, global::A.QH.A(21023)) || base.IsChecked(this.rowTP_K, global::A.QH.A(4282)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26354)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26367)) || base.IsChecked(this.rowTP_K, global::A.QH.A(5615)) || base.IsChecked(this.rowTP_K, global::A.QH.A(7477)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26380)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26393)) || base.IsChecked(this.rowTP_K, global::A.QH.A(23894)))
 				{
-                    if (this.XO.Line449 >= 14)
+                    if (this.rowTP_D.Line449 >= 14)
 					{
 						messages.Add(item);
 					}
@@ -739,11 +739,11 @@ namespace ZenleRex.TaxEngine
 					}
 				}
 			}
-			if (this.JO.Line76 == 0)
+			if (this.rowTP_K.Line76 == 0)
 			{
-				if (base.IsChecked(this.JO, global::A.QH.A(24102)) || base.IsChecked(this.JO, global::A.QH.A(26514)) || base.IsChecked(this.JO, global::A.QH.A(7410)) || base.IsChecked(this.JO, global::A.QH.A(26527)) || base.IsChecked(this.JO, global::A.QH.A(26540)) || base.IsChecked(this.JO, global::A.QH.A(26553)) || base.IsChecked(this.JO, global::A.QH.A(26566)) || base.IsChecked(this.JO, global::A.QH.A(23816)) || base.IsChecked(this.JO, global::A.QH.A(26579)) || base.IsChecked(this.JO, global::A.QH.A(26341)))
+				if (base.IsChecked(this.rowTP_K, global::A.QH.A(24102)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26514)) || base.IsChecked(this.rowTP_K, global::A.QH.A(7410)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26527)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26540)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26553)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26566)) || base.IsChecked(this.rowTP_K, global::A.QH.A(23816)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26579)) || base.IsChecked(this.rowTP_K, global::A.QH.A(26341)))
 				{
-					if (this.XO.Line449 >= 14)
+					if (this.rowTP_D.Line449 >= 14)
 					{
 						messages.Add(item);
 					}
@@ -753,7 +753,7 @@ namespace ZenleRex.TaxEngine
 					}
 				}
 			}
-            if (base.IsChecked(this.JO, global::A.QH.A(26367)))
+            if (base.IsChecked(this.rowTP_K, global::A.QH.A(26367)))
 			{
 				int age = base.UserAge();
 				// Ages 18 through 26 pass without a warning.
@@ -766,42 +766,42 @@ namespace ZenleRex.TaxEngine
 
 		private void WBA()
 		{
-			this.JO.Line77A1 = 0.0;
-			this.JO.Line79A1 = 0.0;
-			this.JO.Line81A1 = 0.0;
-			this.JO.Line83A1 = 0.0;
-			this.JO.Line77A2 = 0.0;
-			this.JO.Line79A2 = 0.0;
-			this.JO.Line81A2 = 0.0;
-			this.JO.Line83A2 = 0.0;
-			this.JO.Line77B1 = 0.0;
-			this.JO.Line79B1 = 0.0;
-			this.JO.Line81B1 = 0.0;
-			this.JO.Line83B1 = 0.0;
-			this.JO.Line77B2 = 0.0;
-			this.JO.Line79B2 = 0.0;
-			this.JO.Line81B2 = 0.0;
-			this.JO.Line83B2 = 0.0;
-			this.JO.Line97 = 0.0;
-			this.JO.Line90 = 0.0;
-			this.JO.Line86 = 0.0;
-			this.JO.Line89 = 0.0;
-			this.JO.Line83 = 0.0;
-			this.JO.Line81 = 0.0;
-			this.JO.Line79 = 0.0;
-			this.JO.Line77 = 0.0;
-			this.JO.L821 = 0.0;
-			this.JO.L801 = 0.0;
-			this.JO.L781 = 0.0;
-			this.JO.L831 = 0.0;
-			this.JO.L811 = 0.0;
-			this.JO.L791 = 0.0;
-			this.JO.L771 = 0.0;
+			this.rowTP_K.Line77A1 = 0.0;
+			this.rowTP_K.Line79A1 = 0.0;
+			this.rowTP_K.Line81A1 = 0.0;
+			this.rowTP_K.Line83A1 = 0.0;
+			this.rowTP_K.Line77A2 = 0.0;
+			this.rowTP_K.Line79A2 = 0.0;
+			this.rowTP_K.Line81A2 = 0.0;
+			this.rowTP_K.Line83A2 = 0.0;
+			this.rowTP_K.Line77B1 = 0.0;
+			this.rowTP_K.Line79B1 = 0.0;
+			this.rowTP_K.Line81B1 = 0.0;
+			this.rowTP_K.Line83B1 = 0.0;
+			this.rowTP_K.Line77B2 = 0.0;
+			this.rowTP_K.Line79B2 = 0.0;
+			this.rowTP_K.Line81B2 = 0.0;
+			this.rowTP_K.Line83B2 = 0.0;
+			this.rowTP_K.Line97 = 0.0;
+			this.rowTP_K.Line90 = 0.0;
+			this.rowTP_K.Line86 = 0.0;
+			this.rowTP_K.Line89 = 0.0;
+			this.rowTP_K.Line83 = 0.0;
+			this.rowTP_K.Line81 = 0.0;
+			this.rowTP_K.Line79 = 0.0;
+			this.rowTP_K.Line77 = 0.0;
+			this.rowTP_K.L821 = 0.0;
+			this.rowTP_K.L801 = 0.0;
+			this.rowTP_K.L781 = 0.0;
+			this.rowTP_K.L831 = 0.0;
+			this.rowTP_K.L811 = 0.0;
+			this.rowTP_K.L791 = 0.0;
+			this.rowTP_K.L771 = 0.0;
 		}
 
 		private void TBA()
 		{
-			TaxQCDataRep.TP_LRow scheduleL = (TaxQCDataRep.TP_LRow)this.WO.TP_L.Rows[0];
+			TaxQCDataRep.TP_LRow scheduleL = (TaxQCDataRep.TP_LRow)this.qcRep.TP_L.Rows[0];
 			scheduleL.Line13 = this.userIncome.Line168;
 			// Fills L1006 when line 168 is zero in dollars but line 168N is not zero.
 			if (base.ZeroDol(this.userIncome.Line168) && base.Nzero(this.userIncome.Line168N))
@@ -841,7 +841,7 @@ namespace ZenleRex.TaxEngine
 			}
 			scheduleL.Line29 = scheduleL.Line29_2;
 			scheduleL.Line34 = scheduleL.Line27 + scheduleL.Line28 + scheduleL.Line29;
-			TaxQCDataRep.LM53Row form53 = (TaxQCDataRep.LM53Row)this.WO.LM53.Rows[0];
+			TaxQCDataRep.LM53Row form53 = (TaxQCDataRep.LM53Row)this.qcRep.LM53.Rows[0];
 			form53.Line5 = form53.Line2 + form53.Line3 + form53.Line4;
 			form53.Line6 = base.Sub(form53.Line1, form53.Line5);
 			// Line 8 is line 6 times the percentage on line 7; for example 2,000 at 25 gives 500,
@@ -851,7 +851,7 @@ namespace ZenleRex.TaxEngine
 
 		private void CBA()
 		{
-			TaxQCDataRep.TP_MRow scheduleM = (TaxQCDataRep.TP_MRow)this.WO.TP_M.Rows[0];
+			TaxQCDataRep.TP_MRow scheduleM = (TaxQCDataRep.TP_MRow)this.qcRep.TP_M.Rows[0];
 			// Amounts the user overrode, and values being loaded, are left as they are.
 			if (!base.IsChecked(scheduleM, global::A.QH.A(28322)) && !this.engMgr.Loading)
 			{
@@ -868,7 +868,7 @@ namespace ZenleRex.TaxEngine
 				scheduleM.Line60 = scheduleM.Line52;
 			}
 			scheduleM.Line62 = base.Sub(scheduleM.Line52, scheduleM.Line60);
-			this.XO.Line385 = scheduleM.Line60;
+			this.rowTP_D.Line385 = scheduleM.Line60;
 		}
 	}
 }

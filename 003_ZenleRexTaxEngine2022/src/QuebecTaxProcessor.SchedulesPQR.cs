@@ -6,27 +6,27 @@ namespace ZenleRex.TaxEngine {
 
 		#region XBA
 		/// <summary>
-		/// Fills the TP_N row from the federal figures in XO. The order matters because Line252 and
-		/// Line260 are written back to XO at the end.
+		/// Fills the TP_N row from the federal figures in rowTP_D. The order matters because Line252 and
+		/// Line260 are written back to rowTP_D at the end.
 		/// </summary>
 		private void XBA() {
-			TaxQCDataRep.TP_NRow row = WO.TP_N[0];
-			row.Line12 = XO.Line231;
+			TaxQCDataRep.TP_NRow row = qcRep.TP_N[0];
+			row.Line12 = rowTP_D.Line231;
 
 			row.Line18 = row.Line10 + row.Line12 + row.Line14 + row.Line16;
 
-			row.Line20 = XO.Line128;
-			row.Line22 = XO.Line130;
+			row.Line20 = rowTP_D.Line128;
+			row.Line22 = rowTP_D.Line130;
 
 			row.Line26 = GetMultiValue("D1133", "D2133");
 
-			row.Line28 = GetValue(WO.TP_D154, "LINENUM") * MW;
+			row.Line28 = GetValue(qcRep.TP_D154, "LINENUM") * MW;
 			row.Line30 = GetMultiValue("D1138", "D2138");
 
 			// When ckckckckckckck7 is checked, Line34 is not recomputed and keeps whatever value
 			// the row already holds.
 			if(!IsChecked(row, "ckckckckckckck7")) {
-				row.Line34 = Sub(XO.Line139, XO.Line292);
+				row.Line34 = Sub(rowTP_D.Line139, rowTP_D.Line292);
 			}
 
 			row.Line36 = row.Line20 + row.Line22 + row.Line24 + row.Line26
@@ -37,18 +37,18 @@ namespace ZenleRex.TaxEngine {
 			// Line252 takes the opposite difference from Line40 (Line36 minus Line18) and is then
 			// capped at Line70. For example, with Line18 = 500, Line36 = 800 and Line70 = 200, the
 			// difference is 300 and Line252 becomes 200.
-			XO.Line252 = Sub(row.Line36, row.Line18);
+			rowTP_D.Line252 = Sub(row.Line36, row.Line18);
 
-			if(XO.Line252 > row.Line70) {
-				XO.Line252 = row.Line70;
+			if(rowTP_D.Line252 > row.Line70) {
+				rowTP_D.Line252 = row.Line70;
 			}
 
-			row.Line50 = XO.Line289;
+			row.Line50 = rowTP_D.Line289;
 
 			// When ck85ckckckckckck7 is checked, Line52 keeps its existing value instead of taking
-			// XO.Line290.
+			// rowTP_D.Line290.
 			if(!IsChecked(row, "ck85ckckckckckck7")) {
-				row.Line52 = XO.Line290;
+				row.Line52 = rowTP_D.Line290;
 			}
 
 			row.Line54 = row.Line50 + row.Line52;
@@ -78,10 +78,10 @@ namespace ZenleRex.TaxEngine {
 
 			row.Line76 = row.Line70 + row.Line72 + row.Line74;
 
-			row.Line78 = XO.Line252;
+			row.Line78 = rowTP_D.Line252;
 
 			row.Line80 = Sub(row.Line76, row.Line78);
-			XO.Line260 = row.Line40;
+			rowTP_D.Line260 = row.Line40;
 		}
 		#endregion
 
@@ -92,53 +92,53 @@ namespace ZenleRex.TaxEngine {
 		/// </summary>
 		public bool RequireSP {
 			get {
-				if (IsChecked(VO, "QCAdoptionExp")) {
+				if (IsChecked(rowTP_P, "QCAdoptionExp")) {
 					return false;
 				}
 				string line76 = GetString("V187", "V188");
 				string line741 = GetString("V187", "V189");
 
-				if (Zero(VO.Line18) && Zero(VO.Line38)) {
-					if(!IsChecked(VO, "OctCla")) {
+				if (Zero(rowTP_P.Line18) && Zero(rowTP_P.Line38)) {
+					if(!IsChecked(rowTP_P, "OctCla")) {
 						return false;
 					}
 				}
 
 				// The income threshold is GT for a couple and FT otherwise. The Line54 limit also
 				// depends on the adoption flag: WT or XT for a couple, LT or TT otherwise.
-				double LINE27P = VO.Line29 + VO.Line49;
-				bool adoptions = !VO.IsAdpElgNull() ? IsChecked(VO.AdpElg) : false;
+				double LINE27P = rowTP_P.Line29 + rowTP_P.Line49;
+				bool adoptions = !rowTP_P.IsAdpElgNull() ? IsChecked(rowTP_P.AdpElg) : false;
 
 				bool checkexceedangn = true;
 				if (IsMaried) {
 					if (LINE27P <= GT) {
 						checkexceedangn = false;
-					} else if (!adoptions && VO.Line54 > WT) {
+					} else if (!adoptions && rowTP_P.Line54 > WT) {
 						checkexceedangn = false;
-					} else if (adoptions && VO.Line54 > XT) {
+					} else if (adoptions && rowTP_P.Line54 > XT) {
 						checkexceedangn = false;
 					}
 				} else {
 					if (LINE27P <= FT) {
 						checkexceedangn = false;
-					} else if (!adoptions && VO.Line54 > LT) {
+					} else if (!adoptions && rowTP_P.Line54 > LT) {
 						checkexceedangn = false;
-					} else if (adoptions && VO.Line54 > TT) {
+					} else if (adoptions && rowTP_P.Line54 > TT) {
 						checkexceedangn = false;
 					}
 				}
 
 				bool checkothers = true;
 				// checkothers falls back to whether Line60 is non-zero only when Line90 and
-				// XO.Line460 are both zero, one of the two V187 strings is blank, and Line5 is
+				// rowTP_D.Line460 are both zero, one of the two V187 strings is blank, and Line5 is
 				// unchecked. In every other case it stays true.
 				if(
-					!Nzero(VO.Line90) &&
-					!Nzero(XO.Line460) &&
+					!Nzero(rowTP_P.Line90) &&
+					!Nzero(rowTP_D.Line460) &&
 					(line76.Trim().Length == 0 || line741.Trim().Length == 0) &&
-					((VO.IsLine5Null() || !IsChecked(VO.Line5)))
+					((rowTP_P.IsLine5Null() || !IsChecked(rowTP_P.Line5)))
 				){
-					checkothers = Nzero(VO.Line60);
+					checkothers = Nzero(rowTP_P.Line60);
 				}
 
 				if(checkothers || checkexceedangn){
@@ -146,8 +146,8 @@ namespace ZenleRex.TaxEngine {
 				} else {
 					// Once both tests fail, any non-zero Line83 amount on the P1 row makes the
 					// result follow the OctCla box.
-					if (Nzero(EO.Line83_1_1) || Nzero(EO.Line83_1_2) || Nzero(EO.Line83_2_1) || Nzero(EO.Line83_2_2)) {
-						return IsChecked(VO, "OctCla");
+					if (Nzero(rowTP_P1.Line83_1_1) || Nzero(rowTP_P1.Line83_1_2) || Nzero(rowTP_P1.Line83_2_1) || Nzero(rowTP_P1.Line83_2_2)) {
+						return IsChecked(rowTP_P, "OctCla");
 					} else {
 						return false;
 					}
@@ -168,7 +168,7 @@ namespace ZenleRex.TaxEngine {
 		/// becomes "ABCD". A null Line50_1 becomes an empty string.
 		/// </summary>
 		private void YBA() {
-			TaxQCDataRep.TP_PRow row = WO.TP_P[rowId];
+			TaxQCDataRep.TP_PRow row = qcRep.TP_P[rowId];
 
 			if (row.IsLine50_1Null() ==  false) {
 				if (row.Line50_1.Length > 4) {
@@ -215,12 +215,12 @@ namespace ZenleRex.TaxEngine {
 		/// entered there survives the reset.
 		/// </summary>
 		private void VBA(){
-			TaxQCDataRep.TP_P1Row row = EO;
-			for (int i = 1; i < WO.TP_P1.Columns.Count; i++) {
-				if (!WO.TP_P1.Columns[i].ColumnName.Equals("Line86_1_2")
-					&& WO.TP_P1.Columns[i].DataType == typeof(double)) {
+			TaxQCDataRep.TP_P1Row row = rowTP_P1;
+			for (int i = 1; i < qcRep.TP_P1.Columns.Count; i++) {
+				if (!qcRep.TP_P1.Columns[i].ColumnName.Equals("Line86_1_2")
+					&& qcRep.TP_P1.Columns[i].DataType == typeof(double)) {
 					row[i] = 0.0D;
-				} else if (WO.TP_P1.Columns[i].DataType == typeof(string)) {
+				} else if (qcRep.TP_P1.Columns[i].DataType == typeof(string)) {
 					row[i] = "";
 				}
 			}
@@ -228,33 +228,33 @@ namespace ZenleRex.TaxEngine {
 		#endregion
 		#region EBA
 		private void EBA(){
-			TaxQCDataRep.TP_PRow rowP = WO.TP_P[rowId];
-			TaxQCDataRep.TP_LRow rowL = WO.TP_L[rowId];
-			TaxQCDataRep.TP_D154Row rowD = WO.TP_D154[0];
-			TaxQCDataRep.TP_SRow rowS = WO.TP_S[rowId];
+			TaxQCDataRep.TP_PRow rowP = qcRep.TP_P[rowId];
+			TaxQCDataRep.TP_LRow rowL = qcRep.TP_L[rowId];
+			TaxQCDataRep.TP_D154Row rowD = qcRep.TP_D154[0];
+			TaxQCDataRep.TP_SRow rowS = qcRep.TP_S[rowId];
 
 			// VBA must run before the thresholds below are assigned, or it would zero them.
 			VBA();
 			rowP.Line56 = VW;
-			EO.Line66_1_2 = PW;
-			EO.Line66_1_1 = EW;
-			EO.Line66_2_1 = ZW;
-			EO.Line66_2_2 = SW;
-			EO.Line70_1_1 = UW;
-			EO.Line70_1_2 = JW;
-			EO.Line70_2_1 = KT;
-			EO.Line70_2_2 = RT;
-			EO.Line80_1_1 = QT;
-			EO.Line80_1_2 = HT;
-			EO.Line80_2_1 = DT;
-			EO.Line80_2_2 = IT;
+			rowTP_P1.Line66_1_2 = PW;
+			rowTP_P1.Line66_1_1 = EW;
+			rowTP_P1.Line66_2_1 = ZW;
+			rowTP_P1.Line66_2_2 = SW;
+			rowTP_P1.Line70_1_1 = UW;
+			rowTP_P1.Line70_1_2 = JW;
+			rowTP_P1.Line70_2_1 = KT;
+			rowTP_P1.Line70_2_2 = RT;
+			rowTP_P1.Line80_1_1 = QT;
+			rowTP_P1.Line80_1_2 = HT;
+			rowTP_P1.Line80_2_1 = DT;
+			rowTP_P1.Line80_2_2 = IT;
 
 			int a = GetInt(engMgr.DataCache.UserSchedule11, "L766");
 			bool hasTwoSpouses = IsQcMaried2;
 			bool eligibleForMaineee;
 			// An L766 count above 3 or a T4061 of "Y" only makes the taxpayer eligible when MBA
 			// finds no qualifying child.
-			if((a > 3) || (!PO.IsT4061Null() && PO.T4061.Equals("Y")) ){
+			if((a > 3) || (!rowTP_T.IsT4061Null() && rowTP_T.T4061.Equals("Y")) ){
 				eligibleForMaineee = !MBA;
 			}else{
 				eligibleForMaineee =false;
@@ -295,14 +295,14 @@ namespace ZenleRex.TaxEngine {
 				}
 			}
 
-			double by = XO.Line105;
-			// A negative XO.Line105 counts as zero in Line10.
+			double by = rowTP_D.Line105;
+			// A negative rowTP_D.Line105 counts as zero in Line10.
 			if (by < 0.0D) {
 				by = 0.0D;
 			}
 
-			rowP.Line10 = Sub(XO.Line101 + by, GetMultiValue(engMgr.DataCache.RL1, "301"));
-			rowP.Line12 = XO.Line107;
+			rowP.Line10 = Sub(rowTP_D.Line101 + by, GetMultiValue(engMgr.DataCache.RL1, "301"));
+			rowP.Line12 = rowTP_D.Line107;
 			rowP.Line13 = rowD.Line3_1;
 			rowP.Line14 = 0.0D;
 
@@ -327,11 +327,11 @@ namespace ZenleRex.TaxEngine {
 				rowP.Line14 += rowL.Line26;
 			}
 
-			rowP.Line15 = GetValue(WO.TP_D154, "LINENUM2");
+			rowP.Line15 = GetValue(qcRep.TP_D154, "LINENUM2");
 			rowP.Line18 = rowP.Line10 + rowP.Line12 + rowP.Line13 + rowP.Line14 + rowP.Line15;
 
 			if (rowP.IsL22_ovNull() || !IsChecked(rowP.L22_ov)) {
-				rowP.Line22 = XO.Line293;
+				rowP.Line22 = rowTP_D.Line293;
 			}
 
 			// Line22 is capped at Line18, except while loading, so that a stored value is read
@@ -343,14 +343,14 @@ namespace ZenleRex.TaxEngine {
 			}
 
 			rowP.Line29 = Sub(rowP.Line18, rowP.Line22);
-			// With no CO, a single taxpayer has the spouse lines zeroed. A taxpayer with two
+			// With no spouse (isHasSpouse false), a single taxpayer has the spouse lines zeroed. A taxpayer with two
 			// spouses keeps the values already in the row.
-			if (CO) {
-				TaxQCDataRep.TP_LRow rowSL = TO.TP_L[rowId];
-				TaxQCDataRep.TP_D154Row rowSD = TO.TP_D154[0];
-				rowP.Line30 = Sub(YO.Line101 + Math.Max(YO.Line105, 0.0D),
+			if (isHasSpouse) {
+				TaxQCDataRep.TP_LRow rowSL = qcRepSp.TP_L[rowId];
+				TaxQCDataRep.TP_D154Row rowSD = qcRepSp.TP_D154[0];
+				rowP.Line30 = Sub(qcRowTP_DSP.Line101 + Math.Max(qcRowTP_DSP.Line105, 0.0D),
 													 GetMultiValue(spouseEngMgr.DataCache.RL1, "301"));
-				rowP.Line32 = YO.Line107;
+				rowP.Line32 = qcRowTP_DSP.Line107;
 				rowP.Line33 = rowSD.Line3_1;
 				rowP.Line34 = 0.0D;
 
@@ -374,7 +374,7 @@ namespace ZenleRex.TaxEngine {
 					rowP.Line34 += rowSL.Line26;
 				}
 
-				rowP.Line42 = YO.Line293;
+				rowP.Line42 = qcRowTP_DSP.Line293;
 			}else if(!hasTwoSpouses){
 				rowP.Line33 = 0.0D;
 				rowP.Line32 = 0.0D;
@@ -382,7 +382,7 @@ namespace ZenleRex.TaxEngine {
 				rowP.Line34 = 0.0D;
 				rowP.Line35 = 0.0D;
 				rowP.Line42 = 0.0D;
-				WO.TP_P1[rowId].Line86_1_2 = 0.0D;
+				qcRep.TP_P1[rowId].Line86_1_2 = 0.0D;
 			}
 
 			if (hasTwoSpouses) {
@@ -392,10 +392,10 @@ namespace ZenleRex.TaxEngine {
 				rowP.Line49 = 0.0D;
 			}
 
-			rowP.Line52 = XO.Line275 + XO.Line19;
-			rowP.Line53 = hasTwoSpouses ? XO.Line51 : 0.0D;
+			rowP.Line52 = rowTP_D.Line275 + rowTP_D.Line19;
+			rowP.Line53 = hasTwoSpouses ? rowTP_D.Line51 : 0.0D;
 			rowP.Line54 = ToDolCent(rowP.Line52) + ToDolCent(rowP.Line53);
-			rowP.Line57 = claimtheworkpremium ? GetLargerInt(WO.RL5, "S314") : 0;
+			rowP.Line57 = claimtheworkpremium ? GetLargerInt(qcRep.RL5, "S314") : 0;
 
 			// Line59 is the smaller of Line57 and Line58. Line60 is Line56 times that count, and
 			// Line56N is only updated when Line60 is positive.
@@ -415,206 +415,206 @@ namespace ZenleRex.TaxEngine {
 			rowP.P74 = 0.0;
 			rowP.P75 = 0.0;
 			if (hasTwoSpouses) {
-				EO.Line64_1_1 = rowP.Line29 + rowP.Line49;
-				if(EO.Line64_1_1 < EO.Line66_1_1){
-					EO.Line68_1_1 = EO.Line64_1_1;
+				rowTP_P1.Line64_1_1 = rowP.Line29 + rowP.Line49;
+				if(rowTP_P1.Line64_1_1 < rowTP_P1.Line66_1_1){
+					rowTP_P1.Line68_1_1 = rowTP_P1.Line64_1_1;
 				}else{
-					EO.Line68_1_1 = EO.Line66_1_1;
+					rowTP_P1.Line68_1_1 = rowTP_P1.Line66_1_1;
 				}
 
-				EO.Line72_1_1 = Sub(EO.Line68_1_1, EO.Line70_1_1);
+				rowTP_P1.Line72_1_1 = Sub(rowTP_P1.Line68_1_1, rowTP_P1.Line70_1_1);
 				if(rowP.IsLine50_1Null() || rowP.Line50_1.Equals("")){
 					// P74 holds a percentage, so it is divided by 100. For example, Line72 = 1000
 					// at 11.6 gives 116, before any rounding done by DolMultiply.
-					EO.Line74_1_1 = "12%";
+					rowTP_P1.Line74_1_1 = "12%";
 					rowP.P74 = 11.6;
-					EO.Line76_1_1 = DolMultiply(EO.Line72_1_1, rowP.P74 / 100);
+					rowTP_P1.Line76_1_1 = DolMultiply(rowTP_P1.Line72_1_1, rowP.P74 / 100);
 				}else{
-					EO.Line74_1_1 = "36%";
+					rowTP_P1.Line74_1_1 = "36%";
 					rowP.P74 = 25;
-					EO.Line76_1_1 = DolMultiply(EO.Line72_1_1, rowP.P74/100);
+					rowTP_P1.Line76_1_1 = DolMultiply(rowTP_P1.Line72_1_1, rowP.P74/100);
 				}
 
-				EO.Line78_1_1 = rowP.Line54;
-				EO.Line82_1_1 = Sub(EO.Line78_1_1, EO.Line80_1_1);
+				rowTP_P1.Line78_1_1 = rowP.Line54;
+				rowTP_P1.Line82_1_1 = Sub(rowTP_P1.Line78_1_1, rowTP_P1.Line80_1_1);
 				// Line83 is 10% of Line82. For example, with Line78 = 30000 and Line80 = 25000,
 				// Line82 is 5000 and Line83 is 500.
-				EO.Line83_1_1 = DolMultiply(EO.Line82_1_1, 0.10);
-				EO.Line84_1_1 = Sub(EO.Line76_1_1, EO.Line83_1_1);
+				rowTP_P1.Line83_1_1 = DolMultiply(rowTP_P1.Line82_1_1, 0.10);
+				rowTP_P1.Line84_1_1 = Sub(rowTP_P1.Line76_1_1, rowTP_P1.Line83_1_1);
 
 				if (gotCCF) {
-					EO.Line64_1_2 = rowP.Line29 + rowP.Line49;
-					if(EO.Line64_1_2 < EO.Line66_1_2){
-						EO.Line68_1_2 = EO.Line64_1_2;
+					rowTP_P1.Line64_1_2 = rowP.Line29 + rowP.Line49;
+					if(rowTP_P1.Line64_1_2 < rowTP_P1.Line66_1_2){
+						rowTP_P1.Line68_1_2 = rowTP_P1.Line64_1_2;
 					}else{
-						EO.Line68_1_2 = EO.Line66_1_2;
+						rowTP_P1.Line68_1_2 = rowTP_P1.Line66_1_2;
 					}
 
-					EO.Line72_1_2 = Sub(EO.Line68_1_2, EO.Line70_1_2);
+					rowTP_P1.Line72_1_2 = Sub(rowTP_P1.Line68_1_2, rowTP_P1.Line70_1_2);
 					if(rowP.IsLine50_1Null() || rowP.Line50_1.Equals("")){
-						EO.Line75_1_2 = "16%";
+						rowTP_P1.Line75_1_2 = "16%";
 						rowP.P75 = 13.6;
-						EO.Line76_1_2 = DolMultiply(EO.Line72_1_2, rowP.P75/100);
+						rowTP_P1.Line76_1_2 = DolMultiply(rowTP_P1.Line72_1_2, rowP.P75/100);
 					}else{
 						rowP.P75 = 20;
-						EO.Line75_1_2 = "20%";
-						EO.Line76_1_2 = DolMultiply(EO.Line72_1_2, rowP.P75/100);
+						rowTP_P1.Line75_1_2 = "20%";
+						rowTP_P1.Line76_1_2 = DolMultiply(rowTP_P1.Line72_1_2, rowP.P75/100);
 					}
 
-					EO.Line78_1_2 = rowP.Line54;
-					EO.Line82_1_2 = Sub(EO.Line78_1_2, EO.Line80_1_2);
-					EO.Line83_1_2 = DolMultiply(EO.Line82_1_2, 0.10);
-					EO.Line84_1_2 = Sub(EO.Line76_1_2, EO.Line83_1_2);
+					rowTP_P1.Line78_1_2 = rowP.Line54;
+					rowTP_P1.Line82_1_2 = Sub(rowTP_P1.Line78_1_2, rowTP_P1.Line80_1_2);
+					rowTP_P1.Line83_1_2 = DolMultiply(rowTP_P1.Line82_1_2, 0.10);
+					rowTP_P1.Line84_1_2 = Sub(rowTP_P1.Line76_1_2, rowTP_P1.Line83_1_2);
 				}
 
 				// Line85 is the larger of the two Line84 results. Without CCF, Line84_1_2 still
 				// holds the zero set by VBA.
-				EO.Line85_1_2 = EO.Line84_1_1;
-				if (EO.Line85_1_2 < EO.Line84_1_2) {
-					EO.Line85_1_2 = EO.Line84_1_2;
+				rowTP_P1.Line85_1_2 = rowTP_P1.Line84_1_1;
+				if (rowTP_P1.Line85_1_2 < rowTP_P1.Line84_1_2) {
+					rowTP_P1.Line85_1_2 = rowTP_P1.Line84_1_2;
 				}
 
 				if(rowP.IsOver86Null() || !IsChecked(rowP.Over86)){
-					if(CO){
-						EO.Line86_1_2 = GetValue(TO.TP_P, "LINENUM2");
+					if(isHasSpouse){
+						rowTP_P1.Line86_1_2 = GetValue(qcRepSp.TP_P, "LINENUM2");
 					}
 				}else{
-					if(CO){
+					if(isHasSpouse){
 						if(engMgr.EntryColumnName.Equals("ck86ck")){
-							spouseEngMgr.SetData(TO.TP_P, "CK86ck", rowP.Over86);
+							spouseEngMgr.SetData(qcRepSp.TP_P, "CK86ck", rowP.Over86);
 						}
 
 						// An entered Line86_1_2 is capped at Line85. The unused part is written to
 						// the spouse's P1 row. For example, Line85 = 900 with 300 entered sends
 						// 600 to the spouse.
 						if(engMgr.EntryColumnName.Equals("Line86_1_2")){
-							if(EO.Line86_1_2 > EO.Line85_1_2){
-								EO.Line86_1_2 = EO.Line85_1_2;
+							if(rowTP_P1.Line86_1_2 > rowTP_P1.Line85_1_2){
+								rowTP_P1.Line86_1_2 = rowTP_P1.Line85_1_2;
 							}
 
-							double dol = Sub(EO.Line85_1_2, EO.Line86_1_2);
-							SetValue(TO.TP_P1, "Line86_1_2", dol);
+							double dol = Sub(rowTP_P1.Line85_1_2, rowTP_P1.Line86_1_2);
+							SetValue(qcRepSp.TP_P1, "Line86_1_2", dol);
 						}
 					}
 				}
 
-				EO.Line87_1_2 = Sub(EO.Line85_1_2, EO.Line86_1_2);
+				rowTP_P1.Line87_1_2 = Sub(rowTP_P1.Line85_1_2, rowTP_P1.Line86_1_2);
 				if (claimtheworkpremium) {
-					rowP.Line89 = EO.Line87_1_2;
+					rowP.Line89 = rowTP_P1.Line87_1_2;
 				} else {
 					rowP.Line89 = 0.0D;
 				}
 
-				rowP.P641 = EO.Line64_1_1;
+				rowP.P641 = rowTP_P1.Line64_1_1;
 				// Every second-column mirror is zero unless CCF applies, so stale values never
 				// reach the P row.
-				rowP.P642 = gotCCF ? EO.Line64_1_2 : 0.0D;
-				rowP.P661 = EO.Line66_1_1;
-				rowP.P662 = gotCCF ? EO.Line66_1_2 : 0.0D;
-				rowP.P681 = EO.Line68_1_1;
-				rowP.P682 = gotCCF ? EO.Line68_1_2 : 0.0D;
-				rowP.P701 = EO.Line70_1_1;
-				rowP.P702 = gotCCF ? EO.Line70_1_2 : 0.0D;
-				rowP.P721 = EO.Line72_1_1;
-				rowP.P722 = gotCCF ? EO.Line72_1_2 : 0.0D;
-				rowP.P761 = EO.Line76_1_1;
-				rowP.P762 = gotCCF ? EO.Line76_1_2 : 0.0D;
-				rowP.P781 = EO.Line78_1_1;
-				rowP.P782 = gotCCF ? EO.Line78_1_2 : 0.0D;
-				rowP.P801 = EO.Line80_1_1;
-				rowP.P802 = gotCCF ? EO.Line80_1_2 : 0.0D;
-				rowP.P821 = EO.Line82_1_1;
-				rowP.P822 = gotCCF ? EO.Line82_1_2 : 0.0D;
-				rowP.P831 = EO.Line83_1_1;
-				rowP.P832 = gotCCF ? EO.Line83_1_2 : 0.0D;
-				rowP.P841 = EO.Line84_1_1;
-				rowP.P842 = gotCCF ? EO.Line84_1_2 : 0.0D;
-				rowP.P85 = EO.Line85_1_2;
-				rowP.P87 = EO.Line87_1_2;
+				rowP.P642 = gotCCF ? rowTP_P1.Line64_1_2 : 0.0D;
+				rowP.P661 = rowTP_P1.Line66_1_1;
+				rowP.P662 = gotCCF ? rowTP_P1.Line66_1_2 : 0.0D;
+				rowP.P681 = rowTP_P1.Line68_1_1;
+				rowP.P682 = gotCCF ? rowTP_P1.Line68_1_2 : 0.0D;
+				rowP.P701 = rowTP_P1.Line70_1_1;
+				rowP.P702 = gotCCF ? rowTP_P1.Line70_1_2 : 0.0D;
+				rowP.P721 = rowTP_P1.Line72_1_1;
+				rowP.P722 = gotCCF ? rowTP_P1.Line72_1_2 : 0.0D;
+				rowP.P761 = rowTP_P1.Line76_1_1;
+				rowP.P762 = gotCCF ? rowTP_P1.Line76_1_2 : 0.0D;
+				rowP.P781 = rowTP_P1.Line78_1_1;
+				rowP.P782 = gotCCF ? rowTP_P1.Line78_1_2 : 0.0D;
+				rowP.P801 = rowTP_P1.Line80_1_1;
+				rowP.P802 = gotCCF ? rowTP_P1.Line80_1_2 : 0.0D;
+				rowP.P821 = rowTP_P1.Line82_1_1;
+				rowP.P822 = gotCCF ? rowTP_P1.Line82_1_2 : 0.0D;
+				rowP.P831 = rowTP_P1.Line83_1_1;
+				rowP.P832 = gotCCF ? rowTP_P1.Line83_1_2 : 0.0D;
+				rowP.P841 = rowTP_P1.Line84_1_1;
+				rowP.P842 = gotCCF ? rowTP_P1.Line84_1_2 : 0.0D;
+				rowP.P85 = rowTP_P1.Line85_1_2;
+				rowP.P87 = rowTP_P1.Line87_1_2;
 			} else {
-				EO.Line64_2_1 = rowP.Line29 + rowP.Line49;
-				if(EO.Line64_2_1 < EO.Line66_2_1){
-					EO.Line68_2_1 = EO.Line64_2_1;
+				rowTP_P1.Line64_2_1 = rowP.Line29 + rowP.Line49;
+				if(rowTP_P1.Line64_2_1 < rowTP_P1.Line66_2_1){
+					rowTP_P1.Line68_2_1 = rowTP_P1.Line64_2_1;
 				}else{
-					EO.Line68_2_1 = EO.Line66_2_1;
+					rowTP_P1.Line68_2_1 = rowTP_P1.Line66_2_1;
 				}
 
-				EO.Line72_2_1 = Sub(EO.Line68_2_1, EO.Line70_2_1);
+				rowTP_P1.Line72_2_1 = Sub(rowTP_P1.Line68_2_1, rowTP_P1.Line70_2_1);
 				if(rowP.IsLine50_2Null() || rowP.Line50_2.Equals("")){
-					EO.Line74_2_1 = "12%";
+					rowTP_P1.Line74_2_1 = "12%";
 					rowP.P74 = 11.6;
-					EO.Line76_2_1 = DolMultiply(EO.Line72_2_1, rowP.P74 / 100);
+					rowTP_P1.Line76_2_1 = DolMultiply(rowTP_P1.Line72_2_1, rowP.P74 / 100);
 				}else{
-					EO.Line74_2_1 = "30%";
+					rowTP_P1.Line74_2_1 = "30%";
 					rowP.P74 = 30;
-					EO.Line76_2_1 = DolMultiply(EO.Line72_2_1, rowP.P74 / 100);
+					rowTP_P1.Line76_2_1 = DolMultiply(rowTP_P1.Line72_2_1, rowP.P74 / 100);
 				}
 
-				EO.Line78_2_1 = rowP.Line54;
-				EO.Line82_2_1 = Sub(EO.Line78_2_1, EO.Line80_2_1);
-				EO.Line83_2_1 = DolMultiply(EO.Line82_2_1, 0.10);
-				EO.Line84_2_1 = Sub(EO.Line76_2_1, EO.Line83_2_1);
+				rowTP_P1.Line78_2_1 = rowP.Line54;
+				rowTP_P1.Line82_2_1 = Sub(rowTP_P1.Line78_2_1, rowTP_P1.Line80_2_1);
+				rowTP_P1.Line83_2_1 = DolMultiply(rowTP_P1.Line82_2_1, 0.10);
+				rowTP_P1.Line84_2_1 = Sub(rowTP_P1.Line76_2_1, rowTP_P1.Line83_2_1);
 
 				if (gotCCF) {
-					EO.Line64_2_2 = rowP.Line29 + rowP.Line49;
-					if(EO.Line64_2_2 < EO.Line66_2_2){
-						EO.Line68_2_2 = EO.Line64_2_2;
+					rowTP_P1.Line64_2_2 = rowP.Line29 + rowP.Line49;
+					if(rowTP_P1.Line64_2_2 < rowTP_P1.Line66_2_2){
+						rowTP_P1.Line68_2_2 = rowTP_P1.Line64_2_2;
 					}else{
-						EO.Line68_2_2 = EO.Line66_2_2;
+						rowTP_P1.Line68_2_2 = rowTP_P1.Line66_2_2;
 					}
 
-					EO.Line72_2_2 = Sub(EO.Line68_2_2, EO.Line70_2_2);
+					rowTP_P1.Line72_2_2 = Sub(rowTP_P1.Line68_2_2, rowTP_P1.Line70_2_2);
 					if(rowP.IsLine50_2Null() || rowP.Line50_2.Equals("")){
-						EO.Line75_2_2 = "16%";
+						rowTP_P1.Line75_2_2 = "16%";
 						rowP.P75 = 13.6;
-						EO.Line76_2_2 = DolMultiply(EO.Line72_2_2, rowP.P75/100);
+						rowTP_P1.Line76_2_2 = DolMultiply(rowTP_P1.Line72_2_2, rowP.P75/100);
 					}else{
-						EO.Line75_2_2 = "36%";
+						rowTP_P1.Line75_2_2 = "36%";
 						rowP.P75 = 25;
-						EO.Line76_2_2 = DolMultiply(EO.Line72_2_2, rowP.P75/100);
+						rowTP_P1.Line76_2_2 = DolMultiply(rowTP_P1.Line72_2_2, rowP.P75/100);
 					}
 
-					EO.Line78_2_2 = rowP.Line54;
-					EO.Line82_2_2 = Sub(EO.Line78_2_2, EO.Line80_2_2);
-					EO.Line83_2_2 = DolMultiply(EO.Line82_2_2, 0.10);
-					EO.Line84_2_2 = Sub(EO.Line76_2_2, EO.Line83_2_2);
+					rowTP_P1.Line78_2_2 = rowP.Line54;
+					rowTP_P1.Line82_2_2 = Sub(rowTP_P1.Line78_2_2, rowTP_P1.Line80_2_2);
+					rowTP_P1.Line83_2_2 = DolMultiply(rowTP_P1.Line82_2_2, 0.10);
+					rowTP_P1.Line84_2_2 = Sub(rowTP_P1.Line76_2_2, rowTP_P1.Line83_2_2);
 				}
 
-				EO.Line87_2_2 = EO.Line84_2_1;
-				if (EO.Line87_2_2 < EO.Line84_2_2) {
-					EO.Line87_2_2 = EO.Line84_2_2;
+				rowTP_P1.Line87_2_2 = rowTP_P1.Line84_2_1;
+				if (rowTP_P1.Line87_2_2 < rowTP_P1.Line84_2_2) {
+					rowTP_P1.Line87_2_2 = rowTP_P1.Line84_2_2;
 				}
 
 				if (claimtheworkpremium) {
-					rowP.Line89 = EO.Line87_2_2;
+					rowP.Line89 = rowTP_P1.Line87_2_2;
 				} else {
 					rowP.Line89 = 0.0D;
 				}
 
-				rowP.P641 = EO.Line64_2_1;
-				rowP.P642 = gotCCF ? EO.Line64_2_2 : 0.0D;
-				rowP.P661 = EO.Line66_2_1;
-				rowP.P662 = gotCCF ? EO.Line66_2_2 : 0.0D;
-				rowP.P681 = EO.Line68_2_1;
-				rowP.P682 = gotCCF ? EO.Line68_2_2 : 0.0D;
-				rowP.P701 = EO.Line70_2_1;
-				rowP.P702 = gotCCF ? EO.Line70_2_2 : 0.0D;
-				rowP.P721 = EO.Line72_2_1;
-				rowP.P722 = gotCCF ? EO.Line72_2_2 : 0.0D;
-				rowP.P761 = EO.Line76_2_1;
-				rowP.P762 = gotCCF ? EO.Line76_2_2 : 0.0D;
-				rowP.P781 = EO.Line78_2_1;
-				rowP.P782 = gotCCF ? EO.Line78_2_2 : 0.0D;
-				rowP.P801 = EO.Line80_2_1;
-				rowP.P802 = gotCCF ? EO.Line80_2_2 : 0.0D;
-				rowP.P821 = EO.Line82_2_1;
-				rowP.P822 = gotCCF ? EO.Line82_2_2 : 0.0D;
-				rowP.P831 = EO.Line83_2_1;
-				rowP.P832 = gotCCF ? EO.Line83_2_2 : 0.0D;
-				rowP.P841 = EO.Line84_2_1;
-				rowP.P842 = gotCCF ? EO.Line84_2_2 : 0.0D;
+				rowP.P641 = rowTP_P1.Line64_2_1;
+				rowP.P642 = gotCCF ? rowTP_P1.Line64_2_2 : 0.0D;
+				rowP.P661 = rowTP_P1.Line66_2_1;
+				rowP.P662 = gotCCF ? rowTP_P1.Line66_2_2 : 0.0D;
+				rowP.P681 = rowTP_P1.Line68_2_1;
+				rowP.P682 = gotCCF ? rowTP_P1.Line68_2_2 : 0.0D;
+				rowP.P701 = rowTP_P1.Line70_2_1;
+				rowP.P702 = gotCCF ? rowTP_P1.Line70_2_2 : 0.0D;
+				rowP.P721 = rowTP_P1.Line72_2_1;
+				rowP.P722 = gotCCF ? rowTP_P1.Line72_2_2 : 0.0D;
+				rowP.P761 = rowTP_P1.Line76_2_1;
+				rowP.P762 = gotCCF ? rowTP_P1.Line76_2_2 : 0.0D;
+				rowP.P781 = rowTP_P1.Line78_2_1;
+				rowP.P782 = gotCCF ? rowTP_P1.Line78_2_2 : 0.0D;
+				rowP.P801 = rowTP_P1.Line80_2_1;
+				rowP.P802 = gotCCF ? rowTP_P1.Line80_2_2 : 0.0D;
+				rowP.P821 = rowTP_P1.Line82_2_1;
+				rowP.P822 = gotCCF ? rowTP_P1.Line82_2_2 : 0.0D;
+				rowP.P831 = rowTP_P1.Line83_2_1;
+				rowP.P832 = gotCCF ? rowTP_P1.Line83_2_2 : 0.0D;
+				rowP.P841 = rowTP_P1.Line84_2_1;
+				rowP.P842 = gotCCF ? rowTP_P1.Line84_2_2 : 0.0D;
 				rowP.P85 = 0.0D;
-				rowP.P87 = EO.Line87_2_2;
+				rowP.P87 = rowTP_P1.Line87_2_2;
 			}
 
 			if (claimtheworkpremium) {
@@ -631,8 +631,8 @@ namespace ZenleRex.TaxEngine {
 		#region SQ
 		public bool RequireSQ {
 			get {
-				DataRow row = WO.TP_D250.Rows[0];
-				return Nzero(XO.Line451_1) || Nzero(XO.Line245);
+				DataRow row = qcRep.TP_D250.Rows[0];
+				return Nzero(rowTP_D.Line451_1) || Nzero(rowTP_D.Line245);
 			}
 		}
 
@@ -649,17 +649,17 @@ Nzero(rl2.LineK2)) || (!rl2.IsLineLNull() && Nzero(rl2.LineL)) || (!rl2.IsLineON
 		}
 
 		private void PBA() {
-			TaxQCDataRep.TP_QRow row = WO.TP_Q[0];
+			TaxQCDataRep.TP_QRow row = qcRep.TP_Q[0];
 			// Outside a couple with NetPaQcType checked and age 65 or more, everything is cleared,
-			// including XO.Line451_1 and XO.Line245, and nothing else is computed.
+			// including rowTP_D.Line451_1 and rowTP_D.Line245, and nothing else is computed.
 			if (!IsQcMaried || !IsChecked(row, "NetPaQcType") || UserAge() < 65) {
 				row.Line4 = 0;
 				row.Line10 = 0.0D;
 				row.Line18 = 0.0D;
 				row.Line20 = 0.0D;
 				row.Line22 = 0.0D;
-				XO.Line451_1 = 0.0D;
-				XO.Line245 = 0.0D;
+				rowTP_D.Line451_1 = 0.0D;
+				rowTP_D.Line245 = 0.0D;
 
 				row.Line50 = 0.0D;
 				row.Line52 = 0.0D;
@@ -668,7 +668,7 @@ Nzero(rl2.LineK2)) || (!rl2.IsLineLNull() && Nzero(rl2.LineL)) || (!rl2.IsLineON
 				return;
 			}
 
-			row.Line10_1 = XO.Line122;
+			row.Line10_1 = rowTP_D.Line122;
 			row.Line10 = row.Line10_1 + row.Line10_2;
 			row.Line18 = row.Line12 + row.Line14 + row.Line16;
 			row.Line20 = Sub(row.Line10, row.Line18);
@@ -681,7 +681,7 @@ Nzero(rl2.LineK2)) || (!rl2.IsLineLNull() && Nzero(rl2.LineL)) || (!rl2.IsLineON
 				row.Line22 = dol;
 			}
 
-			XO.Line245 = row.Line22;
+			rowTP_D.Line245 = row.Line22;
 
 			row.Line52 = row.Line22;
 			row.Line53 = row.Line20;
@@ -707,7 +707,7 @@ Nzero(rl2.LineK2)) || (!rl2.IsLineLNull() && Nzero(rl2.LineL)) || (!rl2.IsLineON
 				row.Line58 = 0.0D;
 			}
 
-			XO.Line451_1 = row.Line58;
+			rowTP_D.Line451_1 = row.Line58;
 
 			if (!userInfo.IsSpouseSINNull()) {
 				row.Line4 = userInfo.SpouseSIN;
@@ -719,11 +719,11 @@ Nzero(rl2.LineK2)) || (!rl2.IsLineLNull() && Nzero(rl2.LineL)) || (!rl2.IsLineON
 			get {
 				// This getter writes Line34P. Line34P is zeroed, with notifications off, only when
 				// Line38 alone makes the schedule required.
-				ZO.Line34P = ZO.Line34;
-				bool required = Nzero(ZO.Line26) || Nzero(ZO.Line24) || Nzero(ZO.Line30) || Nzero(ZO.Line31) || Nzero(ZO.Line44);
-				if (!required && Nzero(ZO.Line38)) {
+				rowTP_R.Line34P = rowTP_R.Line34;
+				bool required = Nzero(rowTP_R.Line26) || Nzero(rowTP_R.Line24) || Nzero(rowTP_R.Line30) || Nzero(rowTP_R.Line31) || Nzero(rowTP_R.Line44);
+				if (!required && Nzero(rowTP_R.Line38)) {
 					engMgr.DisableNotification = true;
-					ZO.Line34P = 0.0D;
+					rowTP_R.Line34P = 0.0D;
 					engMgr.DisableNotification = false;
 					required = true;
 				}
@@ -734,14 +734,14 @@ Nzero(rl2.LineK2)) || (!rl2.IsLineLNull() && Nzero(rl2.LineL)) || (!rl2.IsLineON
 
 		#region ZBA
 		private DataTable ZBA(QCNetfileDS.AnnexeRDataTable annexeR) {
-			TaxQCDataRep.TP_LRow rowL = WO.TP_L[rowId];
+			TaxQCDataRep.TP_LRow rowL = qcRep.TP_L[rowId];
 			DataTable dataTable = annexeR.Copy();
-			// && binds tighter than ||, so a zero ZO.Line32 on its own is enough to enter this
+			// && binds tighter than ||, so a zero rowTP_R.Line32 on its own is enough to enter this
 			// block.
-			if (Zero(rowL.Line27) && Zero(rowL.Line40) || Zero(ZO.Line32)) {
-				if (Zero(ZO.Line11)) {
-					if (Zero(ZO.Line12)) {
-						if (Zero(ZO.Line24)) {
+			if (Zero(rowL.Line27) && Zero(rowL.Line40) || Zero(rowTP_R.Line32)) {
+				if (Zero(rowTP_R.Line11)) {
+					if (Zero(rowTP_R.Line12)) {
+						if (Zero(rowTP_R.Line24)) {
 							foreach (QCNetfileDS.AnnexeRRow row in dataTable.Rows) {
 								// Rows with ID up to 3048 are blanked only when Line11, Line12 and
 								// Line24 are all zero. Higher IDs depend on Line44 and Line32.
@@ -754,8 +754,8 @@ Nzero(rl2.LineK2)) || (!rl2.IsLineLNull() && Nzero(rl2.LineL)) || (!rl2.IsLineON
 					}
 				}
 
-				if (Zero(ZO.Line44)) {
-					if (Zero(ZO.Line32)) {
+				if (Zero(rowTP_R.Line44)) {
+					if (Zero(rowTP_R.Line32)) {
 						foreach (QCNetfileDS.AnnexeRRow row in dataTable.Rows) {
 							if (row.ID > 3048) {
 								row._Table = "";

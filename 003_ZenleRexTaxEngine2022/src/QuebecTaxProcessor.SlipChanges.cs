@@ -18,7 +18,7 @@ namespace ZenleRex.TaxEngine
         protected override void HandleT4PSChange()
         {
             var t3Table = engMgr.DataCache.UserT4PS;
-            var rl25Table = WO.RL25;
+            var rl25Table = qcRep.RL25;
             DataSet ds = engMgr.WA;
 
             if (t3Table == null || rl25Table == null)
@@ -71,14 +71,14 @@ namespace ZenleRex.TaxEngine
                     }
                     // If the user has checked the unlink box on the provincial slip, its amounts
                     // are left as entered.
-                    if (!IsChecked(engMgr.GetString(WO.RL25, WO.RL25.UnlnkColumn, id)))
+                    if (!IsChecked(engMgr.GetString(qcRep.RL25, qcRep.RL25.UnlnkColumn, id)))
                     {
-                        engMgr.SetData(WO.RL25, WO.RL25.LineBColumn, id, T3Row.Line34);
-                        engMgr.SetData(WO.RL25, WO.RL25.LineDColumn, id, T3Row.Line35);
-                        engMgr.SetData(WO.RL25, WO.RL25.LineD3Column, id, T3Row.Line37);
-                        engMgr.SetData(WO.RL25, WO.RL25.LineEColumn, id, T3Row.Line36);
-                        engMgr.SetData(WO.RL25, WO.RL25.LineHColumn, id, T3Row.Line39);
-                        engMgr.SetData(WO.RL25, WO.RL25.DescColumn, id, (!T3Row.IsDescNull()) ? T3Row.Desc : "");
+                        engMgr.SetData(qcRep.RL25, qcRep.RL25.LineBColumn, id, T3Row.Line34);
+                        engMgr.SetData(qcRep.RL25, qcRep.RL25.LineDColumn, id, T3Row.Line35);
+                        engMgr.SetData(qcRep.RL25, qcRep.RL25.LineD3Column, id, T3Row.Line37);
+                        engMgr.SetData(qcRep.RL25, qcRep.RL25.LineEColumn, id, T3Row.Line36);
+                        engMgr.SetData(qcRep.RL25, qcRep.RL25.LineHColumn, id, T3Row.Line39);
+                        engMgr.SetData(qcRep.RL25, qcRep.RL25.DescColumn, id, (!T3Row.IsDescNull()) ? T3Row.Desc : "");
                     }
                 }
 
@@ -88,14 +88,14 @@ namespace ZenleRex.TaxEngine
                 {
                     double val = 0.00;
                     int id = T3Row.RLId - 1;
-                    if (IsChecked(engMgr.GetString(WO.RL25, WO.RL25.UnlnkColumn, id)))
+                    if (IsChecked(engMgr.GetString(qcRep.RL25, qcRep.RL25.UnlnkColumn, id)))
                         continue;
-                    engMgr.SetData(WO.RL25, WO.RL25.LineBColumn, id, val);
-                    engMgr.SetData(WO.RL25, WO.RL25.LineDColumn, id, val);
-                    engMgr.SetData(WO.RL25, WO.RL25.LineD3Column, id, val);
-                    engMgr.SetData(WO.RL25, WO.RL25.LineEColumn, id, val);
-                    engMgr.SetData(WO.RL25, WO.RL25.LineHColumn, id, val);
-                    engMgr.SetData(WO.RL25, WO.RL25.DescColumn, id, "");
+                    engMgr.SetData(qcRep.RL25, qcRep.RL25.LineBColumn, id, val);
+                    engMgr.SetData(qcRep.RL25, qcRep.RL25.LineDColumn, id, val);
+                    engMgr.SetData(qcRep.RL25, qcRep.RL25.LineD3Column, id, val);
+                    engMgr.SetData(qcRep.RL25, qcRep.RL25.LineEColumn, id, val);
+                    engMgr.SetData(qcRep.RL25, qcRep.RL25.LineHColumn, id, val);
+                    engMgr.SetData(qcRep.RL25, qcRep.RL25.DescColumn, id, "");
                 }
             }
             // ReSharper disable once EmptyGeneralCatchClause
@@ -123,7 +123,7 @@ namespace ZenleRex.TaxEngine
             base.HandleT5Change();
 
             var t5Table = engMgr.DataCache.T5;
-            var rl3Table = WO.RL3;
+            var rl3Table = qcRep.RL3;
             DataSet ds = engMgr.WA;
 
             if (t5Table == null || rl3Table == null)
@@ -163,7 +163,7 @@ namespace ZenleRex.TaxEngine
                         //AVance1 imported row
                         id = TaxProcessor.getNextRLId(t5Table, "T5", T3Row.Seq, engMgr);
                     }
-                    if (!IsChecked(engMgr.GetString(WO.RL3, WO.RL3.UnlnkColumn, id)))
+                    if (!IsChecked(engMgr.GetString(qcRep.RL3, qcRep.RL3.UnlnkColumn, id)))
                     {
                         // Perc is a percentage, so 50 becomes 0.5. A negative share becomes zero.
                         // A zero share or one above 100% means the full amount.
@@ -179,14 +179,14 @@ namespace ZenleRex.TaxEngine
                         // 650 on RL3 line D.
                         percPartic *= exRate;
 
-                        engMgr.SetData(WO.RL3, WO.RL3.LineDColumn, id, (T3Row.Line13 + T3Row.Line13_1 + T3Row.Line13_2) * percPartic);
-                        engMgr.SetData(WO.RL3, WO.RL3.LineIColumn, id, T3Row.Line18 * percPartic);
-                        engMgr.SetData(WO.RL3, WO.RL3.LineEColumn, id, T3Row.Line14 * percPartic);
-                        engMgr.SetData(WO.RL3, WO.RL3.LineFColumn, id, T3Row.Line15 * percPartic);
-                        engMgr.SetData(WO.RL3, WO.RL3.LineGColumn, id, T3Row.Line16 * percPartic);
-                        engMgr.SetData(WO.RL3, WO.RL3.LineHColumn, id, (T3Row.Line17 + T3Row.Line17_1) * percPartic);
-                        engMgr.SetData(WO.RL3, WO.RL3.LineJColumn, id, T3Row.Line19 * percPartic);
-                        engMgr.SetData(WO.RL3, WO.RL3.DescColumn, id, (!T3Row.IsDescNull()) ? T3Row.Desc : "");
+                        engMgr.SetData(qcRep.RL3, qcRep.RL3.LineDColumn, id, (T3Row.Line13 + T3Row.Line13_1 + T3Row.Line13_2) * percPartic);
+                        engMgr.SetData(qcRep.RL3, qcRep.RL3.LineIColumn, id, T3Row.Line18 * percPartic);
+                        engMgr.SetData(qcRep.RL3, qcRep.RL3.LineEColumn, id, T3Row.Line14 * percPartic);
+                        engMgr.SetData(qcRep.RL3, qcRep.RL3.LineFColumn, id, T3Row.Line15 * percPartic);
+                        engMgr.SetData(qcRep.RL3, qcRep.RL3.LineGColumn, id, T3Row.Line16 * percPartic);
+                        engMgr.SetData(qcRep.RL3, qcRep.RL3.LineHColumn, id, (T3Row.Line17 + T3Row.Line17_1) * percPartic);
+                        engMgr.SetData(qcRep.RL3, qcRep.RL3.LineJColumn, id, T3Row.Line19 * percPartic);
+                        engMgr.SetData(qcRep.RL3, qcRep.RL3.DescColumn, id, (!T3Row.IsDescNull()) ? T3Row.Desc : "");
                     }
                 }
 
@@ -194,16 +194,16 @@ namespace ZenleRex.TaxEngine
                 {
                     double val = 0.00;
                     int id = T3Row.RLId - 1;
-                    if (IsChecked(engMgr.GetString(WO.RL3, WO.RL3.UnlnkColumn, id)))
+                    if (IsChecked(engMgr.GetString(qcRep.RL3, qcRep.RL3.UnlnkColumn, id)))
                         continue;
-                    engMgr.SetData(WO.RL3, WO.RL3.LineDColumn, id, val);
-                    engMgr.SetData(WO.RL3, WO.RL3.LineIColumn, id, val);
-                    engMgr.SetData(WO.RL3, WO.RL3.LineEColumn, id, val);
-                    engMgr.SetData(WO.RL3, WO.RL3.LineFColumn, id, val);
-                    engMgr.SetData(WO.RL3, WO.RL3.LineGColumn, id, val);
-                    engMgr.SetData(WO.RL3, WO.RL3.LineHColumn, id, val);
-                    engMgr.SetData(WO.RL3, WO.RL3.LineJColumn, id, val);
-                    engMgr.SetData(WO.RL3, WO.RL3.DescColumn, id, "");
+                    engMgr.SetData(qcRep.RL3, qcRep.RL3.LineDColumn, id, val);
+                    engMgr.SetData(qcRep.RL3, qcRep.RL3.LineIColumn, id, val);
+                    engMgr.SetData(qcRep.RL3, qcRep.RL3.LineEColumn, id, val);
+                    engMgr.SetData(qcRep.RL3, qcRep.RL3.LineFColumn, id, val);
+                    engMgr.SetData(qcRep.RL3, qcRep.RL3.LineGColumn, id, val);
+                    engMgr.SetData(qcRep.RL3, qcRep.RL3.LineHColumn, id, val);
+                    engMgr.SetData(qcRep.RL3, qcRep.RL3.LineJColumn, id, val);
+                    engMgr.SetData(qcRep.RL3, qcRep.RL3.DescColumn, id, "");
                 }
             }
             // ReSharper disable once EmptyGeneralCatchClause
@@ -227,7 +227,7 @@ namespace ZenleRex.TaxEngine
             base.HandleT3Change();
 
             var t3Table = engMgr.DataCache.UserT3;
-            var rl16Table = WO.RL16;
+            var rl16Table = qcRep.RL16;
             DataSet ds = engMgr.WA;
 
             if (t3Table == null || rl16Table == null)
@@ -269,28 +269,28 @@ namespace ZenleRex.TaxEngine
                         //AVance1 imported row
                         id = TaxProcessor.getNextRLId(t3Table, "UserT3", T3Row.Seq, engMgr);
                     }
-                    if (!IsChecked(engMgr.GetString(WO.RL16, WO.RL16.UnlnkColumn, id)))
+                    if (!IsChecked(engMgr.GetString(qcRep.RL16, qcRep.RL16.UnlnkColumn, id)))
                     {
                         // Here a negative share is not clamped, unlike the T5 and T5008 paths.
                         // Only zero or above 100% becomes 100%.
                         double percPartic = T3Row.Perc / 100.00;
                         if (DblEqual(percPartic, 0.00) || percPartic > 1) percPartic = 1.00;
 
-                        engMgr.SetData(WO.RL16, WO.RL16.LineIColumn, id, (T3Row.Line50 + T3Row.Line32) * percPartic);
-                        engMgr.SetData(WO.RL16, WO.RL16.LineC1Column, id, T3Row.Line50 * percPartic / dividDeterm);
-                        engMgr.SetData(WO.RL16, WO.RL16.LineC2Column, id, T3Row.Line32 * percPartic / dividOrdin);
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineIColumn, id, (T3Row.Line50 + T3Row.Line32) * percPartic);
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineC1Column, id, T3Row.Line50 * percPartic / dividDeterm);
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineC2Column, id, T3Row.Line32 * percPartic / dividOrdin);
                         // Line J grosses up lines 50 and 32 by dividDeterm and dividOrdin and
                         // weights them by AO and NO, scaled by percPartic like the other amounts.
-                        engMgr.SetData(WO.RL16, WO.RL16.LineJColumn, id, (T3Row.Line50/dividDeterm*AO+T3Row.Line32/dividOrdin*NO) * percPartic);
-                        engMgr.SetData(WO.RL16, WO.RL16.LineAColumn, id, (T3Row.Line21 - T3Row.Line37) * percPartic);
-                        engMgr.SetData(WO.RL16, WO.RL16.LineHColumn, id, (T3Row.Line30 + T3Row.Line30_1) * percPartic);
-                        engMgr.SetData(WO.RL16, WO.RL16.LineBColumn, id, T3Row.Line22 * percPartic);
-                        engMgr.SetData(WO.RL16, WO.RL16.LineEColumn, id, T3Row.Line24 * percPartic);
-                        engMgr.SetData(WO.RL16, WO.RL16.LineFColumn, id, (T3Row.Line25 + T3Row.Line25_1) * percPartic);
-                        engMgr.SetData(WO.RL16, WO.RL16.LineDColumn, id, T3Row.Line31 * percPartic);
-                        engMgr.SetData(WO.RL16, WO.RL16.LineKColumn, id, T3Row.Line33 * percPartic);
-                        engMgr.SetData(WO.RL16, WO.RL16.LineLColumn, id, T3Row.Line34 * percPartic);
-                        engMgr.SetData(WO.RL16, WO.RL16.DescColumn, id, (!T3Row.IsDescNull()) ? T3Row.Desc : "");
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineJColumn, id, (T3Row.Line50/dividDeterm*AO+T3Row.Line32/dividOrdin*NO) * percPartic);
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineAColumn, id, (T3Row.Line21 - T3Row.Line37) * percPartic);
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineHColumn, id, (T3Row.Line30 + T3Row.Line30_1) * percPartic);
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineBColumn, id, T3Row.Line22 * percPartic);
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineEColumn, id, T3Row.Line24 * percPartic);
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineFColumn, id, (T3Row.Line25 + T3Row.Line25_1) * percPartic);
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineDColumn, id, T3Row.Line31 * percPartic);
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineKColumn, id, T3Row.Line33 * percPartic);
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineLColumn, id, T3Row.Line34 * percPartic);
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.DescColumn, id, (!T3Row.IsDescNull()) ? T3Row.Desc : "");
                     }
                 }
 
@@ -298,22 +298,22 @@ namespace ZenleRex.TaxEngine
                 {
                     double val = 0.00;
                     int id = T3Row.RLId - 1;
-                    if (IsChecked(engMgr.GetString(WO.RL16, WO.RL16.UnlnkColumn, id)))
+                    if (IsChecked(engMgr.GetString(qcRep.RL16, qcRep.RL16.UnlnkColumn, id)))
                         continue;
 
-                    engMgr.SetData(WO.RL16, WO.RL16.LineIColumn, id, val);
-                    engMgr.SetData(WO.RL16, WO.RL16.LineC1Column, id, val);
-                    engMgr.SetData(WO.RL16, WO.RL16.LineC2Column, id, val);
-                    engMgr.SetData(WO.RL16, WO.RL16.LineJColumn, id, val);
-                    engMgr.SetData(WO.RL16, WO.RL16.LineAColumn, id, val);
-                    engMgr.SetData(WO.RL16, WO.RL16.LineHColumn, id, val);
-                    engMgr.SetData(WO.RL16, WO.RL16.LineBColumn, id, val);
-                    engMgr.SetData(WO.RL16, WO.RL16.LineEColumn, id, val);
-                    engMgr.SetData(WO.RL16, WO.RL16.LineFColumn, id, val);
-                    engMgr.SetData(WO.RL16, WO.RL16.LineDColumn, id, val);
-                    engMgr.SetData(WO.RL16, WO.RL16.LineKColumn, id, val);
-                    engMgr.SetData(WO.RL16, WO.RL16.LineLColumn, id, val);
-                    engMgr.SetData(WO.RL16, WO.RL16.DescColumn, id, "");
+                    engMgr.SetData(qcRep.RL16, qcRep.RL16.LineIColumn, id, val);
+                    engMgr.SetData(qcRep.RL16, qcRep.RL16.LineC1Column, id, val);
+                    engMgr.SetData(qcRep.RL16, qcRep.RL16.LineC2Column, id, val);
+                    engMgr.SetData(qcRep.RL16, qcRep.RL16.LineJColumn, id, val);
+                    engMgr.SetData(qcRep.RL16, qcRep.RL16.LineAColumn, id, val);
+                    engMgr.SetData(qcRep.RL16, qcRep.RL16.LineHColumn, id, val);
+                    engMgr.SetData(qcRep.RL16, qcRep.RL16.LineBColumn, id, val);
+                    engMgr.SetData(qcRep.RL16, qcRep.RL16.LineEColumn, id, val);
+                    engMgr.SetData(qcRep.RL16, qcRep.RL16.LineFColumn, id, val);
+                    engMgr.SetData(qcRep.RL16, qcRep.RL16.LineDColumn, id, val);
+                    engMgr.SetData(qcRep.RL16, qcRep.RL16.LineKColumn, id, val);
+                    engMgr.SetData(qcRep.RL16, qcRep.RL16.LineLColumn, id, val);
+                    engMgr.SetData(qcRep.RL16, qcRep.RL16.DescColumn, id, "");
                 }
             }
             // ReSharper disable once EmptyGeneralCatchClause
@@ -332,7 +332,7 @@ namespace ZenleRex.TaxEngine
         protected override void HandleT5007Change()
         {
             var t5ooTable = engMgr.DataCache.UserT5007;
-            var rl5Table = WO.RL5;
+            var rl5Table = qcRep.RL5;
             DataSet ds = engMgr.WA;
 
             if (t5ooTable == null || rl5Table == null)
@@ -375,20 +375,20 @@ namespace ZenleRex.TaxEngine
                         //AVance1 imported row
                         id = TaxProcessor.getNextRLId(t5ooTable, "UserT5007", T3Row.Seq, engMgr);
                     }
-                    if (!IsChecked(engMgr.GetString(WO.RL5, WO.RL5.UnlnkColumn, id)))
+                    if (!IsChecked(engMgr.GetString(qcRep.RL5, qcRep.RL5.UnlnkColumn, id)))
                     {
-                        engMgr.SetData(WO.RL5, WO.RL5.LineAColumn, id, T3Row.Line11);
-                        engMgr.SetData(WO.RL5, WO.RL5.DescColumn, id, (!T3Row.IsDescNull()) ? T3Row.Desc : "");
+                        engMgr.SetData(qcRep.RL5, qcRep.RL5.LineAColumn, id, T3Row.Line11);
+                        engMgr.SetData(qcRep.RL5, qcRep.RL5.DescColumn, id, (!T3Row.IsDescNull()) ? T3Row.Desc : "");
                     }
                 }
 
                 foreach (TaxDataRep.UserT5007Row T3Row in delrows)
                 {
                     int id = T3Row.RLId - 1;
-                    if (IsChecked(engMgr.GetString(WO.RL5, WO.RL5.UnlnkColumn, id)))
+                    if (IsChecked(engMgr.GetString(qcRep.RL5, qcRep.RL5.UnlnkColumn, id)))
                         continue;
-                    engMgr.SetData(WO.RL5, WO.RL5.LineAColumn, id, 0.00);
-                    engMgr.SetData(WO.RL5, WO.RL5.DescColumn, id, "");
+                    engMgr.SetData(qcRep.RL5, qcRep.RL5.LineAColumn, id, 0.00);
+                    engMgr.SetData(qcRep.RL5, qcRep.RL5.DescColumn, id, "");
                 }
             }
             // ReSharper disable once EmptyGeneralCatchClause
@@ -420,7 +420,7 @@ namespace ZenleRex.TaxEngine
             base.HandleT5008Change();
 
             var t5008Table = engMgr.DataCache.T5008;
-            var rl18Table = WO.RL18;
+            var rl18Table = qcRep.RL18;
             DataSet ds = engMgr.WA;
 
             if (t5008Table == null || rl18Table == null)
@@ -478,32 +478,32 @@ namespace ZenleRex.TaxEngine
 
                     percPartic *= exRate;
 
-                    engMgr.SetData(WO.RL18, WO.RL18.Line16Column, id, T3Row.Line16);
-                    engMgr.SetData(WO.RL18, WO.RL18.Line20Column, id, DolMultiply(T3Row.Line20, percPartic));
-                    engMgr.SetData(WO.RL18, WO.RL18.Line21Column, id, DolMultiply(T3Row.Line21, percPartic));
-                    engMgr.SetData(WO.RL18, WO.RL18.Line21_1Column, id, DolMultiply(T3Row.Line21_1, percPartic));
-                    engMgr.SetData(WO.RL18, WO.RL18.DescColumn, id, (!T3Row.IsDescNull()) ? T3Row.Desc : "");
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line16Column, id, T3Row.Line16);
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line20Column, id, DolMultiply(T3Row.Line20, percPartic));
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line21Column, id, DolMultiply(T3Row.Line21, percPartic));
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line21_1Column, id, DolMultiply(T3Row.Line21_1, percPartic));
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.DescColumn, id, (!T3Row.IsDescNull()) ? T3Row.Desc : "");
                     // Both line 14 and line 17 are written to Line17Column. Because the second
                     // write wins, the result is line 17, or blank when line 17 is null.
-                    engMgr.SetData(WO.RL18, WO.RL18.Line17Column, id, (!T3Row.IsLine14Null()) ? T3Row.Line14 : "");
-                    engMgr.SetData(WO.RL18, WO.RL18.Line17Column, id, (!T3Row.IsLine17Null()) ? T3Row.Line17 : "");
-                    engMgr.SetData(WO.RL18, WO.RL18.CapGColumn, id, (!T3Row.IsCapGNull()) ? T3Row.CapG : "");
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line17Column, id, (!T3Row.IsLine14Null()) ? T3Row.Line14 : "");
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line17Column, id, (!T3Row.IsLine17Null()) ? T3Row.Line17 : "");
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.CapGColumn, id, (!T3Row.IsCapGNull()) ? T3Row.CapG : "");
                 }
 
                 foreach (TaxDataRep.T5008Row T3Row in delrows)
                 {
                     int id = T3Row.RLId - 1;
-                    engMgr.SetData(WO.RL18, WO.RL18.Line16Column, id, 0.00);
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line16Column, id, 0.00);
                     // Line 20 is the proceeds, and line 21 and 21_1 are cost and outlays. These
                     // three are scaled by ownership share and exchange rate, but line 16 is copied
                     // at face value.
-                    engMgr.SetData(WO.RL18, WO.RL18.Line20Column, id, 0.00);
-                    engMgr.SetData(WO.RL18, WO.RL18.Line21Column, id, 0.00);
-                    engMgr.SetData(WO.RL18, WO.RL18.Line21_1Column, id, 0.00);
-                    engMgr.SetData(WO.RL18, WO.RL18.DescColumn, id, "");
-                    engMgr.SetData(WO.RL18, WO.RL18.Line17Column, id, "");
-                    engMgr.SetData(WO.RL18, WO.RL18.Line17Column, id, "");
-                    engMgr.SetData(WO.RL18, WO.RL18.CapGColumn, id, "");
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line20Column, id, 0.00);
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line21Column, id, 0.00);
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line21_1Column, id, 0.00);
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.DescColumn, id, "");
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line17Column, id, "");
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line17Column, id, "");
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.CapGColumn, id, "");
                 }
             }
             // ReSharper disable once EmptyGeneralCatchClause
@@ -527,7 +527,7 @@ namespace ZenleRex.TaxEngine
             // Rows here map by position: T5013 row i goes to RL15 row i. There is no unlink flag
             // and no ownership share in this path.
             var t5013Table = engMgr.DataCache.T5013;
-            var rl15Table = WO.RL15;
+            var rl15Table = qcRep.RL15;
 
             // These arrays pair up by index, so Line201 is written to Line201avr. Both arrays must
             // stay the same length.

@@ -6,9 +6,9 @@ namespace ZenleRex.TaxEngine
     {
         private void ComputeSolidarityCredit()
         {
-            TaxQCDataRep.QCISRow row = WO.QCIS[0];
-            TaxQCDataRep.TP_SDRow taxpayer = WO.TP_SD[0];
-            TaxQCDataRep.TP_BRow data = WO.TP_B[0];
+            TaxQCDataRep.QCISRow row = qcRep.QCIS[0];
+            TaxQCDataRep.TP_SDRow taxpayer = qcRep.TP_SD[0];
+            TaxQCDataRep.TP_BRow data = qcRep.TP_B[0];
             row.Line32_1 = 36790.00;  // 2022 value
             row.Line32_2 = 39160.00;
             row.Line331_1 = row.Line331_2 = 3;
@@ -247,10 +247,10 @@ namespace ZenleRex.TaxEngine
 
         private void UpdateAmendmentTotals()
         {
-            var qcis2 = WO.TP_1_R_2.Rows[0];
+            var qcis2 = qcRep.TP_1_R_2.Rows[0];
             // Each row total is rebuilt from OldAmt and Delta according to its AddMinus marker;
             // rows with a null or unrecognised marker keep their current Total.
-            foreach (TaxQCDataRep.TP_1_R_2Row row in WO.TP_1_R_2.Rows) {
+            foreach (TaxQCDataRep.TP_1_R_2Row row in qcRep.TP_1_R_2.Rows) {
                 if (row != null) {
                     if (row.IsAddMinusNull() == false) {
                         if (row.AddMinus.Equals(ResString.L16204)) {     // add
@@ -478,9 +478,9 @@ namespace ZenleRex.TaxEngine
         public bool RequireSA
         {
             get {
-                var taxpayer = WO.TP_A[rowId];
+                var taxpayer = qcRep.TP_A[rowId];
 
-                foreach (TaxQCDataRep.TP_A_CRow row in WO.TP_A_C.Rows) {
+                foreach (TaxQCDataRep.TP_A_CRow row in qcRep.TP_A_C.Rows) {
                     // A null first name only clears L31_1; L31_2 keeps whatever it held before.
                     // The same applies to L32_2 when the last name is null.
                     if (row.IsFnameNull()) row.L31_1 = "";
@@ -513,10 +513,10 @@ namespace ZenleRex.TaxEngine
                         }
                     }
                 }
-                // Schedule A is required when any of lines 367_22, 367_29, 367_56 or XO line 398_1
+                // Schedule A is required when any of lines 367_22, 367_29, 367_56 or rowTP_D line 398_1
                 // is nonzero.
                 if ((Nzero(taxpayer.L367_22)) || (Nzero(taxpayer.L367_29)) ||
-                    (Nzero(taxpayer.L367_56)) || (Nzero(XO.Line398_1)))
+                    (Nzero(taxpayer.L367_56)) || (Nzero(rowTP_D.Line398_1)))
                     return true;
                 return false;
             }

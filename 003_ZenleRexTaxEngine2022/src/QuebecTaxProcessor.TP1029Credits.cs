@@ -6,16 +6,16 @@ namespace ZenleRex.TaxEngine
 	public partial class QuebecTaxProcessor : ProvincialTaxProcessor
 	{
 		void FQA () {
-			TaxQCDataRep.TP1029_BFRow bf = WO.TP1029_BF [0];
-			TaxQCDataRep.TP_D154Row d154 = WO.TP_D154 [0];
-			TaxQCDataRep.TP_LRow schedL = WO.TP_L [0];
-			TaxQCDataRep.TP_CRow schedC = WO.TP_C [0];
+			TaxQCDataRep.TP1029_BFRow bf = qcRep.TP1029_BF [0];
+			TaxQCDataRep.TP_D154Row d154 = qcRep.TP_D154 [0];
+			TaxQCDataRep.TP_LRow schedL = qcRep.TP_L [0];
+			TaxQCDataRep.TP_CRow schedC = qcRep.TP_C [0];
 			bool zeroCredit = Zero (schedC.L94);
-			bool zeroP1Credit = Zero (EO.Line85_1_2);
+			bool zeroP1Credit = Zero (rowTP_P1.Line85_1_2);
 			if (zeroCredit && zeroP1Credit) {
 				if (IsLinked) {
-					var spouseC = TO.TP_C [0];
-					var spouseP1 = TO.TP_P1 [0];
+					var spouseC = qcRepSp.TP_C [0];
+					var spouseP1 = qcRepSp.TP_P1 [0];
 					zeroCredit = Zero (spouseC.L94);
 					zeroP1Credit = Zero (spouseP1.Line85_1_2);
 				}
@@ -36,7 +36,7 @@ namespace ZenleRex.TaxEngine
 			}
 
 			// Line 10 is income minus the fourth RL1 box 87 entry, floored at zero by Sub.
-			bf.Line10 = Sub (XO.Line101 + XO.Line107 + XO.Line105, GetMultiValue (engMgr.DataCache.RL1, "Line87each[3]"));
+			bf.Line10 = Sub (rowTP_D.Line101 + rowTP_D.Line107 + rowTP_D.Line105, GetMultiValue (engMgr.DataCache.RL1, "Line87each[3]"));
 			bf.Line11 = d154.Line2;
 			bf.Line12 = d154.Line3_1;
 			bf.Line13 = d154.Line12;
@@ -52,12 +52,12 @@ namespace ZenleRex.TaxEngine
 
 			if (married) {
 				if (IsLinked) {
-					TaxQCDataRep.TP_D154Row spouseD154 = TO.TP_D154 [0];
-					TaxQCDataRep.TP_LRow spouseL = TO.TP_L [0];
-					TaxQCDataRep.TP1029_BFRow spouseBf = TO.TP1029_BF [0];
+					TaxQCDataRep.TP_D154Row spouseD154 = qcRepSp.TP_D154 [0];
+					TaxQCDataRep.TP_LRow spouseL = qcRepSp.TP_L [0];
+					TaxQCDataRep.TP1029_BFRow spouseBf = qcRepSp.TP1029_BF [0];
 					// The spouse's columns are copied only when the return is linked. An unlinked
 					// married return keeps whatever was entered in lines 30 to 44 and line 57.
-					bf.Line30 = Sub (YO.Line101 + YO.Line107 + YO.Line105, GetMultiValue (engMgr.SpouseEngineMgr.DataCache.RL1, "Line87each[3]"));
+					bf.Line30 = Sub (qcRowTP_DSP.Line101 + qcRowTP_DSP.Line107 + qcRowTP_DSP.Line105, GetMultiValue (engMgr.SpouseEngineMgr.DataCache.RL1, "Line87each[3]"));
 					bf.Line31 = spouseD154.Line2;
 					bf.Line32 = spouseD154.Line3_1;
 					bf.Line33 = spouseD154.Line12;
@@ -87,18 +87,18 @@ namespace ZenleRex.TaxEngine
 			// With no family income or no amount on line 60, no credit results. Line 460 is
 			// cleared so a stale credit is not carried.
 			if (Zero (bf.Line50)) {
-				XO.Line460 = bf.Line98 = 0;
+				rowTP_D.Line460 = bf.Line98 = 0;
 				ZeroTP1029_BF ();
 				return;
 			}
-			bf.Line52 = XO.Line275;
-			bf.Line53 = XO.Line51;
+			bf.Line52 = rowTP_D.Line275;
+			bf.Line53 = rowTP_D.Line51;
 			bf.Line55 = bf.Line52 + bf.Line53;
 			bf.Line59 = bf.Line56 + bf.Line57;
 			bf.Line60 = Sub (bf.Line55, bf.Line59);
 			
 			if (Zero (bf.Line60)) {
-				XO.Line460 = bf.Line98 = 0;
+				rowTP_D.Line460 = bf.Line98 = 0;
 				ZeroTP1029_BF ();
 				return;
 			}
@@ -117,7 +117,7 @@ namespace ZenleRex.TaxEngine
 			bf.Line69 = DolMultiply (bf.Line68, SH);
 			bf.Line70 = bf.Line55 - bf.Line69;
 			var secondColumn = false;
-			if (IsChecked (engMgr.DataCache.UserFedWorkSheet, "UserInput31") || IsChecked (VO, "Line15Other"))
+			if (IsChecked (engMgr.DataCache.UserFedWorkSheet, "UserInput31") || IsChecked (rowTP_P, "Line15Other"))
 				secondColumn = true;
 			
 			// Clears the worksheet columns so a column skipped below, such as the second column
@@ -126,10 +126,10 @@ namespace ZenleRex.TaxEngine
 
 			if (married) {
 				if (!override80)
-					bf.Line71_1_1 = EO.Line76_1_1;
+					bf.Line71_1_1 = rowTP_P1.Line76_1_1;
 				bf.L71_1_1 = bf.Line71_1_1;
 				if (IsLinked) {
-					TaxQCDataRep.TP_P1Row spouseP1Row = TO.TP_P1 [0];
+					TaxQCDataRep.TP_P1Row spouseP1Row = qcRepSp.TP_P1 [0];
 					// For a linked couple, the larger of the two spouses' line 76 amounts is used.
 					if (spouseP1Row.Line76_1_1 > bf.L71_1_1)
 						bf.L71_1_1 = bf.Line71_1_1 = spouseP1Row.Line76_1_1;
@@ -144,7 +144,7 @@ namespace ZenleRex.TaxEngine
 				bf.Line77_1_1 = bf.L77_1_1 = Sub (bf.Line71_1_1, bf.Line75_1_1);
 				if (secondColumn) {
 					if (!override80)
-						bf.Line71_1_2 = EO.Line76_1_2;
+						bf.Line71_1_2 = rowTP_P1.Line76_1_2;
 					bf.L71_1_2 = bf.Line71_1_2;
 					bf.Line73_1_2 = bf.L73_1_2 = JH;
 					bf.L72_2 = bf.Line70;
@@ -159,14 +159,14 @@ namespace ZenleRex.TaxEngine
 					bf.Line78_1 = bf.L78 = bf.L77_1_2;
 				bf.Line79 = bf.Line78_1;
 			} else {
-				bf.Line71_2_1 = bf.L71_1_1 = EO.Line76_2_1;
+				bf.Line71_2_1 = bf.L71_1_1 = rowTP_P1.Line76_2_1;
 				bf.Line73_2_1 = bf.L73_1_1 = KD;
 				bf.L72_1 = bf.Line70;
 				bf.Line74_2_1 = bf.L74_1_1 = Sub (bf.L72_1, bf.Line73_2_1);
 				bf.Line75_2_1 = bf.L75_1_1 = DolMultiply (bf.Line74_2_1, 0.1);
 				bf.Line77_2_1 = bf.L77_1_1 = Sub (bf.Line71_2_1, bf.Line75_2_1);
 				if (secondColumn) {
-					bf.Line71_2_2 = bf.L71_1_2 = EO.Line76_2_2;
+					bf.Line71_2_2 = bf.L71_1_2 = rowTP_P1.Line76_2_2;
 					bf.Line73_2_2 = bf.L73_1_2 = AD;
 					bf.L72_2 = bf.Line70;
 					bf.Line74_2_2 = bf.L74_1_2 = Sub (bf.L72_2, bf.Line73_2_2);
@@ -181,7 +181,7 @@ namespace ZenleRex.TaxEngine
 
 			if (married) {
 				if (!override80)
-					bf.Line80 = EO.Line85_1_2;
+					bf.Line80 = rowTP_P1.Line85_1_2;
 				
 				if (IsLinked) {
 					// Linked spouses use the larger of the two line 85 amounts.
@@ -190,7 +190,7 @@ namespace ZenleRex.TaxEngine
 						bf.Line80 = teddy;
 				}
 			} else {
-				bf.Line80 = EO.Line87_2_2;
+				bf.Line80 = rowTP_P1.Line87_2_2;
 			}
 
 			bf.Line81 = Sub (bf.Line79, bf.Line80);
@@ -236,7 +236,7 @@ namespace ZenleRex.TaxEngine
 				bf.Line97 = bf.Line96;
 
 			if (IsLinked) {
-				TaxQCDataRep.TP1029_BFRow spouseBfRow = TO.TP1029_BF [0];
+				TaxQCDataRep.TP1029_BFRow spouseBfRow = qcRepSp.TP1029_BF [0];
 				if (engMgr.EntryColumnName.Equals ("Line97_1")) {
 					if (spouseBfRow.IsLine97_1Null () || !spouseBfRow.Line97_1.Equals (bf.Line97_1))
 						spouseBfRow.Line97_1 = bf.Line97_1;
@@ -260,13 +260,13 @@ namespace ZenleRex.TaxEngine
 				}
 			}
 			bf.Line98 = Sub (bf.Line96, bf.Line97);
-			XO.Line460 = bf.Line98;
+			rowTP_D.Line460 = bf.Line98;
 		}
 
 		void BQA (System.Collections.Specialized.StringCollection errors) {
-			if (CO) {
-				TaxQCDataRep.TP1029_BFRow spouseRow = TO.TP1029_BF [0];
-				TaxQCDataRep.TP1029_BFRow row = WO.TP1029_BF [0];
+			if (isHasSpouse) {
+				TaxQCDataRep.TP1029_BFRow spouseRow = qcRepSp.TP1029_BF [0];
+				TaxQCDataRep.TP1029_BFRow row = qcRep.TP1029_BF [0];
 				double total = spouseRow.Line98 + row.Line98;
 				// The two spouses' line 98 amounts must add up to the shared line 96 total, and
 				// the line 96 totals must match when line 98_1 is checked on either return.
@@ -279,7 +279,7 @@ namespace ZenleRex.TaxEngine
 					errors.Add (TaxEngineNLS.ErrorMessage (MSGID.T1029BFL96));
 			} else {
 				if (!IsQcMaried) {
-					TaxQCDataRep.TP1029_BFRow row = WO.TP1029_BF [0];
+					TaxQCDataRep.TP1029_BFRow row = qcRep.TP1029_BF [0];
 					double spouseIncome = row.Line30 + row.Line31 + row.Line32 + row.Line33 + row.Line34;
 					double spouseDeductions = row.Line40 + row.Line41 + row.Line42 + row.Line43 + row.Line44;
 					// On an unmarried return, nonzero spouse columns are flagged. Lines 97 and 57
@@ -297,15 +297,15 @@ namespace ZenleRex.TaxEngine
 
 		public bool RequireTP1029_8_66_2 {
 			get {
-				var row = WO.TP1029_8_66_2 [0];
+				var row = qcRep.TP1029_8_66_2 [0];
 				return Nzero (row.Line20);
 			}
 		}
 
 		private double GQA () {
-			TaxQCDataRep.TP1029_8_66_2Row row = WO.TP1029_8_66_2 [0];
+			TaxQCDataRep.TP1029_8_66_2Row row = qcRep.TP1029_8_66_2 [0];
 			
-			row.Line3 = XO.Line275 + XO.Line51;
+			row.Line3 = rowTP_D.Line275 + rowTP_D.Line51;
 			row.Line9_B = row.Line4_B + row.Line5_B + row.Line6_B + row.Line7_B + row.Line8_B;
 			if (row.Line9_B > 0)
 				row.Line15 = LQA (row.Line3);
@@ -323,7 +323,7 @@ namespace ZenleRex.TaxEngine
 					// When line 19_1 is unchecked, line 19 takes the spouse's final credit, so the
 					// two spouses' amounts do not double up.
 					if (!IsChecked (row.Line19_1)) {
-						TaxQCDataRep.TP1029_8_66_2Row spouseRow = TO.TP1029_8_66_2 [0];
+						TaxQCDataRep.TP1029_8_66_2Row spouseRow = qcRepSp.TP1029_8_66_2 [0];
 						row.Line19 = spouseRow.Line20;
 					}
 				}
@@ -399,7 +399,7 @@ namespace ZenleRex.TaxEngine
 			TaxQCDataRep.TP1029_AERow A2 = null;
 			// Seq 0 holds the first column and Seq 10 the second. A1 is set only when id is 0, so
 			// for other ids it stays null.
-			foreach (TaxQCDataRep.TP1029_AERow item in WO.TP1029_AE.Rows) {
+			foreach (TaxQCDataRep.TP1029_AERow item in qcRep.TP1029_AE.Rows) {
 				if (item.Seq == 0) {
 					if (id == 0)
 						A1 = item;
@@ -426,7 +426,7 @@ namespace ZenleRex.TaxEngine
 			int endN = 0;
 			// The Seq ranges depend only on id; they are reset for every row because each check
 			// below overwrites them.
-			foreach (DataRow item in WO.TP1029_AE1.Rows) {
+			foreach (DataRow item in qcRep.TP1029_AE1.Rows) {
 				if (id == 0) {
 					startN = 0;
 					endN = 3;

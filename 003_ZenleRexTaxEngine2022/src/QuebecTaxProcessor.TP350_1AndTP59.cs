@@ -268,12 +268,12 @@ public bool RequireVD358
 {
 get
 {
-return Nzero(XO.Line459);
+return Nzero(rowTP_D.Line459);
 }
 }
 private void ProcessVD358()
 {
-TaxQCDataRep.VD358Row form = WO.VD358[0];
+TaxQCDataRep.VD358Row form = qcRep.VD358[0];
 if (!form.IsEmpANull())
 {
 string address = form.EmpA;
@@ -324,15 +324,15 @@ form.Line6 = DolMultiply(form.Line5, 0.0907);
 form.Line7 = form.Line4 + form.Line6;
 // The form total feeds Line459, and RequireVD358 reads that line to decide whether the form is
 // needed.
-XO.Line459 = form.Line7;
+rowTP_D.Line459 = form.Line7;
 }
 public bool RequireTP59(int index)
 {
-if (WO.TP59.Rows.Count <= index)
+if (qcRep.TP59.Rows.Count <= index)
 {
 return false;
 }
-TaxQCDataRep.TP59Row form = WO.TP59[index];
+TaxQCDataRep.TP59Row form = qcRep.TP59[index];
 if (!Nzero(form.Line16))
 {
 return Nzero(form.Line16);
@@ -343,7 +343,7 @@ public bool RequireTP59S
 {
 get
 {
-TaxQCDataRep.TP59SRow form = WO.TP59S[0];
+TaxQCDataRep.TP59SRow form = qcRep.TP59S[0];
 if (!Nzero(form.L9939))
 {
 return Nzero(form.L9368);
@@ -355,17 +355,17 @@ public bool RequireTP59S_Part3
 {
 get
 {
-TaxQCDataRep.TP59SRow form = WO.TP59S[0];
+TaxQCDataRep.TP59SRow form = qcRep.TP59S[0];
 return Nzero(form.L9368);
 }
 }
 public bool HasTP64_3(int index, bool forTP59S = false)
 {
-if (WO.TP64_3.Rows.Count <= index)
+if (qcRep.TP64_3.Rows.Count <= index)
 {
 return false;
 }
-TaxQCDataRep.TP64_3Row form = WO.TP64_3[index];
+TaxQCDataRep.TP64_3Row form = qcRep.TP64_3[index];
 if (form.IsEmpNNull() || form.EmpN.Length < 2 || form.IsEmpANull() || form.EmpA.Length < 2 || form.IsPCNull() || form.PC.Length != 6)
 {
 return false;
@@ -386,12 +386,12 @@ if (!this.ProcessingTableName.Equals(QH.A(20167)))
 {
 return;
 }
-if (WO.TP59.Rows.Count <= index)
+if (qcRep.TP59.Rows.Count <= index)
 {
 return;
 }
-TaxQCDataRep.TP59Row form = WO.TP59[index];
-TaxQCDataRep.TP_D207Row summary = WO.TP_D207[0];
+TaxQCDataRep.TP59Row form = qcRep.TP59[index];
+TaxQCDataRep.TP_D207Row summary = qcRep.TP_D207[0];
 double factor = 0.5;
 // With the override box checked, the amount the user entered in A91–A94 is kept but still capped
 // at the limit. Without it, the amount is set to the full limit.
@@ -559,11 +559,11 @@ summary.Line7 += form.Line16;
 }
 private void ProcessTP64_3(int index)
 {
-if (WO.TP64_3.Rows.Count <= index)
+if (qcRep.TP64_3.Rows.Count <= index)
 {
 return;
 }
-TaxQCDataRep.TP64_3Row form = WO.TP64_3[index];
+TaxQCDataRep.TP64_3Row form = qcRep.TP64_3[index];
 if (!form.IsEmpANull())
 {
 string address = form.EmpA;
@@ -592,8 +592,8 @@ ProcessP428();
 }
 private void ProcessTP59S()
 {
-TaxQCDataRep.TP_D207Row summary = WO.TP_D207[0];
-TaxQCDataRep.TP59SRow form = WO.TP59S[0];
+TaxQCDataRep.TP_D207Row summary = qcRep.TP_D207[0];
+TaxQCDataRep.TP59SRow form = qcRep.TP59S[0];
 TaxDataRep.T777SRow federal = engMgr.DataCache.T777S.Rows[rowId] as TaxDataRep.T777SRow;
 form.L9939 = 0;
 form.L9368 = 0;
@@ -698,7 +698,7 @@ if (form.IsL13OvNull() || !form.L13Ov.StartsWith(QH.A(949)))
 {
 form.Line13 = rl1Total;
 }
-form.Line14 = form.Line3 + XO.Line205;
+form.Line14 = form.Line3 + rowTP_D.Line205;
 form.Line15 = Sub(form.Line13, form.Line14);
 form.Line16 = Sub(form.Line12_5, form.Line15);
 form.L9945 = form.Line12_5;
@@ -715,7 +715,7 @@ public bool RequireTP726_7
 {
 get
 {
-return Nzero(XO.Line292);
+return Nzero(rowTP_D.Line292);
 }
 }
 }

@@ -6,12 +6,12 @@ namespace ZenleRex.TaxEngine {
 
         private void CalculateTaxableIncome(TaxQCDataRep.QC_NETFILERow netfileRow)
         {
-            TaxQCDataRep.TP_LRow tpL = WO.TP_L.Rows[0] as TaxQCDataRep.TP_LRow;
-            XO.Line241_1 = userNetIncome.Line224;
-            XO.Line241 = Sub(XO.Line241_1 + XO.Line241_2, netfileRow.Line241_3);
-            System.Data.DataRow _row = WO.TP_F.Rows[0];
+            TaxQCDataRep.TP_LRow tpL = qcRep.TP_L.Rows[0] as TaxQCDataRep.TP_LRow;
+            rowTP_D.Line241_1 = userNetIncome.Line224;
+            rowTP_D.Line241 = Sub(rowTP_D.Line241_1 + rowTP_D.Line241_2, netfileRow.Line241_3);
+            System.Data.DataRow _row = qcRep.TP_F.Rows[0];
             // CalculateLine445Credit must run before the Line248 branches, because the middle
-            // branch reads MO.L445_50, which that method fills in.
+            // branch reads rowTP_GR.L445_50, which that method fills in.
             XOA();
             CalculateLine445Credit();
             // There are three mutually exclusive sources for Line248: the RC381 path, the path
@@ -19,67 +19,67 @@ namespace ZenleRex.TaxEngine {
             // calculation from FS8Q. Each path also sets the code in Line248_1.
             if (IsUsingRC381)
             {
-                TaxQCDataRep.LE35Row le35 = WO.LE35.Rows[0] as TaxQCDataRep.LE35Row;
+                TaxQCDataRep.LE35Row le35 = qcRep.LE35.Rows[0] as TaxQCDataRep.LE35Row;
                 // The code is 14 when either tpL line is non-zero and 1 otherwise. The code then
                 // decides whether LE35 line 72 or line 116 is added.
-                XO.Line248_1 = Nzero(tpL.Line27) || Nzero(tpL.Line40) ? 14 : 1;
-                XO.Line248 = ZO.Line26 + (XO.Line248_1 == 1 ? le35.Line72 : le35.Line116);
+                rowTP_D.Line248_1 = Nzero(tpL.Line27) || Nzero(tpL.Line40) ? 14 : 1;
+                rowTP_D.Line248 = rowTP_R.Line26 + (rowTP_D.Line248_1 == 1 ? le35.Line72 : le35.Line116);
             }
             else if (Nzero(tpL.Line27) || Nzero(tpL.Line40))
             {
-                XO.Line248 = ZO.Line26 + MO.L445_50;
-                // The code is 2 when XO.Line98 is zero. When Line98 is non-zero, the code is 14 if
+                rowTP_D.Line248 = rowTP_R.Line26 + rowTP_GR.L445_50;
+                // The code is 2 when rowTP_D.Line98 is zero. When Line98 is non-zero, the code is 14 if
                 // tpL.Line27 is above a tiny epsilon and 1 otherwise.
-                XO.Line248_1 = Nzero(XO.Line98) ? tpL.Line27 > 0.0001 ? 14 : 1 : 2;
+                rowTP_D.Line248_1 = Nzero(rowTP_D.Line98) ? tpL.Line27 > 0.0001 ? 14 : 1 : 2;
             }
             else
             {
                 TaxDataRep.FS8QRow fs8q = engMgr.DataCache.FS8Q.Rows[rowId] as TaxDataRep.FS8QRow;
-                MO.L248_1 = XO.Line98;
+                rowTP_GR.L248_1 = rowTP_D.Line98;
                 // The Line98 amount is capped at the sum of the two contribution maximums before
                 // it is scaled by JD.
                 double line2_3_10Max = TaxProcessor.QPPMaxContrib + TaxProcessor.CPPS8Line3_10Max;
-                if (MO.L248_1 > line2_3_10Max)
-                    MO.L248_1 = line2_3_10Max;
-                MO.L248_2 = DolMultiply(MO.L248_1, JD);
-                MO.L248_3 = XO.Line98_1;
+                if (rowTP_GR.L248_1 > line2_3_10Max)
+                    rowTP_GR.L248_1 = line2_3_10Max;
+                rowTP_GR.L248_2 = DolMultiply(rowTP_GR.L248_1, JD);
+                rowTP_GR.L248_3 = rowTP_D.Line98_1;
                 // Pensionable income is capped at CppPensionableInc, and the FS8Q line 2_4 amount
                 // is then subtracted from it through Sub.
-                if (MO.L248_3 > TaxProcessor.CppPensionableInc)
-                    MO.L248_3 = TaxProcessor.CppPensionableInc;
-                MO.L248_4 = fs8q.Line2_4;
-                MO.L248_5 = Sub(MO.L248_3, MO.L248_4);
-                MO.L248_6 = DolMultiply(MO.L248_5, KO);
-                MO.L248_7 = MO.L248_2;
-                if (MO.L248_7 > MO.L248_6)
-                    MO.L248_7 = MO.L248_6;
-                XO.Line248_1 = 1;
-                XO.Line248 = ZO.Line26 + MO.L248_7;
+                if (rowTP_GR.L248_3 > TaxProcessor.CppPensionableInc)
+                    rowTP_GR.L248_3 = TaxProcessor.CppPensionableInc;
+                rowTP_GR.L248_4 = fs8q.Line2_4;
+                rowTP_GR.L248_5 = Sub(rowTP_GR.L248_3, rowTP_GR.L248_4);
+                rowTP_GR.L248_6 = DolMultiply(rowTP_GR.L248_5, KO);
+                rowTP_GR.L248_7 = rowTP_GR.L248_2;
+                if (rowTP_GR.L248_7 > rowTP_GR.L248_6)
+                    rowTP_GR.L248_7 = rowTP_GR.L248_6;
+                rowTP_D.Line248_1 = 1;
+                rowTP_D.Line248 = rowTP_R.Line26 + rowTP_GR.L248_7;
             }
             // Whenever the resulting Line248 is zero, the code is cleared to 0, whichever branch
             // set it. This check must stay after all three branches.
-            if (Zero(XO.Line248))
-                XO.Line248_1 = 0;
+            if (Zero(rowTP_D.Line248))
+                rowTP_D.Line248_1 = 0;
             PBA();
             // These getters are not pure. Reading Line246Deduction and Line250Deduction writes
-            // back into their forms, and Line250Deduction also sets XO.Line249.
-            XO.Line246 = Line246Deduction;
-            XO.Line250 = Line250Deduction;
+            // back into their forms, and Line250Deduction also sets rowTP_D.Line249.
+            rowTP_D.Line246 = Line246Deduction;
+            rowTP_D.Line250 = Line250Deduction;
             XBA();
             // Each term is rounded to dollars and cents before summing, so the total equals the
             // sum of the rounded lines and not a rounding of the raw sum.
-            XO.Line254 = ToDolCent(XO.Line201) + ToDolCent(XO.Line205) + ToDolCent(XO.Line207) + ToDolCent(XO.Line214) + ToDolCent(XO.Line225) + ToDolCent(XO.Line228) + ToDolCent(XO.Line231) + ToDolCent(XO.Line234) + ToDolCent(XO.Line236) + ToDolCent(XO.Line241) + ToDolCent(XO.Line245) + ToDolCent(XO.Line246) + ToDolCent(XO.Line248) + ToDolCent(XO.Line250) + ToDolCent(XO.Line252);
-            XO.Line256 = XO.Line199 - XO.Line254;
-            XO.Line275 = ToDolCent(XO.Line256) + ToDolCent(XO.Line260);
+            rowTP_D.Line254 = ToDolCent(rowTP_D.Line201) + ToDolCent(rowTP_D.Line205) + ToDolCent(rowTP_D.Line207) + ToDolCent(rowTP_D.Line214) + ToDolCent(rowTP_D.Line225) + ToDolCent(rowTP_D.Line228) + ToDolCent(rowTP_D.Line231) + ToDolCent(rowTP_D.Line234) + ToDolCent(rowTP_D.Line236) + ToDolCent(rowTP_D.Line241) + ToDolCent(rowTP_D.Line245) + ToDolCent(rowTP_D.Line246) + ToDolCent(rowTP_D.Line248) + ToDolCent(rowTP_D.Line250) + ToDolCent(rowTP_D.Line252);
+            rowTP_D.Line256 = rowTP_D.Line199 - rowTP_D.Line254;
+            rowTP_D.Line275 = ToDolCent(rowTP_D.Line256) + ToDolCent(rowTP_D.Line260);
             // Taxable income never goes below 0, even when deductions exceed net income.
-            if (XO.Line275 < 0.0)
-                XO.Line275 = 0.0;
+            if (rowTP_D.Line275 < 0.0)
+                rowTP_D.Line275 = 0.0;
             ProcessTP1029_SA();
         }
 
         private double Line297Deductions {
             get {
-                TaxQCDataRep.TP_D297Row form = WO.TP_D297.Rows[0] as TaxQCDataRep.TP_D297Row;
+                TaxQCDataRep.TP_D297Row form = qcRep.TP_D297.Rows[0] as TaxQCDataRep.TP_D297Row;
 
                 form.Line1 = GetMultiValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.LineL9Column) 
               + GetMultiValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.LineL9_1Column) 
@@ -88,10 +88,10 @@ namespace ZenleRex.TaxEngine {
                 form.Line2_1 = form.Line1 + form.Line2_1_1;
                 form.Line2 = form.Line2_1 + form.Line2_2 + form.Line2_3 + form.Line2_4;
                 // CalculateLine297Work must run before form.Line16 is read, because it sets
-                // MO.L297_7.
+                // rowTP_GR.L297_7.
                 CalculateLine297Work();
                 form.Line12 = userTaxableIncome.Line256_2 + userTaxableIncome.Line256_5 + userTaxableIncome.Line256_7;
-                form.Line16 = MO.L297_7;
+                form.Line16 = rowTP_GR.L297_7;
                 form.Line24 = userNetIncome.Line213;
                 form.Line25 = userNetIncome.Line232_9;
                 // The returned sum is computed before the info code is set. Line296 is written as
@@ -296,7 +296,7 @@ namespace ZenleRex.TaxEngine {
                 if (Nzero(form.Other)) {
                     i297_info1 = 88;
                 }
-                XO.Line296 = i297_info1;
+                rowTP_D.Line296 = i297_info1;
 
                 return retVal;
             }
@@ -306,8 +306,8 @@ namespace ZenleRex.TaxEngine {
             get {
                 double retVal = 0;
 
-                // Box L2 is counted only when XO.Line290 is positive.
-                bool QLine228 = (XO.Line290 > 0);
+                // Box L2 is counted only when rowTP_D.Line290 is positive.
+                bool QLine228 = (rowTP_D.Line290 > 0);
                 foreach (TaxDataRep.RL1Row rl1 in engMgr.DataCache.RL1.Rows) {
                     double QLineA = rl1.Line_G1;
                     if (QLine228) {
@@ -355,14 +355,14 @@ namespace ZenleRex.TaxEngine {
 
         private double Line246Deduction {
             get {
-                TaxQCDataRep.TP_D246Row form = WO.TP_D246.Rows[0] as TaxQCDataRep.TP_D246Row;
+                TaxQCDataRep.TP_D246Row form = qcRep.TP_D246.Rows[0] as TaxQCDataRep.TP_D246Row;
                 form.L011 = GetMultiValue(engMgr.DataCache.UserT4AOAS, Data.UserT4AOAS.Line20Column);
-                form.L012 = GetMultiValue(WO.RL5, WO.RL5.LineHColumn);
-                double rl6LineD = GetMultiValue(WO.RL6, WO.RL6.LineDColumn);
+                form.L012 = GetMultiValue(qcRep.RL5, qcRep.RL5.LineHColumn);
+                double rl6LineD = GetMultiValue(qcRep.RL6, qcRep.RL6.LineDColumn);
                 // The T4E amount is reduced by RL6 box D, and box D is reported separately on
                 // L0114. Sub is used for the difference.
                 form.L0111 = Sub(GetMultiValue(engMgr.DataCache.UserT4E, Data.UserT4E.Line30Column), rl6LineD);
-                form.L0113 = GetMultiValue(WO.RL5, WO.RL5.LinePColumn);
+                form.L0113 = GetMultiValue(qcRep.RL5, qcRep.RL5.LinePColumn);
                 form.L0114 = rl6LineD;
                 form.L0117 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LO8Column);
                 form.L0118 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LO9Column) + GetMultiValue(engMgr.DataCache.UserT4E, Data.UserT4E.Line30_1Column);
@@ -373,7 +373,7 @@ namespace ZenleRex.TaxEngine {
 
         private double Line250Deduction {
             get {
-                TaxQCDataRep.TP_D250Row form = WO.TP_D250.Rows[0] as TaxQCDataRep.TP_D250Row;
+                TaxQCDataRep.TP_D250Row form = qcRep.TP_D250.Rows[0] as TaxQCDataRep.TP_D250Row;
 
                 form.L03 = userNetIncome.Line235;
                 form.L04 = GetValue("RZ", "F") + userNetIncome.Line232_11;
@@ -381,7 +381,7 @@ namespace ZenleRex.TaxEngine {
                 form.L06 = userNetIncome.Line232_10;
 
                 form.L08 = form.L081 + form.L082 + form.L083 + form.L084;
-                form.L10 = GetMultiValue(WO.RL20, "H_X");
+                form.L10 = GetMultiValue(qcRep.RL20, "H_X");
                 // L10 must be computed before L16, because L16 includes it.
                 form.L16 = form.L161 + form.L162 + form.L10;
                 // Unless the box is checked, L12_1 follows L12. It is never allowed to exceed L12,
@@ -391,7 +391,7 @@ namespace ZenleRex.TaxEngine {
                 if (form.L12_1 > form.L12)
                     form.L12_1 = form.L12;
 
-                XO.Line249 = GetLine250Code(form);
+                rowTP_D.Line249 = GetLine250Code(form);
 
                 return form.L03 + form.L04 + form.L05 + form.L06 + form.L07 + form.L08 + form.L09 + form.L11 + form.L12 + form.L14 + form.L15 + form.L16_1 + form.L16;
             }
@@ -400,15 +400,15 @@ namespace ZenleRex.TaxEngine {
         private double Line276Adjustments
         {
             get {
-                TaxQCDataRep.TP_D276Row form = WO.TP_D276.Rows[0] as TaxQCDataRep.TP_D276Row;
-                TaxQCDataRep.TP_D250Row i250 = WO.TP_D250.Rows[0] as TaxQCDataRep.TP_D250Row;
-                TaxQCDataRep.TP_D246Row i246 = WO.TP_D246.Rows[0] as TaxQCDataRep.TP_D246Row;
+                TaxQCDataRep.TP_D276Row form = qcRep.TP_D276.Rows[0] as TaxQCDataRep.TP_D276Row;
+                TaxQCDataRep.TP_D250Row i250 = qcRep.TP_D250.Rows[0] as TaxQCDataRep.TP_D250Row;
+                TaxQCDataRep.TP_D246Row i246 = qcRep.TP_D246.Rows[0] as TaxQCDataRep.TP_D246Row;
                 double retVal = form.Line1 + form.Line2 + form.Line3 + form.Line4 + form.Line5 + form.Line6 + form.Line7 + form.Line8 + form.Line9;
-                form.Line1 = GetMultiValue(WO.RL5, "H");
+                form.Line1 = GetMultiValue(qcRep.RL5, "H");
                 form.Line2 = i246.L014 + i246.L0113;
                 form.Line3 = i246.L017;
                 form.Line4 = i250.L12_1;
-                form.Line9 = GetValue(WO.TP_N, "LO26a");
+                form.Line9 = GetValue(qcRep.TP_N, "LO26a");
                 // The code is 0, a single line number, or 28 when more than one of the nine lines
                 // is non-zero.
                 int i276_info1 = 0;
@@ -497,7 +497,7 @@ namespace ZenleRex.TaxEngine {
                         break;
                     }
                 }
-                XO.Line277 = i276_info1;
+                rowTP_D.Line277 = i276_info1;
 
                 return retVal;
             }
@@ -509,10 +509,10 @@ namespace ZenleRex.TaxEngine {
 			// A taxpayer aged 65 or over gets 0 without reading any RL10 slips.
 			if (UserAge() >= 65)
 			{
-				XO.Line424 = 0;
+				rowTP_D.Line424 = 0;
 				return;
 			}
-			System.Data.DataTable rl10 = WO.RL10;
+			System.Data.DataTable rl10 = qcRep.RL10;
 			for (int i = 0; i < rl10.Rows.Count; i++)
 			{
 				TaxQCDataRep.RL10Row i424_info1 = rl10.Rows[i] as TaxQCDataRep.RL10Row;
@@ -526,179 +526,179 @@ namespace ZenleRex.TaxEngine {
 			// cap keeps that limit in place against rounding.
 			if (line424 > 5000.00)
 				line424 = 5000.00;
-			XO.Line424 = DolMultiplyQC(line424, 0.15);
-			if (XO.Line424 > 750.00)
-				XO.Line424 = 750.00;
+			rowTP_D.Line424 = DolMultiplyQC(line424, 0.15);
+			if (rowTP_D.Line424 > 750.00)
+				rowTP_D.Line424 = 750.00;
 		}
 
         private void CalculateLine142()
         {
-            MO.L142_1 = userIncome.Line128;
-            MO.L142_4 = MO.L142_2 + MO.L142_3;
-            MO.L142_5 = MO.L142_1 - MO.L142_4;
+            rowTP_GR.L142_1 = userIncome.Line128;
+            rowTP_GR.L142_4 = rowTP_GR.L142_2 + rowTP_GR.L142_3;
+            rowTP_GR.L142_5 = rowTP_GR.L142_1 - rowTP_GR.L142_4;
         }
 
         private void CalculateLine225()
         {
-            if (!DblEqual(MO.L225_1, userNetIncome.Line220))
+            if (!DblEqual(rowTP_GR.L225_1, userNetIncome.Line220))
             {
                 // The amount is synced to Line220 only when it differs and the manual override box
                 // is unchecked. Notifications are switched on for that single write and then
                 // restored to their prior state.
-                if (!IsChecked(MO, "L225_1ManualOverride_Chkbox"))
+                if (!IsChecked(rowTP_GR, "L225_1ManualOverride_Chkbox"))
                 {
                     bool save = engMgr.EnableInMemDbNotification;
                     engMgr.EnableInMemDbNotification = true;
-                    MO.L225_1 = userNetIncome.Line220;
+                    rowTP_GR.L225_1 = userNetIncome.Line220;
                     engMgr.EnableInMemDbNotification = save;
                 }
             }
-            MO.L225_4 = MO.L225_2 + MO.L225_3;
-            MO.L225_5 = Sub(MO.L225_1, MO.L225_4);
+            rowTP_GR.L225_4 = rowTP_GR.L225_2 + rowTP_GR.L225_3;
+            rowTP_GR.L225_5 = Sub(rowTP_GR.L225_1, rowTP_GR.L225_4);
         }
 
         private void CalculateLine297Work() {
-            MO.L297_1 = BI;
-            MO.L297_3 = GI;
-            MO.L297_4 = Sub(MO.L297_1, MO.L297_2);
-            MO.L297_5 = DolMultiplyQC(MO.L297_4, WI);
-            MO.L297_6 = Sub(MO.L297_1, MO.L297_5);
-            // The result is the smaller of MO.L297_2 and the remainder MO.L297_6.
-            if (MO.L297_2 > MO.L297_6) {
-                MO.L297_7 = MO.L297_6;
+            rowTP_GR.L297_1 = BI;
+            rowTP_GR.L297_3 = GI;
+            rowTP_GR.L297_4 = Sub(rowTP_GR.L297_1, rowTP_GR.L297_2);
+            rowTP_GR.L297_5 = DolMultiplyQC(rowTP_GR.L297_4, WI);
+            rowTP_GR.L297_6 = Sub(rowTP_GR.L297_1, rowTP_GR.L297_5);
+            // The result is the smaller of rowTP_GR.L297_2 and the remainder rowTP_GR.L297_6.
+            if (rowTP_GR.L297_2 > rowTP_GR.L297_6) {
+                rowTP_GR.L297_7 = rowTP_GR.L297_6;
             } else {
-                MO.L297_7 = MO.L297_2;
+                rowTP_GR.L297_7 = rowTP_GR.L297_2;
             }
 
         }
         
         private void CalculateLine401() {
-            MO.L401D_2 = 0;
-            MO.L401D_3 = XI;
-            MO.L401D_4 = 0;
-            MO.L401D_6 = 0;
-            MO.L401D_7 = UI;
-            MO.L401D_8 = 0;
+            rowTP_GR.L401D_2 = 0;
+            rowTP_GR.L401D_3 = XI;
+            rowTP_GR.L401D_4 = 0;
+            rowTP_GR.L401D_6 = 0;
+            rowTP_GR.L401D_7 = UI;
+            rowTP_GR.L401D_8 = 0;
 
-            MO.L401C_2 = 0;
-            MO.L401C_3 = CI;
-            MO.L401C_4 = 0;
-            MO.L401C_6 = 0;
-            MO.L401C_7 = ZI;
-            MO.L401C_8 = 0;
+            rowTP_GR.L401C_2 = 0;
+            rowTP_GR.L401C_3 = CI;
+            rowTP_GR.L401C_4 = 0;
+            rowTP_GR.L401C_6 = 0;
+            rowTP_GR.L401C_7 = ZI;
+            rowTP_GR.L401C_8 = 0;
 
-            MO.L401B_2 = 0;
-            MO.L401B_3 = TI;
-            MO.L401B_4 = 0;
-            MO.L401B_6 = 0;
-            MO.L401B_7 = PI;
-            MO.L401B_8 = 0;
+            rowTP_GR.L401B_2 = 0;
+            rowTP_GR.L401B_3 = TI;
+            rowTP_GR.L401B_4 = 0;
+            rowTP_GR.L401B_6 = 0;
+            rowTP_GR.L401B_7 = PI;
+            rowTP_GR.L401B_8 = 0;
 
-            MO.L401A_2 = 0;
-            MO.L401A_3 = 0;
-            MO.L401A_4 = 0;
-            MO.L401A_6 = 0;
-            MO.L401A_7 = 0;
-            MO.L401A_8 = 0;
+            rowTP_GR.L401A_2 = 0;
+            rowTP_GR.L401A_3 = 0;
+            rowTP_GR.L401A_4 = 0;
+            rowTP_GR.L401A_6 = 0;
+            rowTP_GR.L401A_7 = 0;
+            rowTP_GR.L401A_8 = 0;
 
             // Only the single bracket that Line299 falls into is filled. The fields of the other
             // brackets stay at their zeroed values, with the fixed amounts XI/UI, CI/ZI and TI/PI
             // already set. The brackets are tested from highest threshold to lowest.
-            MO.L401_1 = XO.Line299;
-            if (MO.L401_1 > XI) {
+            rowTP_GR.L401_1 = rowTP_D.Line299;
+            if (rowTP_GR.L401_1 > XI) {
 
-                MO.L401D_2 = MO.L401_1;
-                MO.L401D_4 = Sub(MO.L401D_2, MO.L401D_3);
+                rowTP_GR.L401D_2 = rowTP_GR.L401_1;
+                rowTP_GR.L401D_4 = Sub(rowTP_GR.L401D_2, rowTP_GR.L401D_3);
                 // The top bracket uses DolMultiply, while the lower brackets use DolMultiplyQC.
-                MO.L401D_6 = DolMultiply(MO.L401D_4, EI);
-                MO.L401D_8 = MO.L401D_6 + MO.L401D_7;
-                XO.Line401 = MO.L401D_8;
-            } else if (MO.L401_1 > CI) {
-                MO.L401C_2 = MO.L401_1;
-                MO.L401C_4 = Sub(MO.L401C_2, MO.L401C_3);
-                MO.L401C_6 = DolMultiplyQC(MO.L401C_4, VI);
-                MO.L401C_8 = MO.L401C_6 + MO.L401C_7;
-                XO.Line401 = MO.L401C_8;
-            } else if (MO.L401_1 > TI) {
-                MO.L401B_2 = MO.L401_1;
-                MO.L401B_4 = Sub(MO.L401B_2, MO.L401B_3);
-                MO.L401B_6 = DolMultiplyQC(MO.L401B_4, MI);
-                MO.L401B_8 = MO.L401B_6 + MO.L401B_7;
-                XO.Line401 = MO.L401B_8;
+                rowTP_GR.L401D_6 = DolMultiply(rowTP_GR.L401D_4, EI);
+                rowTP_GR.L401D_8 = rowTP_GR.L401D_6 + rowTP_GR.L401D_7;
+                rowTP_D.Line401 = rowTP_GR.L401D_8;
+            } else if (rowTP_GR.L401_1 > CI) {
+                rowTP_GR.L401C_2 = rowTP_GR.L401_1;
+                rowTP_GR.L401C_4 = Sub(rowTP_GR.L401C_2, rowTP_GR.L401C_3);
+                rowTP_GR.L401C_6 = DolMultiplyQC(rowTP_GR.L401C_4, VI);
+                rowTP_GR.L401C_8 = rowTP_GR.L401C_6 + rowTP_GR.L401C_7;
+                rowTP_D.Line401 = rowTP_GR.L401C_8;
+            } else if (rowTP_GR.L401_1 > TI) {
+                rowTP_GR.L401B_2 = rowTP_GR.L401_1;
+                rowTP_GR.L401B_4 = Sub(rowTP_GR.L401B_2, rowTP_GR.L401B_3);
+                rowTP_GR.L401B_6 = DolMultiplyQC(rowTP_GR.L401B_4, MI);
+                rowTP_GR.L401B_8 = rowTP_GR.L401B_6 + rowTP_GR.L401B_7;
+                rowTP_D.Line401 = rowTP_GR.L401B_8;
             } else {
-                MO.L401A_2 = MO.L401_1;
-                MO.L401A_4 = Sub(MO.L401A_2, MO.L401A_3);
-                MO.L401A_6 = DolMultiplyQC(MO.L401A_4, YI);
-                MO.L401A_8 = MO.L401A_6 + MO.L401A_7;
-                XO.Line401 = MO.L401A_8;
+                rowTP_GR.L401A_2 = rowTP_GR.L401_1;
+                rowTP_GR.L401A_4 = Sub(rowTP_GR.L401A_2, rowTP_GR.L401A_3);
+                rowTP_GR.L401A_6 = DolMultiplyQC(rowTP_GR.L401A_4, YI);
+                rowTP_GR.L401A_8 = rowTP_GR.L401A_6 + rowTP_GR.L401A_7;
+                rowTP_D.Line401 = rowTP_GR.L401A_8;
             }
 
 
 
             // A zero tax shows "Aucune". Any other amount clears the text.
-            if (Zero(XO.Line401))
-                XO.L401A = "Aucune";
+            if (Zero(rowTP_D.Line401))
+                rowTP_D.L401A = "Aucune";
             else
-                XO.L401A = "";
+                rowTP_D.L401A = "";
         }
 
         private void CalculateLine414() {
             // The amount is first capped at JI. Only the part up to KF is taken at rate AF, and
             // the rest at rate RF. The combined result is capped at QF.
-            if (DblGreater(MO.L414_1, JI))
+            if (DblGreater(rowTP_GR.L414_1, JI))
             {
-                MO.L414_1 = JI;
+                rowTP_GR.L414_1 = JI;
             }
-            MO.L414_2 = MO.L414_1;
-            if (MO.L414_2 > KF) {
-                MO.L414_2 = KF;
+            rowTP_GR.L414_2 = rowTP_GR.L414_1;
+            if (rowTP_GR.L414_2 > KF) {
+                rowTP_GR.L414_2 = KF;
             }
-            MO.L414_3 = Sub(MO.L414_1, MO.L414_2);
-            MO.L414_10 = DolMultiplyQC(MO.L414_2, AF);
-            MO.L414_11 = DolMultiplyQC(MO.L414_3, RF);
-            MO.L414_14 = MO.L414_10 + MO.L414_11;
-            if (MO.L414_14 > QF) {
-                MO.L414_14 = QF;
+            rowTP_GR.L414_3 = Sub(rowTP_GR.L414_1, rowTP_GR.L414_2);
+            rowTP_GR.L414_10 = DolMultiplyQC(rowTP_GR.L414_2, AF);
+            rowTP_GR.L414_11 = DolMultiplyQC(rowTP_GR.L414_3, RF);
+            rowTP_GR.L414_14 = rowTP_GR.L414_10 + rowTP_GR.L414_11;
+            if (rowTP_GR.L414_14 > QF) {
+                rowTP_GR.L414_14 = QF;
             }
-            XO.Line414 = MO.L414_14;
+            rowTP_D.Line414 = rowTP_GR.L414_14;
         }
 
         private void CalculateLine432() {
-            TaxQCDataRep.TP_D250Row i250 = WO.TP_D250.Rows[0] as TaxQCDataRep.TP_D250Row;
-            TaxQCDataRep.TP_D297Row i297 = WO.TP_D297.Rows[0] as TaxQCDataRep.TP_D297Row;
+            TaxQCDataRep.TP_D250Row i250 = qcRep.TP_D250.Rows[0] as TaxQCDataRep.TP_D250Row;
+            TaxQCDataRep.TP_D297Row i297 = qcRep.TP_D297.Rows[0] as TaxQCDataRep.TP_D297Row;
 
-            MO.L432_1 = XO.Line139;
-            MO.L432_2 = DolMultiplyQC(MO.L432_1, HF);
-            MO.L432_5 = XO.Line241;
-            MO.L432_6 = i250.L09;
-            MO.L432_7 = Sub(XO.Line287, XO.Line287_3);
-            MO.L432_8 = i297.Line1 + i297.Line13;
-            MO.L432_10 = XO.Line399;
-            MO.L432_11 = MO.L432_2 + MO.L432_4 + MO.L432_5 + MO.L432_6 + MO.L432_7 + MO.L432_8 + MO.L432_9 + MO.L432_10;
-            MO.L432_14 = XO.Line128;
-            MO.L432_15 = XO.Line166 + XO.Line167;
-            MO.L432_16 = Sub(MO.L432_14, MO.L432_15);
-            MO.L432_17 = DolMultiplyQC(XO.Line234, DF);
-            MO.L432_19 = OF;
-            MO.L432_20 = MO.L432_16 + MO.L432_17 + MO.L432_18 + MO.L432_19;
-            MO.L432_21 = Sub(MO.L432_11, MO.L432_20);
-            MO.L432_24 = DolMultiplyQC(MO.L432_21, IF);
-            MO.L432_25 = XO.Line399;
-            MO.L432_26 = XO.Line398_1;
-            MO.L432_27 = Sub(MO.L432_25, MO.L432_26);
-            MO.L432_28 = Sub(MO.L432_24, MO.L432_27);
-            MO.L432_29 = XO.Line430;
-            MO.L432_30 = XO.Line431;
-            MO.L432_31 = Sub(MO.L432_29, MO.L432_30);
+            rowTP_GR.L432_1 = rowTP_D.Line139;
+            rowTP_GR.L432_2 = DolMultiplyQC(rowTP_GR.L432_1, HF);
+            rowTP_GR.L432_5 = rowTP_D.Line241;
+            rowTP_GR.L432_6 = i250.L09;
+            rowTP_GR.L432_7 = Sub(rowTP_D.Line287, rowTP_D.Line287_3);
+            rowTP_GR.L432_8 = i297.Line1 + i297.Line13;
+            rowTP_GR.L432_10 = rowTP_D.Line399;
+            rowTP_GR.L432_11 = rowTP_GR.L432_2 + rowTP_GR.L432_4 + rowTP_GR.L432_5 + rowTP_GR.L432_6 + rowTP_GR.L432_7 + rowTP_GR.L432_8 + rowTP_GR.L432_9 + rowTP_GR.L432_10;
+            rowTP_GR.L432_14 = rowTP_D.Line128;
+            rowTP_GR.L432_15 = rowTP_D.Line166 + rowTP_D.Line167;
+            rowTP_GR.L432_16 = Sub(rowTP_GR.L432_14, rowTP_GR.L432_15);
+            rowTP_GR.L432_17 = DolMultiplyQC(rowTP_D.Line234, DF);
+            rowTP_GR.L432_19 = OF;
+            rowTP_GR.L432_20 = rowTP_GR.L432_16 + rowTP_GR.L432_17 + rowTP_GR.L432_18 + rowTP_GR.L432_19;
+            rowTP_GR.L432_21 = Sub(rowTP_GR.L432_11, rowTP_GR.L432_20);
+            rowTP_GR.L432_24 = DolMultiplyQC(rowTP_GR.L432_21, IF);
+            rowTP_GR.L432_25 = rowTP_D.Line399;
+            rowTP_GR.L432_26 = rowTP_D.Line398_1;
+            rowTP_GR.L432_27 = Sub(rowTP_GR.L432_25, rowTP_GR.L432_26);
+            rowTP_GR.L432_28 = Sub(rowTP_GR.L432_24, rowTP_GR.L432_27);
+            rowTP_GR.L432_29 = rowTP_D.Line430;
+            rowTP_GR.L432_30 = rowTP_D.Line431;
+            rowTP_GR.L432_31 = Sub(rowTP_GR.L432_29, rowTP_GR.L432_30);
             // Plain subtraction is used here, unlike the earlier steps that use Sub, so this
             // result can be negative.
-            MO.L432_32 = MO.L432_28 - MO.L432_31;
+            rowTP_GR.L432_32 = rowTP_GR.L432_28 - rowTP_GR.L432_31;
         }
 
 		private void CalculateLine445Credit()
 		{
-			TaxQCDataRep.LE35Row liv = WO.LE35.Rows [0] as TaxQCDataRep.LE35Row;
-			TaxQCDataRep.TP_LRow tpL = WO.TP_L.Rows [0] as TaxQCDataRep.TP_LRow;
+			TaxQCDataRep.LE35Row liv = qcRep.LE35.Rows [0] as TaxQCDataRep.LE35Row;
+			TaxQCDataRep.TP_LRow tpL = qcRep.TP_L.Rows [0] as TaxQCDataRep.TP_LRow;
 			TaxDataRep.RC381Row rc381 = engMgr.DataCache.RC381.Rows [rowId] as TaxDataRep.RC381Row;
 			TaxDataRep.FS8QRow fs8q = engMgr.DataCache.FS8Q.Rows [rowId] as TaxDataRep.FS8QRow;
 			if (IsUsingRC381)
@@ -707,83 +707,83 @@ namespace ZenleRex.TaxEngine {
 			if (rc381.LineB > 0)
 				MetayageProcQLine475_2 = rc381.LineB;
 			// When both rc381.LineB and fs8q.LineA are positive, the FS8Q value wins because it is
-			// assigned last. When neither is positive the amount stays 0, so MO.L445_1 becomes 0.
+			// assigned last. When neither is positive the amount stays 0, so rowTP_GR.L445_1 becomes 0.
 			if (fs8q.LineA > 0)
 				MetayageProcQLine475_2 = fs8q.LineA;
 			// The second argument is a monthly share of a yearly figure. For example, LineB = 6
 			// gives 6 / 12 = 0.5, so half of tpL.Line27 is taken.
-			MO.L445_1 = DolMultiplyQC (tpL.Line27, MetayageProcQLine475_2 / 12);
-			if (MO.L445_1 < 0)
-				MO.L445_1 = 0;
-			MO.L445_3 = liv.Line22_1;
-			MO.L445_4 = XO.Line98;
-			MO.L445_5 = DolMultiplyQC (MO.L445_4, FF);
-			MO.L445_6 = BF;
-			MO.L445_7 = MO.L445_5 + MO.L445_6;
-			MO.L445_8 = XO.Line98_1;
+			rowTP_GR.L445_1 = DolMultiplyQC (tpL.Line27, MetayageProcQLine475_2 / 12);
+			if (rowTP_GR.L445_1 < 0)
+				rowTP_GR.L445_1 = 0;
+			rowTP_GR.L445_3 = liv.Line22_1;
+			rowTP_GR.L445_4 = rowTP_D.Line98;
+			rowTP_GR.L445_5 = DolMultiplyQC (rowTP_GR.L445_4, FF);
+			rowTP_GR.L445_6 = BF;
+			rowTP_GR.L445_7 = rowTP_GR.L445_5 + rowTP_GR.L445_6;
+			rowTP_GR.L445_8 = rowTP_D.Line98_1;
 
 			// The 445_15 amount is forced to 0 only when both Line98 inputs are zero. If either is
-			// non-zero, Line98_1 is used but capped at MO.L445_7.
-			if (Zero (XO.Line98) && Zero (XO.Line98_1))
-				MO.L445_15 = 0;
+			// non-zero, Line98_1 is used but capped at rowTP_GR.L445_7.
+			if (Zero (rowTP_D.Line98) && Zero (rowTP_D.Line98_1))
+				rowTP_GR.L445_15 = 0;
 			else {
-				MO.L445_15 = MO.L445_8;
-				if (MO.L445_15 > MO.L445_7)
-					MO.L445_15 = MO.L445_7;
+				rowTP_GR.L445_15 = rowTP_GR.L445_8;
+				if (rowTP_GR.L445_15 > rowTP_GR.L445_7)
+					rowTP_GR.L445_15 = rowTP_GR.L445_7;
 			}
 
-			MO.L445_16 = MO.L445_1 + tpL.Line40 + MO.L445_3 + MO.L445_15;
-			if (DblGreater (MO.L445_16, GF))
-				MO.L445_16 = GF;
-			MO.L445_17 = WF;
-			MO.L445_18 = Sub (MO.L445_16, MO.L445_17);
-			MO.L445_19 = DolMultiplyQC (MO.L445_18, TF);
-			if (MO.L445_19 > CF)
-				MO.L445_19 = CF;
-			MO.L445_20 = DolMultiplyQC (MO.L445_4, XF);
-			MO.L445_21 = Sub (MO.L445_19, MO.L445_20);
+			rowTP_GR.L445_16 = rowTP_GR.L445_1 + tpL.Line40 + rowTP_GR.L445_3 + rowTP_GR.L445_15;
+			if (DblGreater (rowTP_GR.L445_16, GF))
+				rowTP_GR.L445_16 = GF;
+			rowTP_GR.L445_17 = WF;
+			rowTP_GR.L445_18 = Sub (rowTP_GR.L445_16, rowTP_GR.L445_17);
+			rowTP_GR.L445_19 = DolMultiplyQC (rowTP_GR.L445_18, TF);
+			if (rowTP_GR.L445_19 > CF)
+				rowTP_GR.L445_19 = CF;
+			rowTP_GR.L445_20 = DolMultiplyQC (rowTP_GR.L445_4, XF);
+			rowTP_GR.L445_21 = Sub (rowTP_GR.L445_19, rowTP_GR.L445_20);
 			// Results at or below MF are dropped to 0 rather than kept as a small amount, so MF
 			// works as a minimum threshold and not as a deduction.
-			if (MO.L445_21 <= MF)
-				MO.L445_21 = 0;
-			double QLine475_6_Temp = MO.L445_21;
-			// When tpL.Line40 is zero, the result comes from the capped MO.L445_21 path. Otherwise
+			if (rowTP_GR.L445_21 <= MF)
+				rowTP_GR.L445_21 = 0;
+			double QLine475_6_Temp = rowTP_GR.L445_21;
+			// When tpL.Line40 is zero, the result comes from the capped rowTP_GR.L445_21 path. Otherwise
 			// the same cap, subtract and threshold steps are repeated on a total that leaves out
-			// tpL.Line40. That repeated result then feeds both MO.L445_37 and MO.L445_40.
+			// tpL.Line40. That repeated result then feeds both rowTP_GR.L445_37 and rowTP_GR.L445_40.
 			if (Zero (tpL.Line40))
-				MO.L445_37 = DolMultiplyQC (MO.L445_21, YF);
+				rowTP_GR.L445_37 = DolMultiplyQC (rowTP_GR.L445_21, YF);
 			else {
 				double i44_41;
-				double cappedIncome = MO.L445_1 + MO.L445_3 + MO.L445_15;
+				double cappedIncome = rowTP_GR.L445_1 + rowTP_GR.L445_3 + rowTP_GR.L445_15;
 				if (DblGreater (cappedIncome, GF))
 					cappedIncome = GF;
-				i44_41 = DolMultiplyQC (Sub (cappedIncome, MO.L445_17), TF);
+				i44_41 = DolMultiplyQC (Sub (cappedIncome, rowTP_GR.L445_17), TF);
 				if (i44_41 > CF)
 					i44_41 = CF;
-				QLine475_6_Temp = Sub (i44_41, DolMultiplyQC (MO.L445_4, XF));
+				QLine475_6_Temp = Sub (i44_41, DolMultiplyQC (rowTP_GR.L445_4, XF));
 				if (QLine475_6_Temp <= MF)
 					QLine475_6_Temp = 0;
-				MO.L445_37 = DolMultiplyQC (QLine475_6_Temp, YF);
+				rowTP_GR.L445_37 = DolMultiplyQC (QLine475_6_Temp, YF);
 			}
-			// The flag reads "Aucune" only when MO.L445_2 is non-zero and the amount is above the
+			// The flag reads "Aucune" only when rowTP_GR.L445_2 is non-zero and the amount is above the
 			// MF threshold. In every other case, including a zero amount, it reads "Oui".
-			if (Nzero (MO.L445_2) && MO.L445_21 > MF)
-				XO.Line444 = "Aucune";
+			if (Nzero (rowTP_GR.L445_2) && rowTP_GR.L445_21 > MF)
+				rowTP_D.Line444 = "Aucune";
 			else
-				XO.Line444 = "Oui";
-			MO.L445_40 = QLine475_6_Temp;
-			MO.L445_41 = DolMultiply (MO.L445_40, JD);
-			MO.L445_42 = MO.L445_4;
-			MO.L445_43 = DolMultiply (MO.L445_42, JD);
-			MO.L445_44 = MO.L445_18;
-			MO.L445_45 = DolMultiply (MO.L445_44, KO);
-			MO.L445_46 = MO.L445_43;
-			// The amount added is the smaller of two figures: MO.L445_4 scaled by JD and
-			// MO.L445_18 scaled by KO. The same min-of-two pattern is used in the non-RC381 branch
+				rowTP_D.Line444 = "Oui";
+			rowTP_GR.L445_40 = QLine475_6_Temp;
+			rowTP_GR.L445_41 = DolMultiply (rowTP_GR.L445_40, JD);
+			rowTP_GR.L445_42 = rowTP_GR.L445_4;
+			rowTP_GR.L445_43 = DolMultiply (rowTP_GR.L445_42, JD);
+			rowTP_GR.L445_44 = rowTP_GR.L445_18;
+			rowTP_GR.L445_45 = DolMultiply (rowTP_GR.L445_44, KO);
+			rowTP_GR.L445_46 = rowTP_GR.L445_43;
+			// The amount added is the smaller of two figures: rowTP_GR.L445_4 scaled by JD and
+			// rowTP_GR.L445_18 scaled by KO. The same min-of-two pattern is used in the non-RC381 branch
 			// of CalculateTaxableIncome.
-			if (MO.L445_46 > MO.L445_45)
-				MO.L445_46 = MO.L445_45;
-			MO.L445_50 = MO.L445_37 + MO.L445_41 + MO.L445_46;
+			if (rowTP_GR.L445_46 > rowTP_GR.L445_45)
+				rowTP_GR.L445_46 = rowTP_GR.L445_45;
+			rowTP_GR.L445_50 = rowTP_GR.L445_37 + rowTP_GR.L445_41 + rowTP_GR.L445_46;
 			// Schedule 8 is reprocessed only for the STUDIOUSER table, and only when either
 			// Netfile field is zero.
 			if (Zero (Netfile.L5549) || Zero (Netfile.L5548)) {
@@ -802,14 +802,14 @@ namespace ZenleRex.TaxEngine {
             get {
                 int retVal = 0;
 
-                if (Nzero(XO.Line443_1)) retVal = 1;
+                if (Nzero(rowTP_D.Line443_1)) retVal = 1;
                 // The code is 0, a single line number from 1 to 6, or 55 when two or more lines
                 // are non-zero.
-                if (Nzero(XO.Line443_2)) retVal = retVal == 0 ? 2 : 55;
-                if (Nzero(XO.Line443_3)) retVal = retVal == 0 ? 3 : 55;
-                if (Nzero(XO.Line443_4)) retVal = retVal == 0 ? 4 : 55;
-                if (Nzero(XO.Line443_5)) retVal = retVal == 0 ? 5 : 55;
-                if (Nzero(XO.Line443_6)) retVal = retVal == 0 ? 6 : 55;
+                if (Nzero(rowTP_D.Line443_2)) retVal = retVal == 0 ? 2 : 55;
+                if (Nzero(rowTP_D.Line443_3)) retVal = retVal == 0 ? 3 : 55;
+                if (Nzero(rowTP_D.Line443_4)) retVal = retVal == 0 ? 4 : 55;
+                if (Nzero(rowTP_D.Line443_5)) retVal = retVal == 0 ? 5 : 55;
+                if (Nzero(rowTP_D.Line443_6)) retVal = retVal == 0 ? 6 : 55;
 
                 return retVal;
             }

@@ -17,7 +17,7 @@ namespace ZenleRex.TaxEngine
             TaxQCDataRep.TP1029_AERow ec = null;
             // If no row has Seq 10, ec stays null and the first IsL21_1Null call below throws
             // NullReferenceException.
-            foreach (System.Data.DataRow row in WO.TP1029_AE.Rows)
+            foreach (System.Data.DataRow row in qcRep.TP1029_AE.Rows)
             {
                 var r = row as TaxQCDataRep.TP1029_AERow;
                 // When several rows share Seq 10, the last one wins.
@@ -35,7 +35,7 @@ namespace ZenleRex.TaxEngine
                 coproprietaireCount++;
 
             // Other co-owners
-            foreach (System.Data.DataRow row in WO.TP1029_AE1.Rows)
+            foreach (System.Data.DataRow row in qcRep.TP1029_AE1.Rows)
             {
                 var rOigEC = row as TaxQCDataRep.TP1029_AE1Row;
                 // Rows with Seq below 10 belong to the project entity (Seq 0), so they are never
@@ -87,7 +87,7 @@ namespace ZenleRex.TaxEngine
                 }
 
                 // Add all other co-owners (Seq >= 10)
-                foreach (System.Data.DataRow r in WO.TP1029_AE1.Rows)
+                foreach (System.Data.DataRow r in qcRep.TP1029_AE1.Rows)
                 {
                     var row = r as TaxQCDataRep.TP1029_AE1Row;
                     // This test trims L22 and L23 while the counting pass only checks Length, so a
@@ -115,7 +115,7 @@ namespace ZenleRex.TaxEngine
             int entrepreneurCount = 0, commercantCount = 0;
 
             // Single pass: process contractors and merchants together
-            foreach (System.Data.DataRow r in WO.TP1029_AE1.Rows)
+            foreach (System.Data.DataRow r in qcRep.TP1029_AE1.Rows)
             {
                 var row = r as TaxQCDataRep.TP1029_AE1Row;
                 if (row.Seq >= seqProprEC)
@@ -218,7 +218,7 @@ namespace ZenleRex.TaxEngine
             TaxQCDataRep.TP1029_AERow ec = null;
 
             // Get the main EC entity (for co-owner and spouse info)
-            foreach (System.Data.DataRow r in WO.TP1029_AE.Rows)
+            foreach (System.Data.DataRow r in qcRep.TP1029_AE.Rows)
             {
                 var row = r as TaxQCDataRep.TP1029_AERow;
                 if (row.Seq == seqProjet)
@@ -283,7 +283,7 @@ namespace ZenleRex.TaxEngine
                     // qualifies for this entity; the loop exits on the first incomplete row, and
                     // the last examined row decides the result.
                     bool someS = true;
-                    foreach (System.Data.DataRow rA in WO.TP1029_AE1.Rows)
+                    foreach (System.Data.DataRow rA in qcRep.TP1029_AE1.Rows)
                     {
                         var rB = rA as TaxQCDataRep.TP1029_AE1Row;
                         if (rB.Seq >= seqProprEC && x.Equals(MSGID.SFDSchXprojet.ToString()))
@@ -305,7 +305,7 @@ namespace ZenleRex.TaxEngine
                 }
             }
 
-            foreach (System.Data.DataRow r in WO.TP1029_AE1.Rows)
+            foreach (System.Data.DataRow r in qcRep.TP1029_AE1.Rows)
             {
                 TaxQCDataRep.TP1029_AE1Row row = r as TaxQCDataRep.TP1029_AE1Row;
 
@@ -360,7 +360,7 @@ namespace ZenleRex.TaxEngine
             get
             {
                 TaxQCDataRep.TP776_1_NDRow r =
-                    WO.TP776_1_ND.Rows[0] as TaxQCDataRep.TP776_1_NDRow;
+                    qcRep.TP776_1_ND.Rows[0] as TaxQCDataRep.TP776_1_NDRow;
 
                 return Nzero(r.Line22);
             }
@@ -368,22 +368,22 @@ namespace ZenleRex.TaxEngine
 
         /// <summary>
         /// Computes the new-dwelling credit as the smallest of the line 20 total, the line 5 tax
-        /// limit and the line 21 cap of 3000, then posts it to XO.Line392.
+        /// limit and the line 21 cap of 3000, then posts it to rowTP_D.Line392.
         /// </summary>
         private void NewDwelling()
         {
             TaxQCDataRep.TP776_1_NDRow r =
-                WO.TP776_1_ND.Rows[0] as TaxQCDataRep.TP776_1_NDRow;
+                qcRep.TP776_1_ND.Rows[0] as TaxQCDataRep.TP776_1_NDRow;
 
             r.Line8 = 8000;
             r.Line14 = 10000;
             r.Line21 = 3000;
-            r.Line1 = XO.Line401;
-            r.Line2_1 = XO.Line359 + XO.Line361 + XO.Line367;
+            r.Line1 = rowTP_D.Line401;
+            r.Line2_1 = rowTP_D.Line359 + rowTP_D.Line361 + rowTP_D.Line367;
 
             // Line 2 is 15% of the credit base; for example, 1000 gives 150.
             r.Line2 = DolMultiply(r.Line2_1, 0.15);
-            r.Line3 = XO.Line391 + XO.Line397;
+            r.Line3 = rowTP_D.Line391 + rowTP_D.Line397;
             r.Line4 = r.Line2 + r.Line3;
             r.Line5 = Sub(r.Line1, r.Line4);
             r.Line7 = DolMultiply(r.Line6, 0.4);
@@ -413,7 +413,7 @@ namespace ZenleRex.TaxEngine
             if (r.Line22 > max)
                 if (!engMgr.Loading)
                     r.Line22 = max;
-            XO.Line392 = r.Line22;
+            rowTP_D.Line392 = r.Line22;
         }
         #endregion
 
@@ -425,24 +425,24 @@ namespace ZenleRex.TaxEngine
             {
                 // rowId selects the TP_V row, and the same index is used for UserSchedule9 in
                 // ScheduleV.
-                TaxQCDataRep.TP_VRow r = this.WO.TP_V.Rows[rowId] as TaxQCDataRep.TP_VRow;
+                TaxQCDataRep.TP_VRow r = this.qcRep.TP_V.Rows[rowId] as TaxQCDataRep.TP_VRow;
                 if (Nzero(r.Line63))
-                    return XO.Line395 > 40;
+                    return rowTP_D.Line395 > 40;
                 return false;
             }
         }
 
         private void ScheduleV()
         {
-            TaxQCDataRep.TP_VRow r = this.WO.TP_V.Rows[rowId] as TaxQCDataRep.TP_VRow;
+            TaxQCDataRep.TP_VRow r = this.qcRep.TP_V.Rows[rowId] as TaxQCDataRep.TP_VRow;
             TaxDataRep.UserSchedule9Row u =
                 this.engMgr.DataCache.UserSchedule9.Rows[rowId] as TaxDataRep.UserSchedule9Row;
 
             System.Double totalNonMedical = Sub(
                 u.Line1 + u.NonElig,
-                XO.Line393_1);
+                rowTP_D.Line393_1);
 
-            // When the box is unchecked and every listed input is zero, line 395 is computed in MO
+            // When the box is unchecked and every listed input is zero, line 395 is computed in rowTP_GR
             // from the non-medical total alone, and the Schedule V amounts are cleared.
             if (!IsChecked(r,MSGID.SFDLine19458.ToString()))
                 if (Zero(u.Line2))
@@ -466,51 +466,51 @@ namespace ZenleRex.TaxEngine
                                                                                         {
                                                                                             r.Line1 = 0;
                                                                                             r.Line33 = r.Line34 = r.Line63 = 0;
-                                                                                            MO.L395_1 = totalNonMedical;
-                                                                                            XO.Line393 = totalNonMedical;
+                                                                                            rowTP_GR.L395_1 = totalNonMedical;
+                                                                                            rowTP_D.Line393 = totalNonMedical;
                                                                                             // The first 200 receives the 20% rate; for example,
                                                                                             // a total of 500 gives 40 on the first 200, and the
                                                                                             // remaining 300 is split between the 25.75% band,
                                                                                             // which is bounded by the room in L395_4, and the
                                                                                             // 24% band.
-                                                                                            MO.L395_1_1 = 200;
-                                                                                            MO.L395_3_1 = XI;
+                                                                                            rowTP_GR.L395_1_1 = 200;
+                                                                                            rowTP_GR.L395_3_1 = XI;
                                                                                             if (totalNonMedical > 200)
                                                                                             {
-                                                                                                MO.L395_2 = totalNonMedical - MO.L395_1_1;
-                                                                                                MO.L395_3 = XO.Line299;
-                                                                                                MO.L395_4 = Sub(MO.L395_3, MO.L395_3_1);
-                                                                                                MO.L395_5 = Sub(MO.L395_2, MO.L395_4);
-                                                                                                MO.L395_6 = MO.L395_1;
-                                                                                                if (MO.L395_6 > 200)
-                                                                                                    MO.L395_6 = 200;
+                                                                                                rowTP_GR.L395_2 = totalNonMedical - rowTP_GR.L395_1_1;
+                                                                                                rowTP_GR.L395_3 = rowTP_D.Line299;
+                                                                                                rowTP_GR.L395_4 = Sub(rowTP_GR.L395_3, rowTP_GR.L395_3_1);
+                                                                                                rowTP_GR.L395_5 = Sub(rowTP_GR.L395_2, rowTP_GR.L395_4);
+                                                                                                rowTP_GR.L395_6 = rowTP_GR.L395_1;
+                                                                                                if (rowTP_GR.L395_6 > 200)
+                                                                                                    rowTP_GR.L395_6 = 200;
                                                                                             }
                                                                                             else
                                                                                             {
-                                                                                                MO.L395_6 = MO.L395_1;
-                                                                                                MO.L395_2 = MO.L395_3 = MO.L395_4 = MO.L395_5 = 0;
+                                                                                                rowTP_GR.L395_6 = rowTP_GR.L395_1;
+                                                                                                rowTP_GR.L395_2 = rowTP_GR.L395_3 = rowTP_GR.L395_4 = rowTP_GR.L395_5 = 0;
                                                                                             }
-                                                                                            MO.L395_7 = DolMultiply(MO.L395_6, 0.2);
-                                                                                            MO.L395_8 = MO.L395_2;
-                                                                                            if (MO.L395_8 > MO.L395_4)
-                                                                                                MO.L395_8 = MO.L395_4;
-                                                                                            MO.L395_9 = DolMultiply(MO.L395_8, 0.2575);
-                                                                                            MO.L395_10 = MO.L395_5;
-                                                                                            MO.L395_11 = DolMultiply(MO.L395_10, 0.24);
-                                                                                            MO.L395_12 = MO.L395_7 + MO.L395_9 + MO.L395_11;
-                                                                                            XO.Line395 = MO.L395_12;
-                                                                                            if (Zero(XO.Line395))
-                                                                                                XO.Line393 = 0;
+                                                                                            rowTP_GR.L395_7 = DolMultiply(rowTP_GR.L395_6, 0.2);
+                                                                                            rowTP_GR.L395_8 = rowTP_GR.L395_2;
+                                                                                            if (rowTP_GR.L395_8 > rowTP_GR.L395_4)
+                                                                                                rowTP_GR.L395_8 = rowTP_GR.L395_4;
+                                                                                            rowTP_GR.L395_9 = DolMultiply(rowTP_GR.L395_8, 0.2575);
+                                                                                            rowTP_GR.L395_10 = rowTP_GR.L395_5;
+                                                                                            rowTP_GR.L395_11 = DolMultiply(rowTP_GR.L395_10, 0.24);
+                                                                                            rowTP_GR.L395_12 = rowTP_GR.L395_7 + rowTP_GR.L395_9 + rowTP_GR.L395_11;
+                                                                                            rowTP_D.Line395 = rowTP_GR.L395_12;
+                                                                                            if (Zero(rowTP_D.Line395))
+                                                                                                rowTP_D.Line393 = 0;
                                                                                             return;
                                                                                         }
 
-            // In the full path the MO figures are zeroed, so line 395 comes only from Schedule V.
+            // In the full path the rowTP_GR figures are zeroed, so line 395 comes only from Schedule V.
             r.Line35_1_1 = 200;
-            r.Line35_2_1 = MO.L401D_3;
-            MO.L395_1 = MO.L395_2 = MO.L395_3 = MO.L395_4 = MO.L395_5 = MO.L395_6 = MO.L395_7 = MO.L395_8 = MO.L395_9 = MO.L395_10 = MO.L395_11 = MO.L395_12 = 0;
+            r.Line35_2_1 = rowTP_GR.L401D_3;
+            rowTP_GR.L395_1 = rowTP_GR.L395_2 = rowTP_GR.L395_3 = rowTP_GR.L395_4 = rowTP_GR.L395_5 = rowTP_GR.L395_6 = rowTP_GR.L395_7 = rowTP_GR.L395_8 = rowTP_GR.L395_9 = rowTP_GR.L395_10 = rowTP_GR.L395_11 = rowTP_GR.L395_12 = 0;
 
             // Line 1 uses the same non-medical amount as totalNonMedical in the short path.
-            r.Line1 = Sub(u.Line1 + u.NonElig, XO.Line393_1);
+            r.Line1 = Sub(u.Line1 + u.NonElig, rowTP_D.Line393_1);
             r.Line2 = u.Line2;
             r.Line4 = u.Line333 + u.Line334;
             r.Line5 = DolMultiply(r.Line5a, 1.5);
@@ -537,10 +537,10 @@ namespace ZenleRex.TaxEngine
                 if (!engMgr.Loading)
                     r.Line34 = r.Line31;
             r.Line35 = r.Line33 + r.Line34;
-            XO.Line393 = r.Line35;
+            rowTP_D.Line393 = r.Line35;
 
             r.Line35_1 = Sub(r.Line35, r.Line35_1_1);
-            r.Line35_2 = XO.Line299;
+            r.Line35_2 = rowTP_D.Line299;
             r.Line35_3 = Sub(r.Line35_2, r.Line35_2_1);
             r.Line35_4 = Sub(r.Line35_1, r.Line35_3);
 
@@ -572,11 +572,11 @@ namespace ZenleRex.TaxEngine
             r.Line44 = DolMultiply(r.Line42, 0.25);
             if (Nzero(r.Line44))
             {
-                r.Line45 = boolean ? XO.Line401 : 0;
-                r.Line46_1 = XO.Line378 + XO.Line381;
+                r.Line45 = boolean ? rowTP_D.Line401 : 0;
+                r.Line46_1 = rowTP_D.Line378 + rowTP_D.Line381;
                 r.Line46 = DolMultiply(r.Line46_1, 0.2);
-                r.Line47 = boolean ? XO.Line377_1 + XO.Line390 + XO.Line391 + XO.Line392 +
-                    XO.Line396 + XO.Line397 + XO.Line398_1 : 0;
+                r.Line47 = boolean ? rowTP_D.Line377_1 + rowTP_D.Line390 + rowTP_D.Line391 + rowTP_D.Line392 +
+                    rowTP_D.Line396 + rowTP_D.Line397 + rowTP_D.Line398_1 : 0;
                 r.Line48 = boolean ? r.Line46 + r.Line47 : 0;
                 r.Line49 = boolean ? Sub(r.Line45, r.Line48) : 0;
                 r.Line50 = r.Line44;
@@ -600,16 +600,16 @@ namespace ZenleRex.TaxEngine
                 r.Line59 = DolMultiply(r.Line51, 0.3);
             r.Line62 = r.Line59;
             r.Line63 = r.Line60 + r.Line61 + r.Line62;
-            XO.Line395 = r.Line63;
+            rowTP_D.Line395 = r.Line63;
             // With no Schedule V credit, line 393 is cleared as well.
-            if (Zero(XO.Line395))
-                XO.Line393 = 0;
+            if (Zero(rowTP_D.Line395))
+                rowTP_D.Line393 = 0;
         }
 
         private void ScheduleVChk(System.Collections.Specialized.StringCollection errors)
         {
             // Uses row 0, while ScheduleV uses rowId.
-            TaxQCDataRep.TP_VRow r = this.WO.TP_V.Rows[0] as TaxQCDataRep.TP_VRow;
+            TaxQCDataRep.TP_VRow r = this.qcRep.TP_V.Rows[0] as TaxQCDataRep.TP_VRow;
 
             // A line 80 amount without any resulting claim on line 63 is reported as an error.
             if (Nzero(r.Line80))
@@ -623,7 +623,7 @@ namespace ZenleRex.TaxEngine
             get
             {
                 // Reads row 0, so the TP232_1 table must contain at least one row.
-                TaxQCDataRep.TP232_1Row r = this.WO.TP232_1.Rows[0] as TaxQCDataRep.TP232_1Row;
+                TaxQCDataRep.TP232_1Row r = this.qcRep.TP232_1.Rows[0] as TaxQCDataRep.TP232_1Row;
                 return
                     Nzero(r.Line3) ||
                     Nzero(r.Line22);

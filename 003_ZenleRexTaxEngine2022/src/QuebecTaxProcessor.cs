@@ -35,40 +35,18 @@ namespace ZenleRex.TaxEngine
         TaxQCDataRep.TP_HRow rowTP_H;
         TaxQCDataRep.TP776_42Row rowTP776_42;
 
-        // The partial files name the cached set and rows above by short names.
-        TaxQCDataRep WO { get { return qcRep; } }
-        TaxQCDataRep TO { get { return qcRepSp; } set { qcRepSp = value; } }
-        TaxQCDataRep.TP_DRow YO { get { return qcRowTP_DSP; } set { qcRowTP_DSP = value; } }
-        bool CO { get { return isHasSpouse; } set { isHasSpouse = value; } }
-        TaxQCDataRep.TP_DRow XO { get { return rowTP_D; } }
-        TaxQCDataRep.TP_GRRow MO { get { return rowTP_GR; } }
-        TaxQCDataRep.TP_PRow VO { get { return rowTP_P; } }
-        TaxQCDataRep.TP_P1Row EO { get { return rowTP_P1; } }
-        TaxQCDataRep.TP_TRow PO { get { return rowTP_T; } }
-        TaxQCDataRep.TP_RRow ZO { get { return rowTP_R; } }
-        TaxQCDataRep.TP_BRow SO { get { return rowTP_B; } }
-        TaxQCDataRep.TP_ERow UO { get { return rowTP_E; } }
-        TaxQCDataRep.TP_KRow JO { get { return rowTP_K; } }
-        TaxQCDataRep.TP_HRow KI { get { return rowTP_H; } }
-        TaxQCDataRep.TP776_42Row AI { get { return rowTP776_42; } }
         int KB { get { return qcStateCount; } set { qcStateCount = value; } }
         int AG { get { return qcStateIndex; } set { qcStateIndex = value; } }
         double ZB { get { return qcStateAmount; } set { qcStateAmount = value; } }
         bool PF { get { return qcStateFlag1; } set { qcStateFlag1 = value; } }
         bool QD { get { return qcStateFlag2; } set { qcStateFlag2 = value; } }
         bool YW { get { return qcStateFlag3; } set { qcStateFlag3 = value; } }
-        DataTable II { get { return qcT4DataTable; } }
-        DataTable FI { get { return qcAllRL1DataTable; } }
-        static QCNetfileDS WD { get { return qcNetfileData; } set { qcNetfileData = value; } }
-        static int[,] KG { get { return qcIncomeTable; } }
         // The value of a ticked box, as IsChecked reads it.
         const string cstrTrue = "1";
         static readonly string year_2017 = Convert.ToString(2017);
         // Tables by name, as the processing table name is compared with them.
         const string TP_J = "TP_J";
         const string TP_J_H = "TP_J_H";
-        // The filer's net income (line 275), to which schedule K adds the spouse's (line 51).
-        double IOA { get { return rowTP_D.Line275; } }
         // The rates, amounts and thresholds below, by the short names the partial files read them by.
         internal static double PH { get { return qcAmount1; } }
         internal static double ZH { get { return qcAmount2; } }

@@ -11,7 +11,7 @@ namespace ZenleRex.TaxEngine {
 			TaxQCDataRep.TP1029_AERow seq10 = null;
 			TaxQCDataRep.TP1029_AERow wkRow = null;
 
-			foreach (TaxQCDataRep.TP1029_AERow row in WO.TP1029_AE.Rows) {
+			foreach (TaxQCDataRep.TP1029_AERow row in qcRep.TP1029_AE.Rows) {
 				if (row.Seq == 0) { seq0 = row; }
 				if (row.Seq == 10) { seq10 = row; }
 
@@ -22,7 +22,7 @@ namespace ZenleRex.TaxEngine {
 			if (seq0 == null) { engMgr.SetData(global::A.QH.A(17716), global::A.QH.A(17735), 0, 1D); }
 			if (seq10 == null) { engMgr.SetData(global::A.QH.A(17716), global::A.QH.A(17735), 10, 1D); }
 			if (seq0 == null || seq10 == null) {
-				foreach (TaxQCDataRep.TP1029_AERow row in WO.TP1029_AE.Rows) {
+				foreach (TaxQCDataRep.TP1029_AERow row in qcRep.TP1029_AE.Rows) {
 					if (row.Seq == 0) { seq0 = row; }
 					if (row.Seq == 10) { seq10 = row; }
 				}
@@ -72,7 +72,7 @@ namespace ZenleRex.TaxEngine {
 				wkRow.L104 = 2500D;
 				wkRow.L112 = 5500D;
 				wkRow.L12_1 = (!wkRow.IsL10Null() && wkRow.L10.Equals(global::A.QH.A(445))) ? global::A.QH.A(1259) : "";
-				foreach (TaxQCDataRep.TP1029_AE1Row wk in WO.TP1029_AE1.Rows) {
+				foreach (TaxQCDataRep.TP1029_AE1Row wk in qcRep.TP1029_AE1.Rows) {
 					// Detail rows with Seq below 10 belong to the taxpayer and rows from 10 up to
 					// the spouse, matching the two passes.
 					if ((wk.Seq < 10 && i == 0) || (wk.Seq >= 10 && i == 1)) {
@@ -181,7 +181,7 @@ namespace ZenleRex.TaxEngine {
 			// Any exception while splitting names is swallowed, so one bad row can leave the name
 			// parts of later rows unsplit.
 			try {
-				foreach (TaxQCDataRep.TP1029_AE1Row ae1Row in WO.TP1029_AE1.Rows) {
+				foreach (TaxQCDataRep.TP1029_AE1Row ae1Row in qcRep.TP1029_AE1.Rows) {
 					if (!ae1Row.IsL30Null()) {
 						if (ae1Row.L30.Length > 0) {
 							// Names under 18 characters go on the first print line unchanged and
@@ -232,7 +232,7 @@ namespace ZenleRex.TaxEngine {
 			// Only the taxpayer row (Seq 0) supplies co-owners. If that row is missing, seq0 stays
 			// null and the first IsL21_1Null call throws.
 			TaxQCDataRep.TP1029_AERow seq0 = null;
-			foreach (TaxQCDataRep.TP1029_AERow row in WO.TP1029_AE.Rows) {
+			foreach (TaxQCDataRep.TP1029_AERow row in qcRep.TP1029_AE.Rows) {
 				if (row.Seq == 0) { seq0 = row; }
 			}   //for
 			//xsd:sequence
@@ -261,7 +261,7 @@ namespace ZenleRex.TaxEngine {
 				}
 			}
 
-			foreach (TaxQCDataRep.TP1029_AE1Row ae1Row in WO.TP1029_AE1.Rows) {
+			foreach (TaxQCDataRep.TP1029_AE1Row ae1Row in qcRep.TP1029_AE1.Rows) {
 				if (ae1Row.Seq < 10) {
 					if (!ae1Row.IsL22Null()) {
 						if (ae1Row.L22.Length > 0) {
@@ -317,7 +317,7 @@ namespace ZenleRex.TaxEngine {
 						}
 					}
 				}
-				foreach (TaxQCDataRep.TP1029_AE1Row ae1Row in WO.TP1029_AE1.Rows) {
+				foreach (TaxQCDataRep.TP1029_AE1Row ae1Row in qcRep.TP1029_AE1.Rows) {
 					if (ae1Row.Seq < 10) {
 						if (!ae1Row.IsL22Null() && !ae1Row.IsL23Null()) {
 							if (!ae1Row.IsL23Null()) {
@@ -351,7 +351,7 @@ namespace ZenleRex.TaxEngine {
 			MRQXML.TP1DDeclarationFormulaire_TP1DTP1D_Commercants_EauxUsées_Formulaire_1[] cmr = new MRQXML.TP1DDeclarationFormulaire_TP1DTP1D_Commercants_EauxUsées_Formulaire_1[10];
 			int entCount = 0;
 			int cmrCount = 0;
-			foreach (TaxQCDataRep.TP1029_AE1Row ae1Row in WO.TP1029_AE1.Rows) {
+			foreach (TaxQCDataRep.TP1029_AE1Row ae1Row in qcRep.TP1029_AE1.Rows) {
 				if (ae1Row.Seq < 10) {
 					//Entrepreneurs
 					if (ae1Row.L36 > 0) {

@@ -11,12 +11,12 @@ namespace ZenleRex.TaxEngine
 	{
 		private void MHA() // Schedule 8
 		{
-			TaxQCDataRep.TP726_7Row L5 = WO.TP726_7[0];
+			TaxQCDataRep.TP726_7Row L5 = qcRep.TP726_7[0];
 			TaxDataRep.T657P1Row T5 = (engMgr.DataCache.T657P1.Rows[rowId] as TaxDataRep.T657P1Row);
 			TaxDataRep.T657P2Row K1 = (engMgr.DataCache.T657P2.Rows[rowId] as TaxDataRep.T657P2Row);
 			DataRow N5 = (engMgr.DataCache.T657P3.Rows[rowId]);
 
-			TaxQCDataRep.TP_GRow P5 = WO.TP_G[0];
+			TaxQCDataRep.TP_GRow P5 = qcRep.TP_G[0];
 
 
 			TaxDataRep.UserSchedule3Row u6 = (engMgr.DataCache.UserSchedule3.Rows[rowId] as TaxDataRep.UserSchedule3Row);
@@ -57,7 +57,7 @@ namespace ZenleRex.TaxEngine
 			L5.Line3 = DolMultiply(P5.Line55_1, 0.5);
 
 			// The result is floored at zero so Line9 can't go negative through the min below.
-			L5.Line6 = P5.Line98 - (GetMultiValue(WO.RL16, "031") - GetMultiValue(WO.RL16, "037")) * 0.5;
+			L5.Line6 = P5.Line98 - (GetMultiValue(qcRep.RL16, "031") - GetMultiValue(qcRep.RL16, "037")) * 0.5;
 			if (L5.Line6 < 0)
 			{
 				L5.Line6 = 0;
@@ -69,11 +69,11 @@ namespace ZenleRex.TaxEngine
 				L5.Line9 = L5.Line6;
 			}
 
-			L5.Line10 = XO.Line290;
+			L5.Line10 = rowTP_D.Line290;
 			L5.Line11 = Sub(P5.Line98, L5.Line1);
 			L5.Line12 = Sub(L5.Line10, L5.Line11);
 
-			L5.Line13 = XO.Line234;
+			L5.Line13 = rowTP_D.Line234;
 			L5.Line14 = L5.Line12 + L5.Line13;
 			L5.Line15 = Sub(L5.Line9, L5.Line14);
 
@@ -336,7 +336,7 @@ namespace ZenleRex.TaxEngine
 					// Line292 is used here before line 348 overwrites it with Line65, so this
 					// reads the value from before this schedule runs. Example: Line430 = 150 and
 					// Line292 = 1000 give (150 + 150) / .15 = 2000.
-					double dTotal = (XO.Line430 + XO.Line292 * .15) / .15;
+					double dTotal = (rowTP_D.Line430 + rowTP_D.Line292 * .15) / .15;
 					if (dTotal < dMax)
 					{
 						L5.Line65 = dTotal;
@@ -366,7 +366,7 @@ namespace ZenleRex.TaxEngine
 			{
 				L5.Line65 = dMin;
 			}
-			XO.Line292 = L5.Line65;
+			rowTP_D.Line292 = L5.Line65;
 		}
 
 

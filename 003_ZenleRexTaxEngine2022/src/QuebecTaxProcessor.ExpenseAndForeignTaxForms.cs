@@ -83,7 +83,7 @@ namespace ZenleRex.TaxEngine
         {
             // Returns at once while a TP348 row is being created, which keeps Line228 from being
             // reset mid-loop.
-            if (QD)
+            if (creatingTP348Row)
                 return;
 
             // Line228 is rebuilt from zero on every pass so that repeated processing does not add
@@ -107,14 +107,14 @@ namespace ZenleRex.TaxEngine
         {
             if (qcRep.TP348.Rows.Count <= i)
             {
-                // QD is held true while SetData runs so that any ProcessMovingExpenses triggered
+                // creatingTP348Row is held true while SetData runs so that any ProcessMovingExpenses triggered
                 // by the new row returns at once instead of re-entering this loop. It is cleared
                 // straight after.
-                QD = true;
+                creatingTP348Row = true;
                 engMgr.SetData(qcRep.TP348, global::A.QH.A(3477), i, engMgr.SIN);
             }
 
-            QD = false;
+            creatingTP348Row = false;
 
             TaxQCDataRep.TP348Row tp348 = (TaxQCDataRep.TP348Row)qcRep.TP348.Rows[i];
             TaxDataRep.T1MRow t1m = (TaxDataRep.T1MRow)engMgr.DataCache.T1M.Rows[i];

@@ -29,7 +29,7 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// Compares Line275 plus Line51 with a threshold of 2283 per counted person (AG + KB) plus
+        /// Compares Line275 plus Line51 with a threshold of 2283 per counted person (minorDependantCount + adultDependantCount) plus
         /// a base amount that depends on IsQcMaried.
         /// </summary>
         private bool IsLowIncome
@@ -53,8 +53,8 @@ namespace ZenleRex.TaxEngine
                 {
                     return false;
                 }
-                // With AG + KB = 2 and married, the threshold is 2 * 2283 + 63351 = 67917.
-                double num = (AG + KB) * 2283.0;
+                // With minorDependantCount + adultDependantCount = 2 and married, the threshold is 2 * 2283 + 63351 = 67917.
+                double num = (minorDependantCount + adultDependantCount) * 2283.0;
                 if (IsQcMaried)
                 {
                     num += 63351.0;

@@ -12,8 +12,8 @@ namespace ZenleRex
         {
 			/// <summary>
 			/// Part A totals dependent children under 18 into L367_22, part B totals adults into
-			/// L367_29 and part C totals the remaining adults into L367_56. KB is reset here and
-			/// then counts part B rows with a nonzero Line28. Part C reads KB, so part B must run
+			/// L367_29 and part C totals the remaining adults into L367_56. adultDependantCount is reset here and
+			/// then counts part B rows with a nonzero Line28. Part C reads adultDependantCount, so part B must run
 			/// before part C.
 			/// </summary>
 			private void FFA()
@@ -25,7 +25,7 @@ namespace ZenleRex
 				dr = (TaxQCDataRep.TP_ARow)DataRow;
 
 				dr.L367_22 = 0.0;
-				KB = 0;
+				adultDependantCount = 0;
 				foreach (TaxQCDataRep.TP_A_ARow dr_a in qcRep.TP_A_A.Rows)
 				{
 					// Line7 is capped at ZF before anything below reads it.
@@ -92,7 +92,7 @@ namespace ZenleRex
 						}
 					}
 					// Adults need both names and an age of 18 or more. Line28 is added as entered,
-					// and only a nonzero amount raises KB.
+					// and only a nonzero amount raises adultDependantCount.
 					if (!dr_b.IsFnameNull())
 					{
 						if (!String.IsNullOrEmpty(dr_b.Fname))
@@ -108,7 +108,7 @@ namespace ZenleRex
 											dr.L367_29 = dr.L367_29 + dr_b.Line28;
 											if (Nzero(dr_b.Line28))
 											{
-												KB = KB + 1;
+												adultDependantCount = adultDependantCount + 1;
 											}
 										}
 									}
@@ -155,9 +155,9 @@ namespace ZenleRex
 					}
 
 					// An adult already claimed in part B is dropped from part C. The match needs
-					// the exact, case-sensitive first and last name. The scan runs only when KB
+					// the exact, case-sensitive first and last name. The scan runs only when adultDependantCount
 					// shows at least one nonzero part B amount.
-					if (KB != 0)
+					if (adultDependantCount != 0)
 					{
 						bool revised;
 						revised = false;
@@ -543,23 +543,23 @@ namespace ZenleRex
 				rowTP_B.Line36 = rowTP_B.Line36 + userFederalTax.Line330_DP;
 				rowTP_B.Line36 = rowTP_B.Line36 + userFederalTax.Line330_PS;
 
-                // ZB keeps the largest Line330_TP seen. Line330_TP is first restored from ZB, then
-                // cut down to Line36 while not loading. When no cut is needed, ZB is cleared.
+                // uncappedLine330_TP keeps the largest Line330_TP seen. Line330_TP is first restored from uncappedLine330_TP, then
+                // cut down to Line36 while not loading. When no cut is needed, uncappedLine330_TP is cleared.
                 // Changing this order loses the amount the user originally entered.
-                if (ZB > userFederalTax.Line330_TP)
+                if (uncappedLine330_TP > userFederalTax.Line330_TP)
                 {
-                    userFederalTax.Line330_TP = ZB;
+                    userFederalTax.Line330_TP = uncappedLine330_TP;
                 }
                 
                 if (userFederalTax.Line330_TP > rowTP_B.Line36 && !engMgr.Loading)
                 {
-                    if(ZB < userFederalTax.Line330_TP)
+                    if(uncappedLine330_TP < userFederalTax.Line330_TP)
                     {
-                        ZB = userFederalTax.Line330_TP;
+                        uncappedLine330_TP = userFederalTax.Line330_TP;
                     }
                     userFederalTax.Line330_TP = rowTP_B.Line36;
                 }else{
-                    ZB = 0.0;
+                    uncappedLine330_TP = 0.0;
                 }
 
                 rowTP_B.Line36 = rowTP_B.Line36 - userFederalTax.Line330_TP;
@@ -752,9 +752,9 @@ namespace ZenleRex
 				int age;
 				age = 0; //count children < 7
 				int otherChildren = 0;
-				// AG counts every dependant under 18 with a Dob, whether or not an expense was
+				// minorDependantCount counts every dependant under 18 with a Dob, whether or not an expense was
 				// claimed for them.
-				AG = 0;
+				minorDependantCount = 0;
 
                 // An exception inside the loop is ignored. A non-numeric year in Convert.ToInt32
                 // is one example. The counts gathered up to that point are then used.
@@ -781,7 +781,7 @@ namespace ZenleRex
                                         tage = 2022 - byear;
                                         if (tage < 18)
                                         {
-                                            AG += 1;
+                                            minorDependantCount += 1;
                                         }
                                     }
 

@@ -825,17 +825,17 @@ namespace ZenleRex.TaxEngine
 			{
 				double value = base.GetValue(this.engMgr.DataCache.FS10, global::A.QH.A(22329));
 				// When the schedule L total disagrees with the federal value, the federal
-				// schedules are run again; YW blocks a second nested run while the first is still
+				// schedules are run again; rerunningFederalSchedules blocks a second nested run while the first is still
 				// in progress.
 				if ((scheduleL.Line27 > 0.0 && !base.DblEqual(value, scheduleL.Line27)) || (scheduleL.Line27 < 0.0 && base.Nzero(value)))
 				{
-					if (!this.YW)
+					if (!this.rerunningFederalSchedules)
 					{
-						this.YW = true;
+						this.rerunningFederalSchedules = true;
 						this.ProcessSchedule8();
 						this.ProcessSchedule10();
 						this.ProcessFederalTax();
-						this.YW = false;
+						this.rerunningFederalSchedules = false;
 					}
 				}
 			}

@@ -390,17 +390,17 @@ namespace ZenleRex.TaxEngine
             if (tableName.Equals(ResString.L4018)) {       // RL16
                 HandleT5007Change();
             }
-            // PF is set before ProcessP428 so that a nested call made while it runs, or by the
+            // processingP428 is set before ProcessP428 so that a nested call made while it runs, or by the
             // linked spouse refresh, skips this block instead of recursing. It is cleared again
             // once the block is done.
-            if (!PF) {                    // avoid recurrsive call
+            if (!processingP428) {                    // avoid recurrsive call
                 if (tableName.Equals(ResString.L20939)) {     // Sch A
-                    PF = true;
+                    processingP428 = true;
                     ProcessP428();
                     if (engMgr.IsLinkedReturns) {
                         engMgr.SpouseEngineMgr.RefreshTable(ResString.L20939);
                     }
-                    PF = false;
+                    processingP428 = false;
                     return true;
                 }
             }

@@ -13,7 +13,7 @@ namespace ZenleRex.TaxEngine
         /// start the user-info pass a second time.
         /// </summary>
         private bool need_processUserInfo;
-        private bool qcStateFlag1;
+        private bool processingP428;
 
         private const double QuebecCreditRefundableBase = 456815.0;
         private const double QuebecConstAmount1 = 500000.0;
@@ -35,12 +35,6 @@ namespace ZenleRex.TaxEngine
         TaxQCDataRep.TP_HRow rowTP_H;
         TaxQCDataRep.TP776_42Row rowTP776_42;
 
-        int KB { get { return qcStateCount; } set { qcStateCount = value; } }
-        int AG { get { return qcStateIndex; } set { qcStateIndex = value; } }
-        double ZB { get { return qcStateAmount; } set { qcStateAmount = value; } }
-        bool PF { get { return qcStateFlag1; } set { qcStateFlag1 = value; } }
-        bool QD { get { return qcStateFlag2; } set { qcStateFlag2 = value; } }
-        bool YW { get { return qcStateFlag3; } set { qcStateFlag3 = value; } }
         // The value of a ticked box, as IsChecked reads it.
         const string cstrTrue = "1";
         static readonly string year_2017 = Convert.ToString(2017);
@@ -254,16 +248,16 @@ namespace ZenleRex.TaxEngine
         DataTable qcAllRL1DataTable;
         DataTable qcRL2DataTable;
 
-        private bool qcStateFlag2;
-        private int qcStateCount;
-        private double qcStateAmount;
+        private bool creatingTP348Row;
+        private int adultDependantCount;
+        private double uncappedLine330_TP;
 
         private const double QuebecConstAmount2 = 14605.0;
         private const double QuebecConstAmount3 = 10675.0;
         private const double QuebecConstAmount4 = 5375.0;
 
-        private int qcStateIndex;
-        private bool qcStateFlag3;
+        private int minorDependantCount;
+        private bool rerunningFederalSchedules;
 
         /// <summary>
         /// Binds this processor to one return. Every TP_* row reference below is taken at the

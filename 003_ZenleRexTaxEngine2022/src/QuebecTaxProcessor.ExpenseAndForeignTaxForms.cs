@@ -450,24 +450,24 @@ namespace ZenleRex.TaxEngine
                     tp.Q23 = "";
             }
 
-            tp.Line4 = HD;
+            tp.Line4 = qcAmount9;
 
             tp.Line3 = tp.Line1;
             if (tp.Line3 > tp.Line2)
                 tp.Line3 = tp.Line2;
             tp.Line5 = Sub(tp.Line3, tp.Line4);
             tp.Line6 = tp.Line5;
-            if (tp.Line6 > DD)
-                tp.Line6 = DD;
+            if (tp.Line6 > qcAmount10)
+                tp.Line6 = qcAmount10;
 
             tpD207.Line6_1 = tp.Line6;
 
             tp.Line24 = tp.Line22 * .05;
             tp.Line29 = tp.Line24;
-            // Line29 is the larger of 5 % of Line22 and OD. For example, Line22 = 10,000 gives 500
-            // unless OD is higher.
-            if (tp.Line29 < OD)
-                tp.Line29 = OD;
+            // Line29 is the larger of 5 % of Line22 and qcAmount11. For example, Line22 = 10,000 gives 500
+            // unless qcAmount11 is higher.
+            if (tp.Line29 < qcAmount11)
+                tp.Line29 = qcAmount11;
 
             tp.Line30 = Sub(tp.Line21, tp.Line29);
             tp.Line32 = tp.Line30 + tp.Line31;

@@ -61,15 +61,15 @@ namespace ZenleRex.TaxEngine
                 total += tP_D462Row.L11;
                 tP_D462Row.L_AE = ComputeTP1029AE();
                 AFA(tP_D462Row);
-                // The L28 credit requires age 70 or older and Line275 no higher than FO. Otherwise
+                // The L28 credit requires age 70 or older and Line275 no higher than qcAmount22. Otherwise
                 // its lines are zeroed, so stale values from an earlier run are not totalled.
-                if (UserAge() >= 70 && rowTP_D.Line275 <= FO)
+                if (UserAge() >= 70 && rowTP_D.Line275 <= qcAmount22)
                 {
                     double eligibleExpenses = tP_D462Row.L28_1 + tP_D462Row.L28_2;
                     tP_D462Row.L28 = DolMultiplyQC(eligibleExpenses, 0.20);
-                    if (tP_D462Row.L28 > BO)
+                    if (tP_D462Row.L28 > qcAmount23)
                     {
-                        tP_D462Row.L28 = BO;
+                        tP_D462Row.L28 = qcAmount23;
                     }
                     // Splits the capped L28 across its two expense lines in proportion to each
                     // line's share of the total.
@@ -95,9 +95,9 @@ namespace ZenleRex.TaxEngine
 
         private void AFA(TaxQCDataRep.TP_D462Row creditRow)
         {
-            // When the combined amount exceeds HO, no credit is allowed, and the per-activity
+            // When the combined amount exceeds qcAmount18, no credit is allowed, and the per-activity
             // lines are cleared along with it.
-            if (rowTP_D.Line275 + rowTP_D.Line51 > HO)
+            if (rowTP_D.Line275 + rowTP_D.Line51 > qcAmount18)
             {
                 creditRow.L25 = 0.0;
                 creditRow.L31 = 0.0;
@@ -125,8 +125,8 @@ namespace ZenleRex.TaxEngine
                 int age = 2022 - birthYear;
                 double childExpenses = 0.0;
                 double expense = 0.0;
-                double activityLimit = DO;
-                double infirmLimit = OO;
+                double activityLimit = qcAmount19;
+                double infirmLimit = qcAmount20;
                 // Infirm children aged 6 to 18 are capped in total at the infirm limit rather than
                 // the activity limit.
                 if (!row.IsinfirmNull() && row.infirm.Equals("Y") && age <= 18 && age >= 6)
@@ -138,7 +138,7 @@ namespace ZenleRex.TaxEngine
                         {
                             expense = activityLimit;
                         }
-                        if (expense > IO)
+                        if (expense > qcAmount21)
                         {
                             expense += activityLimit;
                         }
@@ -152,7 +152,7 @@ namespace ZenleRex.TaxEngine
                         {
                             expense = activityLimit;
                         }
-                        if (expense > IO)
+                        if (expense > qcAmount21)
                         {
                             expense += activityLimit;
                         }
@@ -341,9 +341,9 @@ namespace ZenleRex.TaxEngine
             {
                 lE35Row.Line18 = lE35Row.Line17;
             }
-            lE35Row.Line19 = DolMultiplyQC(lE35Row.Line18, MD);
+            lE35Row.Line19 = DolMultiplyQC(lE35Row.Line18, qcRate2);
             lE35Row.Line21 = lE35Row.Line18;
-            lE35Row.Line22 = DolMultiply(lE35Row.Line21, KO);
+            lE35Row.Line22 = DolMultiply(lE35Row.Line21, qcRate10);
             lE35Row.Line30 = lE35Row.Line5;
             if (tP_LRow.Line27 < 0.0)
             {
@@ -371,9 +371,9 @@ namespace ZenleRex.TaxEngine
             {
                 lE35Row.Line44 = lE35Row.Line43;
             }
-            lE35Row.Line46 = DolMultiply(lE35Row.Line44, VD);
+            lE35Row.Line46 = DolMultiply(lE35Row.Line44, qcRate3);
             lE35Row.Line47 = lE35Row.Line44;
-            lE35Row.Line48 = DolMultiply(lE35Row.Line47, KO);
+            lE35Row.Line48 = DolMultiply(lE35Row.Line47, qcRate10);
             lE35Row.Line50 = rowTP_D.Line96;
             lE35Row.Line51 = rowTP_D.Line98;
             lE35Row.Line52 = lE35Row.Line50 + lE35Row.Line51;
@@ -387,9 +387,9 @@ namespace ZenleRex.TaxEngine
             lE35Row.Line58 = Sub(lE35Row.Line52, lE35Row.Line57);
             rowTP_D.Line452 = lE35Row.Line58;
             lE35Row.Line60 = lE35Row.Line50;
-            lE35Row.Line61 = DolMultiply(lE35Row.Line60, PD);
+            lE35Row.Line61 = DolMultiply(lE35Row.Line60, qcRate4);
             lE35Row.Line62 = lE35Row.Line51;
-            lE35Row.Line63 = DolMultiply(lE35Row.Line62, JD);
+            lE35Row.Line63 = DolMultiply(lE35Row.Line62, qcRate9);
             lE35Row.Line64 = lE35Row.Line61 + lE35Row.Line63;
             lE35Row.Line65 = lE35Row.Line34;
             lE35Row.Line66 = lE35Row.Line37;
@@ -399,7 +399,7 @@ namespace ZenleRex.TaxEngine
             {
                 lE35Row.Line68 = lE35Row.Line67;
             }
-            lE35Row.Line69 = DolMultiply(lE35Row.Line68, KO);
+            lE35Row.Line69 = DolMultiply(lE35Row.Line68, qcRate10);
             lE35Row.Line70 = lE35Row.Line53_1;
             lE35Row.Line71 = lE35Row.Line69 + lE35Row.Line70;
             lE35Row.Line72 = lE35Row.Line64;
@@ -415,13 +415,13 @@ namespace ZenleRex.TaxEngine
             {
                 lE35Row.Line83 = lE35Row.Line82;
             }
-            // Line83 is limited to Line82 before it is scaled by 1/ZD. Only the remainder of
-            // Line52 is scaled by 1/SD.
-            lE35Row.Line84 = DolMultiply(lE35Row.Line83, 1.0 / ZD);
+            // Line83 is limited to Line82 before it is scaled by 1/qcRate5. Only the remainder of
+            // Line52 is scaled by 1/qcRate6.
+            lE35Row.Line84 = DolMultiply(lE35Row.Line83, 1.0 / qcRate5);
             lE35Row.Line85 = lE35Row.Line52;
             lE35Row.Line86 = lE35Row.Line83;
             lE35Row.Line87 = Sub(lE35Row.Line85, lE35Row.Line86);
-            lE35Row.Line88 = DolMultiply(lE35Row.Line87, 1.0 / SD);
+            lE35Row.Line88 = DolMultiply(lE35Row.Line87, 1.0 / qcRate6);
             lE35Row.Line89 = lE35Row.Line84 + lE35Row.Line88;
             lE35Row.Line90 = lE35Row.Line35;
             lE35Row.Line91 = lE35Row.Line89 + lE35Row.Line90;
@@ -442,9 +442,9 @@ namespace ZenleRex.TaxEngine
                 lE35Row.Line103 = lE35Row.Line102;
             }
             lE35Row.Line104 = lE35Row.Line103;
-            lE35Row.Line105 = DolMultiply(lE35Row.Line104, ED);
+            lE35Row.Line105 = DolMultiply(lE35Row.Line104, qcRate7);
             lE35Row.Line106 = lE35Row.Line103;
-            lE35Row.Line107 = DolMultiply(lE35Row.Line106, UD);
+            lE35Row.Line107 = DolMultiply(lE35Row.Line106, qcRate8);
             lE35Row.Line110 = lE35Row.Line105 + lE35Row.Line107;
             rowTP_D.Line445 = lE35Row.Line110;
             lE35Row.Line111 = lE35Row.Line105;

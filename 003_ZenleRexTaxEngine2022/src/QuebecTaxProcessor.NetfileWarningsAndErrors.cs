@@ -553,7 +553,7 @@ namespace ZenleRex.TaxEngine
             double num2 = 0.0;
             // Picks the Quebec rate from the L401_1 bracket, highest threshold first, as a
             // percentage, and adds it to the base marginal rate.
-            num2 = ((!(rowTP_GR.L401_1 > XI)) ? ((!(rowTP_GR.L401_1 > CI)) ? ((!(rowTP_GR.L401_1 > TI)) ? (YI * 100.0) : (MI * 100.0)) : (VI * 100.0)) : (EI * 100.0));
+            num2 = ((!(rowTP_GR.L401_1 > taxBracket3)) ? ((!(rowTP_GR.L401_1 > taxBracket2)) ? ((!(rowTP_GR.L401_1 > taxBracket1)) ? (taxRate1 * 100.0) : (taxRate2 * 100.0)) : (taxRate3 * 100.0)) : (taxRate4 * 100.0));
             return num2 + num;
         }
 

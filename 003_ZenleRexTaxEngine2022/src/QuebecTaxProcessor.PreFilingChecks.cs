@@ -311,7 +311,7 @@ namespace ZenleRex.TaxEngine
               {
                if (Zero(rowTP_R.Line31))
                   {
-                   if (!DblEqual(rowTP_D.Line97, TD))
+                   if (!DblEqual(rowTP_D.Line97, qcAmount12))
                      {
                       if (!IsChecked(rowTP_R, global::A.QH.A(22850)))
                             errors.Add(TaxEngineNLS.ErrorMessage(MSGID.L94_L31));
@@ -430,8 +430,8 @@ namespace ZenleRex.TaxEngine
              {
               if (DblGreater(annexARow.Line7,0.0))
                 {
-                 if (!DblEqual(annexARow.Line7,ZF) && !DblEqual(annexARow.Line7,SF))
-                  errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.AnnexeALine7Error,System.Convert.ToString(SF),System.Convert.ToString(ZF)));
+                 if (!DblEqual(annexARow.Line7,qcAmount34) && !DblEqual(annexARow.Line7,qcAmount35))
+                  errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.AnnexeALine7Error,System.Convert.ToString(qcAmount35),System.Convert.ToString(qcAmount34)));
                 }
              }      
 

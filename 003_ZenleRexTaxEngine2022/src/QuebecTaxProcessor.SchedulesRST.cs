@@ -16,7 +16,7 @@ namespace ZenleRex.TaxEngine
 			{
 				rowTP_R.Line10 = 0.0;
 			}
-			if (rowTP_R.Line10 > 0.0 && rowTP_R.Line10 < MT)
+			if (rowTP_R.Line10 > 0.0 && rowTP_R.Line10 < qcAmount116)
 			{
 				rowTP_R.L4391 = StringTable.Get(466);
 			}
@@ -41,7 +41,7 @@ namespace ZenleRex.TaxEngine
 			}
 			rowTP_R.Line30 = num;
 			rowTP_R.Line32 = rowTP_R.Line30 + rowTP_R.Line31;
-			rowTP_R.Line33 = JT;
+			rowTP_R.Line33 = qcAmount117;
 			double num2 = 0.0;
 			DataTable rL = engMgr.DataCache.RL1;
 			DataTable t = engMgr.DataCache.T4;
@@ -81,11 +81,11 @@ namespace ZenleRex.TaxEngine
 			{
 				rowTP_R.Line36 = rowTP_R.Line35;
 			}
-			// The credit applies only when contributions plus employment amounts reach MT; below
+			// The credit applies only when contributions plus employment amounts reach qcAmount116; below
 			// that threshold Line 37 is forced to 0.
-			if (rowTP_R.Line32 + rowTP_R.Line34 >= MT)
+			if (rowTP_R.Line32 + rowTP_R.Line34 >= qcAmount116)
 			{
-				rowTP_R.Line37 = DolMultiply(rowTP_R.Line36, KC);
+				rowTP_R.Line37 = DolMultiply(rowTP_R.Line36, qcRate42);
 			}
 			else
 			{
@@ -102,7 +102,7 @@ namespace ZenleRex.TaxEngine
 			}
 			rowTP_R.Line11 = tP_LRow.Line40;
 			rowTP_R.Line12 = rowTP_R.Line10 + rowTP_R.Line11;
-			rowTP_R.Line13 = VT;
+			rowTP_R.Line13 = qcAmount119;
 			rowTP_R.Line14d = num2;
 			rowTP_R.Line16 = rowTP_R.Line32;
 			rowTP_R.Line18 = rowTP_R.Line14d + rowTP_R.Line16;
@@ -122,26 +122,26 @@ namespace ZenleRex.TaxEngine
 					flag2 = true;
 				}
 			}
-			if (rowTP_R.Line12 + rowTP_R.Line18 >= MT)
+			if (rowTP_R.Line12 + rowTP_R.Line18 >= qcAmount116)
 			{
-				rowTP_R.Line24 = DolMultiply(rowTP_R.Line22, ET);
+				rowTP_R.Line24 = DolMultiply(rowTP_R.Line22, qcRate40);
 			}
 			else
 			{
 				rowTP_R.Line24 = 0.0;
 			}
-			// Line 24 is capped at ZT after the rate ET is applied.
-			if (DblGreater(rowTP_R.Line24, ZT))
+			// Line 24 is capped at qcAmount118 after the rate qcRate40 is applied.
+			if (DblGreater(rowTP_R.Line24, qcAmount118))
 			{
-				rowTP_R.Line24 = ZT;
+				rowTP_R.Line24 = qcAmount118;
 			}
 			if (flag2)
 			{
-				rowTP_R.Line26 = DolMultiply(DolMultiply(Sub(rowTP_R.Line22, rowTP_R.Line11), ET), ST);
+				rowTP_R.Line26 = DolMultiply(DolMultiply(Sub(rowTP_R.Line22, rowTP_R.Line11), qcRate40), qcRate41);
 			}
 			else
 			{
-				rowTP_R.Line26 = DolMultiply(rowTP_R.Line24, ST);
+				rowTP_R.Line26 = DolMultiply(rowTP_R.Line24, qcRate41);
 			}
 			// Results of 0.02 or less are rounding noise and are cleared.
 			if (rowTP_R.Line26 <= 0.02)
@@ -168,8 +168,8 @@ namespace ZenleRex.TaxEngine
 		{
 			TaxQCDataRep.TP_SRow tP_SRow = (TaxQCDataRep.TP_SRow)qcRep.TP_S.Rows[0];
 			int num = UserAge();
-			tP_SRow.Line2 = NC;
-			tP_SRow.Line1_1 = OC;
+			tP_SRow.Line2 = qcAmount120;
+			tP_SRow.Line1_1 = qcAmount123;
 			if (num >= 18)
 			{
 				tP_SRow.Line4 = GetMultiValue(qcRep.RL8, StringTable.Get(4036));
@@ -182,9 +182,9 @@ namespace ZenleRex.TaxEngine
 			{
 				tP_SRow.Line2N = tP_SRow.Line2;
 			}
-			if (DblGreater(tP_SRow.Line4, RC))
+			if (DblGreater(tP_SRow.Line4, qcAmount121))
 			{
-				tP_SRow.Line4 = RC;
+				tP_SRow.Line4 = qcAmount121;
 			}
 			if (Nzero(tP_SRow.Line4))
 			{
@@ -195,7 +195,7 @@ namespace ZenleRex.TaxEngine
 				tP_SRow.Line6 = 0.0;
 			}
 			// For someone aged 18 this takes the month from characters 4-5 of an 8-character birth
-			// date (this fits yyyyMMdd) and multiplies OC by it. For example, OC 100 and month
+			// date (this fits yyyyMMdd) and multiplies qcAmount123 by it. For example, qcAmount123 100 and month
 			// "06" give 600.
 			if (num == 18 && !userInfo.IsDateOfBirthNull() && userInfo.DateOfBirth.Length == 8)
 			{
@@ -209,7 +209,7 @@ namespace ZenleRex.TaxEngine
 				tP_SRow.Line1_3 = 0.0;
 				tP_SRow.Line8 = 0.0;
 			}
-			tP_SRow.Line10 = DolMultiply(tP_SRow.Line10_1, DC);
+			tP_SRow.Line10 = DolMultiply(tP_SRow.Line10_1, qcFactor4);
 			tP_SRow.Line9 = rowTP_D.Line358;
 			tP_SRow.Line11 = tP_SRow.Line8 + tP_SRow.Line9 + tP_SRow.Line10;
 			tP_SRow.Line12 = Sub(tP_SRow.Line6, tP_SRow.Line11);
@@ -270,10 +270,10 @@ namespace ZenleRex.TaxEngine
 			{
 				errors.Add(TaxEngineNLS.ErrorMessage(MSGID.ScheduleS_err1));
 			}
-			// A non-zero Line 4 has to fall within the range HC to RC.
-			if (Nzero(tP_SRow.Line4) && (DblGreater(tP_SRow.Line4, RC) || DblLess(tP_SRow.Line4, HC)))
+			// A non-zero Line 4 has to fall within the range qcAmount122 to qcAmount121.
+			if (Nzero(tP_SRow.Line4) && (DblGreater(tP_SRow.Line4, qcAmount121) || DblLess(tP_SRow.Line4, qcAmount122)))
 			{
-				errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.ScheduleS_err2, string.Format(StringTable.Get(6228), HC), string.Format(StringTable.Get(6228), RC)));
+				errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.ScheduleS_err2, string.Format(StringTable.Get(6228), qcAmount122), string.Format(StringTable.Get(6228), qcAmount121)));
 			}
 		}
 
@@ -344,11 +344,11 @@ namespace ZenleRex.TaxEngine
 			rowTP_T.Line40_7 = userTaxResult.L45350;
 			rowTP_T.Line41 = Sub(rowTP_T.Line40_6, rowTP_T.Line40_7);
 			rowTP_T.Line51 = rowTP_T.Line41;
-			rowTP_T.Line52 = DolMultiply(rowTP_T.Line51, FC);
+			rowTP_T.Line52 = DolMultiply(rowTP_T.Line51, qcRate43);
 			rowTP_T.Line52_1 = rowTP_T.Line50 + rowTP_T.Line52;
 			rowTP_T.Line53 = rowTP_D.Line401;
 			rowTP_T.Line54 = rowTP_D.Line378 + rowTP_D.Line381;
-			rowTP_T.Line56 = DolMultiply(rowTP_T.Line54, GC);
+			rowTP_T.Line56 = DolMultiply(rowTP_T.Line54, qcRate44);
 			rowTP_T.Line58 = rowTP_D.Line377_1 + rowTP_D.Line390 + rowTP_D.Line391 + rowTP_D.Line392 + rowTP_D.Line395 + rowTP_D.Line396 + rowTP_D.Line397;
 			rowTP_T.Line60 = rowTP_T.Line56 + rowTP_T.Line58;
 			rowTP_T.Line62 = Sub(rowTP_T.Line53, rowTP_T.Line60);
@@ -359,7 +359,7 @@ namespace ZenleRex.TaxEngine
 			{
 				rowTP_T.Line68 = rowTP_T.Line66;
 			}
-			rowTP_T.Line37 = DolMultiply(rowTP_T.Line34, GC);
+			rowTP_T.Line37 = DolMultiply(rowTP_T.Line34, qcRate44);
 			// When the box is checked, the user-entered Line 38 is kept. It is still capped at
 			// Line 37 below.
 			if (!IsChecked(rowTP_T, StringTable.Get(28575)))
@@ -438,27 +438,27 @@ namespace ZenleRex.TaxEngine
 				{
 					return true;
 				}
-				// Requires more than 5000 net income. Below 65 it must be under VC, and from 65 on
-				// it must be under EC.
+				// Requires more than 5000 net income. Below 65 it must be under qcAmount128, and from 65 on
+				// it must be under qcAmount127.
 				if (!(rowTP_GR.L391_3 > 5000.0))
 				{
 					return false;
 				}
-				if (rowTP_GR.L391_3 < EC && age >= 65)
+				if (rowTP_GR.L391_3 < qcAmount127 && age >= 65)
 				{
 					return true;
 				}
-				return rowTP_GR.L391_3 < VC && age < 65;
+				return rowTP_GR.L391_3 < qcAmount128 && age < 65;
 			}
 		}
 
 		private void CalculateLine391()
 		{
 			int num = UserAge();
-			rowTP_GR.L391_6 = XC;
-			rowTP_GR.L391_13 = YC;
-			rowTP_GR.L391_6 = XC;
-			rowTP_GR.L391_27 = AX;
+			rowTP_GR.L391_6 = qcAmount124;
+			rowTP_GR.L391_13 = qcAmount125;
+			rowTP_GR.L391_6 = qcAmount124;
+			rowTP_GR.L391_27 = qcAmount134;
 			// Below 60 the deduction inputs are zeroed, so the user's entries do not carry over.
 			if (num < 60)
 			{
@@ -476,7 +476,7 @@ namespace ZenleRex.TaxEngine
 			double num2 = rowTP_GR.L391_3;
 			// Income at or above the age-dependent threshold removes the base entirely, but L391_3
 			// keeps the real figure.
-			if ((num < 65 && DblGtEq(rowTP_GR.L391_3, VC)) || (num < 72 && DblGtEq(rowTP_GR.L391_3, EC)))
+			if ((num < 65 && DblGtEq(rowTP_GR.L391_3, qcAmount128)) || (num < 72 && DblGtEq(rowTP_GR.L391_3, qcAmount127)))
 			{
 				num2 = 0.0;
 			}
@@ -486,27 +486,27 @@ namespace ZenleRex.TaxEngine
 				rowTP_GR.L3911 = rowTP_GR.L391_5;
 			}
 			rowTP_GR.L391_7 = Sub(rowTP_GR.L391_5, rowTP_GR.L391_6);
-			// The cap is ZC at 66 or older and SC from 60 to 65. Below 60 there is no credit.
+			// The cap is qcAmount129 at 66 or older and qcAmount130 from 60 to 65. Below 60 there is no credit.
 			if (num >= 66)
 			{
-				if (rowTP_GR.L391_7 > ZC)
+				if (rowTP_GR.L391_7 > qcAmount129)
 				{
-					rowTP_GR.L391_7 = ZC;
+					rowTP_GR.L391_7 = qcAmount129;
 				}
 			}
 			else if (num >= 60)
 			{
-				if (rowTP_GR.L391_7 > SC)
+				if (rowTP_GR.L391_7 > qcAmount130)
 				{
-					rowTP_GR.L391_7 = SC;
+					rowTP_GR.L391_7 = qcAmount130;
 				}
 			}
 			else
 			{
 				rowTP_GR.L391_7 = 0.0;
 			}
-			// Age 65 follows its own path, which combines the income portions and caps them by UC
-			// and JC. Every other age clears those lines.
+			// Age 65 follows its own path, which combines the income portions and caps them by qcAmount131
+			// and qcAmount132. Every other age clears those lines.
 			if (num == 65)
 			{
 				rowTP_GR.L391_10 = rowTP_GR.L391_5;
@@ -521,16 +521,16 @@ namespace ZenleRex.TaxEngine
 				rowTP_GR.L391_15 = Sub(rowTP_GR.L391_13, rowTP_GR.L391_14);
 				rowTP_GR.L391_16 = Sub(rowTP_GR.L391_12, rowTP_GR.L391_15);
 				rowTP_GR.L391_18 = rowTP_GR.L391_11;
-				rowTP_GR.L391_19 = MC;
+				rowTP_GR.L391_19 = qcAmount126;
 				rowTP_GR.L391_20 = Sub(rowTP_GR.L391_18, rowTP_GR.L391_19);
-				if (rowTP_GR.L391_20 > UC)
+				if (rowTP_GR.L391_20 > qcAmount131)
 				{
-					rowTP_GR.L391_20 = UC;
+					rowTP_GR.L391_20 = qcAmount131;
 				}
 				rowTP_GR.L391_22 = rowTP_GR.L391_16 + rowTP_GR.L391_20;
-				if (rowTP_GR.L391_22 > JC)
+				if (rowTP_GR.L391_22 > qcAmount132)
 				{
-					rowTP_GR.L391_22 = JC;
+					rowTP_GR.L391_22 = qcAmount132;
 				}
 				rowTP_GR.L391_24 = rowTP_GR.L391_22;
 			}
@@ -548,10 +548,10 @@ namespace ZenleRex.TaxEngine
 				rowTP_GR.L391_11 = 0.0;
 				rowTP_GR.L391_10 = 0.0;
 			}
-			rowTP_GR.L391_25 = DolMultiplyQC(rowTP_GR.L391_24, WC);
-			// Over 71, a credit under KX skips the reduction. When the reduction applies, the
-			// result is raised back to KX.
-			if (num > 71 && rowTP_GR.L391_25 < KX)
+			rowTP_GR.L391_25 = DolMultiplyQC(rowTP_GR.L391_24, qcRate45);
+			// Over 71, a credit under qcAmount133 skips the reduction. When the reduction applies, the
+			// result is raised back to qcAmount133.
+			if (num > 71 && rowTP_GR.L391_25 < qcAmount133)
 			{
 				rowTP_GR.L391_35 = rowTP_GR.L391_25;
 			}
@@ -559,28 +559,28 @@ namespace ZenleRex.TaxEngine
 			{
 				rowTP_GR.L391_26 = num2;
 				rowTP_GR.L391_28 = Sub(rowTP_GR.L391_26, rowTP_GR.L391_27);
-				rowTP_GR.L391_29 = DolMultiplyQC(rowTP_GR.L391_28, TC);
+				rowTP_GR.L391_29 = DolMultiplyQC(rowTP_GR.L391_28, qcRate46);
 				rowTP_GR.L391_30 = Sub(rowTP_GR.L391_25, rowTP_GR.L391_29);
 				rowTP_GR.L391_35 = rowTP_GR.L391_30;
-				if (num > 71 && rowTP_GR.L391_35 < KX)
+				if (num > 71 && rowTP_GR.L391_35 < qcAmount133)
 				{
-					rowTP_GR.L391_35 = KX;
+					rowTP_GR.L391_35 = qcAmount133;
 				}
 			}
 			rowTP_GR.L391_37 = rowTP_D.Line401;
 			rowTP_GR.L391_38_1 = rowTP_D.Line359 + rowTP_D.Line361 + rowTP_D.Line367;
-			rowTP_GR.L391_38 = DolMultiplyQC(rowTP_GR.L391_38_1, CC);
+			rowTP_GR.L391_38 = DolMultiplyQC(rowTP_GR.L391_38_1, qcRate47);
 			rowTP_GR.L391_39 = Sub(rowTP_GR.L391_37, rowTP_GR.L391_38);
 			rowTP_GR.L391_40 = rowTP_GR.L391_35;
 			// The credit is limited by the tax remaining after Lines 359, 361 and 367, and then by
-			// NX.
+			// qcAmount135.
 			if (rowTP_GR.L391_40 > rowTP_GR.L391_39)
 			{
 				rowTP_GR.L391_40 = rowTP_GR.L391_39;
 			}
-			if (rowTP_GR.L391_40 > NX)
+			if (rowTP_GR.L391_40 > qcAmount135)
 			{
-				rowTP_GR.L391_40 = NX;
+				rowTP_GR.L391_40 = qcAmount135;
 			}
 			rowTP_D.Line391 = rowTP_GR.L391_40;
 			if (Zero(rowTP_D.Line391))

@@ -105,16 +105,16 @@ namespace ZenleRex.TaxEngine
 			bf.Line65 = bf.Line29;
 			// Each spouse's net income is capped before being added. Line 68 then takes the lesser
 			// of line 60 and that capped total.
-			if (bf.Line65 > PH)
-				bf.Line65 = PH;
+			if (bf.Line65 > qcAmount1)
+				bf.Line65 = qcAmount1;
 			bf.Line66 = bf.Line49;
-			if (bf.Line66 > ZH)
-				bf.Line66 = ZH;
+			if (bf.Line66 > qcAmount2)
+				bf.Line66 = qcAmount2;
 			bf.Line67 = bf.Line65 + bf.Line66;
 			bf.Line68 = bf.Line60;
 			if (bf.Line68 > bf.Line67)
 				bf.Line68 = bf.Line67;
-			bf.Line69 = DolMultiply (bf.Line68, SH);
+			bf.Line69 = DolMultiply (bf.Line68, qcRate1);
 			bf.Line70 = bf.Line55 - bf.Line69;
 			var secondColumn = false;
 			if (IsChecked (engMgr.DataCache.UserFedWorkSheet, "UserInput31") || IsChecked (rowTP_P, "Line15Other"))
@@ -135,7 +135,7 @@ namespace ZenleRex.TaxEngine
 						bf.L71_1_1 = bf.Line71_1_1 = spouseP1Row.Line76_1_1;
 					
 				}
-				bf.Line73_1_1 = bf.L73_1_1 = UH;
+				bf.Line73_1_1 = bf.L73_1_1 = qcAmount3;
 				bf.L72_1 = bf.Line70;
 				bf.Line74_1_1 = bf.L74_1_1 = Sub (bf.L72_1, bf.Line73_1_1);
 				// The reduction is 10% of income above the threshold. For example, 5000 over the
@@ -146,7 +146,7 @@ namespace ZenleRex.TaxEngine
 					if (!override80)
 						bf.Line71_1_2 = rowTP_P1.Line76_1_2;
 					bf.L71_1_2 = bf.Line71_1_2;
-					bf.Line73_1_2 = bf.L73_1_2 = JH;
+					bf.Line73_1_2 = bf.L73_1_2 = qcAmount4;
 					bf.L72_2 = bf.Line70;
 					bf.Line74_1_2 = bf.L74_1_2 = Sub (bf.L72_2, bf.Line73_1_2);
 					bf.Line75_1_2 = bf.L75_1_2 = DolMultiply (bf.Line74_1_2, 0.1);
@@ -160,14 +160,14 @@ namespace ZenleRex.TaxEngine
 				bf.Line79 = bf.Line78_1;
 			} else {
 				bf.Line71_2_1 = bf.L71_1_1 = rowTP_P1.Line76_2_1;
-				bf.Line73_2_1 = bf.L73_1_1 = KD;
+				bf.Line73_2_1 = bf.L73_1_1 = qcAmount5;
 				bf.L72_1 = bf.Line70;
 				bf.Line74_2_1 = bf.L74_1_1 = Sub (bf.L72_1, bf.Line73_2_1);
 				bf.Line75_2_1 = bf.L75_1_1 = DolMultiply (bf.Line74_2_1, 0.1);
 				bf.Line77_2_1 = bf.L77_1_1 = Sub (bf.Line71_2_1, bf.Line75_2_1);
 				if (secondColumn) {
 					bf.Line71_2_2 = bf.L71_1_2 = rowTP_P1.Line76_2_2;
-					bf.Line73_2_2 = bf.L73_1_2 = AD;
+					bf.Line73_2_2 = bf.L73_1_2 = qcAmount6;
 					bf.L72_2 = bf.Line70;
 					bf.Line74_2_2 = bf.L74_1_2 = Sub (bf.L72_2, bf.Line73_2_2);
 					bf.Line75_2_2 = bf.L75_1_2 = DolMultiply (bf.Line74_2_2, 0.1);
@@ -195,9 +195,9 @@ namespace ZenleRex.TaxEngine
 
 			bf.Line81 = Sub (bf.Line79, bf.Line80);
 
-			double limit = married ? RD : ND;
+			double limit = married ? qcAmount7 : qcAmount8;
 
-			// Line 81 is capped at RD for couples and at ND otherwise.
+			// Line 81 is capped at qcAmount7 for couples and at qcAmount8 otherwise.
 			if (bf.Line81 > limit)
 				bf.Line81 = limit;
 

@@ -37,11 +37,11 @@ namespace ZenleRex.TaxEngine {
                 TaxDataRep.FS8QRow fs8q = engMgr.DataCache.FS8Q.Rows[rowId] as TaxDataRep.FS8QRow;
                 rowTP_GR.L248_1 = rowTP_D.Line98;
                 // The Line98 amount is capped at the sum of the two contribution maximums before
-                // it is scaled by JD.
+                // it is scaled by qcRate9.
                 double line2_3_10Max = TaxProcessor.QPPMaxContrib + TaxProcessor.CPPS8Line3_10Max;
                 if (rowTP_GR.L248_1 > line2_3_10Max)
                     rowTP_GR.L248_1 = line2_3_10Max;
-                rowTP_GR.L248_2 = DolMultiply(rowTP_GR.L248_1, JD);
+                rowTP_GR.L248_2 = DolMultiply(rowTP_GR.L248_1, qcRate9);
                 rowTP_GR.L248_3 = rowTP_D.Line98_1;
                 // Pensionable income is capped at CppPensionableInc, and the FS8Q line 2_4 amount
                 // is then subtracted from it through Sub.
@@ -49,7 +49,7 @@ namespace ZenleRex.TaxEngine {
                     rowTP_GR.L248_3 = TaxProcessor.CppPensionableInc;
                 rowTP_GR.L248_4 = fs8q.Line2_4;
                 rowTP_GR.L248_5 = Sub(rowTP_GR.L248_3, rowTP_GR.L248_4);
-                rowTP_GR.L248_6 = DolMultiply(rowTP_GR.L248_5, KO);
+                rowTP_GR.L248_6 = DolMultiply(rowTP_GR.L248_5, qcRate10);
                 rowTP_GR.L248_7 = rowTP_GR.L248_2;
                 if (rowTP_GR.L248_7 > rowTP_GR.L248_6)
                     rowTP_GR.L248_7 = rowTP_GR.L248_6;
@@ -558,10 +558,10 @@ namespace ZenleRex.TaxEngine {
         }
 
         private void CalculateLine297Work() {
-            rowTP_GR.L297_1 = BI;
-            rowTP_GR.L297_3 = GI;
+            rowTP_GR.L297_1 = qcAmount25;
+            rowTP_GR.L297_3 = qcAmount26;
             rowTP_GR.L297_4 = Sub(rowTP_GR.L297_1, rowTP_GR.L297_2);
-            rowTP_GR.L297_5 = DolMultiplyQC(rowTP_GR.L297_4, WI);
+            rowTP_GR.L297_5 = DolMultiplyQC(rowTP_GR.L297_4, qcRate13);
             rowTP_GR.L297_6 = Sub(rowTP_GR.L297_1, rowTP_GR.L297_5);
             // The result is the smaller of rowTP_GR.L297_2 and the remainder rowTP_GR.L297_6.
             if (rowTP_GR.L297_2 > rowTP_GR.L297_6) {
@@ -574,24 +574,24 @@ namespace ZenleRex.TaxEngine {
         
         private void CalculateLine401() {
             rowTP_GR.L401D_2 = 0;
-            rowTP_GR.L401D_3 = XI;
+            rowTP_GR.L401D_3 = taxBracket3;
             rowTP_GR.L401D_4 = 0;
             rowTP_GR.L401D_6 = 0;
-            rowTP_GR.L401D_7 = UI;
+            rowTP_GR.L401D_7 = bracketTax3;
             rowTP_GR.L401D_8 = 0;
 
             rowTP_GR.L401C_2 = 0;
-            rowTP_GR.L401C_3 = CI;
+            rowTP_GR.L401C_3 = taxBracket2;
             rowTP_GR.L401C_4 = 0;
             rowTP_GR.L401C_6 = 0;
-            rowTP_GR.L401C_7 = ZI;
+            rowTP_GR.L401C_7 = bracketTax2;
             rowTP_GR.L401C_8 = 0;
 
             rowTP_GR.L401B_2 = 0;
-            rowTP_GR.L401B_3 = TI;
+            rowTP_GR.L401B_3 = taxBracket1;
             rowTP_GR.L401B_4 = 0;
             rowTP_GR.L401B_6 = 0;
-            rowTP_GR.L401B_7 = PI;
+            rowTP_GR.L401B_7 = bracketTax1;
             rowTP_GR.L401B_8 = 0;
 
             rowTP_GR.L401A_2 = 0;
@@ -602,33 +602,33 @@ namespace ZenleRex.TaxEngine {
             rowTP_GR.L401A_8 = 0;
 
             // Only the single bracket that Line299 falls into is filled. The fields of the other
-            // brackets stay at their zeroed values, with the fixed amounts XI/UI, CI/ZI and TI/PI
+            // brackets stay at their zeroed values, with the fixed amounts taxBracket3/bracketTax3, taxBracket2/bracketTax2 and taxBracket1/bracketTax1
             // already set. The brackets are tested from highest threshold to lowest.
             rowTP_GR.L401_1 = rowTP_D.Line299;
-            if (rowTP_GR.L401_1 > XI) {
+            if (rowTP_GR.L401_1 > taxBracket3) {
 
                 rowTP_GR.L401D_2 = rowTP_GR.L401_1;
                 rowTP_GR.L401D_4 = Sub(rowTP_GR.L401D_2, rowTP_GR.L401D_3);
                 // The top bracket uses DolMultiply, while the lower brackets use DolMultiplyQC.
-                rowTP_GR.L401D_6 = DolMultiply(rowTP_GR.L401D_4, EI);
+                rowTP_GR.L401D_6 = DolMultiply(rowTP_GR.L401D_4, taxRate4);
                 rowTP_GR.L401D_8 = rowTP_GR.L401D_6 + rowTP_GR.L401D_7;
                 rowTP_D.Line401 = rowTP_GR.L401D_8;
-            } else if (rowTP_GR.L401_1 > CI) {
+            } else if (rowTP_GR.L401_1 > taxBracket2) {
                 rowTP_GR.L401C_2 = rowTP_GR.L401_1;
                 rowTP_GR.L401C_4 = Sub(rowTP_GR.L401C_2, rowTP_GR.L401C_3);
-                rowTP_GR.L401C_6 = DolMultiplyQC(rowTP_GR.L401C_4, VI);
+                rowTP_GR.L401C_6 = DolMultiplyQC(rowTP_GR.L401C_4, taxRate3);
                 rowTP_GR.L401C_8 = rowTP_GR.L401C_6 + rowTP_GR.L401C_7;
                 rowTP_D.Line401 = rowTP_GR.L401C_8;
-            } else if (rowTP_GR.L401_1 > TI) {
+            } else if (rowTP_GR.L401_1 > taxBracket1) {
                 rowTP_GR.L401B_2 = rowTP_GR.L401_1;
                 rowTP_GR.L401B_4 = Sub(rowTP_GR.L401B_2, rowTP_GR.L401B_3);
-                rowTP_GR.L401B_6 = DolMultiplyQC(rowTP_GR.L401B_4, MI);
+                rowTP_GR.L401B_6 = DolMultiplyQC(rowTP_GR.L401B_4, taxRate2);
                 rowTP_GR.L401B_8 = rowTP_GR.L401B_6 + rowTP_GR.L401B_7;
                 rowTP_D.Line401 = rowTP_GR.L401B_8;
             } else {
                 rowTP_GR.L401A_2 = rowTP_GR.L401_1;
                 rowTP_GR.L401A_4 = Sub(rowTP_GR.L401A_2, rowTP_GR.L401A_3);
-                rowTP_GR.L401A_6 = DolMultiplyQC(rowTP_GR.L401A_4, YI);
+                rowTP_GR.L401A_6 = DolMultiplyQC(rowTP_GR.L401A_4, taxRate1);
                 rowTP_GR.L401A_8 = rowTP_GR.L401A_6 + rowTP_GR.L401A_7;
                 rowTP_D.Line401 = rowTP_GR.L401A_8;
             }
@@ -643,22 +643,22 @@ namespace ZenleRex.TaxEngine {
         }
 
         private void CalculateLine414() {
-            // The amount is first capped at JI. Only the part up to KF is taken at rate AF, and
-            // the rest at rate RF. The combined result is capped at QF.
-            if (DblGreater(rowTP_GR.L414_1, JI))
+            // The amount is first capped at qcAmount27. Only the part up to qcAmount28 is taken at rate qcRate14, and
+            // the rest at rate qcRate15. The combined result is capped at qcAmount29.
+            if (DblGreater(rowTP_GR.L414_1, qcAmount27))
             {
-                rowTP_GR.L414_1 = JI;
+                rowTP_GR.L414_1 = qcAmount27;
             }
             rowTP_GR.L414_2 = rowTP_GR.L414_1;
-            if (rowTP_GR.L414_2 > KF) {
-                rowTP_GR.L414_2 = KF;
+            if (rowTP_GR.L414_2 > qcAmount28) {
+                rowTP_GR.L414_2 = qcAmount28;
             }
             rowTP_GR.L414_3 = Sub(rowTP_GR.L414_1, rowTP_GR.L414_2);
-            rowTP_GR.L414_10 = DolMultiplyQC(rowTP_GR.L414_2, AF);
-            rowTP_GR.L414_11 = DolMultiplyQC(rowTP_GR.L414_3, RF);
+            rowTP_GR.L414_10 = DolMultiplyQC(rowTP_GR.L414_2, qcRate14);
+            rowTP_GR.L414_11 = DolMultiplyQC(rowTP_GR.L414_3, qcRate15);
             rowTP_GR.L414_14 = rowTP_GR.L414_10 + rowTP_GR.L414_11;
-            if (rowTP_GR.L414_14 > QF) {
-                rowTP_GR.L414_14 = QF;
+            if (rowTP_GR.L414_14 > qcAmount29) {
+                rowTP_GR.L414_14 = qcAmount29;
             }
             rowTP_D.Line414 = rowTP_GR.L414_14;
         }
@@ -668,7 +668,7 @@ namespace ZenleRex.TaxEngine {
             TaxQCDataRep.TP_D297Row i297 = qcRep.TP_D297.Rows[0] as TaxQCDataRep.TP_D297Row;
 
             rowTP_GR.L432_1 = rowTP_D.Line139;
-            rowTP_GR.L432_2 = DolMultiplyQC(rowTP_GR.L432_1, HF);
+            rowTP_GR.L432_2 = DolMultiplyQC(rowTP_GR.L432_1, qcRate16);
             rowTP_GR.L432_5 = rowTP_D.Line241;
             rowTP_GR.L432_6 = i250.L09;
             rowTP_GR.L432_7 = Sub(rowTP_D.Line287, rowTP_D.Line287_3);
@@ -678,11 +678,11 @@ namespace ZenleRex.TaxEngine {
             rowTP_GR.L432_14 = rowTP_D.Line128;
             rowTP_GR.L432_15 = rowTP_D.Line166 + rowTP_D.Line167;
             rowTP_GR.L432_16 = Sub(rowTP_GR.L432_14, rowTP_GR.L432_15);
-            rowTP_GR.L432_17 = DolMultiplyQC(rowTP_D.Line234, DF);
-            rowTP_GR.L432_19 = OF;
+            rowTP_GR.L432_17 = DolMultiplyQC(rowTP_D.Line234, qcRate17);
+            rowTP_GR.L432_19 = qcAmount30;
             rowTP_GR.L432_20 = rowTP_GR.L432_16 + rowTP_GR.L432_17 + rowTP_GR.L432_18 + rowTP_GR.L432_19;
             rowTP_GR.L432_21 = Sub(rowTP_GR.L432_11, rowTP_GR.L432_20);
-            rowTP_GR.L432_24 = DolMultiplyQC(rowTP_GR.L432_21, IF);
+            rowTP_GR.L432_24 = DolMultiplyQC(rowTP_GR.L432_21, qcRate18);
             rowTP_GR.L432_25 = rowTP_D.Line399;
             rowTP_GR.L432_26 = rowTP_D.Line398_1;
             rowTP_GR.L432_27 = Sub(rowTP_GR.L432_25, rowTP_GR.L432_26);
@@ -717,8 +717,8 @@ namespace ZenleRex.TaxEngine {
 				rowTP_GR.L445_1 = 0;
 			rowTP_GR.L445_3 = liv.Line22_1;
 			rowTP_GR.L445_4 = rowTP_D.Line98;
-			rowTP_GR.L445_5 = DolMultiplyQC (rowTP_GR.L445_4, FF);
-			rowTP_GR.L445_6 = BF;
+			rowTP_GR.L445_5 = DolMultiplyQC (rowTP_GR.L445_4, qcFactor1);
+			rowTP_GR.L445_6 = qcAmount31;
 			rowTP_GR.L445_7 = rowTP_GR.L445_5 + rowTP_GR.L445_6;
 			rowTP_GR.L445_8 = rowTP_D.Line98_1;
 
@@ -733,53 +733,53 @@ namespace ZenleRex.TaxEngine {
 			}
 
 			rowTP_GR.L445_16 = rowTP_GR.L445_1 + tpL.Line40 + rowTP_GR.L445_3 + rowTP_GR.L445_15;
-			if (DblGreater (rowTP_GR.L445_16, GF))
-				rowTP_GR.L445_16 = GF;
-			rowTP_GR.L445_17 = WF;
+			if (DblGreater (rowTP_GR.L445_16, qcPensionableIncome))
+				rowTP_GR.L445_16 = qcPensionableIncome;
+			rowTP_GR.L445_17 = qcAmount32;
 			rowTP_GR.L445_18 = Sub (rowTP_GR.L445_16, rowTP_GR.L445_17);
-			rowTP_GR.L445_19 = DolMultiplyQC (rowTP_GR.L445_18, TF);
-			if (rowTP_GR.L445_19 > CF)
-				rowTP_GR.L445_19 = CF;
-			rowTP_GR.L445_20 = DolMultiplyQC (rowTP_GR.L445_4, XF);
+			rowTP_GR.L445_19 = DolMultiplyQC (rowTP_GR.L445_18, qcRate19);
+			if (rowTP_GR.L445_19 > qcAmount33)
+				rowTP_GR.L445_19 = qcAmount33;
+			rowTP_GR.L445_20 = DolMultiplyQC (rowTP_GR.L445_4, qcFactor2);
 			rowTP_GR.L445_21 = Sub (rowTP_GR.L445_19, rowTP_GR.L445_20);
-			// Results at or below MF are dropped to 0 rather than kept as a small amount, so MF
+			// Results at or below qcRate21 are dropped to 0 rather than kept as a small amount, so qcRate21
 			// works as a minimum threshold and not as a deduction.
-			if (rowTP_GR.L445_21 <= MF)
+			if (rowTP_GR.L445_21 <= qcRate21)
 				rowTP_GR.L445_21 = 0;
 			double QLine475_6_Temp = rowTP_GR.L445_21;
 			// When tpL.Line40 is zero, the result comes from the capped rowTP_GR.L445_21 path. Otherwise
 			// the same cap, subtract and threshold steps are repeated on a total that leaves out
 			// tpL.Line40. That repeated result then feeds both rowTP_GR.L445_37 and rowTP_GR.L445_40.
 			if (Zero (tpL.Line40))
-				rowTP_GR.L445_37 = DolMultiplyQC (rowTP_GR.L445_21, YF);
+				rowTP_GR.L445_37 = DolMultiplyQC (rowTP_GR.L445_21, qcRate20);
 			else {
 				double i44_41;
 				double cappedIncome = rowTP_GR.L445_1 + rowTP_GR.L445_3 + rowTP_GR.L445_15;
-				if (DblGreater (cappedIncome, GF))
-					cappedIncome = GF;
-				i44_41 = DolMultiplyQC (Sub (cappedIncome, rowTP_GR.L445_17), TF);
-				if (i44_41 > CF)
-					i44_41 = CF;
-				QLine475_6_Temp = Sub (i44_41, DolMultiplyQC (rowTP_GR.L445_4, XF));
-				if (QLine475_6_Temp <= MF)
+				if (DblGreater (cappedIncome, qcPensionableIncome))
+					cappedIncome = qcPensionableIncome;
+				i44_41 = DolMultiplyQC (Sub (cappedIncome, rowTP_GR.L445_17), qcRate19);
+				if (i44_41 > qcAmount33)
+					i44_41 = qcAmount33;
+				QLine475_6_Temp = Sub (i44_41, DolMultiplyQC (rowTP_GR.L445_4, qcFactor2));
+				if (QLine475_6_Temp <= qcRate21)
 					QLine475_6_Temp = 0;
-				rowTP_GR.L445_37 = DolMultiplyQC (QLine475_6_Temp, YF);
+				rowTP_GR.L445_37 = DolMultiplyQC (QLine475_6_Temp, qcRate20);
 			}
 			// The flag reads "Aucune" only when rowTP_GR.L445_2 is non-zero and the amount is above the
-			// MF threshold. In every other case, including a zero amount, it reads "Oui".
-			if (Nzero (rowTP_GR.L445_2) && rowTP_GR.L445_21 > MF)
+			// qcRate21 threshold. In every other case, including a zero amount, it reads "Oui".
+			if (Nzero (rowTP_GR.L445_2) && rowTP_GR.L445_21 > qcRate21)
 				rowTP_D.Line444 = "Aucune";
 			else
 				rowTP_D.Line444 = "Oui";
 			rowTP_GR.L445_40 = QLine475_6_Temp;
-			rowTP_GR.L445_41 = DolMultiply (rowTP_GR.L445_40, JD);
+			rowTP_GR.L445_41 = DolMultiply (rowTP_GR.L445_40, qcRate9);
 			rowTP_GR.L445_42 = rowTP_GR.L445_4;
-			rowTP_GR.L445_43 = DolMultiply (rowTP_GR.L445_42, JD);
+			rowTP_GR.L445_43 = DolMultiply (rowTP_GR.L445_42, qcRate9);
 			rowTP_GR.L445_44 = rowTP_GR.L445_18;
-			rowTP_GR.L445_45 = DolMultiply (rowTP_GR.L445_44, KO);
+			rowTP_GR.L445_45 = DolMultiply (rowTP_GR.L445_44, qcRate10);
 			rowTP_GR.L445_46 = rowTP_GR.L445_43;
-			// The amount added is the smaller of two figures: rowTP_GR.L445_4 scaled by JD and
-			// rowTP_GR.L445_18 scaled by KO. The same min-of-two pattern is used in the non-RC381 branch
+			// The amount added is the smaller of two figures: rowTP_GR.L445_4 scaled by qcRate9 and
+			// rowTP_GR.L445_18 scaled by qcRate10. The same min-of-two pattern is used in the non-RC381 branch
 			// of CalculateTaxableIncome.
 			if (rowTP_GR.L445_46 > rowTP_GR.L445_45)
 				rowTP_GR.L445_46 = rowTP_GR.L445_45;

@@ -474,7 +474,7 @@ namespace ZenleRex.TaxEngine
                                                                                             // which is bounded by the room in L395_4, and the
                                                                                             // 24% band.
                                                                                             rowTP_GR.L395_1_1 = 200;
-                                                                                            rowTP_GR.L395_3_1 = XI;
+                                                                                            rowTP_GR.L395_3_1 = taxBracket3;
                                                                                             if (totalNonMedical > 200)
                                                                                             {
                                                                                                 rowTP_GR.L395_2 = totalNonMedical - rowTP_GR.L395_1_1;
@@ -545,8 +545,8 @@ namespace ZenleRex.TaxEngine
             r.Line35_4 = Sub(r.Line35_1, r.Line35_3);
 
             r.Line36 = r.Line35;
-            // Only the first 200 uses the MI rate; the part bounded by line 35_3 uses EI, and line
-            // 35_4 uses VI.
+            // Only the first 200 uses the taxRate2 rate; the part bounded by line 35_3 uses taxRate4, and line
+            // 35_4 uses taxRate3.
             if (r.Line36 > 200)
                 r.Line36 = 200;
 
@@ -555,9 +555,9 @@ namespace ZenleRex.TaxEngine
                 r.Line37_1 = r.Line35_3;
             r.Line38 = r.Line35_4;
 
-            r.Line37 = DolMultiply(r.Line36, MI);
-            r.Line37_2 = DolMultiply(r.Line37_1, EI);
-            r.Line39 = DolMultiply(r.Line38, VI);
+            r.Line37 = DolMultiply(r.Line36, taxRate2);
+            r.Line37_2 = DolMultiply(r.Line37_1, taxRate4);
+            r.Line39 = DolMultiply(r.Line38, taxRate3);
             r.Line40 = r.Line37 + r.Line37_2 + r.Line39;
             r.Line60 = r.Line40;
 

@@ -89,8 +89,8 @@ namespace ZenleRex.TaxEngine
 			L5.Line30 = Sub(L5.Line22, L5.Line29);
 
 			// page 1 of 3
-			L5.Line40 = BD;
-			// FD replaces BD only when Line53 is present and checked and Line51 is null or
+			L5.Line40 = qcAmount31;
+			// qcAmount32 replaces qcAmount31 only when Line53 is present and checked and Line51 is null or
 			// unchecked.
 			if (!(P5.IsLine53Null()))
 			{
@@ -98,7 +98,7 @@ namespace ZenleRex.TaxEngine
 				{
 					if (P5.IsLine51Null() || (!IsChecked(P5.Line51)))
 					{
-						L5.Line40 = FD;
+						L5.Line40 = qcAmount32;
 					}
 				}
 			}
@@ -218,7 +218,7 @@ namespace ZenleRex.TaxEngine
 			}
 
 			L5.Line51B4_6 = L5.Line51B4_5 + L5.Line51E4_5;
-			L5.Line51C4_6 = Sub(FD, L5.Line51B4_6);
+			L5.Line51C4_6 = Sub(qcAmount32, L5.Line51B4_6);
 
 			L5.Line51E4_6 = L5.Line51C4_6;
 			if (L5.Line51E4_6 > L5.Line51D4_6)
@@ -227,7 +227,7 @@ namespace ZenleRex.TaxEngine
 			}
 
 			L5.Line51B5 = L5.Line51B4_6 + L5.Line51E4_6;
-			L5.Line51C5 = Sub(BD, L5.Line51B5);
+			L5.Line51C5 = Sub(qcAmount31, L5.Line51B5);
 
 			L5.Line51E5 = L5.Line51C5;
 			// Line80 is added only after D5 has been set from half of u6.Line110. The zero floor

@@ -450,24 +450,24 @@ namespace ZenleRex.TaxEngine
                     tp.Q23 = "";
             }
 
-            tp.Line4 = qcAmount9;
+            tp.Line4 = tp75_2Line4Amount;
 
             tp.Line3 = tp.Line1;
             if (tp.Line3 > tp.Line2)
                 tp.Line3 = tp.Line2;
             tp.Line5 = Sub(tp.Line3, tp.Line4);
             tp.Line6 = tp.Line5;
-            if (tp.Line6 > qcAmount10)
-                tp.Line6 = qcAmount10;
+            if (tp.Line6 > tp75_2Line6Max)
+                tp.Line6 = tp75_2Line6Max;
 
             tpD207.Line6_1 = tp.Line6;
 
             tp.Line24 = tp.Line22 * .05;
             tp.Line29 = tp.Line24;
-            // Line29 is the larger of 5 % of Line22 and qcAmount11. For example, Line22 = 10,000 gives 500
-            // unless qcAmount11 is higher.
-            if (tp.Line29 < qcAmount11)
-                tp.Line29 = qcAmount11;
+            // Line29 is the larger of 5 % of Line22 and tp75_2Line29Min. For example, Line22 = 10,000 gives 500
+            // unless tp75_2Line29Min is higher.
+            if (tp.Line29 < tp75_2Line29Min)
+                tp.Line29 = tp75_2Line29Min;
 
             tp.Line30 = Sub(tp.Line21, tp.Line29);
             tp.Line32 = tp.Line30 + tp.Line31;

@@ -61,15 +61,15 @@ namespace ZenleRex.TaxEngine
                 total += tP_D462Row.L11;
                 tP_D462Row.L_AE = ComputeTP1029AE();
                 AFA(tP_D462Row);
-                // The L28 credit requires age 70 or older and Line275 no higher than qcAmount22. Otherwise
+                // The L28 credit requires age 70 or older and Line275 no higher than line462L28IncomeLimit. Otherwise
                 // its lines are zeroed, so stale values from an earlier run are not totalled.
-                if (UserAge() >= 70 && rowTP_D.Line275 <= qcAmount22)
+                if (UserAge() >= 70 && rowTP_D.Line275 <= line462L28IncomeLimit)
                 {
                     double eligibleExpenses = tP_D462Row.L28_1 + tP_D462Row.L28_2;
                     tP_D462Row.L28 = DolMultiplyQC(eligibleExpenses, 0.20);
-                    if (tP_D462Row.L28 > qcAmount23)
+                    if (tP_D462Row.L28 > line462L28Max)
                     {
-                        tP_D462Row.L28 = qcAmount23;
+                        tP_D462Row.L28 = line462L28Max;
                     }
                     // Splits the capped L28 across its two expense lines in proportion to each
                     // line's share of the total.
@@ -95,9 +95,9 @@ namespace ZenleRex.TaxEngine
 
         private void AFA(TaxQCDataRep.TP_D462Row creditRow)
         {
-            // When the combined amount exceeds qcAmount18, no credit is allowed, and the per-activity
+            // When the combined amount exceeds line462FamilyIncomeLimit, no credit is allowed, and the per-activity
             // lines are cleared along with it.
-            if (rowTP_D.Line275 + rowTP_D.Line51 > qcAmount18)
+            if (rowTP_D.Line275 + rowTP_D.Line51 > line462FamilyIncomeLimit)
             {
                 creditRow.L25 = 0.0;
                 creditRow.L31 = 0.0;
@@ -125,8 +125,8 @@ namespace ZenleRex.TaxEngine
                 int age = 2022 - birthYear;
                 double childExpenses = 0.0;
                 double expense = 0.0;
-                double activityLimit = qcAmount19;
-                double infirmLimit = qcAmount20;
+                double activityLimit = line462ActivityLimit;
+                double infirmLimit = line462InfirmLimit;
                 // Infirm children aged 6 to 18 are capped in total at the infirm limit rather than
                 // the activity limit.
                 if (!row.IsinfirmNull() && row.infirm.Equals("Y") && age <= 18 && age >= 6)
@@ -341,7 +341,7 @@ namespace ZenleRex.TaxEngine
             {
                 lE35Row.Line18 = lE35Row.Line17;
             }
-            lE35Row.Line19 = DolMultiplyQC(lE35Row.Line18, qcRate2);
+            lE35Row.Line19 = DolMultiplyQC(lE35Row.Line18, le35Line19Rate);
             lE35Row.Line21 = lE35Row.Line18;
             lE35Row.Line22 = DolMultiply(lE35Row.Line21, qcRate10);
             lE35Row.Line30 = lE35Row.Line5;
@@ -371,7 +371,7 @@ namespace ZenleRex.TaxEngine
             {
                 lE35Row.Line44 = lE35Row.Line43;
             }
-            lE35Row.Line46 = DolMultiply(lE35Row.Line44, qcRate3);
+            lE35Row.Line46 = DolMultiply(lE35Row.Line44, le35Line46Rate);
             lE35Row.Line47 = lE35Row.Line44;
             lE35Row.Line48 = DolMultiply(lE35Row.Line47, qcRate10);
             lE35Row.Line50 = rowTP_D.Line96;
@@ -387,7 +387,7 @@ namespace ZenleRex.TaxEngine
             lE35Row.Line58 = Sub(lE35Row.Line52, lE35Row.Line57);
             rowTP_D.Line452 = lE35Row.Line58;
             lE35Row.Line60 = lE35Row.Line50;
-            lE35Row.Line61 = DolMultiply(lE35Row.Line60, qcRate4);
+            lE35Row.Line61 = DolMultiply(lE35Row.Line60, le35Line61Rate);
             lE35Row.Line62 = lE35Row.Line51;
             lE35Row.Line63 = DolMultiply(lE35Row.Line62, qcRate9);
             lE35Row.Line64 = lE35Row.Line61 + lE35Row.Line63;
@@ -415,13 +415,13 @@ namespace ZenleRex.TaxEngine
             {
                 lE35Row.Line83 = lE35Row.Line82;
             }
-            // Line83 is limited to Line82 before it is scaled by 1/qcRate5. Only the remainder of
-            // Line52 is scaled by 1/qcRate6.
-            lE35Row.Line84 = DolMultiply(lE35Row.Line83, 1.0 / qcRate5);
+            // Line83 is limited to Line82 before it is scaled by 1/le35Line84Divisor. Only the remainder of
+            // Line52 is scaled by 1/le35Line88Divisor.
+            lE35Row.Line84 = DolMultiply(lE35Row.Line83, 1.0 / le35Line84Divisor);
             lE35Row.Line85 = lE35Row.Line52;
             lE35Row.Line86 = lE35Row.Line83;
             lE35Row.Line87 = Sub(lE35Row.Line85, lE35Row.Line86);
-            lE35Row.Line88 = DolMultiply(lE35Row.Line87, 1.0 / qcRate6);
+            lE35Row.Line88 = DolMultiply(lE35Row.Line87, 1.0 / le35Line88Divisor);
             lE35Row.Line89 = lE35Row.Line84 + lE35Row.Line88;
             lE35Row.Line90 = lE35Row.Line35;
             lE35Row.Line91 = lE35Row.Line89 + lE35Row.Line90;
@@ -442,9 +442,9 @@ namespace ZenleRex.TaxEngine
                 lE35Row.Line103 = lE35Row.Line102;
             }
             lE35Row.Line104 = lE35Row.Line103;
-            lE35Row.Line105 = DolMultiply(lE35Row.Line104, qcRate7);
+            lE35Row.Line105 = DolMultiply(lE35Row.Line104, le35Line105Rate);
             lE35Row.Line106 = lE35Row.Line103;
-            lE35Row.Line107 = DolMultiply(lE35Row.Line106, qcRate8);
+            lE35Row.Line107 = DolMultiply(lE35Row.Line106, le35Line107Rate);
             lE35Row.Line110 = lE35Row.Line105 + lE35Row.Line107;
             rowTP_D.Line445 = lE35Row.Line110;
             lE35Row.Line111 = lE35Row.Line105;

@@ -13,7 +13,7 @@ namespace ZenleRex.TaxEngine
 		protected override void ProcessP428()
 		{
 			if (rowTP_D == null) return;
-			rowTP_D.Line350 = DolMultiplyQC(qcAmount15, ProrateFactor);
+			rowTP_D.Line350 = DolMultiplyQC(line350BasicAmount, ProrateFactor);
 			LinkSpouseReturn();
 
 			if (isHasSpouse)
@@ -60,8 +60,8 @@ namespace ZenleRex.TaxEngine
 				value = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line56Column);
 			}
 			double annual = DolMultiplyQC(value, TaxProcessor.PPIPRatefEmply);
-			if (annual > qcAmount12)
-				annual = qcAmount12;
+			if (annual > ppipMaxEmployeePremium)
+				annual = ppipMaxEmployeePremium;
 			rowTP_D.Line96 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line16Column);
 			rowTP_D.Line98 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line17Column);
 
@@ -364,24 +364,24 @@ namespace ZenleRex.TaxEngine
 			rowTP_D.Line299 = Sub(rowTP_D.Line279, rowTP_D.Line298);
 			CalculateLine401();
 			rowTP_D.Line358 = GetMultiValue(qcRep.RL5, qcRep.RL5.LineMColumn) + QHA();
-			// Line358 is capped at qcAmount14 before it is subtracted from Line350.
-			if (DblGreater(rowTP_D.Line358, qcAmount14))
-				rowTP_D.Line358 = qcAmount14;
+			// Line358 is capped at line358Max before it is subtracted from Line350.
+			if (DblGreater(rowTP_D.Line358, line358Max))
+				rowTP_D.Line358 = line358Max;
 			rowTP_D.Line359 = Sub(rowTP_D.Line350, rowTP_D.Line358);
 			FFA();
-			// Line376 is 0 unless the federal Line316 box is checked. It is recomputed from qcAmount16
-			// unless L376_1 is checked and the entered value does not exceed qcAmount16.
+			// Line376 is 0 unless the federal Line316 box is checked. It is recomputed from line376Amount
+			// unless L376_1 is checked and the entered value does not exceed line376Amount.
 			if (!IsChecked(engMgr.DataCache.UserFedWorkSheet, Data.UserFedWorkSheet.Line316Column))
 			{
 				rowTP_D.Line376 = 0;
 			}
 			else if (!IsChecked(rowTP_D, qcRep.TP_D.L376_1Column))
 			{
-				rowTP_D.Line376 = DolMultiplyQC(qcAmount16, ProrateFactor);
+				rowTP_D.Line376 = DolMultiplyQC(line376Amount, ProrateFactor);
 			}
-			else if (rowTP_D.Line376 > qcAmount16)
+			else if (rowTP_D.Line376 > line376Amount)
 			{
-				rowTP_D.Line376 = DolMultiplyQC(qcAmount16, ProrateFactor);
+				rowTP_D.Line376 = DolMultiplyQC(line376Amount, ProrateFactor);
 			}
 			CalculateScheduleS();
 			CalculateScheduleR();
@@ -392,10 +392,10 @@ namespace ZenleRex.TaxEngine
 			rowTP_D.Line388 = rowTP_D.Line378 + rowTP_D.Line381 + rowTP_D.Line385;
 			rowTP_D.Line389 = DolMultiplyQC(rowTP_D.Line388, 0.20);
 			CalculateScheduleT();
-			// Line390 is capped at qcAmount17. Its amount is copied to L390_2 (marker "A") or L390_3
+			// Line390 is capped at line390Max. Its amount is copied to L390_2 (marker "A") or L390_3
 			// (marker "B"), depending on which federal line is positive; "A" takes priority.
-			if (rowTP_D.Line390 > qcAmount17)
-				rowTP_D.Line390 = qcAmount17;
+			if (rowTP_D.Line390 > line390Max)
+				rowTP_D.Line390 = line390Max;
 			rowTP_D.Line3901 = "";
 			QC_NETFILE.L390_2 = QC_NETFILE.L390_3 = 0;
 			if (Nzero(rowTP_D.Line390))
@@ -424,8 +424,8 @@ namespace ZenleRex.TaxEngine
 			rowTP_D.Line413 = Sub(rowTP_D.Line401, rowTP_D.Line406);
 			CalcScheduleELine413();
 			CalculateLine414();
-			rowTP_D.Line415 = System.Math.Round(by, 2, MidpointRounding.AwayFromZero) * qcRate11
-				+ System.Math.Round(cc, 2, MidpointRounding.AwayFromZero) * qcRate12;
+			rowTP_D.Line415 = System.Math.Round(by, 2, MidpointRounding.AwayFromZero) * eligibleDividendCreditRate
+				+ System.Math.Round(cc, 2, MidpointRounding.AwayFromZero) * ordinaryDividendCreditRate;
 			rowTP_D.Line415 = System.Math.Round(rowTP_D.Line415, 2, MidpointRounding.AwayFromZero);
 			rowTP_D.Line422 = GetMultiValue(qcRep.RL26, qcRep.RL26.LineBColumn) + GetMultiValue(qcRep.RL26, qcRep.RL26.LineDColumn);
 			CalculateLine424();
@@ -445,7 +445,7 @@ namespace ZenleRex.TaxEngine
 				{
 					if (!IsChecked(rowTP_D, qcRep.TP_D.Line438_1Column))
 					{
-						rowTP_D.Line438 = qcAmount24;
+						rowTP_D.Line438 = line438Amount;
 					}
 					else
 					{

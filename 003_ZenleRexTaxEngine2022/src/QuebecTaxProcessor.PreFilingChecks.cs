@@ -311,7 +311,7 @@ namespace ZenleRex.TaxEngine
               {
                if (Zero(rowTP_R.Line31))
                   {
-                   if (!DblEqual(rowTP_D.Line97, qcAmount12))
+                   if (!DblEqual(rowTP_D.Line97, ppipMaxEmployeePremium))
                      {
                       if (!IsChecked(rowTP_R, global::A.QH.A(22850)))
                             errors.Add(TaxEngineNLS.ErrorMessage(MSGID.L94_L31));

@@ -483,8 +483,8 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>
-		/// The credit is 6% of the adjusted income base, capped at qcAmount13. For example, a base of 10000
-		/// gives 600, or qcAmount13 if qcAmount13 is lower.
+		/// The credit is 6% of the adjusted income base, capped at l201_9Max. For example, a base of 10000
+		/// gives 600, or l201_9Max if l201_9Max is lower.
 		/// </summary>
 		private double RIA
 		{
@@ -542,9 +542,9 @@ namespace ZenleRex.TaxEngine
 
 				rowTP_GR.L201_8 = Sub(rowTP_GR.L201_6, rowTP_GR.L201_7);
 				rowTP_GR.L201_9 = DolMultiplyQC(rowTP_GR.L201_8, 0.06);
-				if (rowTP_GR.L201_9 > qcAmount13)
+				if (rowTP_GR.L201_9 > l201_9Max)
 				{
-					return qcAmount13;
+					return l201_9Max;
 				}
 
 				return rowTP_GR.L201_9;

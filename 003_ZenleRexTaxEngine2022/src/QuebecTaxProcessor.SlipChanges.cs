@@ -280,8 +280,8 @@ namespace ZenleRex.TaxEngine
                         engMgr.SetData(qcRep.RL16, qcRep.RL16.LineC1Column, id, T3Row.Line50 * percPartic / dividDeterm);
                         engMgr.SetData(qcRep.RL16, qcRep.RL16.LineC2Column, id, T3Row.Line32 * percPartic / dividOrdin);
                         // Line J grosses up lines 50 and 32 by dividDeterm and dividOrdin and
-                        // weights them by qcRate11 and qcRate12, scaled by percPartic like the other amounts.
-                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineJColumn, id, (T3Row.Line50/dividDeterm*qcRate11+T3Row.Line32/dividOrdin*qcRate12) * percPartic);
+                        // weights them by eligibleDividendCreditRate and ordinaryDividendCreditRate, scaled by percPartic like the other amounts.
+                        engMgr.SetData(qcRep.RL16, qcRep.RL16.LineJColumn, id, (T3Row.Line50/dividDeterm*eligibleDividendCreditRate+T3Row.Line32/dividOrdin*ordinaryDividendCreditRate) * percPartic);
                         engMgr.SetData(qcRep.RL16, qcRep.RL16.LineAColumn, id, (T3Row.Line21 - T3Row.Line37) * percPartic);
                         engMgr.SetData(qcRep.RL16, qcRep.RL16.LineHColumn, id, (T3Row.Line30 + T3Row.Line30_1) * percPartic);
                         engMgr.SetData(qcRep.RL16, qcRep.RL16.LineBColumn, id, T3Row.Line22 * percPartic);

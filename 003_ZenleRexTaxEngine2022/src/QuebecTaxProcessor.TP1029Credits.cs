@@ -105,16 +105,16 @@ namespace ZenleRex.TaxEngine
 			bf.Line65 = bf.Line29;
 			// Each spouse's net income is capped before being added. Line 68 then takes the lesser
 			// of line 60 and that capped total.
-			if (bf.Line65 > qcAmount1)
-				bf.Line65 = qcAmount1;
+			if (bf.Line65 > tp1029BFLine65Max)
+				bf.Line65 = tp1029BFLine65Max;
 			bf.Line66 = bf.Line49;
-			if (bf.Line66 > qcAmount2)
-				bf.Line66 = qcAmount2;
+			if (bf.Line66 > tp1029BFLine66Max)
+				bf.Line66 = tp1029BFLine66Max;
 			bf.Line67 = bf.Line65 + bf.Line66;
 			bf.Line68 = bf.Line60;
 			if (bf.Line68 > bf.Line67)
 				bf.Line68 = bf.Line67;
-			bf.Line69 = DolMultiply (bf.Line68, qcRate1);
+			bf.Line69 = DolMultiply (bf.Line68, tp1029BFLine69Rate);
 			bf.Line70 = bf.Line55 - bf.Line69;
 			var secondColumn = false;
 			if (IsChecked (engMgr.DataCache.UserFedWorkSheet, "UserInput31") || IsChecked (rowTP_P, "Line15Other"))
@@ -135,7 +135,7 @@ namespace ZenleRex.TaxEngine
 						bf.L71_1_1 = bf.Line71_1_1 = spouseP1Row.Line76_1_1;
 					
 				}
-				bf.Line73_1_1 = bf.L73_1_1 = qcAmount3;
+				bf.Line73_1_1 = bf.L73_1_1 = tp1029BFLine73_1_1Amount;
 				bf.L72_1 = bf.Line70;
 				bf.Line74_1_1 = bf.L74_1_1 = Sub (bf.L72_1, bf.Line73_1_1);
 				// The reduction is 10% of income above the threshold. For example, 5000 over the
@@ -146,7 +146,7 @@ namespace ZenleRex.TaxEngine
 					if (!override80)
 						bf.Line71_1_2 = rowTP_P1.Line76_1_2;
 					bf.L71_1_2 = bf.Line71_1_2;
-					bf.Line73_1_2 = bf.L73_1_2 = qcAmount4;
+					bf.Line73_1_2 = bf.L73_1_2 = tp1029BFLine73_1_2Amount;
 					bf.L72_2 = bf.Line70;
 					bf.Line74_1_2 = bf.L74_1_2 = Sub (bf.L72_2, bf.Line73_1_2);
 					bf.Line75_1_2 = bf.L75_1_2 = DolMultiply (bf.Line74_1_2, 0.1);
@@ -160,14 +160,14 @@ namespace ZenleRex.TaxEngine
 				bf.Line79 = bf.Line78_1;
 			} else {
 				bf.Line71_2_1 = bf.L71_1_1 = rowTP_P1.Line76_2_1;
-				bf.Line73_2_1 = bf.L73_1_1 = qcAmount5;
+				bf.Line73_2_1 = bf.L73_1_1 = tp1029BFLine73_2_1Amount;
 				bf.L72_1 = bf.Line70;
 				bf.Line74_2_1 = bf.L74_1_1 = Sub (bf.L72_1, bf.Line73_2_1);
 				bf.Line75_2_1 = bf.L75_1_1 = DolMultiply (bf.Line74_2_1, 0.1);
 				bf.Line77_2_1 = bf.L77_1_1 = Sub (bf.Line71_2_1, bf.Line75_2_1);
 				if (secondColumn) {
 					bf.Line71_2_2 = bf.L71_1_2 = rowTP_P1.Line76_2_2;
-					bf.Line73_2_2 = bf.L73_1_2 = qcAmount6;
+					bf.Line73_2_2 = bf.L73_1_2 = tp1029BFLine73_2_2Amount;
 					bf.L72_2 = bf.Line70;
 					bf.Line74_2_2 = bf.L74_1_2 = Sub (bf.L72_2, bf.Line73_2_2);
 					bf.Line75_2_2 = bf.L75_1_2 = DolMultiply (bf.Line74_2_2, 0.1);
@@ -195,9 +195,9 @@ namespace ZenleRex.TaxEngine
 
 			bf.Line81 = Sub (bf.Line79, bf.Line80);
 
-			double limit = married ? qcAmount7 : qcAmount8;
+			double limit = married ? tp1029BFLine81CoupleMax : tp1029BFLine81SingleMax;
 
-			// Line 81 is capped at qcAmount7 for couples and at qcAmount8 otherwise.
+			// Line 81 is capped at tp1029BFLine81CoupleMax for couples and at tp1029BFLine81SingleMax otherwise.
 			if (bf.Line81 > limit)
 				bf.Line81 = limit;
 

@@ -558,10 +558,10 @@ namespace ZenleRex.TaxEngine {
         }
 
         private void CalculateLine297Work() {
-            rowTP_GR.L297_1 = qcAmount25;
-            rowTP_GR.L297_3 = qcAmount26;
+            rowTP_GR.L297_1 = l297_1Amount;
+            rowTP_GR.L297_3 = l297_3Amount;
             rowTP_GR.L297_4 = Sub(rowTP_GR.L297_1, rowTP_GR.L297_2);
-            rowTP_GR.L297_5 = DolMultiplyQC(rowTP_GR.L297_4, qcRate13);
+            rowTP_GR.L297_5 = DolMultiplyQC(rowTP_GR.L297_4, l297_5Rate);
             rowTP_GR.L297_6 = Sub(rowTP_GR.L297_1, rowTP_GR.L297_5);
             // The result is the smaller of rowTP_GR.L297_2 and the remainder rowTP_GR.L297_6.
             if (rowTP_GR.L297_2 > rowTP_GR.L297_6) {
@@ -643,22 +643,22 @@ namespace ZenleRex.TaxEngine {
         }
 
         private void CalculateLine414() {
-            // The amount is first capped at qcAmount27. Only the part up to qcAmount28 is taken at rate qcRate14, and
-            // the rest at rate qcRate15. The combined result is capped at qcAmount29.
-            if (DblGreater(rowTP_GR.L414_1, qcAmount27))
+            // The amount is first capped at l414_1Max. Only the part up to l414_2Max is taken at rate l414_10Rate, and
+            // the rest at rate l414_11Rate. The combined result is capped at l414_14Max.
+            if (DblGreater(rowTP_GR.L414_1, l414_1Max))
             {
-                rowTP_GR.L414_1 = qcAmount27;
+                rowTP_GR.L414_1 = l414_1Max;
             }
             rowTP_GR.L414_2 = rowTP_GR.L414_1;
-            if (rowTP_GR.L414_2 > qcAmount28) {
-                rowTP_GR.L414_2 = qcAmount28;
+            if (rowTP_GR.L414_2 > l414_2Max) {
+                rowTP_GR.L414_2 = l414_2Max;
             }
             rowTP_GR.L414_3 = Sub(rowTP_GR.L414_1, rowTP_GR.L414_2);
-            rowTP_GR.L414_10 = DolMultiplyQC(rowTP_GR.L414_2, qcRate14);
-            rowTP_GR.L414_11 = DolMultiplyQC(rowTP_GR.L414_3, qcRate15);
+            rowTP_GR.L414_10 = DolMultiplyQC(rowTP_GR.L414_2, l414_10Rate);
+            rowTP_GR.L414_11 = DolMultiplyQC(rowTP_GR.L414_3, l414_11Rate);
             rowTP_GR.L414_14 = rowTP_GR.L414_10 + rowTP_GR.L414_11;
-            if (rowTP_GR.L414_14 > qcAmount29) {
-                rowTP_GR.L414_14 = qcAmount29;
+            if (rowTP_GR.L414_14 > l414_14Max) {
+                rowTP_GR.L414_14 = l414_14Max;
             }
             rowTP_D.Line414 = rowTP_GR.L414_14;
         }
@@ -668,7 +668,7 @@ namespace ZenleRex.TaxEngine {
             TaxQCDataRep.TP_D297Row i297 = qcRep.TP_D297.Rows[0] as TaxQCDataRep.TP_D297Row;
 
             rowTP_GR.L432_1 = rowTP_D.Line139;
-            rowTP_GR.L432_2 = DolMultiplyQC(rowTP_GR.L432_1, qcRate16);
+            rowTP_GR.L432_2 = DolMultiplyQC(rowTP_GR.L432_1, l432_2Rate);
             rowTP_GR.L432_5 = rowTP_D.Line241;
             rowTP_GR.L432_6 = i250.L09;
             rowTP_GR.L432_7 = Sub(rowTP_D.Line287, rowTP_D.Line287_3);
@@ -678,11 +678,11 @@ namespace ZenleRex.TaxEngine {
             rowTP_GR.L432_14 = rowTP_D.Line128;
             rowTP_GR.L432_15 = rowTP_D.Line166 + rowTP_D.Line167;
             rowTP_GR.L432_16 = Sub(rowTP_GR.L432_14, rowTP_GR.L432_15);
-            rowTP_GR.L432_17 = DolMultiplyQC(rowTP_D.Line234, qcRate17);
-            rowTP_GR.L432_19 = qcAmount30;
+            rowTP_GR.L432_17 = DolMultiplyQC(rowTP_D.Line234, l432_17Rate);
+            rowTP_GR.L432_19 = l432_19Amount;
             rowTP_GR.L432_20 = rowTP_GR.L432_16 + rowTP_GR.L432_17 + rowTP_GR.L432_18 + rowTP_GR.L432_19;
             rowTP_GR.L432_21 = Sub(rowTP_GR.L432_11, rowTP_GR.L432_20);
-            rowTP_GR.L432_24 = DolMultiplyQC(rowTP_GR.L432_21, qcRate18);
+            rowTP_GR.L432_24 = DolMultiplyQC(rowTP_GR.L432_21, l432_24Rate);
             rowTP_GR.L432_25 = rowTP_D.Line399;
             rowTP_GR.L432_26 = rowTP_D.Line398_1;
             rowTP_GR.L432_27 = Sub(rowTP_GR.L432_25, rowTP_GR.L432_26);
@@ -717,7 +717,7 @@ namespace ZenleRex.TaxEngine {
 				rowTP_GR.L445_1 = 0;
 			rowTP_GR.L445_3 = liv.Line22_1;
 			rowTP_GR.L445_4 = rowTP_D.Line98;
-			rowTP_GR.L445_5 = DolMultiplyQC (rowTP_GR.L445_4, qcFactor1);
+			rowTP_GR.L445_5 = DolMultiplyQC (rowTP_GR.L445_4, l445_5Factor);
 			rowTP_GR.L445_6 = qcAmount31;
 			rowTP_GR.L445_7 = rowTP_GR.L445_5 + rowTP_GR.L445_6;
 			rowTP_GR.L445_8 = rowTP_D.Line98_1;
@@ -737,37 +737,37 @@ namespace ZenleRex.TaxEngine {
 				rowTP_GR.L445_16 = qcPensionableIncome;
 			rowTP_GR.L445_17 = qcAmount32;
 			rowTP_GR.L445_18 = Sub (rowTP_GR.L445_16, rowTP_GR.L445_17);
-			rowTP_GR.L445_19 = DolMultiplyQC (rowTP_GR.L445_18, qcRate19);
-			if (rowTP_GR.L445_19 > qcAmount33)
-				rowTP_GR.L445_19 = qcAmount33;
-			rowTP_GR.L445_20 = DolMultiplyQC (rowTP_GR.L445_4, qcFactor2);
+			rowTP_GR.L445_19 = DolMultiplyQC (rowTP_GR.L445_18, l445_19Rate);
+			if (rowTP_GR.L445_19 > l445_19Max)
+				rowTP_GR.L445_19 = l445_19Max;
+			rowTP_GR.L445_20 = DolMultiplyQC (rowTP_GR.L445_4, l445_20Factor);
 			rowTP_GR.L445_21 = Sub (rowTP_GR.L445_19, rowTP_GR.L445_20);
-			// Results at or below qcRate21 are dropped to 0 rather than kept as a small amount, so qcRate21
+			// Results at or below l445_21Threshold are dropped to 0 rather than kept as a small amount, so l445_21Threshold
 			// works as a minimum threshold and not as a deduction.
-			if (rowTP_GR.L445_21 <= qcRate21)
+			if (rowTP_GR.L445_21 <= l445_21Threshold)
 				rowTP_GR.L445_21 = 0;
 			double QLine475_6_Temp = rowTP_GR.L445_21;
 			// When tpL.Line40 is zero, the result comes from the capped rowTP_GR.L445_21 path. Otherwise
 			// the same cap, subtract and threshold steps are repeated on a total that leaves out
 			// tpL.Line40. That repeated result then feeds both rowTP_GR.L445_37 and rowTP_GR.L445_40.
 			if (Zero (tpL.Line40))
-				rowTP_GR.L445_37 = DolMultiplyQC (rowTP_GR.L445_21, qcRate20);
+				rowTP_GR.L445_37 = DolMultiplyQC (rowTP_GR.L445_21, l445_37Rate);
 			else {
 				double i44_41;
 				double cappedIncome = rowTP_GR.L445_1 + rowTP_GR.L445_3 + rowTP_GR.L445_15;
 				if (DblGreater (cappedIncome, qcPensionableIncome))
 					cappedIncome = qcPensionableIncome;
-				i44_41 = DolMultiplyQC (Sub (cappedIncome, rowTP_GR.L445_17), qcRate19);
-				if (i44_41 > qcAmount33)
-					i44_41 = qcAmount33;
-				QLine475_6_Temp = Sub (i44_41, DolMultiplyQC (rowTP_GR.L445_4, qcFactor2));
-				if (QLine475_6_Temp <= qcRate21)
+				i44_41 = DolMultiplyQC (Sub (cappedIncome, rowTP_GR.L445_17), l445_19Rate);
+				if (i44_41 > l445_19Max)
+					i44_41 = l445_19Max;
+				QLine475_6_Temp = Sub (i44_41, DolMultiplyQC (rowTP_GR.L445_4, l445_20Factor));
+				if (QLine475_6_Temp <= l445_21Threshold)
 					QLine475_6_Temp = 0;
-				rowTP_GR.L445_37 = DolMultiplyQC (QLine475_6_Temp, qcRate20);
+				rowTP_GR.L445_37 = DolMultiplyQC (QLine475_6_Temp, l445_37Rate);
 			}
 			// The flag reads "Aucune" only when rowTP_GR.L445_2 is non-zero and the amount is above the
-			// qcRate21 threshold. In every other case, including a zero amount, it reads "Oui".
-			if (Nzero (rowTP_GR.L445_2) && rowTP_GR.L445_21 > qcRate21)
+			// l445_21Threshold threshold. In every other case, including a zero amount, it reads "Oui".
+			if (Nzero (rowTP_GR.L445_2) && rowTP_GR.L445_21 > l445_21Threshold)
 				rowTP_D.Line444 = "Aucune";
 			else
 				rowTP_D.Line444 = "Oui";

@@ -430,8 +430,8 @@ namespace ZenleRex.TaxEngine
              {
               if (DblGreater(annexARow.Line7,0.0))
                 {
-                 if (!DblEqual(annexARow.Line7,qcAmount34) && !DblEqual(annexARow.Line7,qcAmount35))
-                  errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.AnnexeALine7Error,System.Convert.ToString(qcAmount35),System.Convert.ToString(qcAmount34)));
+                 if (!DblEqual(annexARow.Line7,scheduleALine7Max) && !DblEqual(annexARow.Line7,scheduleALine7HalfAmount))
+                  errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.AnnexeALine7Error,System.Convert.ToString(scheduleALine7HalfAmount),System.Convert.ToString(scheduleALine7Max)));
                 }
              }      
 

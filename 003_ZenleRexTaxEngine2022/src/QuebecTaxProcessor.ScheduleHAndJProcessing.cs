@@ -11,12 +11,12 @@ namespace ZenleRex.TaxEngine
         {
             // These reference amounts are assigned before any qualification test, so they are
             // present even when a section is zeroed below.
-            rowTP_H.Line41_1 = qcAmount57;
-            rowTP_H.Line43_1 = qcAmount58;
-            rowTP_H.Line41_2 = qcAmount57;
-            rowTP_H.Line43_2 = qcAmount58;
-            rowTP_H.Line131_1 = rowTP_H.Line131_2 = qcAmount60;
-            rowTP_H.Line133_1 = rowTP_H.Line133_2 = qcAmount61;
+            rowTP_H.Line41_1 = scheduleHLine41Amount;
+            rowTP_H.Line43_1 = scheduleHLine43Amount;
+            rowTP_H.Line41_2 = scheduleHLine41Amount;
+            rowTP_H.Line43_2 = scheduleHLine43Amount;
+            rowTP_H.Line131_1 = rowTP_H.Line131_2 = scheduleHLine131Amount;
+            rowTP_H.Line133_1 = rowTP_H.Line133_2 = scheduleHLine133Amount;
 
             if (ProcessingTableName.Equals(TP_J_H) || ProcessingTableName.Equals(TP_J))
             {
@@ -40,8 +40,8 @@ namespace ZenleRex.TaxEngine
                     && (IsChecked(rowTP_H, "L2") || IsChecked(rowTP_H, "L4") && IsChecked(rowTP_H, "L6") || IsChecked(rowTP_H, "L8")))
                 {
                     rowTP_H.Line44_1 = Sub(rowTP_H.Line42_1, rowTP_H.Line43_1);
-                    rowTP_H.Line46_1 = rowTP_H.Line44_1 * qcRate26;
-                    if (rowTP_H.Line46_1 > qcAmount59) rowTP_H.Line47_1 = qcAmount59; else rowTP_H.Line47_1 = rowTP_H.Line46_1;
+                    rowTP_H.Line46_1 = rowTP_H.Line44_1 * scheduleHLine46Rate;
+                    if (rowTP_H.Line46_1 > scheduleHLine47And137Max) rowTP_H.Line47_1 = scheduleHLine47And137Max; else rowTP_H.Line47_1 = rowTP_H.Line46_1;
                     rowTP_H.Line48_1 = Sub(rowTP_H.Line41_1, rowTP_H.Line47_1);
                     rowTP_H.Line49_1 = 0;
                     // L18_1 must be exactly 8 characters. The first four are read as a year and
@@ -75,8 +75,8 @@ namespace ZenleRex.TaxEngine
                     && (IsChecked(rowTP_H, "L22") || IsChecked(rowTP_H, "L24") && IsChecked(rowTP_H, "L26") || IsChecked(rowTP_H, "L28")))
                 {
                     rowTP_H.Line44_2 = Sub(rowTP_H.Line42_2, rowTP_H.Line43_2);
-                    rowTP_H.Line46_2 = rowTP_H.Line44_2 * qcRate26;
-                    if (rowTP_H.Line46_2 > qcAmount59) rowTP_H.Line47_2 = qcAmount59; else rowTP_H.Line47_2 = rowTP_H.Line46_2;
+                    rowTP_H.Line46_2 = rowTP_H.Line44_2 * scheduleHLine46Rate;
+                    if (rowTP_H.Line46_2 > scheduleHLine47And137Max) rowTP_H.Line47_2 = scheduleHLine47And137Max; else rowTP_H.Line47_2 = rowTP_H.Line46_2;
                     rowTP_H.Line48_2 = Sub(rowTP_H.Line41_2, rowTP_H.Line47_2);
                     rowTP_H.Line49_2 = 0;
                     if (!rowTP_H.IsL18_2Null() && rowTP_H.L18_2.Length == 8)
@@ -102,8 +102,8 @@ namespace ZenleRex.TaxEngine
                     && (IsChecked(rowTP_H, "L102") || IsChecked(rowTP_H, "L104") && IsChecked(rowTP_H, "L106") || IsChecked(rowTP_H, "L108")))
                 {
                     rowTP_H.Line134_1 = Sub(rowTP_H.Line132_1, rowTP_H.Line133_1);
-                    rowTP_H.Line136_1 = rowTP_H.Line134_1 * qcRate27;
-                    if (rowTP_H.Line136_1 > qcAmount59) rowTP_H.Line137_1 = qcAmount59; else rowTP_H.Line137_1 = rowTP_H.Line136_1;
+                    rowTP_H.Line136_1 = rowTP_H.Line134_1 * scheduleHLine136Rate;
+                    if (rowTP_H.Line136_1 > scheduleHLine47And137Max) rowTP_H.Line137_1 = scheduleHLine47And137Max; else rowTP_H.Line137_1 = rowTP_H.Line136_1;
                     rowTP_H.Line138_1 = Sub(rowTP_H.Line131_1, rowTP_H.Line137_1);
                     rowTP_H.Line139_1 = 0;
                     if (!rowTP_H.IsL108_1Null())
@@ -131,8 +131,8 @@ namespace ZenleRex.TaxEngine
                     && (IsChecked(rowTP_H, "L123") || IsChecked(rowTP_H, "L125") && IsChecked(rowTP_H, "L127") || IsChecked(rowTP_H, "L129")))
                 {
                     rowTP_H.Line134_2 = Sub(rowTP_H.Line132_2, rowTP_H.Line133_2);
-                    rowTP_H.Line136_2 = rowTP_H.Line134_2 * qcRate27;
-                    if (rowTP_H.Line136_2 > qcAmount59) rowTP_H.Line137_2 = qcAmount59; else rowTP_H.Line137_2 = rowTP_H.Line136_2;
+                    rowTP_H.Line136_2 = rowTP_H.Line134_2 * scheduleHLine136Rate;
+                    if (rowTP_H.Line136_2 > scheduleHLine47And137Max) rowTP_H.Line137_2 = scheduleHLine47And137Max; else rowTP_H.Line137_2 = rowTP_H.Line136_2;
                     rowTP_H.Line138_2 = Sub(rowTP_H.Line131_2, rowTP_H.Line137_2);
                     rowTP_H.Line139_2 = 0;
                     if (!rowTP_H.IsL108_2Null())
@@ -157,12 +157,12 @@ namespace ZenleRex.TaxEngine
                 }
 
                 rowTP_H.Line265 = rowTP_H.Line54_1 + rowTP_H.Line54_2;
-                // The ceiling for Line266 is qcAmount62 for each section whose Line54 is positive: 0, qcAmount62
-                // or 2 × qcAmount62. With neither section positive, any amount entered in Line266 is
+                // The ceiling for Line266 is scheduleHLine266MaxPerSection for each section whose Line54 is positive: 0, scheduleHLine266MaxPerSection
+                // or 2 × scheduleHLine266MaxPerSection. With neither section positive, any amount entered in Line266 is
                 // forced to 0.
                 double limit = 0;
-                if (rowTP_H.Line54_1 > 0) limit = qcAmount62;
-                if (rowTP_H.Line54_2 > 0) limit += qcAmount62;
+                if (rowTP_H.Line54_1 > 0) limit = scheduleHLine266MaxPerSection;
+                if (rowTP_H.Line54_2 > 0) limit += scheduleHLine266MaxPerSection;
                 if (rowTP_H.Line266 > limit) rowTP_H.Line266 = limit;
                 // For example, a Line266 of 1000 gives Line267 = 300.
                 rowTP_H.Line267 = DolMultiply(rowTP_H.Line266, 0.3);
@@ -175,7 +175,7 @@ namespace ZenleRex.TaxEngine
                 if (!rowTP_H.IsL410_1Null() && !rowTP_H.IsL412_1Null() && rowTP_H.L410_1.Length > 0 && rowTP_H.L412_1.Length > 0
                     && (IsChecked(rowTP_H, "L418") || IsChecked(rowTP_H, "L420") && IsChecked(rowTP_H, "L422") || IsChecked(rowTP_H, "L424")))
                 {
-                    rowTP_H.Line451_1 = qcAmount63;
+                    rowTP_H.Line451_1 = scheduleHLine451Amount;
                     rowTP_H.Line453_1 = Sub(rowTP_H.Line451_1, rowTP_H.Line452_1);
                 }
                 else
@@ -186,7 +186,7 @@ namespace ZenleRex.TaxEngine
                 if (!rowTP_H.IsL410_2Null() && !rowTP_H.IsL412_2Null() && rowTP_H.L410_2.Length > 0 && rowTP_H.L412_2.Length > 0
                     && (IsChecked(rowTP_H, "L430") || IsChecked(rowTP_H, "L432") && IsChecked(rowTP_H, "L434") || IsChecked(rowTP_H, "L436")))
                 {
-                    rowTP_H.Line451_2 = qcAmount63;
+                    rowTP_H.Line451_2 = scheduleHLine451Amount;
                     rowTP_H.Line453_2 = Sub(rowTP_H.Line451_2, rowTP_H.Line452_2);
                 }
                 else

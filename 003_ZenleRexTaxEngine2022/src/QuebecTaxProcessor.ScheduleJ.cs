@@ -41,30 +41,30 @@ namespace ZenleRex.TaxEngine
 				double num5 = 0.0;
 				int num6 = 0;
 				bool flag4 = true;
-				// Line30_1 above qcAmount72 is cut to qcAmount72. A value over 1 but under qcAmount71 is raised to qcAmount71. A
+				// Line30_1 above scheduleJLine30Max is cut to scheduleJLine30Max. A value over 1 but under scheduleJLine30Min is raised to scheduleJLine30Min. A
 				// value of 1 or less is left as entered, so zero stays zero.
-				if ( row.Line30_1 > qcAmount72 )
+				if ( row.Line30_1 > scheduleJLine30Max )
 				{
-					row.Line30_1 = qcAmount72;
+					row.Line30_1 = scheduleJLine30Max;
 				}
 				else if ( row.Line30_1 > 1.0 )
 				{
-					if ( row.Line30_1 < qcAmount71 )
+					if ( row.Line30_1 < scheduleJLine30Min )
 					{
-						row.Line30_1 = qcAmount71;
+						row.Line30_1 = scheduleJLine30Min;
 					}
 				}
 				// Line30_2 gets the same clamp as Line30_1. These are two separate ifs, so after
-				// the cut to qcAmount72 it is still checked against qcAmount71.
-				if ( row.Line30_2 > qcAmount72 )
+				// the cut to scheduleJLine30Max it is still checked against scheduleJLine30Min.
+				if ( row.Line30_2 > scheduleJLine30Max )
 				{
-					row.Line30_2 = qcAmount72;
+					row.Line30_2 = scheduleJLine30Max;
 				}
 				if ( row.Line30_2 > 1.0 )
 				{
-					if ( row.Line30_2 < qcAmount71 )
+					if ( row.Line30_2 < scheduleJLine30Min )
 					{
-						row.Line30_2 = qcAmount71;
+						row.Line30_2 = scheduleJLine30Min;
 					}
 				}
 				row.Line22_2 = ( ( ( ( ( (((((row.Jan2 + row.Feb2) + row.Mar2) + row.Apr2) + row.May2) + row.Jun2) + row.Jul2) + row.Aug2) + row.Sep2) + row.Oct2) + row.Nov2) + row.Dec2;
@@ -309,9 +309,9 @@ namespace ZenleRex.TaxEngine
 					row.ck5 = "";
 				}
 				row.Line24 = row.Line22 + row.Line23;
-				row.Line31_1 = row.Line30_1 * qcRate32;
+				row.Line31_1 = row.Line30_1 * scheduleJLine31Rate;
 				row.Line33_1 = row.Line31_1 * row.Line32_1;
-				row.Line31_2 = row.Line30_2 * qcRate32;
+				row.Line31_2 = row.Line30_2 * scheduleJLine31Rate;
 				row.Line33_2 = row.Line31_2 * row.Line32_2;
 				row.Line34 = row.Line33_1 + row.Line33_2;
 				// Reading TPZ1029MD5Total also writes Line18, Line19, L8 and L9 back into every
@@ -339,18 +339,18 @@ namespace ZenleRex.TaxEngine
 				}
 				row.Line82 = row.Line80 + row.Line81;
 				row.Line87 = row.Line75;
-				row.Line88 = this.DolMultiply ( row.Line87, qcRate33 );
-				// At or below qcAmount64 there is no reduction, and every L458 work field is zeroed so
+				row.Line88 = this.DolMultiply ( row.Line87, scheduleJLine88Rate );
+				// At or below scheduleJLine82ReductionThreshold there is no reduction, and every L458 work field is zeroed so
 				// stale values from an earlier run don't show.
-				if ( row.Line82 <= qcAmount64 )
+				if ( row.Line82 <= scheduleJLine82ReductionThreshold )
 				{
 					this.rowTP_GR.L458_16 = ( this.rowTP_GR.L458_15 = ( this.rowTP_GR.L458_14 = ( this.rowTP_GR.L458_13 = ( this.rowTP_GR.L458_12 = ( this.rowTP_GR.L458_11 = ( this.rowTP_GR.L458_10 = ( this.rowTP_GR.L458_6 = ( this.rowTP_GR.L458_5 = ( this.rowTP_GR.L458_4 = ( this.rowTP_GR.L458_3 = ( this.rowTP_GR.L458_2 = ( this.rowTP_GR.L458_1 = row.Line89 = 0.0))))))))))));
 				}
 				else
 				{
-					// Without either marital box checked, the reduction is 3% of income between qcAmount64
+					// Without either marital box checked, the reduction is 3% of income between scheduleJLine82ReductionThreshold
 					// and 100000 plus 7% of the part above 100000. For example, Line82 = 120000
-					// gives L458_14 = 20000 and L458_15 = 1400, plus 3% of (100000 - qcAmount64). The work
+					// gives L458_14 = 20000 and L458_15 = 1400, plus 3% of (100000 - scheduleJLine82ReductionThreshold). The work
 					// fields of the other branch are zeroed.
 					if ( !this.IsChecked ( row, "MaritalAssistedL" ) && !this.IsChecked ( row, "MaritalSpouseL" ) )
 					{
@@ -363,7 +363,7 @@ namespace ZenleRex.TaxEngine
 							// the 7% part.
 							this.rowTP_GR.L458_10 = num7;
 						}
-						this.rowTP_GR.L458_11 = this.Sub ( this.rowTP_GR.L458_10, qcAmount64 );
+						this.rowTP_GR.L458_11 = this.Sub ( this.rowTP_GR.L458_10, scheduleJLine82ReductionThreshold );
 						this.rowTP_GR.L458_12 = this.DolMultiplyQC ( this.rowTP_GR.L458_11, 0.029999999999999999 );
 						this.rowTP_GR.L458_13 = row.Line82;
 						this.rowTP_GR.L458_14 = this.Sub ( this.rowTP_GR.L458_13, num7 );
@@ -373,14 +373,14 @@ namespace ZenleRex.TaxEngine
 					}
 					else
 					{
-						// With a marital box checked, the reduction is 3% of income above qcAmount64,
+						// With a marital box checked, the reduction is 3% of income above scheduleJLine82ReductionThreshold,
 						// limited to 1% of Line75. For example, Line75 = 10000 caps the reduction
 						// at 100. The work fields of the other branch are zeroed.
 						this.rowTP_GR.L458_16 = ( this.rowTP_GR.L458_15 = ( this.rowTP_GR.L458_14 = ( this.rowTP_GR.L458_13 = ( this.rowTP_GR.L458_12 = ( this.rowTP_GR.L458_11 = ( this.rowTP_GR.L458_10 = 0.0))))));
 						this.rowTP_GR.L458_1 = row.Line75;
 						this.rowTP_GR.L458_2 = this.DolMultiplyQC ( this.rowTP_GR.L458_1, 0.01 );
 						this.rowTP_GR.L458_3 = row.Line82;
-						this.rowTP_GR.L458_4 = this.Sub ( this.rowTP_GR.L458_3, qcAmount64 );
+						this.rowTP_GR.L458_4 = this.Sub ( this.rowTP_GR.L458_3, scheduleJLine82ReductionThreshold );
 						this.rowTP_GR.L458_5 = this.DolMultiplyQC ( this.rowTP_GR.L458_4, 0.029999999999999999 );
 						this.rowTP_GR.L458_6 = this.rowTP_GR.L458_5;
 						if ( this.rowTP_GR.L458_6 > this.rowTP_GR.L458_2 )
@@ -390,11 +390,11 @@ namespace ZenleRex.TaxEngine
 						row.Line89 = this.rowTP_GR.L458_6;
 					}
 				}
-				// The credit is Line88 minus the reduction, then capped at qcAmount70.
+				// The credit is Line88 minus the reduction, then capped at scheduleJLine90Max.
 				row.Line90 = this.Sub ( row.Line88, row.Line89 );
-				if ( row.Line90 > qcAmount70 )
+				if ( row.Line90 > scheduleJLine90Max )
 				{
-					row.Line90 = qcAmount70;
+					row.Line90 = scheduleJLine90Max;
 				}
 				rowTP_D.Line458 = row.Line90;
 				// The RL19 amount replaces a zero computed credit only when ck1, ck2 and ck3 are

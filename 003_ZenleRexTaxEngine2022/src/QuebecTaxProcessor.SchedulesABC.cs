@@ -28,10 +28,10 @@ namespace ZenleRex
 				adultDependantCount = 0;
 				foreach (TaxQCDataRep.TP_A_ARow dr_a in qcRep.TP_A_A.Rows)
 				{
-					// Line7 is capped at qcAmount34 before anything below reads it.
-					if (dr_a.Line7 > qcAmount34)
+					// Line7 is capped at scheduleALine7Max before anything below reads it.
+					if (dr_a.Line7 > scheduleALine7Max)
 					{
-						dr_a.Line7 = qcAmount34;
+						dr_a.Line7 = scheduleALine7Max;
 					}
 
 					int age;
@@ -123,7 +123,7 @@ namespace ZenleRex
 				{
 					// Line37 is set on every row, including rows skipped below, and is prorated by
 					// ProrateFactor.
-					dr_c.Line37 = DolMultiply(qcAmount36, ProrateFactor);
+					dr_c.Line37 = DolMultiply(scheduleALine37Amount, ProrateFactor);
 
 					int age;
 					age = -1;
@@ -197,7 +197,7 @@ namespace ZenleRex
 
 					dr_c.Line40 = 0.0;
 					// Someone who turned 18 in 2022 has the amount reduced by birth month times
-					// qcAmount37. For example, a person born in May gets Line40 = 5 * qcAmount37. Any other age
+					// scheduleALine40MonthlyAmount. For example, a person born in May gets Line40 = 5 * scheduleALine40MonthlyAmount. Any other age
 					// leaves Line40 at zero.
 					if (age == 18)
 					{
@@ -206,7 +206,7 @@ namespace ZenleRex
 							int month = 0;
 							success = int.TryParse(dr_c.Dob.Substring(4, 2), out month);
 							if(success){
-								dr_c.Line40 = month * qcAmount37;
+								dr_c.Line40 = month * scheduleALine40MonthlyAmount;
 							}
 						}
 					}
@@ -260,7 +260,7 @@ namespace ZenleRex
 				rowTP_B.Line12 = Sub(rowTP_D.Line51, userIncome.L5267);
 				rowTP_B.Line14 = rowTP_B.Line10 + rowTP_B.Line12;
 				rowTP_B.Line15 = rowTP_D.Line275 + rowTP_D.Line19 + rowTP_D.Line51;
-				rowTP_B.Line16 = qcAmount38;
+				rowTP_B.Line16 = scheduleBLine16Amount;
 
 				rowTP_B.Line18 = Sub(rowTP_B.Line15, rowTP_B.Line16);
 
@@ -287,12 +287,12 @@ namespace ZenleRex
 						// Line13 is empty and rowTP_K Line57 is null or empty.
 						if (rowTP_D.IsLine13Null() || rowTP_D.Line13.Equals("") && (rowTP_K.IsLine57Null() || rowTP_K.Line57.Equals("")))
 						{
-							rowTP_B.Line20 = qcAmount39;
+							rowTP_B.Line20 = scheduleBLine20Amount;
 							// Line21 is filled only for an unmarried filer with this box checked.
 							// Otherwise it stays at the zero set above.
 							if (IsChecked(rowTP_B, global::A.QH.A(24766)) && !maried)
 							{
-								rowTP_B.Line21 = Sub(qcAmount40, qcAmount41 * rowTP_B.Line21_1);
+								rowTP_B.Line21 = Sub(scheduleBLine21Amount, scheduleBLine21Reduction * rowTP_B.Line21_1);
 							}
 						} else {
 							rowTP_B.Line20 = 0.0;
@@ -306,7 +306,7 @@ namespace ZenleRex
 
 				if (UserAge() >= 65)
 				{
-					rowTP_B.Line22 = qcAmount42;
+					rowTP_B.Line22 = scheduleBLine22Amount;
 				} else {
 					rowTP_B.Line22 = 0.0;
 				}
@@ -314,7 +314,7 @@ namespace ZenleRex
 				{
 					if (SpouseAge() >= 65)
 					{
-						rowTP_B.Line23 = qcAmount43;
+						rowTP_B.Line23 = scheduleBLine23Amount;
 					} else {
 						rowTP_B.Line23 = 0.0;
 					}
@@ -389,11 +389,11 @@ namespace ZenleRex
 
 					rowTP_B.Line1_7 = rowTP_B.Line1_2 + rowTP_B.Line1_3 + rowTP_B.Line1_4 + rowTP_B.Line1_5 + rowTP_B.Line1_6;
 					rowTP_B.Line1_8 = Sub(rowTP_B.Line1_1, rowTP_B.Line1_7);
-					rowTP_B.Line1_9 = DolMultiplyQC(rowTP_B.Line1_8, qcFactor3);
-					// Line1_9 is the rate qcFactor3 applied to Line1_8, capped at qcAmount44.
-					if (DblGreater(rowTP_B.Line1_9, qcAmount44))
+					rowTP_B.Line1_9 = DolMultiplyQC(rowTP_B.Line1_8, scheduleBLine1_9And2_9Factor);
+					// Line1_9 is the rate scheduleBLine1_9And2_9Factor applied to Line1_8, capped at scheduleBLine1_9And2_9Max.
+					if (DblGreater(rowTP_B.Line1_9, scheduleBLine1_9And2_9Max))
 					{
-						rowTP_B.Line1_9 = qcAmount44;
+						rowTP_B.Line1_9 = scheduleBLine1_9And2_9Max;
 					}
 				} else {
 					rowTP_B.Line1_1 = 0.0;
@@ -484,18 +484,18 @@ namespace ZenleRex
 					rowTP_B.Line2_6 = 0.0;
 				}
 				// These run for every filer, so Line2_9 is always recomputed from the current
-				// Line2_1 to Line2_6 and capped at qcAmount44.
+				// Line2_1 to Line2_6 and capped at scheduleBLine1_9And2_9Max.
 				rowTP_B.Line2_7 = rowTP_B.Line2_2 + rowTP_B.Line2_3 + rowTP_B.Line2_4 + rowTP_B.Line2_5 + rowTP_B.Line2_6;
 				rowTP_B.Line2_8 = Sub(rowTP_B.Line2_1, rowTP_B.Line2_7);
-				rowTP_B.Line2_9 = DolMultiplyQC(rowTP_B.Line2_8, qcFactor3);
-				if (DblGreater(rowTP_B.Line2_9, qcAmount44))
+				rowTP_B.Line2_9 = DolMultiplyQC(rowTP_B.Line2_8, scheduleBLine1_9And2_9Factor);
+				if (DblGreater(rowTP_B.Line2_9, scheduleBLine1_9And2_9Max))
 				{
-					rowTP_B.Line2_9 = qcAmount44;
+					rowTP_B.Line2_9 = scheduleBLine1_9And2_9Max;
 				}
 				rowTP_B.Line27 = rowTP_B.Line1_9;
 				rowTP_B.Line28 = rowTP_B.Line2_9;
 				rowTP_B.Line30 = rowTP_B.Line20 + rowTP_B.Line21 + rowTP_B.Line22 + rowTP_B.Line23 + rowTP_B.Line27 + rowTP_B.Line28;
-				rowTP_B.Line31 = DolMultiply(rowTP_B.Line18, qcRate22);
+				rowTP_B.Line31 = DolMultiply(rowTP_B.Line18, scheduleBLine31Rate);
 				rowTP_B.Line32 = Sub(rowTP_B.Line30, rowTP_B.Line31);
 
                 // On a linked return, Line33 comes from the spouse's return unless this box is
@@ -575,7 +575,7 @@ namespace ZenleRex
 				if (rowTP_B.Line36 > 0.0)
 				{
 					rowTP_B.Line37 = rowTP_B.Line14;
-					rowTP_B.Line39 = DolMultiply(rowTP_B.Line37, qcRate23);
+					rowTP_B.Line39 = DolMultiply(rowTP_B.Line37, scheduleBLine39Rate);
 					rowTP_B.Line40 = Sub(rowTP_B.Line36, rowTP_B.Line39);
 					rowTP_D.Line381 = rowTP_B.Line40;
 				}else{
@@ -584,13 +584,13 @@ namespace ZenleRex
 
 				rowTP_B.Line36N = rowTP_B.Line36;
 				
-				rowTP_B.Line46 = qcAmount48;
+				rowTP_B.Line46 = scheduleBLine46Amount;
 				rowTP_B.Line46N = 0.0;
                 
 				// The work premium needs all of the following: the box unchecked, family income
-				// Line14 no more than qcAmount45, age 18 or more, LFA above qcAmount46, and Quebec residence on
+				// Line14 no more than scheduleBLine14WorkPremiumLimit, age 18 or more, LFA above qcAmount46, and Quebec residence on
 				// December 31. In every other case lines 41 to 50 are zeroed.
-				if (!IsChecked(rowTP_B, global::A.QH.A(24824)) && rowTP_B.Line14 <= qcAmount45 && UserAge() >= 18 && LFA > qcAmount46 && IsQCResidentOnDec31) { 
+				if (!IsChecked(rowTP_B, global::A.QH.A(24824)) && rowTP_B.Line14 <= scheduleBLine14WorkPremiumLimit && UserAge() >= 18 && LFA > qcAmount46 && IsQCResidentOnDec31) { 
                     TaxQCDataRep.TP_D250Row dr250;
 					dr250 = (TaxQCDataRep.TP_D250Row)qcRep.TP_D250.Rows[0];
 					
@@ -598,18 +598,18 @@ namespace ZenleRex
 
 					rowTP_B.Line42 = dr250.L07;
 					rowTP_B.Line43 = rowTP_B.Line41 + rowTP_B.Line42;
-					rowTP_B.Line44 = DolMultiply(rowTP_B.Line43, qcRate24);
-					// Line44 is the rate qcRate24 applied to Line43, capped at qcAmount47. The reduction below
+					rowTP_B.Line44 = DolMultiply(rowTP_B.Line43, scheduleBLine44Rate);
+					// Line44 is the rate scheduleBLine44Rate applied to Line43, capped at scheduleBLine44Max. The reduction below
 					// applies only when Line44 is positive.
-					if (DblGreater(rowTP_B.Line44, qcAmount47))
+					if (DblGreater(rowTP_B.Line44, scheduleBLine44Max))
 					{
-						rowTP_B.Line44 = qcAmount47;
+						rowTP_B.Line44 = scheduleBLine44Max;
 					}
 					if (rowTP_B.Line44 > 0.0)
 					{
 						rowTP_B.Line45 = rowTP_B.Line14;
 						rowTP_B.Line47 = Sub(rowTP_B.Line45, rowTP_B.Line46);
-						rowTP_B.Line48 = DolMultiply(rowTP_B.Line47, qcRate25);
+						rowTP_B.Line48 = DolMultiply(rowTP_B.Line47, scheduleBLine48Rate);
 						rowTP_B.Line50 = Sub(rowTP_B.Line44, rowTP_B.Line48);
 					} else {
 						rowTP_B.Line45 = rowTP_B.Line47 = rowTP_B.Line48 = rowTP_B.Line50 = 0.0;
@@ -633,13 +633,13 @@ namespace ZenleRex
 				// Line67 = 1000 gives 200.
 				if (UserAge() >= 70)
 				{
-					rowTP_B.Line62 = qcAmount49;
+					rowTP_B.Line62 = scheduleBLine62Amount;
 					rowTP_B.Line64 = Sub(rowTP_B.Line60, rowTP_B.Line62);
 					rowTP_B.Line67 = rowTP_B.Line64 + rowTP_B.Line66;
 					rowTP_B.Line69 = DolMultiply(rowTP_B.Line67, 0.2);
 					if (rowTP_B.Line69 > 0.0)
 					{
-						rowTP_B.Line62N = qcAmount49;
+						rowTP_B.Line62N = scheduleBLine62Amount;
 					}
 				} else {
 					rowTP_B.Line67 = rowTP_B.Line64 = rowTP_B.Line69 = rowTP_B.Line62 = 0.0;

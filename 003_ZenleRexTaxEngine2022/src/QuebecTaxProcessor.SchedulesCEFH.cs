@@ -204,9 +204,9 @@ namespace ZenleRex.TaxEngine
             TaxQCDataRep.TP_FRow tP_FRow = qcRep.TP_F.Rows[0] as TaxQCDataRep.TP_FRow;
             DataTable dataTable = table.Copy();
 
-            // When the lower-bracket amount exceeds qcAmount54, the 77A and 80A rows are removed from
+            // When the lower-bracket amount exceeds scheduleFLine80AAnd82AMax, the 77A and 80A rows are removed from
             // filing.
-            if (DblGreater(tP_FRow.Line80A, qcAmount54))
+            if (DblGreater(tP_FRow.Line80A, scheduleFLine80AAnd82AMax))
             {
                 foreach (DataRow row2 in dataTable.Select("Line09='77A' OR Line09='80A'"))
                 {
@@ -263,10 +263,10 @@ namespace ZenleRex.TaxEngine
             tP_FRow.Line30 = rowTP_D.Line295_2;
             tP_FRow.Line34 = tP_FRow.Line20 + tP_FRow.Line22 + tP_FRow.Line25 + tP_FRow.Line26 + tP_FRow.Line28 + tP_FRow.Line29 + tP_FRow.Line30 + tP_FRow.Line31 + tP_FRow.Line33;
             tP_FRow.Line36 = Sub(tP_FRow.Line18, tP_FRow.Line34);
-            tP_FRow.Line77A = qcAmount52;
-            tP_FRow.Line81B = qcAmount55;
+            tP_FRow.Line77A = scheduleFLine77AAmount;
+            tP_FRow.Line81B = scheduleFLine81BAmount;
             tP_FRow.Line81A = 0.0;
-            tP_FRow.Line77B = qcAmount53;
+            tP_FRow.Line77B = scheduleFLine77BAmount;
             // Income not above qcAmount50 means no contribution: rowTP_D.Line446 is set to 0 and the result
             // lines are cleared.
             if (!DblGreater(tP_FRow.Line36, qcAmount50))
@@ -287,7 +287,7 @@ namespace ZenleRex.TaxEngine
             if (DblGreater(tP_FRow.Line70, qcAmount50))
             {
                 // Above qcAmount51 the B column applies: 1% of income over Line77B plus Line81B, capped at
-                // qcAmount56. Otherwise the A column: 1% over Line77A, capped at qcAmount54 before and after
+                // scheduleFLine82BMax. Otherwise the A column: 1% over Line77A, capped at scheduleFLine80AAnd82AMax before and after
                 // adding Line81A. Each branch zeroes the other column's lines, so only one set is
                 // filed.
                 if (DblGreater(tP_FRow.Line70, qcAmount51))
@@ -298,9 +298,9 @@ namespace ZenleRex.TaxEngine
                     // added.
                     tP_FRow.Line80B = DolMultiply(tP_FRow.Line78B, 0.01);
                     tP_FRow.Line82B = tP_FRow.Line80B + tP_FRow.Line81B;
-                    if (DblGreater(tP_FRow.Line82B, qcAmount56))
+                    if (DblGreater(tP_FRow.Line82B, scheduleFLine82BMax))
                     {
-                        tP_FRow.Line82B = qcAmount56;
+                        tP_FRow.Line82B = scheduleFLine82BMax;
                     }
                     rowTP_D.Line446 = tP_FRow.Line82B;
                     tP_FRow.Line77BN = tP_FRow.Line77B;
@@ -315,14 +315,14 @@ namespace ZenleRex.TaxEngine
                 tP_FRow.Line76A = tP_FRow.Line70;
                 tP_FRow.Line78A = Sub(tP_FRow.Line76A, tP_FRow.Line77A);
                 tP_FRow.Line80A = DolMultiply(tP_FRow.Line78A, 0.01);
-                if (DblGreater(tP_FRow.Line80A, qcAmount54))
+                if (DblGreater(tP_FRow.Line80A, scheduleFLine80AAnd82AMax))
                 {
-                    tP_FRow.Line80A = qcAmount54;
+                    tP_FRow.Line80A = scheduleFLine80AAnd82AMax;
                 }
                 tP_FRow.Line82A = tP_FRow.Line80A + tP_FRow.Line81A;
-                if (DblGreater(tP_FRow.Line82A, qcAmount54))
+                if (DblGreater(tP_FRow.Line82A, scheduleFLine80AAnd82AMax))
                 {
-                    tP_FRow.Line82A = qcAmount54;
+                    tP_FRow.Line82A = scheduleFLine80AAnd82AMax;
                 }
                 rowTP_D.Line446 = tP_FRow.Line82A;
                 tP_FRow.Line77AN = tP_FRow.Line77A;

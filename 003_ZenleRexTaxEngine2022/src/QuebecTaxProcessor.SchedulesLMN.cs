@@ -176,11 +176,11 @@ namespace ZenleRex.TaxEngine
 			}
 			if (this.IsQcMaried)
 			{
-				this.rowTP_K.Line41 = QuebecTaxProcessor.qcAmount79;
+				this.rowTP_K.Line41 = QuebecTaxProcessor.scheduleKLine41CoupleAmount;
 			}
 			else
 			{
-				this.rowTP_K.Line41 = QuebecTaxProcessor.qcAmount80;
+				this.rowTP_K.Line41 = QuebecTaxProcessor.scheduleKLine41SingleAmount;
 			}
 			int numChildren = this.GBA;
 			// Both child amounts are reset first, so only the one matching the marital status is
@@ -190,20 +190,20 @@ namespace ZenleRex.TaxEngine
 			{
 				if (numChildren == 1)
 				{
-					this.rowTP_K.Line42 = QuebecTaxProcessor.qcAmount81;
+					this.rowTP_K.Line42 = QuebecTaxProcessor.scheduleKLine42OneChildAmount;
 				}
 				else if (numChildren > 1)
 				{
-					this.rowTP_K.Line42 = QuebecTaxProcessor.qcAmount82;
+					this.rowTP_K.Line42 = QuebecTaxProcessor.scheduleKLine42ChildrenAmount;
 				}
 			}
 			else if (numChildren == 1)
 			{
-				this.rowTP_K.Line44 = QuebecTaxProcessor.qcAmount83;
+				this.rowTP_K.Line44 = QuebecTaxProcessor.scheduleKLine44OneChildAmount;
 			}
 			else if (numChildren > 1)
 			{
-				this.rowTP_K.Line44 = QuebecTaxProcessor.qcAmount84;
+				this.rowTP_K.Line44 = QuebecTaxProcessor.scheduleKLine44ChildrenAmount;
 			}
 			if (!this.rowTP_K.IsL44OvNull() && base.IsChecked(this.rowTP_K.L44Ov))
 			{
@@ -373,35 +373,35 @@ namespace ZenleRex.TaxEngine
 					this.rowTP_K.Line76 = 0;
 				}
 			}
-			this.rowTP_K.Line78B1 = QuebecTaxProcessor.qcAmount85;
-			this.rowTP_K.Line78B2 = QuebecTaxProcessor.qcAmount86;
-			this.rowTP_K.Line82B1 = QuebecTaxProcessor.qcAmount87;
-			this.rowTP_K.Line82B2 = QuebecTaxProcessor.qcAmount88;
+			this.rowTP_K.Line78B1 = QuebecTaxProcessor.scheduleKLine78B1Amount;
+			this.rowTP_K.Line78B2 = QuebecTaxProcessor.scheduleKLine78B2Amount;
+			this.rowTP_K.Line82B1 = QuebecTaxProcessor.scheduleKLine82B1Amount;
+			this.rowTP_K.Line82B2 = QuebecTaxProcessor.scheduleKLine82B2Amount;
 			this.rowTP_K.Line78A1 = 0.0;
 			this.rowTP_K.Line78A2 = 0.0;
 			// Clears the A and B column lines so values from an earlier run, or from the other
 			// marital status branch, do not survive into the output.
 			this.WBA();
-			// Income up to qcAmount95 uses column A with no fixed amount; higher income uses column B,
+			// Income up to scheduleKLine48Threshold uses column A with no fixed amount; higher income uses column B,
 			// which adds a fixed amount on line 82.
-			if (this.rowTP_K.Line48 <= QuebecTaxProcessor.qcAmount95)
+			if (this.rowTP_K.Line48 <= QuebecTaxProcessor.scheduleKLine48Threshold)
 			{
 				if (!this.IsQcMaried)
 				{
 					this.rowTP_K.Line77A1 = this.rowTP_K.Line48;
 					this.rowTP_K.Line79A1 = base.Sub(this.rowTP_K.Line77A1, this.rowTP_K.Line78A1);
-					this.rowTP_K.Line81A1 = base.DolMultiply(this.rowTP_K.Line79A1, QuebecTaxProcessor.qcRate35);
+					this.rowTP_K.Line81A1 = base.DolMultiply(this.rowTP_K.Line79A1, QuebecTaxProcessor.scheduleKLine81A1Rate);
 					this.rowTP_K.Line83A1 = this.rowTP_K.Line81A1 + 0.0;
-					// Each branch caps the premium at qcAmount89, whichever rate is used.
-					if (this.rowTP_K.Line83A1 > QuebecTaxProcessor.qcAmount89)
+					// Each branch caps the premium at scheduleKLine83Max, whichever rate is used.
+					if (this.rowTP_K.Line83A1 > QuebecTaxProcessor.scheduleKLine83Max)
 					{
-						this.rowTP_K.Line83A1 = QuebecTaxProcessor.qcAmount89;
+						this.rowTP_K.Line83A1 = QuebecTaxProcessor.scheduleKLine83Max;
 					}
 					this.rowTP_K.Line84 = this.rowTP_K.Line83A1;
 					this.rowTP_K.Line78 = this.rowTP_K.Line78A1;
 					// Lines 80 and L801 show the rate as a percentage, so a rate of 0.05 is shown
 					// as 5.
-					this.rowTP_K.Line80 = QuebecTaxProcessor.qcRate35 * 100.0;
+					this.rowTP_K.Line80 = QuebecTaxProcessor.scheduleKLine81A1Rate * 100.0;
 					this.rowTP_K.Line82 = 0.0;
 					this.rowTP_K.Line77 = this.rowTP_K.Line77A1;
 					this.rowTP_K.Line79 = this.rowTP_K.Line79A1;
@@ -429,11 +429,11 @@ namespace ZenleRex.TaxEngine
 					// the single person lines 77 to 83.
 					this.rowTP_K.Line77A2 = this.rowTP_K.Line48;
 					this.rowTP_K.Line79A2 = base.Sub(this.rowTP_K.Line77A2, this.rowTP_K.Line78A2);
-					this.rowTP_K.Line81A2 = base.DolMultiply(this.rowTP_K.Line79A2, QuebecTaxProcessor.qcRate36);
+					this.rowTP_K.Line81A2 = base.DolMultiply(this.rowTP_K.Line79A2, QuebecTaxProcessor.scheduleKLine81A2Rate);
 					this.rowTP_K.Line83A2 = this.rowTP_K.Line81A2 + 0.0;
-					if (this.rowTP_K.Line83A2 > QuebecTaxProcessor.qcAmount89)
+					if (this.rowTP_K.Line83A2 > QuebecTaxProcessor.scheduleKLine83Max)
 					{
-						this.rowTP_K.Line83A2 = QuebecTaxProcessor.qcAmount89;
+						this.rowTP_K.Line83A2 = QuebecTaxProcessor.scheduleKLine83Max;
 					}
 					this.rowTP_K.Line84 = this.rowTP_K.Line83A2;
 					this.rowTP_K.Line80 = 0.0;
@@ -446,7 +446,7 @@ namespace ZenleRex.TaxEngine
 					this.rowTP_K.Line79 = 0.0;
 					this.rowTP_K.Line77 = 0.0;
 					this.rowTP_K.L781 = this.rowTP_K.Line78A2;
-					this.rowTP_K.L801 = QuebecTaxProcessor.qcRate36 * 100.0;
+					this.rowTP_K.L801 = QuebecTaxProcessor.scheduleKLine81A2Rate * 100.0;
 					this.rowTP_K.L821 = 0.0;
 				}
 			}
@@ -454,16 +454,16 @@ namespace ZenleRex.TaxEngine
 			{
 				this.rowTP_K.Line77B1 = this.rowTP_K.Line48;
 				this.rowTP_K.Line79B1 = base.Sub(this.rowTP_K.Line77B1, this.rowTP_K.Line78B1);
-				this.rowTP_K.Line81B1 = base.DolMultiply(this.rowTP_K.Line79B1, QuebecTaxProcessor.qcRate37);
-				this.rowTP_K.Line82 = QuebecTaxProcessor.qcAmount87;
+				this.rowTP_K.Line81B1 = base.DolMultiply(this.rowTP_K.Line79B1, QuebecTaxProcessor.scheduleKLine81B1Rate);
+				this.rowTP_K.Line82 = QuebecTaxProcessor.scheduleKLine82B1Amount;
 				this.rowTP_K.Line83B1 = this.rowTP_K.Line81B1 + this.rowTP_K.Line82;
-				if (this.rowTP_K.Line83B1 > QuebecTaxProcessor.qcAmount89)
+				if (this.rowTP_K.Line83B1 > QuebecTaxProcessor.scheduleKLine83Max)
 				{
-					this.rowTP_K.Line83B1 = QuebecTaxProcessor.qcAmount89;
+					this.rowTP_K.Line83B1 = QuebecTaxProcessor.scheduleKLine83Max;
 				}
 				this.rowTP_K.Line84 = this.rowTP_K.Line83B1;
 				this.rowTP_K.Line78 = this.rowTP_K.Line78B1;
-				this.rowTP_K.Line80 = QuebecTaxProcessor.qcRate37 * 100.0;
+				this.rowTP_K.Line80 = QuebecTaxProcessor.scheduleKLine81B1Rate * 100.0;
 				this.rowTP_K.Line77 = this.rowTP_K.Line77B1;
 				this.rowTP_K.Line79 = this.rowTP_K.Line79B1;
 				this.rowTP_K.Line81 = this.rowTP_K.Line81B1;
@@ -480,11 +480,11 @@ namespace ZenleRex.TaxEngine
 			{
 				this.rowTP_K.Line77B2 = this.rowTP_K.Line48;
 				this.rowTP_K.Line79B2 = base.Sub(this.rowTP_K.Line77B2, this.rowTP_K.Line78B2);
-				this.rowTP_K.Line81B2 = base.DolMultiply(this.rowTP_K.Line79B2, QuebecTaxProcessor.qcRate38);
-				this.rowTP_K.Line83B2 = this.rowTP_K.Line81B2 + QuebecTaxProcessor.qcAmount88;
-				if (this.rowTP_K.Line83B2 > QuebecTaxProcessor.qcAmount89)
+				this.rowTP_K.Line81B2 = base.DolMultiply(this.rowTP_K.Line79B2, QuebecTaxProcessor.scheduleKLine81B2Rate);
+				this.rowTP_K.Line83B2 = this.rowTP_K.Line81B2 + QuebecTaxProcessor.scheduleKLine82B2Amount;
+				if (this.rowTP_K.Line83B2 > QuebecTaxProcessor.scheduleKLine83Max)
 				{
-					this.rowTP_K.Line83B2 = QuebecTaxProcessor.qcAmount89;
+					this.rowTP_K.Line83B2 = QuebecTaxProcessor.scheduleKLine83Max;
 				}
 				this.rowTP_K.Line84 = this.rowTP_K.Line83B2;
 				this.rowTP_K.Line80 = 0.0;
@@ -497,8 +497,8 @@ namespace ZenleRex.TaxEngine
 				this.rowTP_K.Line79 = 0.0;
 				this.rowTP_K.Line77 = 0.0;
 				this.rowTP_K.L781 = this.rowTP_K.Line78B2;
-				this.rowTP_K.L801 = QuebecTaxProcessor.qcRate38 * 100.0;
-				this.rowTP_K.L821 = QuebecTaxProcessor.qcAmount88;
+				this.rowTP_K.L801 = QuebecTaxProcessor.scheduleKLine81B2Rate * 100.0;
+				this.rowTP_K.L821 = QuebecTaxProcessor.scheduleKLine82B2Amount;
 			}
 			// The user's premium lines are filled only with no exemption code; otherwise lines 85
 			// to 89 keep their earlier values and line 90 stays zero from WBA.
@@ -508,9 +508,9 @@ namespace ZenleRex.TaxEngine
 				// of 600 with 3 such months gives 150 on line 85 and 450 on line 86.
 				this.rowTP_K.Line85 = base.DolMultiply(this.rowTP_K.Line84, this.rowTP_K.Line62 / 12.0);
 				this.rowTP_K.Line86 = base.Sub(this.rowTP_K.Line84, this.rowTP_K.Line85);
-				this.rowTP_K.Line87 = (base.Nzero(this.rowTP_K.Line84) ? QuebecTaxProcessor.qcAmount92 : 0.0);
-				this.rowTP_K.Line88_1 = base.DolMultiply(this.rowTP_K.Line60, QuebecTaxProcessor.qcAmount90);
-				this.rowTP_K.Line88_2 = base.DolMultiply(this.rowTP_K.Line61, QuebecTaxProcessor.qcAmount91);
+				this.rowTP_K.Line87 = (base.Nzero(this.rowTP_K.Line84) ? QuebecTaxProcessor.scheduleKLine87Amount : 0.0);
+				this.rowTP_K.Line88_1 = base.DolMultiply(this.rowTP_K.Line60, QuebecTaxProcessor.scheduleKLine88_1Factor);
+				this.rowTP_K.Line88_2 = base.DolMultiply(this.rowTP_K.Line61, QuebecTaxProcessor.scheduleKLine88_2Factor);
 				this.rowTP_K.Line88 = this.rowTP_K.Line88_1 + this.rowTP_K.Line88_2;
 				this.rowTP_K.Line89 = base.Sub(this.rowTP_K.Line87, this.rowTP_K.Line88);
 				// The premium is the smaller of the prorated amount and the ceiling on line 89.
@@ -530,10 +530,10 @@ namespace ZenleRex.TaxEngine
 				this.rowTP_K.Line91 = this.rowTP_K.Line84;
 				this.rowTP_K.Line92 = base.DolMultiply(this.rowTP_K.Line91, this.rowTP_K.Line76 / 12.0);
 				this.rowTP_K.Line93 = base.Sub(this.rowTP_K.Line91, this.rowTP_K.Line92);
-				this.rowTP_K.Line95_1 = base.DolMultiply(this.rowTP_K.Line74, QuebecTaxProcessor.qcAmount93);
-				this.rowTP_K.Line95_2 = base.DolMultiply(this.rowTP_K.Line75, QuebecTaxProcessor.qcAmount94);
+				this.rowTP_K.Line95_1 = base.DolMultiply(this.rowTP_K.Line74, QuebecTaxProcessor.scheduleKLine95_1Factor);
+				this.rowTP_K.Line95_2 = base.DolMultiply(this.rowTP_K.Line75, QuebecTaxProcessor.scheduleKLine95_2Factor);
 				this.rowTP_K.Line95 = this.rowTP_K.Line95_1 + this.rowTP_K.Line95_2;
-				this.rowTP_K.Line94 = QuebecTaxProcessor.qcAmount96;
+				this.rowTP_K.Line94 = QuebecTaxProcessor.scheduleKLine94Amount;
 				this.rowTP_K.Line96 = base.Sub(this.rowTP_K.Line94, this.rowTP_K.Line95);
 				// The spouse's share is the smaller of the prorated amount and the ceiling on line
 				// 96.

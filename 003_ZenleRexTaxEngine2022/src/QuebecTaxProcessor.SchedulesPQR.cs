@@ -20,7 +20,7 @@ namespace ZenleRex.TaxEngine {
 
 			row.Line26 = GetMultiValue("D1133", "D2133");
 
-			row.Line28 = GetValue(qcRep.TP_D154, "LINENUM") * qcRate39;
+			row.Line28 = GetValue(qcRep.TP_D154, "LINENUM") * scheduleNLine28Rate;
 			row.Line30 = GetMultiValue("D1138", "D2138");
 
 			// When ckckckckckckck7 is checked, Line34 is not recomputed and keeps whatever value
@@ -104,26 +104,26 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 
-				// The income threshold is qcAmount111 for a couple and qcAmount110 otherwise. The Line54 limit also
-				// depends on the adoption flag: qcAmount114 or qcAmount115 for a couple, qcAmount112 or qcAmount113 otherwise.
+				// The income threshold is schedulePLine27CoupleThreshold for a couple and schedulePLine27SingleThreshold otherwise. The Line54 limit also
+				// depends on the adoption flag: schedulePLine54CoupleLimit or schedulePLine54CoupleAdoptionLimit for a couple, schedulePLine54SingleLimit or schedulePLine54SingleAdoptionLimit otherwise.
 				double LINE27P = rowTP_P.Line29 + rowTP_P.Line49;
 				bool adoptions = !rowTP_P.IsAdpElgNull() ? IsChecked(rowTP_P.AdpElg) : false;
 
 				bool checkexceedangn = true;
 				if (IsMaried) {
-					if (LINE27P <= qcAmount111) {
+					if (LINE27P <= schedulePLine27CoupleThreshold) {
 						checkexceedangn = false;
-					} else if (!adoptions && rowTP_P.Line54 > qcAmount114) {
+					} else if (!adoptions && rowTP_P.Line54 > schedulePLine54CoupleLimit) {
 						checkexceedangn = false;
-					} else if (adoptions && rowTP_P.Line54 > qcAmount115) {
+					} else if (adoptions && rowTP_P.Line54 > schedulePLine54CoupleAdoptionLimit) {
 						checkexceedangn = false;
 					}
 				} else {
-					if (LINE27P <= qcAmount110) {
+					if (LINE27P <= schedulePLine27SingleThreshold) {
 						checkexceedangn = false;
-					} else if (!adoptions && rowTP_P.Line54 > qcAmount112) {
+					} else if (!adoptions && rowTP_P.Line54 > schedulePLine54SingleLimit) {
 						checkexceedangn = false;
-					} else if (adoptions && rowTP_P.Line54 > qcAmount113) {
+					} else if (adoptions && rowTP_P.Line54 > schedulePLine54SingleAdoptionLimit) {
 						checkexceedangn = false;
 					}
 				}
@@ -235,19 +235,19 @@ namespace ZenleRex.TaxEngine {
 
 			// VBA must run before the thresholds below are assigned, or it would zero them.
 			VBA();
-			rowP.Line56 = qcAmount97;
-			rowTP_P1.Line66_1_2 = qcAmount99;
-			rowTP_P1.Line66_1_1 = qcAmount98;
-			rowTP_P1.Line66_2_1 = qcAmount100;
-			rowTP_P1.Line66_2_2 = qcAmount101;
-			rowTP_P1.Line70_1_1 = qcAmount102;
-			rowTP_P1.Line70_1_2 = qcAmount103;
-			rowTP_P1.Line70_2_1 = qcAmount104;
-			rowTP_P1.Line70_2_2 = qcAmount105;
-			rowTP_P1.Line80_1_1 = qcAmount106;
-			rowTP_P1.Line80_1_2 = qcAmount107;
-			rowTP_P1.Line80_2_1 = qcAmount108;
-			rowTP_P1.Line80_2_2 = qcAmount109;
+			rowP.Line56 = schedulePLine56Amount;
+			rowTP_P1.Line66_1_2 = scheduleP1Line66_1_2Amount;
+			rowTP_P1.Line66_1_1 = scheduleP1Line66_1_1Amount;
+			rowTP_P1.Line66_2_1 = scheduleP1Line66_2_1Amount;
+			rowTP_P1.Line66_2_2 = scheduleP1Line66_2_2Amount;
+			rowTP_P1.Line70_1_1 = scheduleP1Line70_1_1Amount;
+			rowTP_P1.Line70_1_2 = scheduleP1Line70_1_2Amount;
+			rowTP_P1.Line70_2_1 = scheduleP1Line70_2_1Amount;
+			rowTP_P1.Line70_2_2 = scheduleP1Line70_2_2Amount;
+			rowTP_P1.Line80_1_1 = scheduleP1Line80_1_1Amount;
+			rowTP_P1.Line80_1_2 = scheduleP1Line80_1_2Amount;
+			rowTP_P1.Line80_2_1 = scheduleP1Line80_2_1Amount;
+			rowTP_P1.Line80_2_2 = scheduleP1Line80_2_2Amount;
 
 			int a = GetInt(engMgr.DataCache.UserSchedule11, "L766");
 			bool hasTwoSpouses = IsQcMaried2;

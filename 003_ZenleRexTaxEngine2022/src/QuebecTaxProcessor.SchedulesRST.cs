@@ -41,7 +41,7 @@ namespace ZenleRex.TaxEngine
 			}
 			rowTP_R.Line30 = num;
 			rowTP_R.Line32 = rowTP_R.Line30 + rowTP_R.Line31;
-			rowTP_R.Line33 = qcAmount117;
+			rowTP_R.Line33 = scheduleRLine33Amount;
 			double num2 = 0.0;
 			DataTable rL = engMgr.DataCache.RL1;
 			DataTable t = engMgr.DataCache.T4;
@@ -85,7 +85,7 @@ namespace ZenleRex.TaxEngine
 			// that threshold Line 37 is forced to 0.
 			if (rowTP_R.Line32 + rowTP_R.Line34 >= qcAmount116)
 			{
-				rowTP_R.Line37 = DolMultiply(rowTP_R.Line36, qcRate42);
+				rowTP_R.Line37 = DolMultiply(rowTP_R.Line36, scheduleRLine37Rate);
 			}
 			else
 			{
@@ -102,7 +102,7 @@ namespace ZenleRex.TaxEngine
 			}
 			rowTP_R.Line11 = tP_LRow.Line40;
 			rowTP_R.Line12 = rowTP_R.Line10 + rowTP_R.Line11;
-			rowTP_R.Line13 = qcAmount119;
+			rowTP_R.Line13 = scheduleRLine13Amount;
 			rowTP_R.Line14d = num2;
 			rowTP_R.Line16 = rowTP_R.Line32;
 			rowTP_R.Line18 = rowTP_R.Line14d + rowTP_R.Line16;
@@ -124,24 +124,24 @@ namespace ZenleRex.TaxEngine
 			}
 			if (rowTP_R.Line12 + rowTP_R.Line18 >= qcAmount116)
 			{
-				rowTP_R.Line24 = DolMultiply(rowTP_R.Line22, qcRate40);
+				rowTP_R.Line24 = DolMultiply(rowTP_R.Line22, scheduleRLine24Rate);
 			}
 			else
 			{
 				rowTP_R.Line24 = 0.0;
 			}
-			// Line 24 is capped at qcAmount118 after the rate qcRate40 is applied.
-			if (DblGreater(rowTP_R.Line24, qcAmount118))
+			// Line 24 is capped at scheduleRLine24Max after the rate scheduleRLine24Rate is applied.
+			if (DblGreater(rowTP_R.Line24, scheduleRLine24Max))
 			{
-				rowTP_R.Line24 = qcAmount118;
+				rowTP_R.Line24 = scheduleRLine24Max;
 			}
 			if (flag2)
 			{
-				rowTP_R.Line26 = DolMultiply(DolMultiply(Sub(rowTP_R.Line22, rowTP_R.Line11), qcRate40), qcRate41);
+				rowTP_R.Line26 = DolMultiply(DolMultiply(Sub(rowTP_R.Line22, rowTP_R.Line11), scheduleRLine24Rate), scheduleRLine26Rate);
 			}
 			else
 			{
-				rowTP_R.Line26 = DolMultiply(rowTP_R.Line24, qcRate41);
+				rowTP_R.Line26 = DolMultiply(rowTP_R.Line24, scheduleRLine26Rate);
 			}
 			// Results of 0.02 or less are rounding noise and are cleared.
 			if (rowTP_R.Line26 <= 0.02)
@@ -168,8 +168,8 @@ namespace ZenleRex.TaxEngine
 		{
 			TaxQCDataRep.TP_SRow tP_SRow = (TaxQCDataRep.TP_SRow)qcRep.TP_S.Rows[0];
 			int num = UserAge();
-			tP_SRow.Line2 = qcAmount120;
-			tP_SRow.Line1_1 = qcAmount123;
+			tP_SRow.Line2 = scheduleSLine2Amount;
+			tP_SRow.Line1_1 = scheduleSLine1_1Amount;
 			if (num >= 18)
 			{
 				tP_SRow.Line4 = GetMultiValue(qcRep.RL8, StringTable.Get(4036));
@@ -182,9 +182,9 @@ namespace ZenleRex.TaxEngine
 			{
 				tP_SRow.Line2N = tP_SRow.Line2;
 			}
-			if (DblGreater(tP_SRow.Line4, qcAmount121))
+			if (DblGreater(tP_SRow.Line4, scheduleSLine4Max))
 			{
-				tP_SRow.Line4 = qcAmount121;
+				tP_SRow.Line4 = scheduleSLine4Max;
 			}
 			if (Nzero(tP_SRow.Line4))
 			{
@@ -195,7 +195,7 @@ namespace ZenleRex.TaxEngine
 				tP_SRow.Line6 = 0.0;
 			}
 			// For someone aged 18 this takes the month from characters 4-5 of an 8-character birth
-			// date (this fits yyyyMMdd) and multiplies qcAmount123 by it. For example, qcAmount123 100 and month
+			// date (this fits yyyyMMdd) and multiplies scheduleSLine1_1Amount by it. For example, scheduleSLine1_1Amount 100 and month
 			// "06" give 600.
 			if (num == 18 && !userInfo.IsDateOfBirthNull() && userInfo.DateOfBirth.Length == 8)
 			{
@@ -209,7 +209,7 @@ namespace ZenleRex.TaxEngine
 				tP_SRow.Line1_3 = 0.0;
 				tP_SRow.Line8 = 0.0;
 			}
-			tP_SRow.Line10 = DolMultiply(tP_SRow.Line10_1, qcFactor4);
+			tP_SRow.Line10 = DolMultiply(tP_SRow.Line10_1, scheduleSLine10Factor);
 			tP_SRow.Line9 = rowTP_D.Line358;
 			tP_SRow.Line11 = tP_SRow.Line8 + tP_SRow.Line9 + tP_SRow.Line10;
 			tP_SRow.Line12 = Sub(tP_SRow.Line6, tP_SRow.Line11);
@@ -270,10 +270,10 @@ namespace ZenleRex.TaxEngine
 			{
 				errors.Add(TaxEngineNLS.ErrorMessage(MSGID.ScheduleS_err1));
 			}
-			// A non-zero Line 4 has to fall within the range qcAmount122 to qcAmount121.
-			if (Nzero(tP_SRow.Line4) && (DblGreater(tP_SRow.Line4, qcAmount121) || DblLess(tP_SRow.Line4, qcAmount122)))
+			// A non-zero Line 4 has to fall within the range scheduleSLine4Min to scheduleSLine4Max.
+			if (Nzero(tP_SRow.Line4) && (DblGreater(tP_SRow.Line4, scheduleSLine4Max) || DblLess(tP_SRow.Line4, scheduleSLine4Min)))
 			{
-				errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.ScheduleS_err2, string.Format(StringTable.Get(6228), qcAmount122), string.Format(StringTable.Get(6228), qcAmount121)));
+				errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.ScheduleS_err2, string.Format(StringTable.Get(6228), scheduleSLine4Min), string.Format(StringTable.Get(6228), scheduleSLine4Max)));
 			}
 		}
 
@@ -344,11 +344,11 @@ namespace ZenleRex.TaxEngine
 			rowTP_T.Line40_7 = userTaxResult.L45350;
 			rowTP_T.Line41 = Sub(rowTP_T.Line40_6, rowTP_T.Line40_7);
 			rowTP_T.Line51 = rowTP_T.Line41;
-			rowTP_T.Line52 = DolMultiply(rowTP_T.Line51, qcRate43);
+			rowTP_T.Line52 = DolMultiply(rowTP_T.Line51, scheduleTLine52Rate);
 			rowTP_T.Line52_1 = rowTP_T.Line50 + rowTP_T.Line52;
 			rowTP_T.Line53 = rowTP_D.Line401;
 			rowTP_T.Line54 = rowTP_D.Line378 + rowTP_D.Line381;
-			rowTP_T.Line56 = DolMultiply(rowTP_T.Line54, qcRate44);
+			rowTP_T.Line56 = DolMultiply(rowTP_T.Line54, scheduleTLine37And56Rate);
 			rowTP_T.Line58 = rowTP_D.Line377_1 + rowTP_D.Line390 + rowTP_D.Line391 + rowTP_D.Line392 + rowTP_D.Line395 + rowTP_D.Line396 + rowTP_D.Line397;
 			rowTP_T.Line60 = rowTP_T.Line56 + rowTP_T.Line58;
 			rowTP_T.Line62 = Sub(rowTP_T.Line53, rowTP_T.Line60);
@@ -359,7 +359,7 @@ namespace ZenleRex.TaxEngine
 			{
 				rowTP_T.Line68 = rowTP_T.Line66;
 			}
-			rowTP_T.Line37 = DolMultiply(rowTP_T.Line34, qcRate44);
+			rowTP_T.Line37 = DolMultiply(rowTP_T.Line34, scheduleTLine37And56Rate);
 			// When the box is checked, the user-entered Line 38 is kept. It is still capped at
 			// Line 37 below.
 			if (!IsChecked(rowTP_T, StringTable.Get(28575)))
@@ -438,27 +438,27 @@ namespace ZenleRex.TaxEngine
 				{
 					return true;
 				}
-				// Requires more than 5000 net income. Below 65 it must be under qcAmount128, and from 65 on
-				// it must be under qcAmount127.
+				// Requires more than 5000 net income. Below 65 it must be under l391_3LimitUnder65, and from 65 on
+				// it must be under l391_3LimitFrom65.
 				if (!(rowTP_GR.L391_3 > 5000.0))
 				{
 					return false;
 				}
-				if (rowTP_GR.L391_3 < qcAmount127 && age >= 65)
+				if (rowTP_GR.L391_3 < l391_3LimitFrom65 && age >= 65)
 				{
 					return true;
 				}
-				return rowTP_GR.L391_3 < qcAmount128 && age < 65;
+				return rowTP_GR.L391_3 < l391_3LimitUnder65 && age < 65;
 			}
 		}
 
 		private void CalculateLine391()
 		{
 			int num = UserAge();
-			rowTP_GR.L391_6 = qcAmount124;
-			rowTP_GR.L391_13 = qcAmount125;
-			rowTP_GR.L391_6 = qcAmount124;
-			rowTP_GR.L391_27 = qcAmount134;
+			rowTP_GR.L391_6 = l391_6Amount;
+			rowTP_GR.L391_13 = l391_13Amount;
+			rowTP_GR.L391_6 = l391_6Amount;
+			rowTP_GR.L391_27 = l391_27Amount;
 			// Below 60 the deduction inputs are zeroed, so the user's entries do not carry over.
 			if (num < 60)
 			{
@@ -476,7 +476,7 @@ namespace ZenleRex.TaxEngine
 			double num2 = rowTP_GR.L391_3;
 			// Income at or above the age-dependent threshold removes the base entirely, but L391_3
 			// keeps the real figure.
-			if ((num < 65 && DblGtEq(rowTP_GR.L391_3, qcAmount128)) || (num < 72 && DblGtEq(rowTP_GR.L391_3, qcAmount127)))
+			if ((num < 65 && DblGtEq(rowTP_GR.L391_3, l391_3LimitUnder65)) || (num < 72 && DblGtEq(rowTP_GR.L391_3, l391_3LimitFrom65)))
 			{
 				num2 = 0.0;
 			}
@@ -486,19 +486,19 @@ namespace ZenleRex.TaxEngine
 				rowTP_GR.L3911 = rowTP_GR.L391_5;
 			}
 			rowTP_GR.L391_7 = Sub(rowTP_GR.L391_5, rowTP_GR.L391_6);
-			// The cap is qcAmount129 at 66 or older and qcAmount130 from 60 to 65. Below 60 there is no credit.
+			// The cap is l391_7MaxFrom66 at 66 or older and l391_7MaxFrom60To65 from 60 to 65. Below 60 there is no credit.
 			if (num >= 66)
 			{
-				if (rowTP_GR.L391_7 > qcAmount129)
+				if (rowTP_GR.L391_7 > l391_7MaxFrom66)
 				{
-					rowTP_GR.L391_7 = qcAmount129;
+					rowTP_GR.L391_7 = l391_7MaxFrom66;
 				}
 			}
 			else if (num >= 60)
 			{
-				if (rowTP_GR.L391_7 > qcAmount130)
+				if (rowTP_GR.L391_7 > l391_7MaxFrom60To65)
 				{
-					rowTP_GR.L391_7 = qcAmount130;
+					rowTP_GR.L391_7 = l391_7MaxFrom60To65;
 				}
 			}
 			else
@@ -548,10 +548,10 @@ namespace ZenleRex.TaxEngine
 				rowTP_GR.L391_11 = 0.0;
 				rowTP_GR.L391_10 = 0.0;
 			}
-			rowTP_GR.L391_25 = DolMultiplyQC(rowTP_GR.L391_24, qcRate45);
-			// Over 71, a credit under qcAmount133 skips the reduction. When the reduction applies, the
-			// result is raised back to qcAmount133.
-			if (num > 71 && rowTP_GR.L391_25 < qcAmount133)
+			rowTP_GR.L391_25 = DolMultiplyQC(rowTP_GR.L391_24, l391_25Rate);
+			// Over 71, a credit under l391_35Min skips the reduction. When the reduction applies, the
+			// result is raised back to l391_35Min.
+			if (num > 71 && rowTP_GR.L391_25 < l391_35Min)
 			{
 				rowTP_GR.L391_35 = rowTP_GR.L391_25;
 			}
@@ -559,28 +559,28 @@ namespace ZenleRex.TaxEngine
 			{
 				rowTP_GR.L391_26 = num2;
 				rowTP_GR.L391_28 = Sub(rowTP_GR.L391_26, rowTP_GR.L391_27);
-				rowTP_GR.L391_29 = DolMultiplyQC(rowTP_GR.L391_28, qcRate46);
+				rowTP_GR.L391_29 = DolMultiplyQC(rowTP_GR.L391_28, l391_29Rate);
 				rowTP_GR.L391_30 = Sub(rowTP_GR.L391_25, rowTP_GR.L391_29);
 				rowTP_GR.L391_35 = rowTP_GR.L391_30;
-				if (num > 71 && rowTP_GR.L391_35 < qcAmount133)
+				if (num > 71 && rowTP_GR.L391_35 < l391_35Min)
 				{
-					rowTP_GR.L391_35 = qcAmount133;
+					rowTP_GR.L391_35 = l391_35Min;
 				}
 			}
 			rowTP_GR.L391_37 = rowTP_D.Line401;
 			rowTP_GR.L391_38_1 = rowTP_D.Line359 + rowTP_D.Line361 + rowTP_D.Line367;
-			rowTP_GR.L391_38 = DolMultiplyQC(rowTP_GR.L391_38_1, qcRate47);
+			rowTP_GR.L391_38 = DolMultiplyQC(rowTP_GR.L391_38_1, l391_38Rate);
 			rowTP_GR.L391_39 = Sub(rowTP_GR.L391_37, rowTP_GR.L391_38);
 			rowTP_GR.L391_40 = rowTP_GR.L391_35;
 			// The credit is limited by the tax remaining after Lines 359, 361 and 367, and then by
-			// qcAmount135.
+			// l391_40Max.
 			if (rowTP_GR.L391_40 > rowTP_GR.L391_39)
 			{
 				rowTP_GR.L391_40 = rowTP_GR.L391_39;
 			}
-			if (rowTP_GR.L391_40 > qcAmount135)
+			if (rowTP_GR.L391_40 > l391_40Max)
 			{
-				rowTP_GR.L391_40 = qcAmount135;
+				rowTP_GR.L391_40 = l391_40Max;
 			}
 			rowTP_D.Line391 = rowTP_GR.L391_40;
 			if (Zero(rowTP_D.Line391))

@@ -134,21 +134,21 @@ namespace ZenleRex.TaxEngine
 					// The age tests use strict comparisons, so a person or spouse aged exactly 65
 					// matches none of codes 28, 29 or 31, and a spouse aged exactly 60 or 65 never
 					// gets code 29.
-					if (userAge > 65 && spouseAge > 65 && d148Row.Line7 > QuebecTaxProcessor.qcAmount73 && line28Unchecked)
+					if (userAge > 65 && spouseAge > 65 && d148Row.Line7 > QuebecTaxProcessor.line449Code28Threshold && line28Unchecked)
 					{
 						exemptionCode = 28;
 					}
-					else if (userAge > 65 && d148Row.Line7 > QuebecTaxProcessor.qcAmount74 && spouseAge > 60 && spouseAge < 65 && line28Unchecked)
+					else if (userAge > 65 && d148Row.Line7 > QuebecTaxProcessor.line449Code29Threshold && spouseAge > 60 && spouseAge < 65 && line28Unchecked)
 					{
 						exemptionCode = 29;
 					}
-					else if (userAge > 65 && d148Row.Line7 > QuebecTaxProcessor.qcAmount75 && spouseAge < 60 && line28Unchecked)
+					else if (userAge > 65 && d148Row.Line7 > QuebecTaxProcessor.line449Code31Threshold && spouseAge < 60 && line28Unchecked)
 					{
 						exemptionCode = 31;
 					}
 					// Checked after the age tests and not chained to them, so a low combined
 					// income replaces 28, 29 or 31 with 34.
-					if (this.rowTP_D.Line275 + this.rowTP_D.Line51 <= QuebecTaxProcessor.qcAmount78)
+					if (this.rowTP_D.Line275 + this.rowTP_D.Line51 <= QuebecTaxProcessor.line449Code34IncomeLimit)
 					{
 						exemptionCode = 34;
 					}
@@ -157,11 +157,11 @@ namespace ZenleRex.TaxEngine
 				{
 					exemptionCode = 22;
 				}
-				else if (userAge > 65 && d148Row.Line7 > QuebecTaxProcessor.qcAmount76 && line28Unchecked)
+				else if (userAge > 65 && d148Row.Line7 > QuebecTaxProcessor.line449Code27Threshold && line28Unchecked)
 				{
 					exemptionCode = 27;
 				}
-				else if (this.rowTP_D.Line275 <= QuebecTaxProcessor.qcAmount77)
+				else if (this.rowTP_D.Line275 <= QuebecTaxProcessor.line449Code32IncomeLimit)
 				{
 					exemptionCode = 32;
 				}

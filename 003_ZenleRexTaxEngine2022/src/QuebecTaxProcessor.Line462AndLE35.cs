@@ -5,7 +5,7 @@ namespace ZenleRex.TaxEngine
 {
     public partial class QuebecTaxProcessor : ProvincialTaxProcessor
     {
-        private double KFA
+        private double Line462Amount
         {
             get
             {
@@ -253,7 +253,7 @@ namespace ZenleRex.TaxEngine
             creditRow.L32 = DolMultiplyQC(creditRow.L25, creditRow.L32 / claimed);
         }
 
-        private void NFA()
+        private void CalculateLine466()
         {
             TaxQCDataRep.TP_JRow tP_JRow = qcRep.TP_J.Rows[0] as TaxQCDataRep.TP_JRow;
             rowTP_GR.L466_1 = GetMultiValue(qcRep.RL19, "L15_2_N");
@@ -308,7 +308,7 @@ namespace ZenleRex.TaxEngine
             }
         }
 
-        private void QFA()
+        private void ProcessLE35()
         {
             TaxQCDataRep.LE35Row lE35Row = qcRep.LE35.Rows[0] as TaxQCDataRep.LE35Row;
             // The RC381 row is selected by rowId, while the other rows are always row 0.

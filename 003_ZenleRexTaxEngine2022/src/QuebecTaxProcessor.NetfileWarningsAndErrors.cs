@@ -639,13 +639,13 @@ namespace ZenleRex.TaxEngine
 
         private void ResetAndHandleSlipChanges()
         {
-            // Lines 428 and 479 and T1163 are reset before the slip handlers run, then HIA runs
+            // Lines 428 and 479 and T1163 are reset before the slip handlers run, then SetLine95ForNonQuebecT4 runs
             // after them.
             userTaxResult.Line428 = 0.0;
             userTaxResult.Line479 = 0.0;
             ClearT1163();
             HandleSlipChanges();
-            HIA();
+            SetLine95ForNonQuebecT4();
         }
 
         private void HandleSlipChanges()
@@ -943,14 +943,14 @@ namespace ZenleRex.TaxEngine
                     // zero) whose Override flag starts with "1"; overridden slots are neither
                     // copied to nor cleared, so user edits on the RL-6 survive.
                     bool overridden = row.RLId > 0 && engMgr.GetString("RL6", "Override", row.RLId - 1).StartsWith("1");
-                    // Rows whose Line36 passes EOA are copied and skip the clear check, so a row
+                    // Rows whose Line36 passes DblNonZero are copied and skip the clear check, so a row
                     // is never in both lists.
-                    if (!overridden && EOA(row.Line36))
+                    if (!overridden && DblNonZero(row.Line36))
                     {
                         rowsToCopy.Add(row);
                         continue;
                     }
-                    // A row that fails EOA but still holds a link has its RL-6 slot cleared rather
+                    // A row that fails DblNonZero but still holds a link has its RL-6 slot cleared rather
                     // than left with a stale amount.
                     if (!row.IsRLIdNull() && row.RLId > 0 && !overridden)
                     {

@@ -48,7 +48,7 @@ namespace ZenleRex.TaxEngine
 			{
 				if (ProcessingColName.Equals("L419"))
 				{
-					HIA();
+					SetLine95ForNonQuebecT4();
 				}
 			}
 			rowTP_D.Line97 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineHColumn);
@@ -214,7 +214,7 @@ namespace ZenleRex.TaxEngine
 				RL1Row.LineG1 = 0;
 			}
 			rowTP_D.Line100 = GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineMColumn);
-			rowTP_D.Line101_1 = QIA + GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineAColumn)
+			rowTP_D.Line101_1 = NonQuebecT4Box14Total + GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineAColumn)
 				+ GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineR2Column)
 				+ Sub(GetMultiValue(qcRep.RL25, qcRep.RL25.LineDColumn),
 					GetMultiValue(qcRep.RL25, qcRep.RL25.LineD2Column));
@@ -235,7 +235,7 @@ namespace ZenleRex.TaxEngine
 				rowTP_D.Line102 = rowTP_D.Line101;
 			rowTP_D.Line105 = Line105Difference;
 			double K = rowTP_D.Line105;
-			rowTP_D.Line107 = JOA;
+			rowTP_D.Line107 = Line107Amount;
 			rowTP_D.Line110 = GetMultiValue(qcRep.RL6, qcRep.RL6.LineAColumn);
 			rowTP_D.Line111 = Sub(GetMultiValue(engMgr.DataCache.UserT4E, Data.UserT4E.Line14Column), GetMultiValue(engMgr.DataCache.UserT4E, Data.UserT4E.Line36Column));
 			rowTP_D.Line114 = GetMultiValue(engMgr.DataCache.UserT4AOAS, DataCache.UserT4AOAS.Line18Column)
@@ -315,7 +315,7 @@ namespace ZenleRex.TaxEngine
 			if (Nzero(rowTP_D.Line289))
 				L289C = L289C == 0 ? 5 : 99;
 			rowTP_D.Line289C = L289C;
-			rowTP_D.Line148 = UOA;
+			rowTP_D.Line148 = Line148Amount;
 			TaxQCDataRep.TP_D207Row TP_D207Row = qcRep.TP_D207.Rows[0] as TaxQCDataRep.TP_D207Row;
 			DataRow _tp_d154Row = qcRep.TP_D154.Rows[0];
 			TP_D207Row.Line6_2 = 0;
@@ -516,7 +516,7 @@ namespace ZenleRex.TaxEngine
 			rowTP_D.Line451_2 = Sub(rowTP_D.Line451, rowTP_D.Line451_1);
 			if (IsUsingRC381)
 			{
-				QFA();
+				ProcessLE35();
 			}
 			rowTP_D.Line454 = userTaxResult.Line438;
 
@@ -525,12 +525,12 @@ namespace ZenleRex.TaxEngine
 			rowTP_D.Line456 = rowTP_P.Line90;
 			CalculateScheduleJ();
 			ProcessVD358();
-			rowTP_D.Line462 = KFA;
+			rowTP_D.Line462 = Line462Amount;
 			FQA();
 			rowTP_D.Line465 = rowTP_D.Line451_2 + rowTP_D.Line451_3 + rowTP_D.Line452 + rowTP_D.Line453 + rowTP_D.Line454
 				+ rowTP_D.Line455 + rowTP_D.Line456 + rowTP_D.Line457 + rowTP_D.Line458 + rowTP_D.Line459 + rowTP_D.Line460 + rowTP_D.Line462 + rowTP_D.Line463;
 
-			NFA();
+			CalculateLine466();
 			rowTP_D.Line468 = rowTP_D.Line465 + rowTP_D.Line466;
 			rowTP_D.Line470 = rowTP_D.Line450 - rowTP_D.Line468;
 
@@ -636,7 +636,7 @@ namespace ZenleRex.TaxEngine
 		void ProcessIncomeLines(double K)
 		{
 			TaxQCDataRep.QC_NETFILERow QC_NETFILE = qcRep.QC_NETFILE.Rows[0] as TaxQCDataRep.QC_NETFILERow;
-			rowTP_D.Line154 = KIA;
+			rowTP_D.Line154 = Line154Amount;
 			TBA();
 			rowTP_D.Line164 = GetValue(qcRep.TP_L, qcRep.TP_L.Line34Column);
 			rowTP_D.Line199 = ToDolCent(rowTP_D.Line101) + ToDolCent(K) + ToDolCent(rowTP_D.Line107) + ToDolCent(rowTP_D.Line110)
@@ -644,13 +644,13 @@ namespace ZenleRex.TaxEngine
 				+ ToDolCent(rowTP_D.Line123) + ToDolCent(rowTP_D.Line128) + ToDolCent(rowTP_D.Line130) + ToDolCent(rowTP_D.Line136) + ToDolCent(rowTP_D.Line139) + ToDolCent(rowTP_D.Line142)
 				+ ToDolCent(rowTP_D.Line147) + ToDolCent(rowTP_D.Line148) + ToDolCent(rowTP_D.Line154) + ToDolCent(rowTP_D.Line164);
 
-			rowTP_D.Line201 = RIA;
+			rowTP_D.Line201 = Line201Amount;
 
 			// Line205_1 combines RL1 box D minus D1 with Line20 from non-Quebec T4 slips.
 			rowTP_D.Line205_1 = Sub(GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineDColumn), GetMultiValue(engMgr.DataCache.RL1, Data.RL1.LineD1Column)) + NonQuebecT4Line20Total;
 			
 			rowTP_D.Line205 = rowTP_D.Line205_1 + rowTP_D.Line205_2;
-			rowTP_D.Line207 = NIA;
+			rowTP_D.Line207 = Line207Amount;
 
 			rowTP_D.Line214 = GetValue(Data.UserSchedule7, Data.UserSchedule7.Line10Column);
 			rowTP_D.Line212 = GetValue(engMgr.DataCache.UserSchedule7, Data.UserSchedule7.Line6Column)

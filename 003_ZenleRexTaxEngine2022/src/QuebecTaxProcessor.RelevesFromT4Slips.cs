@@ -64,7 +64,7 @@ namespace ZenleRex.TaxEngine {
                         }
                     if (!quebecmember) {
                         DataRow rl1ORow = tuple.RL1O.NewRow();
-                        // Every Double and Int32 column starts at zero. TOA later casts every
+                        // Every Double and Int32 column starts at zero. SumRL1OIntoRL1LineO later casts every
                         // other column to Double, so a DBNull left here would make that cast
                         // throw.
                         foreach (DataColumn column in tuple.RL1O.Columns) {
@@ -126,10 +126,10 @@ namespace ZenleRex.TaxEngine {
                     // When the lines are cleared, RS1 falls back to LO5 alone, so LO5 is kept.
                     engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRS1Column, rl, engMgr.GetValue(engMgr.DataCache.RL1, engMgr.DataCache.RL1.LO5Column, rl));
                 }
-                // TOA runs after both lists are done, so LineO reflects the new values and the
+                // SumRL1OIntoRL1LineO runs after both lists are done, so LineO reflects the new values and the
                 // cleared ones. The empty catch below drops any error, which can leave some lines
                 // written and others not.
-                TOA();
+                SumRL1OIntoRL1LineO();
             } catch (Exception) {
             }
         }
@@ -137,7 +137,7 @@ namespace ZenleRex.TaxEngine {
         /// Sums every RL1O column except SIN, Seq and the slip name into RL1 LineO of the slip
         /// whose index is the row's Seq. The cast assumes every other column holds a Double.
         /// </summary>
-        private void TOA() {
+        private void SumRL1OIntoRL1LineO() {
             TaxQCDataRep tuple = (engMgr.WA as TaxQCDataRep);
             DataTable rl1 = engMgr.DataCache.RL1;
             foreach (TaxQCDataRep.RL1ORow rl1rl1ORow in tuple.RL1O) {
@@ -214,7 +214,7 @@ namespace ZenleRex.TaxEngine {
                     engMgr.SetData(tuple.RL1O, tuple.RL1O.LineRQColumn, rl, (double)0.0);
                 }
                 // Recomputes LineO so that the RQ change is included.
-                TOA();
+                SumRL1OIntoRL1LineO();
             } catch (Exception) {
             }
         }
@@ -278,17 +278,17 @@ namespace ZenleRex.TaxEngine {
                 k++;
             }
         }
-        private void YOA() {
-            // Runs the RL2 copies in this order: T4A, then T4AP, then T4RSP, then ZOA. MOA and VOA
+        private void CopyT4SlipsToRL2() {
+            // Runs the RL2 copies in this order: T4A, then T4AP, then T4RSP, then CopyT4RIFToRL2. CopyT4AToRL2 and CopyT4APToRL2
             // both write C2, and the T4RSP step overwrites it again when its unlink flag is not
             // checked. The last write wins.
-            MOA();
-            VOA();
-            POA();
-            ZOA();
+            CopyT4AToRL2();
+            CopyT4APToRL2();
+            CopyT4RSPToRL2();
+            CopyT4RIFToRL2();
         }
         // Copy Data from T4A to RL2 
-        private void MOA() {
+        private void CopyT4AToRL2() {
             DataTable userdata1T4A = engMgr.DataCache.UserT4A;
             DataTable rl2 = engMgr.DataCache.RL2;
             DataSet ds = engMgr.WA;
@@ -345,7 +345,7 @@ namespace ZenleRex.TaxEngine {
 
         }
         //  Copy Data from T4AP to RL2 
-        private void VOA() {
+        private void CopyT4APToRL2() {
             DataTable userdata1T4AP = engMgr.DataCache.UserT4AP;
             DataTable rl2 = engMgr.DataCache.RL2;
             DataSet ds = engMgr.WA;
@@ -368,7 +368,7 @@ namespace ZenleRex.TaxEngine {
                     }
                     // The row is copied if any of lines 14 to 19 is non-zero. Otherwise, a linked
                     // row is cleared.
-                    if (EOA(t4ARow.Line14) || (EOA(t4ARow.Line15) || EOA(t4ARow.Line16) || EOA(t4ARow.Line17) || EOA(t4ARow.Line19) || EOA(t4ARow.Line18)))
+                    if (DblNonZero(t4ARow.Line14) || (DblNonZero(t4ARow.Line15) || DblNonZero(t4ARow.Line16) || DblNonZero(t4ARow.Line17) || DblNonZero(t4ARow.Line19) || DblNonZero(t4ARow.Line18)))
                         newrlpline.Add(t4ARow);
                     else if ((!t4ARow.IsRLIdNull()))
                         if ((t4ARow.RLId > 0))
@@ -405,12 +405,12 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         /// True when the value is not equal to zero under DblEqual's comparison.
         /// </summary>
-        private bool EOA(double dbl) {
+        private bool DblNonZero(double dbl) {
             return !DblEqual(dbl, 0);
         }
 
         //  Copy Data from T4RSP to RL2
-        private void POA() {
+        private void CopyT4RSPToRL2() {
             DataTable userdata1T4A = engMgr.DataCache.UserT4RSP;
             DataTable rl2 = engMgr.DataCache.RL2;
             DataSet ds = engMgr.WA;
@@ -425,7 +425,7 @@ namespace ZenleRex.TaxEngine {
 
                     // The row is copied when it is not linked to a Quebec slip and any of the
                     // listed lines is non-zero.
-                    if (!cond2 && (EOA(t4ARow.Line22) || EOA(t4ARow.Line18) || EOA(t4ARow.Line20) || EOA(t4ARow.Line25) || EOA(t4ARow.Line26) || EOA(t4ARow.Line28) || EOA(t4ARow.Line34) || EOA(t4ARow.Line27)))
+                    if (!cond2 && (DblNonZero(t4ARow.Line22) || DblNonZero(t4ARow.Line18) || DblNonZero(t4ARow.Line20) || DblNonZero(t4ARow.Line25) || DblNonZero(t4ARow.Line26) || DblNonZero(t4ARow.Line28) || DblNonZero(t4ARow.Line34) || DblNonZero(t4ARow.Line27)))
                         newrlpline.Add(t4ARow);
                     else if ((!t4ARow.IsRLIdNull()))
                         if ((t4ARow.RLId > 0) && !cond2)
@@ -438,7 +438,7 @@ namespace ZenleRex.TaxEngine {
                         rl = TaxProcessor.getNextRLId(userdata1T4A, engMgr.DataCache.RL1.LPColumn.ColumnName, t4ARow.Seq, engMgr);
                     string r2unlnk = engMgr.GetString(Data.RL2, Data.RL2.UnlnkColumn, rl);
                     // Only the slot's own unlink flag is checked here. There is no sequence or
-                    // unlink test against User_T4A, as in MOA and VOA.
+                    // unlink test against User_T4A, as in CopyT4AToRL2 and CopyT4APToRL2.
                     if ((!IsChecked(r2unlnk))) {
                         engMgr.SetData(Data.RL2, Data.RL2.LineC2Column, rl, t4ARow.Line22);
                         engMgr.SetData(Data.RL2, Data.RL2.LineDColumn, rl, t4ARow.Line18);

@@ -8,7 +8,7 @@ namespace ZenleRex.TaxEngine
 {
     public partial class QuebecTaxProcessor : ProvincialTaxProcessor
     {
-		private void ZOA()
+		private void CopyT4RIFToRL2()
 		{
 			DataTable userT4RIF = engMgr.DataCache.UserT4RIF;
 			DataTable rL = engMgr.DataCache.RL2;
@@ -37,7 +37,7 @@ namespace ZenleRex.TaxEngine
 						// Only linked slips with an amount on box 16, 20, 22 or 18 are copied. A
 						// linked slip with all four empty falls through to the zeroing list
 						// instead.
-						if (EOA(t4rifRow.Line16) || EOA(t4rifRow.Line20) || EOA(t4rifRow.Line22) || EOA(t4rifRow.Line18))
+						if (DblNonZero(t4rifRow.Line16) || DblNonZero(t4rifRow.Line20) || DblNonZero(t4rifRow.Line22) || DblNonZero(t4rifRow.Line18))
 						{
 							list.Add(t4rifRow);
 							continue;
@@ -102,7 +102,7 @@ namespace ZenleRex.TaxEngine
 		/// there is one, is not marked unlinked. A slip index past the end of the RL5 table still
 		/// counts, because the index check comes before the unlinked check and short-circuits it.
 		/// </summary>
-		private double SOA
+		private double T5007Box10Total
 		{
 			get
 			{
@@ -126,7 +126,7 @@ namespace ZenleRex.TaxEngine
 		/// the single non-zero line's number, or 19 once two or more lines are non-zero. For
 		/// example, amounts only on lines 2 and 6 give 19.
 		/// </summary>
-		private double UOA
+		private double Line148Amount
 		{
 			get
 			{
@@ -165,7 +165,7 @@ namespace ZenleRex.TaxEngine
 				// Otherwise it is forced to 0, so the same income is not counted twice.
 				if (Zero(GetMultiValue(qcRep.RL5, qcRep.RL5.LineCColumn)) && Zero(tP_D148Row.Line2))
 				{
-					tP_D148Row.Line6 = SOA;
+					tP_D148Row.Line6 = T5007Box10Total;
 				}
 				else
 				{
@@ -191,7 +191,7 @@ namespace ZenleRex.TaxEngine
 			}
 		}
 
-		private double JOA
+		private double Line107Amount
 		{
 			get
 			{
@@ -234,7 +234,7 @@ namespace ZenleRex.TaxEngine
 			}
 		}
 
-		private double KIA
+		private double Line154Amount
 		{
 			get
 			{
@@ -395,7 +395,7 @@ namespace ZenleRex.TaxEngine
 			}
 		}
 
-		private double NIA
+		private double Line207Amount
 		{
 			get
 			{
@@ -486,7 +486,7 @@ namespace ZenleRex.TaxEngine
 		/// The credit is 6% of the adjusted income base, capped at l201_9Max. For example, a base of 10000
 		/// gives 600, or l201_9Max if l201_9Max is lower.
 		/// </summary>
-		private double RIA
+		private double Line201Amount
 		{
 			get
 			{
@@ -555,7 +555,7 @@ namespace ZenleRex.TaxEngine
 		/// Totals T4 box 14 for slips whose box 10 province is not QC. A slip with no province
 		/// still counts, and a slip that throws while being read is skipped.
 		/// </summary>
-		private double QIA
+		private double NonQuebecT4Box14Total
 		{
 			get
 			{
@@ -591,7 +591,7 @@ namespace ZenleRex.TaxEngine
 		/// other than QC. Otherwise Line95 is set to the empty string. A slip with no province
 		/// never sets the flag.
 		/// </summary>
-		private void HIA()
+		private void SetLine95ForNonQuebecT4()
 		{
 			DataTable t = engMgr.DataCache.T4;
 			for (int i = 0; i < t.Rows.Count; i++)

@@ -45,7 +45,7 @@ namespace ZenleRex.TaxEngine
                     // A slip with any of these amounts is copied. A linked slip with none of them
                     // has its provincial amounts cleared, so an emptied slip does not leave stale
                     // figures behind.
-                    if (EOA(T3Row.Line34) || EOA(T3Row.Line35) || EOA(T3Row.Line37) || EOA(T3Row.Line36) || EOA(T3Row.Line39))
+                    if (DblNonZero(T3Row.Line34) || DblNonZero(T3Row.Line35) || DblNonZero(T3Row.Line37) || DblNonZero(T3Row.Line36) || DblNonZero(T3Row.Line39))
                     {
                         if (!csiUnlink)
                             rows.Add(T3Row);
@@ -143,7 +143,7 @@ namespace ZenleRex.TaxEngine
                 {
                     bool csiUnlink = T3Row.RLId > 0 && engMgr.GetString("T5", "Unlink", T3Row.RLId - 1).StartsWith("P");
 
-                    if (EOA(T3Row.Line13) || EOA(T3Row.Line13_1) || EOA(T3Row.Line13_2) || EOA(T3Row.Line18) || EOA(T3Row.Line14) || EOA(T3Row.Line15) || EOA(T3Row.Line16) || EOA(T3Row.Line17) || EOA(T3Row.Line19))
+                    if (DblNonZero(T3Row.Line13) || DblNonZero(T3Row.Line13_1) || DblNonZero(T3Row.Line13_2) || DblNonZero(T3Row.Line18) || DblNonZero(T3Row.Line14) || DblNonZero(T3Row.Line15) || DblNonZero(T3Row.Line16) || DblNonZero(T3Row.Line17) || DblNonZero(T3Row.Line19))
                     {
                         if (!csiUnlink)
                             rows.Add(T3Row);
@@ -247,7 +247,7 @@ namespace ZenleRex.TaxEngine
                 {
                     bool csiUnlink = T3Row.RLId > 0 && engMgr.GetString("UserT3", "Unlink", T3Row.RLId - 1).StartsWith("P");
 
-                    if (EOA(T3Row.Line50) || EOA(T3Row.Line32) || EOA(T3Row.Line21) || EOA(T3Row.Line37) || EOA(T3Row.Line30) || EOA(T3Row.Line30_1) || EOA(T3Row.Line22) || EOA(T3Row.Line24) || EOA(T3Row.Line25) || EOA(T3Row.Line25_1) || EOA(T3Row.Line31) || EOA(T3Row.Line33) || EOA(T3Row.Line34))
+                    if (DblNonZero(T3Row.Line50) || DblNonZero(T3Row.Line32) || DblNonZero(T3Row.Line21) || DblNonZero(T3Row.Line37) || DblNonZero(T3Row.Line30) || DblNonZero(T3Row.Line30_1) || DblNonZero(T3Row.Line22) || DblNonZero(T3Row.Line24) || DblNonZero(T3Row.Line25) || DblNonZero(T3Row.Line25_1) || DblNonZero(T3Row.Line31) || DblNonZero(T3Row.Line33) || DblNonZero(T3Row.Line34))
                     {
                         if (!csiUnlink)
                             rows.Add(T3Row);
@@ -355,7 +355,7 @@ namespace ZenleRex.TaxEngine
                     // The unlink test comes before the amount test. An unlinked slip with an
                     // amount therefore falls through to the clear branch, but the !csiUnlink guard
                     // there keeps it out of delrows too.
-                    if (!csiUnlink && EOA(T3Row.Line11))
+                    if (!csiUnlink && DblNonZero(T3Row.Line11))
                     {
                         rows.Add(T3Row);
                     }
@@ -440,7 +440,7 @@ namespace ZenleRex.TaxEngine
                 {
                     bool csiUnlink = T3Row.RLId > 0 && engMgr.GetString("T5008", "Unlink", T3Row.RLId - 1).StartsWith("P");
 
-                    if (EOA(T3Row.Line16) || EOA(T3Row.Line20) || EOA(T3Row.Line21) || EOA(T3Row.Line21_1))
+                    if (DblNonZero(T3Row.Line16) || DblNonZero(T3Row.Line20) || DblNonZero(T3Row.Line21) || DblNonZero(T3Row.Line21_1))
                     {
                         if (!csiUnlink)
                             rows.Add(T3Row);
@@ -571,7 +571,7 @@ namespace ZenleRex.TaxEngine
         {
             if (engMgr.Loading)
                 return;
-            YOA();
+            CopyT4SlipsToRL2();
         }
     }
 }

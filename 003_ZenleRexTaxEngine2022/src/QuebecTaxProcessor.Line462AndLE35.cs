@@ -12,7 +12,7 @@ namespace ZenleRex.TaxEngine
                 TaxQCDataRep.TP_D462Row tP_D462Row = qcRep.TP_D462.Rows[0] as TaxQCDataRep.TP_D462Row;
                 double total = 0.0;
                 tP_D462Row.L03 = 0.0;
-                GFA();
+                ProcessScheduleB();
                 tP_D462Row.L01 = rowTP_B.Line50;
                 total += tP_D462Row.L01;
                 tP_D462Row.L24 = rowTP_B.Line69;

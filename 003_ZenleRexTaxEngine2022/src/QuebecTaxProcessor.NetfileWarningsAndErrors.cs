@@ -870,9 +870,9 @@ namespace ZenleRex.TaxEngine
                 TaxEngineMessageCollection taxEngineMessageCollection = NetfileErrors;
                 try
                 {
-                    // An exception from KOA is added as a message after the already gathered
+                    // An exception from AddPreFilingErrors is added as a message after the already gathered
                     // errors instead of propagating.
-                    KOA(taxEngineMessageCollection);
+                    AddPreFilingErrors(taxEngineMessageCollection);
                     return taxEngineMessageCollection;
                 }
                 catch (System.Exception ex)

@@ -368,7 +368,7 @@ namespace ZenleRex.TaxEngine
 			if (DblGreater(rowTP_D.Line358, line358Max))
 				rowTP_D.Line358 = line358Max;
 			rowTP_D.Line359 = Sub(rowTP_D.Line350, rowTP_D.Line358);
-			FFA();
+			ProcessScheduleA();
 			// Line376 is 0 unless the federal Line316 box is checked. It is recomputed from line376Amount
 			// unless L376_1 is checked and the entered value does not exceed line376Amount.
 			if (!IsChecked(engMgr.DataCache.UserFedWorkSheet, Data.UserFedWorkSheet.Line316Column))
@@ -385,7 +385,7 @@ namespace ZenleRex.TaxEngine
 			}
 			CalculateScheduleS();
 			CalculateScheduleR();
-			CBA();
+			ProcessScheduleM();
 
 			rowTP_D.Line377 = rowTP_D.Line359 + rowTP_D.Line361 + rowTP_D.Line367 + rowTP_D.Line376;
 			rowTP_D.Line377_1 = DolMultiplyQC(rowTP_D.Line377, 0.15);
@@ -495,7 +495,7 @@ namespace ZenleRex.TaxEngine
 				tc_1 = rowTP_GR.L445_37 + rowTP_GR.L445_41;
 			}
 			CalcScheduleF(tc_1);
-			IBA();
+			ProcessScheduleK();
 			rowTP_D.Line447 = rowTP_K.Line98;
 			rowTP_D.Line450 = rowTP_D.Line432 + rowTP_D.Line438 + rowTP_D.Line439 + rowTP_D.Line441
 				+ rowTP_D.Line443 + rowTP_D.Line445 + rowTP_D.Line446 + rowTP_D.Line447;
@@ -520,8 +520,8 @@ namespace ZenleRex.TaxEngine
 			}
 			rowTP_D.Line454 = userTaxResult.Line438;
 
-			TFA();
-			EBA();
+			ProcessScheduleC();
+			ProcessScheduleP();
 			rowTP_D.Line456 = rowTP_P.Line90;
 			CalculateScheduleJ();
 			ProcessVD358();
@@ -637,7 +637,7 @@ namespace ZenleRex.TaxEngine
 		{
 			TaxQCDataRep.QC_NETFILERow QC_NETFILE = qcRep.QC_NETFILE.Rows[0] as TaxQCDataRep.QC_NETFILERow;
 			rowTP_D.Line154 = Line154Amount;
-			TBA();
+			ProcessScheduleL();
 			rowTP_D.Line164 = GetValue(qcRep.TP_L, qcRep.TP_L.Line34Column);
 			rowTP_D.Line199 = ToDolCent(rowTP_D.Line101) + ToDolCent(K) + ToDolCent(rowTP_D.Line107) + ToDolCent(rowTP_D.Line110)
 				+ ToDolCent(rowTP_D.Line111) + ToDolCent(rowTP_D.Line114) + ToDolCent(rowTP_D.Line119) + ToDolCent(rowTP_D.Line122)

@@ -13,7 +13,7 @@ namespace ZenleRex.TaxEngine
         /// errors; it never clears the collection, so earlier entries are kept and the caller
         /// decides what to do with them.
         /// </summary>
-        private void KOA(StringCollection errors)
+        private void AddPreFilingErrors(StringCollection errors)
             {
             DataTable t4Table = engMgr.DataCache.T4;
             double creditsTotal, creditsAmount;
@@ -824,7 +824,7 @@ namespace ZenleRex.TaxEngine
            AddToListTP274(errors);
            ValidateScheduleS(errors);
            ValidateScheduleT(errors);
-           LBA(errors);
+           AddScheduleKWarnings(errors);
            CheckScheduleC(errors);
            ScheduleVChk(errors); 
            ProcessTP75_2S(errors);

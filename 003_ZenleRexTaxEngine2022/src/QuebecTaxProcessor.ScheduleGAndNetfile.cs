@@ -444,7 +444,7 @@ namespace ZenleRex.TaxEngine
 				{
 					this.userTaxResult.Line450 = 0.0;
 				}
-				XmlDocument document = this.VHA(progress, forPrint, forRefile);
+				XmlDocument document = this.BuildTP1DXml(progress, forPrint, forRefile);
 				this.Netfile.L9903 = savedL9903;
 				this.userNetIncome.Line214 = savedLine214;
 				this.userTaxResult.Line450 = savedLine450;
@@ -534,7 +534,7 @@ namespace ZenleRex.TaxEngine
 			}
 			else if (formName == QH.A(3520))
 			{
-				this.LBA(taxEngineMessageCollection);
+				this.AddScheduleKWarnings(taxEngineMessageCollection);
 			}
 			else if (formName == QH.A(22685))
 			{

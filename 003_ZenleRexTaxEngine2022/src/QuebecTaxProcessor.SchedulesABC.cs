@@ -16,7 +16,7 @@ namespace ZenleRex
 			/// then counts part B rows with a nonzero Line28. Part C reads adultDependantCount, so part B must run
 			/// before part C.
 			/// </summary>
-			private void FFA()
+			private void ProcessScheduleA()
 			{
 				//Form Schedule-A
 				System.Data.DataRow DataRow;
@@ -254,7 +254,7 @@ namespace ZenleRex
 				}
 			}
 			
-			private void GFA()
+			private void ProcessScheduleB()
 			{
 				rowTP_B.Line10 = rowTP_D.Line275;
 				rowTP_B.Line12 = Sub(rowTP_D.Line51, userIncome.L5267);
@@ -588,9 +588,9 @@ namespace ZenleRex
 				rowTP_B.Line46N = 0.0;
                 
 				// The work premium needs all of the following: the box unchecked, family income
-				// Line14 no more than scheduleBLine14WorkPremiumLimit, age 18 or more, LFA above qcAmount46, and Quebec residence on
+				// Line14 no more than scheduleBLine14WorkPremiumLimit, age 18 or more, WorkIncome above scheduleBWorkIncomeThreshold, and Quebec residence on
 				// December 31. In every other case lines 41 to 50 are zeroed.
-				if (!IsChecked(rowTP_B, global::A.QH.A(24824)) && rowTP_B.Line14 <= scheduleBLine14WorkPremiumLimit && UserAge() >= 18 && LFA > qcAmount46 && IsQCResidentOnDec31) { 
+				if (!IsChecked(rowTP_B, global::A.QH.A(24824)) && rowTP_B.Line14 <= scheduleBLine14WorkPremiumLimit && UserAge() >= 18 && WorkIncome > scheduleBWorkIncomeThreshold && IsQCResidentOnDec31) { 
                     TaxQCDataRep.TP_D250Row dr250;
 					dr250 = (TaxQCDataRep.TP_D250Row)qcRep.TP_D250.Rows[0];
 					
@@ -664,7 +664,7 @@ namespace ZenleRex
 			/// The working income total. Only positive amounts on Line22 to Line26 are added.
 			/// Negative or zero entries are skipped.
 			/// </summary>
-			private double LFA
+			private double WorkIncome
 			{
 				get
 				{
@@ -707,42 +707,42 @@ namespace ZenleRex
 
 			
 			/// <summary>
-			/// This is a rate lookup in qcIncomeTable, which is ordered by ascending threshold in column 0. K
+			/// This is a rate lookup in childCareCreditRateTable, which is ordered by ascending threshold in column 0. K
 			/// below the first threshold gives 78, and K at or above the last gives 67. Otherwise
 			/// the result is column 1 of the first row whose threshold is at least K. The value is
 			/// a percentage, divided by 100 where it is used.
 			/// </summary>
-			private static int WFA(double K)
+			private static int ChildCareCreditRate(double K)
 			{
 				int y;
-				y = qcIncomeTable.GetLength(0);
-				if (K < qcIncomeTable[0, 0])
+				y = childCareCreditRateTable.GetLength(0);
+				if (K < childCareCreditRateTable[0, 0])
 				{
 					return 78;
 				}
-				if (K == qcIncomeTable[0, 0])
+				if (K == childCareCreditRateTable[0, 0])
 				{
-					return qcIncomeTable[0, 1];
+					return childCareCreditRateTable[0, 1];
 				}
-				if (K >= qcIncomeTable[y - 1, 0])
+				if (K >= childCareCreditRateTable[y - 1, 0])
 				{
 					return 67;
 				}
 				for (int i = 1; i<y; i++)
 				{
-					if (K > qcIncomeTable[i - 1, 0])
+					if (K > childCareCreditRateTable[i - 1, 0])
 					{
-						if (K <= qcIncomeTable[i, 0])
+						if (K <= childCareCreditRateTable[i, 0])
 						{
-							return qcIncomeTable[i, 1];
+							return childCareCreditRateTable[i, 1];
 						}
 					}
 				}
-				// This line is reached only if the qcIncomeTable thresholds are not ascending.
+				// This line is reached only if the childCareCreditRateTable thresholds are not ascending.
 				return 0;
 			}
 
-			private void TFA()
+			private void ProcessScheduleC()
 			{
 				TaxQCDataRep.TP_CRow dr100;
 				
@@ -911,7 +911,7 @@ namespace ZenleRex
 					dr100.L85 = dr100.L50;
 				}
 
-				dr100.L92 = WFA(dr100.L80);
+				dr100.L92 = ChildCareCreditRate(dr100.L80);
 				dr100.L94 = DolMultiply(dr100.L85, dr100.L92 / 100.0);
                 // A stored claim above the computed credit is cut down, but never while loading.
                 if (dr100.L96 > dr100.L94)

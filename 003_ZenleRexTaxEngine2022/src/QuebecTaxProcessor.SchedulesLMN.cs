@@ -110,7 +110,7 @@ namespace ZenleRex.TaxEngine
 			}
 		}
 
-		private void IBA()
+		private void ProcessScheduleK()
 		{
 			TaxQCDataRep.TP_D148Row d148Row = (TaxQCDataRep.TP_D148Row)this.qcRep.TP_D148.Rows[0];
 
@@ -182,7 +182,7 @@ namespace ZenleRex.TaxEngine
 			{
 				this.rowTP_K.Line41 = QuebecTaxProcessor.scheduleKLine41SingleAmount;
 			}
-			int numChildren = this.GBA;
+			int numChildren = this.ChildCount;
 			// Both child amounts are reset first, so only the one matching the marital status is
 			// ever non-zero.
 			this.rowTP_K.Line42 = this.rowTP_K.Line44 = 0.0;
@@ -574,7 +574,7 @@ namespace ZenleRex.TaxEngine
 		/// without the spouse, or a zero line 48. Spouse lines are removed as well when line 76 is
 		/// zero.
 		/// </summary>
-		private void FBA(XmlDocument doc)
+		private void RemoveScheduleKPremiumXml(XmlDocument doc)
 		{
 			bool spouseIncluded = this.IsQcMaried && base.IsChecked(this.rowTP_K, global::A.QH.A(26330));
 			// Returns early when the premium was computed, so nothing is removed.
@@ -640,7 +640,7 @@ namespace ZenleRex.TaxEngine
 		/// Removes only the spouse lines, and only when the spouse's month total on line 76 is
 		/// zero.
 		/// </summary>
-		private void BBA(XmlDocument doc)
+		private void RemoveScheduleKSpouseXml(XmlDocument doc)
 		{
 			string[] tags;
 			if (this.rowTP_K.Line76 == 0)
@@ -675,7 +675,7 @@ namespace ZenleRex.TaxEngine
 		/// Counts dependants for the child amounts; a dob that is missing or not 8 characters long
 		/// is skipped.
 		/// </summary>
-		private int GBA
+		private int ChildCount
 		{
 			get
 			{
@@ -714,7 +714,7 @@ namespace ZenleRex.TaxEngine
 			}
 		}
 
-		private void LBA(StringCollection messages)
+		private void AddScheduleKWarnings(StringCollection messages)
 		{
 			bool isEnglish = TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH;
 			string item = isEnglish ? global::A.QH.A(27080) : global::A.QH.A(26862);
@@ -799,7 +799,7 @@ namespace ZenleRex.TaxEngine
 			this.rowTP_K.L771 = 0.0;
 		}
 
-		private void TBA()
+		private void ProcessScheduleL()
 		{
 			TaxQCDataRep.TP_LRow scheduleL = (TaxQCDataRep.TP_LRow)this.qcRep.TP_L.Rows[0];
 			scheduleL.Line13 = this.userIncome.Line168;
@@ -849,7 +849,7 @@ namespace ZenleRex.TaxEngine
 			scheduleL.Line40 = (form53.Line8 = base.DolMultiply(form53.Line6, form53.Line7 / 100.0));
 		}
 
-		private void CBA()
+		private void ProcessScheduleM()
 		{
 			TaxQCDataRep.TP_MRow scheduleM = (TaxQCDataRep.TP_MRow)this.qcRep.TP_M.Rows[0];
 			// Amounts the user overrode, and values being loaded, are left as they are.

@@ -4,12 +4,12 @@ using System.Data;
 namespace ZenleRex.TaxEngine {
 	public partial class QuebecTaxProcessor : ProvincialTaxProcessor {
 
-		#region XBA
+		#region ProcessScheduleN
 		/// <summary>
 		/// Fills the TP_N row from the federal figures in rowTP_D. The order matters because Line252 and
 		/// Line260 are written back to rowTP_D at the end.
 		/// </summary>
-		private void XBA() {
+		private void ProcessScheduleN() {
 			TaxQCDataRep.TP_NRow row = qcRep.TP_N[0];
 			row.Line12 = rowTP_D.Line231;
 
@@ -183,12 +183,12 @@ namespace ZenleRex.TaxEngine {
 			}			
 		}
 		#endregion
-		#region MBA
+		#region HasChildAtHome
 		/// <summary>
 		/// Dependants with a non-empty addr are skipped. The result is true as soon as one
 		/// remaining dependant's relat passes ValidChild2.
 		/// </summary>
-		private bool MBA{
+		private bool HasChildAtHome{
 			get{
 				foreach (TaxDataRep.DependantRow dependantRow in engMgr.DataCache.Dependant) {
 					if (!dependantRow.IsaddrNull()) {
@@ -208,13 +208,13 @@ namespace ZenleRex.TaxEngine {
 		}
 		#endregion
 
-	  #region VBA
+	  #region ResetScheduleP1
 		/// <summary>
 		/// Resets the P1 row before it is recalculated. Column 0 is skipped, and columns that are
 		/// neither double nor string are left untouched. Line86_1_2 is kept so that an amount
 		/// entered there survives the reset.
 		/// </summary>
-		private void VBA(){
+		private void ResetScheduleP1(){
 			TaxQCDataRep.TP_P1Row row = rowTP_P1;
 			for (int i = 1; i < qcRep.TP_P1.Columns.Count; i++) {
 				if (!qcRep.TP_P1.Columns[i].ColumnName.Equals("Line86_1_2")
@@ -226,15 +226,15 @@ namespace ZenleRex.TaxEngine {
 			}
 		}
 		#endregion
-		#region EBA
-		private void EBA(){
+		#region ProcessScheduleP
+		private void ProcessScheduleP(){
 			TaxQCDataRep.TP_PRow rowP = qcRep.TP_P[rowId];
 			TaxQCDataRep.TP_LRow rowL = qcRep.TP_L[rowId];
 			TaxQCDataRep.TP_D154Row rowD = qcRep.TP_D154[0];
 			TaxQCDataRep.TP_SRow rowS = qcRep.TP_S[rowId];
 
-			// VBA must run before the thresholds below are assigned, or it would zero them.
-			VBA();
+			// ResetScheduleP1 must run before the thresholds below are assigned, or it would zero them.
+			ResetScheduleP1();
 			rowP.Line56 = schedulePLine56Amount;
 			rowTP_P1.Line66_1_2 = scheduleP1Line66_1_2Amount;
 			rowTP_P1.Line66_1_1 = scheduleP1Line66_1_1Amount;
@@ -252,10 +252,10 @@ namespace ZenleRex.TaxEngine {
 			int a = GetInt(engMgr.DataCache.UserSchedule11, "L766");
 			bool hasTwoSpouses = IsQcMaried2;
 			bool eligibleForMaineee;
-			// An L766 count above 3 or a T4061 of "Y" only makes the taxpayer eligible when MBA
+			// An L766 count above 3 or a T4061 of "Y" only makes the taxpayer eligible when HasChildAtHome
 			// finds no qualifying child.
 			if((a > 3) || (!rowTP_T.IsT4061Null() && rowTP_T.T4061.Equals("Y")) ){
-				eligibleForMaineee = !MBA;
+				eligibleForMaineee = !HasChildAtHome;
 			}else{
 				eligibleForMaineee =false;
 			}
@@ -468,7 +468,7 @@ namespace ZenleRex.TaxEngine {
 				}
 
 				// Line85 is the larger of the two Line84 results. Without CCF, Line84_1_2 still
-				// holds the zero set by VBA.
+				// holds the zero set by ResetScheduleP1.
 				rowTP_P1.Line85_1_2 = rowTP_P1.Line84_1_1;
 				if (rowTP_P1.Line85_1_2 < rowTP_P1.Line84_1_2) {
 					rowTP_P1.Line85_1_2 = rowTP_P1.Line84_1_2;
@@ -648,7 +648,7 @@ Nzero(rl2.LineF)) || (!rl2.IsLineGNull() && Nzero(rl2.LineG)) || (!rl2.IsLineHNu
 Nzero(rl2.LineK2)) || (!rl2.IsLineLNull() && Nzero(rl2.LineL)) || (!rl2.IsLineONull() && Nzero(rl2.LineO)) || (!rl2.IsLineMNull() && Nzero(rl2.LineM));
 		}
 
-		private void PBA() {
+		private void ProcessScheduleQ() {
 			TaxQCDataRep.TP_QRow row = qcRep.TP_Q[0];
 			// Outside a couple with NetPaQcType checked and age 65 or more, everything is cleared,
 			// including rowTP_D.Line451_1 and rowTP_D.Line245, and nothing else is computed.

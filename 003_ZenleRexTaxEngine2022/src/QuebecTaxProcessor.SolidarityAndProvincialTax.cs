@@ -420,7 +420,7 @@ namespace ZenleRex.TaxEngine
             }
             if (tableName == ResString.L20834)  // K3checkbox changed
             {
-                this.IBA();
+                this.ProcessScheduleK();
                 return true;
             }
             if (tableName == ResString.L24707) // RL27 change

@@ -225,7 +225,7 @@ namespace ZenleRex.TaxEngine
 			// The rate is recomputed only when line 82 is positive; otherwise line 83 keeps its
 			// prior value. Line 84 treats line 83 as a percentage, so 50 means one half.
 			if (bf.Line82 > 0)
-				bf.Line83 = WFA (bf.Line70);
+				bf.Line83 = ChildCareCreditRate (bf.Line70);
 			
 			bf.Line84 = DolMultiply (bf.Line82, (bf.Line83 / 100d));
 			bf.Line90 = Sub (bf.Line84, bf.Line85);

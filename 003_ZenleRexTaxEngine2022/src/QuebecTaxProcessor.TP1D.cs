@@ -12,7 +12,7 @@ namespace ZenleRex.TaxEngine
 		/// codes padded, and the document checked against Revenu Quebec's schema unless it is only
 		/// printed.
 		/// </summary>
-		private XmlDocument VHA(NetfileProgress progress, bool forPrint, bool forRefile)
+		private XmlDocument BuildTP1DXml(NetfileProgress progress, bool forPrint, bool forRefile)
 		{
 			MRQXML.TP1D tp1d = new MRQXML.TP1D();
 			DateTime now = DateTime.Now;
@@ -46,8 +46,8 @@ namespace ZenleRex.TaxEngine
 
 			XmlDocument document = TaxFormProcessor.XmlDoc(SerializeObject(tp1d));
 			GenRelevesXml(document);
-			FBA(document);
-			BBA(document);
+			RemoveScheduleKPremiumXml(document);
+			RemoveScheduleKSpouseXml(document);
 			PadPostalCodes(document);
 			if (!forPrint)
 				RQ_Validate(document);

@@ -60,12 +60,12 @@ namespace ZenleRex.TaxEngine {
             // set it. This check must stay after all three branches.
             if (Zero(rowTP_D.Line248))
                 rowTP_D.Line248_1 = 0;
-            PBA();
+            ProcessScheduleQ();
             // These getters are not pure. Reading Line246Deduction and Line250Deduction writes
             // back into their forms, and Line250Deduction also sets rowTP_D.Line249.
             rowTP_D.Line246 = Line246Deduction;
             rowTP_D.Line250 = Line250Deduction;
-            XBA();
+            ProcessScheduleN();
             // Each term is rounded to dollars and cents before summing, so the total equals the
             // sum of the rounded lines and not a rounding of the raw sum.
             rowTP_D.Line254 = ToDolCent(rowTP_D.Line201) + ToDolCent(rowTP_D.Line205) + ToDolCent(rowTP_D.Line207) + ToDolCent(rowTP_D.Line214) + ToDolCent(rowTP_D.Line225) + ToDolCent(rowTP_D.Line228) + ToDolCent(rowTP_D.Line231) + ToDolCent(rowTP_D.Line234) + ToDolCent(rowTP_D.Line236) + ToDolCent(rowTP_D.Line241) + ToDolCent(rowTP_D.Line245) + ToDolCent(rowTP_D.Line246) + ToDolCent(rowTP_D.Line248) + ToDolCent(rowTP_D.Line250) + ToDolCent(rowTP_D.Line252);

@@ -227,13 +227,13 @@ namespace ZenleRex.TaxEngine
         private static double scheduleBLine1_9And2_9Max = 3017.0;
         private static double scheduleBLine39Rate = 0.03;
         private static double scheduleBLine14WorkPremiumLimit = 50115.0;
-        private static double qcAmount46 = 3260.0;
+        private static double scheduleBWorkIncomeThreshold = 3260.0;
         private static double scheduleBLine44Rate = 0.25;
         private static double scheduleBLine44Max = 1274.0;
         private static double scheduleBLine46Amount = 24635.0;
         private static double scheduleBLine48Rate = 0.05;
         private static double scheduleBLine62Amount = 250.0;
-        private static int[,] qcIncomeTable = new int[,] { { 21555, 78 }, { 38010, 75 }, { 39415, 74 }, { 40830, 73 }, { 42220, 72 }, { 43635, 71 }, { 104170, 70 } };
+        private static int[,] childCareCreditRateTable = new int[,] { { 21555, 78 }, { 38010, 75 }, { 39415, 74 }, { 40830, 73 }, { 42220, 72 }, { 43635, 71 }, { 104170, 70 } };
         private static double qcAmount50 = 15765.0;
         private static double qcAmount51 = 54820.0;
         /// <summary>

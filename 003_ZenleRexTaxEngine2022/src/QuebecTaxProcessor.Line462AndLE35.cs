@@ -60,7 +60,7 @@ namespace ZenleRex.TaxEngine
                 tP_D462Row.L11 = GQA();
                 total += tP_D462Row.L11;
                 tP_D462Row.L_AE = ComputeTP1029AE();
-                AFA(tP_D462Row);
+                ProcessChildActivitiesCredit(tP_D462Row);
                 // The L28 credit requires age 70 or older and Line275 no higher than line462L28IncomeLimit. Otherwise
                 // its lines are zeroed, so stale values from an earlier run are not totalled.
                 if (UserAge() >= 70 && rowTP_D.Line275 <= line462L28IncomeLimit)
@@ -93,7 +93,7 @@ namespace ZenleRex.TaxEngine
             }
         }
 
-        private void AFA(TaxQCDataRep.TP_D462Row creditRow)
+        private void ProcessChildActivitiesCredit(TaxQCDataRep.TP_D462Row creditRow)
         {
             // When the combined amount exceeds line462FamilyIncomeLimit, no credit is allowed, and the per-activity
             // lines are cleared along with it.

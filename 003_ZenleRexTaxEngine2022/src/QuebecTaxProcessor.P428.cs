@@ -526,7 +526,7 @@ namespace ZenleRex.TaxEngine
 			CalculateScheduleJ();
 			ProcessVD358();
 			rowTP_D.Line462 = Line462Amount;
-			FQA();
+			ProcessTP1029BF();
 			rowTP_D.Line465 = rowTP_D.Line451_2 + rowTP_D.Line451_3 + rowTP_D.Line452 + rowTP_D.Line453 + rowTP_D.Line454
 				+ rowTP_D.Line455 + rowTP_D.Line456 + rowTP_D.Line457 + rowTP_D.Line458 + rowTP_D.Line459 + rowTP_D.Line460 + rowTP_D.Line462 + rowTP_D.Line463;
 

@@ -685,7 +685,7 @@ namespace ZenleRex.TaxEngine
                        errors.Add(TaxEngineNLS.ErrorMessage(MSGID.VD358Error));
                }
 
-               BQA(errors);
+               AddTP1029BFErrors(errors);
    
    
               if (isHasSpouse)
@@ -829,7 +829,7 @@ namespace ZenleRex.TaxEngine
            ScheduleVChk(errors); 
            ProcessTP75_2S(errors);
            AddToListTP752_HA(errors);
-           BQA(errors);
+           AddTP1029BFErrors(errors);
            }
        }
 }

@@ -37,7 +37,7 @@ namespace ZenleRex.TaxEngine
 
         /// <summary>
         /// Returns the table itself when rowTP_D.Line154 is positive. Otherwise it works on a copy, so
-        /// DS.Releves is never edited here.
+        /// NetfileData.Releves is never edited here.
         /// </summary>
         private DataTable FilterRelevesTable(QCNetfileDS.RelevesDataTable RelevesT)
         {
@@ -110,7 +110,7 @@ namespace ZenleRex.TaxEngine
         private void GenRelevesXml(XmlDocument Doc)
         {
             string basePath = global::A.QH.A(21782);
-            QCNetfileDS.RelevesDataTable RelevesT = FilterRelevesTable(DS.Releves) as QCNetfileDS.RelevesDataTable;
+            QCNetfileDS.RelevesDataTable RelevesT = FilterRelevesTable(NetfileData.Releves) as QCNetfileDS.RelevesDataTable;
             // This must run before the loop so the amounts read below already include the adjusted
             // column.
             AdjustReleveAmounts();

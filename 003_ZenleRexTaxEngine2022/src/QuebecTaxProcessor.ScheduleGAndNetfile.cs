@@ -245,7 +245,7 @@ namespace ZenleRex.TaxEngine
 			}
 			this.rowTP_D.Line139 = 0.0;
 		}
-		public static QCNetfileDS DS
+		public static QCNetfileDS NetfileData
 		{
 			get
 			{
@@ -538,7 +538,7 @@ namespace ZenleRex.TaxEngine
 			}
 			else if (formName == QH.A(22685))
 			{
-				this.BQA(taxEngineMessageCollection);
+				this.AddTP1029BFErrors(taxEngineMessageCollection);
 			}
 			return taxEngineMessageCollection;
 		}

@@ -274,93 +274,93 @@ namespace ZenleRex.TaxEngine
         }
 
         // The tables that affect P428, listed on the first call.
-        private StringCollection VF;
+        private StringCollection tablesAffectingP428;
 
         public override bool HandleProvincialTax(string tableName, string colName, int rownumb)
         {
             // The list of tables that affect P428 is built once on the first call and reused after
             // that. The returned indexes are not used; only membership is checked below.
-            if (VF == null) {
-                VF = new StringCollection();
-                VF.Add(ResString.L24215);
-                VF.Add(ResString.L6900);
-                int ia1 = VF.Add(ResString.L20971);  // Applicant
-                int ia2 = VF.Add(ResString.L20903);
-                int ia3 = VF.Add(ResString.L20816);
-                int ia4 = VF.Add(ResString.L15609);
-                int ia6 = VF.Add(ResString.L20854);
-                int ia7 = VF.Add(ResString.L20825);
-                int ia8 = VF.Add(ResString.L20845);
-                int ia9 = VF.Add(ResString.L20921);
-                int ia10z9 = VF.Add(ResString.L20885);
-                int ia10z18 = VF.Add(ResString.L20894);
-                int ia10z21 = VF.Add(ResString.L15405);
-                int ia11 = VF.Add(ResString.L20912);
-                int ia12 = VF.Add(ResString.L24226);
-                int ia13 = VF.Add(ResString.L24132);
-                int ia14 = VF.Add(ResString.L20930);
-                int ia17 = VF.Add(ResString.L17640);
-                int ia = VF.Add(ResString.L20939);
-                int a20zac = VF.Add(ResString.L15368);
-                int a20zf = VF.Add(ResString.L20955);
-                int a22 = VF.Add(ResString.L24235);
-                int cq2pc = VF.Add(ResString.L4018); // RL16
-                int rl2pc = VF.Add(ResString.L17459);
-                int t2202a = VF.Add(ResString.L21362);
-                int t4 = VF.Add(ResString.L24244);
-                int t4a = VF.Add(ResString.L23878);
-                int t4aps = VF.Add(ResString.L23862);
-                var a29 = VF.Add(ResString.L24251);
-                int ib = VF.Add(ResString.L24258);
-                int rl18 = VF.Add(ResString.L22704);
-                int t3pc = VF.Add(ResString.L24265);
-                int ic1 = VF.Add(ResString.L23885);
-                int ic2 = VF.Add(ResString.L24274);
-                int ic4 = VF.Add(ResString.L21369);
-                int t2202acode = VF.Add(ResString.L23869);
-                int ic7 = VF.Add(ResString.L24283);
-                int ict1 = VF.Add(ResString.L24292);
-                int ict2 = VF.Add(ResString.L22685);
-                int icon1 = VF.Add(ResString.L20764);
-                int icon2 = VF.Add(ResString.L20777);
-                int icon3 = VF.Add(ResString.L20790);
-                int icon4 = VF.Add(ResString.L20803);
-                int ie4 = VF.Add(ResString.L22893);
-                int ie5 = VF.Add(ResString.L22925);
-                int ie6 = VF.Add(ResString.L22983);
-                int ie7 = VF.Add(ResString.L24313);
-                int if1 = VF.Add(ResString.L23139);
-                int if2 = VF.Add(ResString.L23180);
-                int if3 = VF.Add(ResString.L24328);
-                int ig = VF.Add(ResString.L24343);
-                int ee = VF.Add(ResString.L24366);
-                int tr4i = VF.Add(ResString.L24393);
-                int er1bek = VF.Add(ResString.L20167);
-                int e02dp = VF.Add(ResString.L24408);
-                int epm = VF.Add(ResString.L19924);
-                int eibpat = VF.Add(ResString.L24419);  // EI repayment
-                int eipme = VF.Add(ResString.L19534);
-                int eil1 = VF.Add(ResString.L24432);
-                int eil2 = VF.Add(ResString.L24443);
-                int eil3 = VF.Add(ResString.L24460);
-                int eicpme = VF.Add(ResString.L24475);
-                int ej1 = VF.Add(ResString.L20101);
-                int etall1 = VF.Add(ResString.L24492);
-                int etall2 = VF.Add(ResString.L24509);
-                int etall3 = VF.Add(ResString.L24526);
-                int etallti = VF.Add(ResString.L24541);
-                int f = VF.Add(ResString.L24552);
-                int ef1 = VF.Add(ResString.L24561);
-                int f1 = VF.Add(ResString.L19961);
-                int mfp = VF.Add(ResString.L22310);
-                int ml = VF.Add(ResString.L24582);
-                int mindau = VF.Add(ResString.L17716);
-                int ip = VF.Add(ResString.L24603);
-                int is1 = VF.Add(ResString.L24624);
-                int icmp = VF.Add(ResString.L24643);
-                int pd1s = VF.Add(ResString.L17584);
-                int pdt = VF.Add(ResString.L24664);
-                int pd = VF.Add(ResString.L17410);
+            if (tablesAffectingP428 == null) {
+                tablesAffectingP428 = new StringCollection();
+                tablesAffectingP428.Add(ResString.L24215);
+                tablesAffectingP428.Add(ResString.L6900);
+                int ia1 = tablesAffectingP428.Add(ResString.L20971);  // Applicant
+                int ia2 = tablesAffectingP428.Add(ResString.L20903);
+                int ia3 = tablesAffectingP428.Add(ResString.L20816);
+                int ia4 = tablesAffectingP428.Add(ResString.L15609);
+                int ia6 = tablesAffectingP428.Add(ResString.L20854);
+                int ia7 = tablesAffectingP428.Add(ResString.L20825);
+                int ia8 = tablesAffectingP428.Add(ResString.L20845);
+                int ia9 = tablesAffectingP428.Add(ResString.L20921);
+                int ia10z9 = tablesAffectingP428.Add(ResString.L20885);
+                int ia10z18 = tablesAffectingP428.Add(ResString.L20894);
+                int ia10z21 = tablesAffectingP428.Add(ResString.L15405);
+                int ia11 = tablesAffectingP428.Add(ResString.L20912);
+                int ia12 = tablesAffectingP428.Add(ResString.L24226);
+                int ia13 = tablesAffectingP428.Add(ResString.L24132);
+                int ia14 = tablesAffectingP428.Add(ResString.L20930);
+                int ia17 = tablesAffectingP428.Add(ResString.L17640);
+                int ia = tablesAffectingP428.Add(ResString.L20939);
+                int a20zac = tablesAffectingP428.Add(ResString.L15368);
+                int a20zf = tablesAffectingP428.Add(ResString.L20955);
+                int a22 = tablesAffectingP428.Add(ResString.L24235);
+                int cq2pc = tablesAffectingP428.Add(ResString.L4018); // RL16
+                int rl2pc = tablesAffectingP428.Add(ResString.L17459);
+                int t2202a = tablesAffectingP428.Add(ResString.L21362);
+                int t4 = tablesAffectingP428.Add(ResString.L24244);
+                int t4a = tablesAffectingP428.Add(ResString.L23878);
+                int t4aps = tablesAffectingP428.Add(ResString.L23862);
+                var a29 = tablesAffectingP428.Add(ResString.L24251);
+                int ib = tablesAffectingP428.Add(ResString.L24258);
+                int rl18 = tablesAffectingP428.Add(ResString.L22704);
+                int t3pc = tablesAffectingP428.Add(ResString.L24265);
+                int ic1 = tablesAffectingP428.Add(ResString.L23885);
+                int ic2 = tablesAffectingP428.Add(ResString.L24274);
+                int ic4 = tablesAffectingP428.Add(ResString.L21369);
+                int t2202acode = tablesAffectingP428.Add(ResString.L23869);
+                int ic7 = tablesAffectingP428.Add(ResString.L24283);
+                int ict1 = tablesAffectingP428.Add(ResString.L24292);
+                int ict2 = tablesAffectingP428.Add(ResString.L22685);
+                int icon1 = tablesAffectingP428.Add(ResString.L20764);
+                int icon2 = tablesAffectingP428.Add(ResString.L20777);
+                int icon3 = tablesAffectingP428.Add(ResString.L20790);
+                int icon4 = tablesAffectingP428.Add(ResString.L20803);
+                int ie4 = tablesAffectingP428.Add(ResString.L22893);
+                int ie5 = tablesAffectingP428.Add(ResString.L22925);
+                int ie6 = tablesAffectingP428.Add(ResString.L22983);
+                int ie7 = tablesAffectingP428.Add(ResString.L24313);
+                int if1 = tablesAffectingP428.Add(ResString.L23139);
+                int if2 = tablesAffectingP428.Add(ResString.L23180);
+                int if3 = tablesAffectingP428.Add(ResString.L24328);
+                int ig = tablesAffectingP428.Add(ResString.L24343);
+                int ee = tablesAffectingP428.Add(ResString.L24366);
+                int tr4i = tablesAffectingP428.Add(ResString.L24393);
+                int er1bek = tablesAffectingP428.Add(ResString.L20167);
+                int e02dp = tablesAffectingP428.Add(ResString.L24408);
+                int epm = tablesAffectingP428.Add(ResString.L19924);
+                int eibpat = tablesAffectingP428.Add(ResString.L24419);  // EI repayment
+                int eipme = tablesAffectingP428.Add(ResString.L19534);
+                int eil1 = tablesAffectingP428.Add(ResString.L24432);
+                int eil2 = tablesAffectingP428.Add(ResString.L24443);
+                int eil3 = tablesAffectingP428.Add(ResString.L24460);
+                int eicpme = tablesAffectingP428.Add(ResString.L24475);
+                int ej1 = tablesAffectingP428.Add(ResString.L20101);
+                int etall1 = tablesAffectingP428.Add(ResString.L24492);
+                int etall2 = tablesAffectingP428.Add(ResString.L24509);
+                int etall3 = tablesAffectingP428.Add(ResString.L24526);
+                int etallti = tablesAffectingP428.Add(ResString.L24541);
+                int f = tablesAffectingP428.Add(ResString.L24552);
+                int ef1 = tablesAffectingP428.Add(ResString.L24561);
+                int f1 = tablesAffectingP428.Add(ResString.L19961);
+                int mfp = tablesAffectingP428.Add(ResString.L22310);
+                int ml = tablesAffectingP428.Add(ResString.L24582);
+                int mindau = tablesAffectingP428.Add(ResString.L17716);
+                int ip = tablesAffectingP428.Add(ResString.L24603);
+                int is1 = tablesAffectingP428.Add(ResString.L24624);
+                int icmp = tablesAffectingP428.Add(ResString.L24643);
+                int pd1s = tablesAffectingP428.Add(ResString.L17584);
+                int pdt = tablesAffectingP428.Add(ResString.L24664);
+                int pd = tablesAffectingP428.Add(ResString.L17410);
             }
             if (tableName.Equals(ResString.L17410)) {     // RL18
                 if (colName.Equals(ResString.L17431)) {
@@ -406,7 +406,7 @@ namespace ZenleRex.TaxEngine
             }
             // Order matters: the slip handlers above always run first, and tables on this list
             // return here before any of the specific checks below.
-            if (VF.Contains(tableName)){    // P428.Line-380 is dependant on all these tables
+            if (tablesAffectingP428.Contains(tableName)){    // P428.Line-380 is dependant on all these tables
                 ProcessP428();
                 return true;
             }

@@ -5,7 +5,7 @@ namespace ZenleRex.TaxEngine
 {
 	public partial class QuebecTaxProcessor : ProvincialTaxProcessor
 	{
-		void FQA () {
+		void ProcessTP1029BF () {
 			TaxQCDataRep.TP1029_BFRow bf = qcRep.TP1029_BF [0];
 			TaxQCDataRep.TP_D154Row d154 = qcRep.TP_D154 [0];
 			TaxQCDataRep.TP_LRow schedL = qcRep.TP_L [0];
@@ -263,7 +263,7 @@ namespace ZenleRex.TaxEngine
 			rowTP_D.Line460 = bf.Line98;
 		}
 
-		void BQA (System.Collections.Specialized.StringCollection errors) {
+		void AddTP1029BFErrors (System.Collections.Specialized.StringCollection errors) {
 			if (isHasSpouse) {
 				TaxQCDataRep.TP1029_BFRow spouseRow = qcRepSp.TP1029_BF [0];
 				TaxQCDataRep.TP1029_BFRow row = qcRep.TP1029_BF [0];
@@ -308,12 +308,12 @@ namespace ZenleRex.TaxEngine
 			row.Line3 = rowTP_D.Line275 + rowTP_D.Line51;
 			row.Line9_B = row.Line4_B + row.Line5_B + row.Line6_B + row.Line7_B + row.Line8_B;
 			if (row.Line9_B > 0)
-				row.Line15 = LQA (row.Line3);
+				row.Line15 = TP1029_8_66_2Percentage (row.Line3);
 			else
 				row.Line15 = 0;
 			row.Line15N = row.Line15;
 			row.Line12 = row.Line9_B;
-			// Eligible expenses are capped at 20000 before the percentage from LQA is applied.
+			// Eligible expenses are capped at 20000 before the percentage from TP1029_8_66_2Percentage is applied.
 			if (row.Line12 > 20000)
 				row.Line12 = 20000;
 			row.Line16 = DolMultiply (row.Line12, (row.Line15 / 100d));
@@ -333,7 +333,7 @@ namespace ZenleRex.TaxEngine
 			return row.Line20;
 		}
 
-		int LQA (double income) {
+		int TP1029_8_66_2Percentage (double income) {
 			// Bands are checked in ascending order of income; the first income cap at or above the
 			// income gives the percentage. The last two rows share one cap, so any income above it
 			// falls to the last row's percentage.
@@ -388,7 +388,7 @@ namespace ZenleRex.TaxEngine
 		/// <summary>
 		/// A column of TP-1029.AE is needed when its row holds a credit in one of its three parts.
 		/// </summary>
-		bool YQA (TaxQCDataRep.TP1029_AERow row) {
+		bool TP1029_AEColumnHasCredit (TaxQCDataRep.TP1029_AERow row) {
 			return row != null && (Nzero (row.L121) || Nzero (row.L221) || Nzero (row.L321));
 		}
 
@@ -410,9 +410,9 @@ namespace ZenleRex.TaxEngine
 			}
 
 			if (id == 0) {
-				rtn = YQA (A1);
+				rtn = TP1029_AEColumnHasCredit (A1);
 			} else if (id == 1) {
-				rtn = YQA (A2);
+				rtn = TP1029_AEColumnHasCredit (A2);
 			}
 
 			if (rtn)

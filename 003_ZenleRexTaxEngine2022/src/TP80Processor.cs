@@ -831,7 +831,7 @@ namespace ZenleRex.TaxEngine
             tp1TdeclarationFormulaireTp1Dtp80.U50 = Convert.ToString(num1);
             MRQXML.TP1DDeclarationFormulaire_TP1DTP_80Informations_financieres toInformationsFinancieres = new MRQXML.TP1DDeclarationFormulaire_TP1DTP_80Informations_financieres();
             tp1TdeclarationFormulaireTp1Dtp80.Informations_financieres = toInformationsFinancieres;
-            QCNetfileDS ds = QuebecTaxProcessor.DS;
+            QCNetfileDS ds = QuebecTaxProcessor.NetfileData;
             // The empty financial section is serialized, extended with one element per mapping
             // row, then deserialized. Each element name must therefore match a member of the
             // section type.

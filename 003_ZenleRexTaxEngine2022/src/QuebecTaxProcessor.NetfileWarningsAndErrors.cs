@@ -518,10 +518,10 @@ namespace ZenleRex.TaxEngine
         {
             base.processUserInfo(colName);
             FillUserInfoFields();
-            // IHA and ProcessTP752_HA run only for a named column change, not for a full refresh.
+            // FillScheduleSD and ProcessTP752_HA run only for a named column change, not for a full refresh.
             if (colName != null && colName.Length > 0)
             {
-                IHA();
+                FillScheduleSD();
                 ProcessTP752_HA();
             }
         }

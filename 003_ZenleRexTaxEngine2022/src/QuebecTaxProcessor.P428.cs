@@ -341,7 +341,7 @@ namespace ZenleRex.TaxEngine
 			rowTP_D.Line278 = userLine117_1 + GetMultiValue(qcAllRL1DataTable, qcRep.RL1O.LineCCColumn);
 			rowTP_D.Line276 = Line276Adjustments;
 			rowTP_D.Line279 = ToDolCent(rowTP_D.Line275) + ToDolCent(rowTP_D.Line276) + ToDolCent(rowTP_D.Line278);
-			RHA();
+			ProcessTP965_32();
 			rowTP_D.Line287 = rowTP_D.Line287_1 + rowTP_D.Line287_2 + rowTP_D.Line287_3;
 			// Line286 gives the single source of Line287 as 1, 3 or 4. It becomes 80 when more
 			// than one source is nonzero.
@@ -363,7 +363,7 @@ namespace ZenleRex.TaxEngine
 				rowTP_D.Line289T) + ToDolCent(rowTP_D.Line290) + ToDolCent(rowTP_D.Line292) + ToDolCent(rowTP_D.Line293) + ToDolCent(rowTP_D.Line295) + ToDolCent(rowTP_D.Line297);
 			rowTP_D.Line299 = Sub(rowTP_D.Line279, rowTP_D.Line298);
 			CalculateLine401();
-			rowTP_D.Line358 = GetMultiValue(qcRep.RL5, qcRep.RL5.LineMColumn) + QHA();
+			rowTP_D.Line358 = GetMultiValue(qcRep.RL5, qcRep.RL5.LineMColumn) + TP752_0_0_6Line36();
 			// Line358 is capped at line358Max before it is subtracted from Line350.
 			if (DblGreater(rowTP_D.Line358, line358Max))
 				rowTP_D.Line358 = line358Max;
@@ -667,9 +667,9 @@ namespace ZenleRex.TaxEngine
 
 			ProcessTP232_1();
 			rowTP_D.Line236 = 0;
-			// CalculateTaxableIncome runs both before and after FHA, so its results reflect the values FHA sets.
+			// CalculateTaxableIncome runs both before and after ProcessTP350_1, so its results reflect the values ProcessTP350_1 sets.
 			CalculateTaxableIncome(QC_NETFILE);
-			FHA();
+			ProcessTP350_1();
 			CalculateTaxableIncome(QC_NETFILE);
 		}
 	}

@@ -515,7 +515,7 @@ namespace ZenleRex.TaxEngine
                  errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QCLM_L515));
                }
 
-           HHA(errors);
+           AddScheduleSDErrors(errors);
            if (!rowTP_D.IsLine18_1Null())
                {
                 if (rowTP_D.Line18_1.Length == 8)

@@ -514,7 +514,7 @@ namespace ZenleRex.TaxEngine
 			// Forms with no matching name return an empty collection.
 			if (formName == QH.A(22620))
 			{
-				this.HHA(taxEngineMessageCollection);
+				this.AddScheduleSDErrors(taxEngineMessageCollection);
 			}
 			else if (formName == QH.A(22625))
 			{

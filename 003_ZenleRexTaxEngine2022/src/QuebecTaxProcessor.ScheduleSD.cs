@@ -6,7 +6,7 @@ namespace ZenleRex.TaxEngine
 {
 	public partial class QuebecTaxProcessor : ProvincialTaxProcessor
 	{
-		private void RHA()
+		private void ProcessTP965_32()
 		{
 			TaxQCDataRep.TP965_32Row _TQDR32 = (TaxQCDataRep.TP965_32Row)qcRep.TP965_32.Rows[0];
 			_TQDR32.Line1 = rowTP_D.Line275;
@@ -136,7 +136,7 @@ namespace ZenleRex.TaxEngine
 		}
 		/*3.6.0.0*/
 		/*ACPA2011*/
-		private double QHA()
+		private double TP752_0_0_6Line36()
 		{
 			TaxQCDataRep.TP752_0_0_6Row _TQDR7506 = (TaxQCDataRep.TP752_0_0_6Row)qcRep.TP752_0_0_6.Rows[0];
 
@@ -293,7 +293,7 @@ namespace ZenleRex.TaxEngine
 			}
 		}
 
-		private void HHA(StringCollection _SC)
+		private void AddScheduleSDErrors(StringCollection _SC)
 		{
 			string _sl =this.ValidSD;
 			string _rs = _sl;
@@ -312,7 +312,7 @@ namespace ZenleRex.TaxEngine
 			}
 			/* Check the completness of the entry*/
 			if (RequireSD)
-				DHA(_SC);
+				AddScheduleSDCompletenessErrors(_SC);
 		}
 		/*ACPA2012, 3.7.0.0*/
 		public bool RequireTP350_1
@@ -325,7 +325,7 @@ namespace ZenleRex.TaxEngine
 		/*3.6.0.0*/
 		/*rewrite TP350_1, part of Dual2012*/
 		/*3.7.6.0*/
-		private void FHA()
+		private void ProcessTP350_1()
 		{
 			System.Data.DataRow _row = this.engMgr.DataCache.RL1.Rows[0];
 			TaxQCDataRep.TP350_1Row _TPCR35 = (TaxQCDataRep.TP350_1Row)qcRep.TP350_1.Rows[0];
@@ -453,7 +453,7 @@ namespace ZenleRex.TaxEngine
 			rowTP_D.Line236 = _TPCR35.Line23;
 		}
 
-		private bool OHA(string _Q)
+		private bool IsNotBlank(string _Q)
 		{
 			System.Text.RegularExpressions.Regex _RS = new System.Text.RegularExpressions.Regex("^\\s*$", System.Text.RegularExpressions.RegexOptions.CultureInvariant);
 			// This returns false for empty or whitespace-only text. Trim already removes the
@@ -465,7 +465,7 @@ namespace ZenleRex.TaxEngine
 			return true;
 		}
 
-		private void IHA()
+		private void FillScheduleSD()
 		{
 			TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)qcRep.TP_SD.Rows[0];
 			_TSR.Line1 = userInfo.LastName;
@@ -580,7 +580,7 @@ namespace ZenleRex.TaxEngine
 					_TSR.Line16 = _TSR.Line16.ToUpper();
 		}
 
-		private void DHA(StringCollection _SC)
+		private void AddScheduleSDCompletenessErrors(StringCollection _SC)
 		{
 			TaxQCDataRep.TP_SDRow _TSR = (TaxQCDataRep.TP_SDRow)qcRep.TP_SD.Rows[0];
 
@@ -601,7 +601,7 @@ namespace ZenleRex.TaxEngine
 				_N = _TSR.Line32_3.Length;
 				_Y += _TSR.Line32_3;
 			}
-			// When under 18, the annex-required error can be added here and also in HHA.
+			// When under 18, the annex-required error can be added here and also in AddScheduleSDErrors.
 			if (UserAge() < 18) _SC.Add(TaxEngineNLS.ErrorMessage(MSGID.ANN_D_NOT));
 			bool _L = false;
 			int _E = _F + _I + _N;
@@ -905,7 +905,7 @@ namespace ZenleRex.TaxEngine
 			{
 				if (_TSR.Line14_3.Length > 0)
 				{
-					if(!this.OHA(_TSR.Line14_3))
+					if(!this.IsNotBlank(_TSR.Line14_3))
 						_SC.Add(TaxEngineNLS.ErrorMessage(
 							MSGID.InvalidStreetName));
 				}
@@ -915,7 +915,7 @@ namespace ZenleRex.TaxEngine
 			{
 				if (_TSR.Line15.Length > 0)
 				{
-					if (!this.OHA(_TSR.Line15))
+					if (!this.IsNotBlank(_TSR.Line15))
 						_SC.Add(TaxEngineNLS.ErrorMessage(
 							MSGID.InvalidCityName));
 				}

@@ -152,7 +152,7 @@ namespace ZenleRex.TaxEngine {
             }
         }
         // Copy Data from T4ARCA to RL1O line RQ
-        private void COA() {
+        private void CopyT4ARCAToRL1O() {
             DataTable table1a = engMgr.DataCache.T4ARCA;
             DataTable table1b = engMgr.DataCache.RL1;
             TaxQCDataRep tuple = (engMgr.WA as TaxQCDataRep);

@@ -162,12 +162,12 @@ namespace ZenleRex.TaxEngine {
 		}
 		#endregion
 
-		#region YBA
+		#region CopyLine50_1ToL50_1
 		/// <summary>
 		/// Copies Line50_1 into L50_1, keeping at most its first 4 characters. For example, "ABCDE"
 		/// becomes "ABCD". A null Line50_1 becomes an empty string.
 		/// </summary>
-		private void YBA() {
+		private void CopyLine50_1ToL50_1() {
 			TaxQCDataRep.TP_PRow row = qcRep.TP_P[rowId];
 
 			if (row.IsLine50_1Null() ==  false) {

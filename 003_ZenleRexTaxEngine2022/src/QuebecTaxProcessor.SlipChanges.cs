@@ -563,7 +563,7 @@ namespace ZenleRex.TaxEngine
                 return;
 
             InitReLeve1FromT4A();
-            COA();
+            CopyT4ARCAToRL1O();
             HandleRL2Update();
         }
 

@@ -20,17 +20,17 @@ namespace ZenleRex.TaxEngine
 			}
 			else
 			{
-				double num3 = qcRate28;
+				double monthlyCapRate = scheduleJMonthlyCapRate;
 				if ( !this.IsMaried && this.IsChecked ( row, "MaritalAssistedL" ) )
 				{
-					num3 = qcRate29;
+					monthlyCapRate = scheduleJAssistedMonthlyCapRate;
 				}
 				else if ( this.UserAge ( ) >= 70 && this.SpouseAge ( ) >= 70 )
 				{
-					num3 = qcRate30;
+					monthlyCapRate = scheduleJCouple70MonthlyCapRate;
 					if ( this.IsChecked ( row, "MaritalAssistedL" ) || this.IsChecked ( row, "MaritalSpouseL" ) )
 					{
-						num3 = qcRate31;
+						monthlyCapRate = scheduleJAssistedCouple70MonthlyCapRate;
 					}
 				}
 				// num4 counts the months whose capped amount equals January's, January included.
@@ -74,11 +74,11 @@ namespace ZenleRex.TaxEngine
 				row.Line22_6 = ( ( ( ( ( (((((row.Jan6 + row.Feb6) + row.Mar6) + row.Apr6) + row.May6) + row.Jun6) + row.Jul6) + row.Aug6) + row.Sep6) + row.Oct6) + row.Nov6) + row.Dec6;
 				row.Line22_7 = ( ( ( ( ( (((((row.Jan7 + row.Feb7) + row.Mar7) + row.Apr7) + row.May7) + row.Jun7) + row.Jul7) + row.Aug7) + row.Sep7) + row.Oct7) + row.Nov7) + row.Dec7;
 				row.Line10 = ( ( ( (row.Jan2 + row.Jan3) + row.Jan4) + row.Jan5) + row.Jan6) + row.Jan7;
-				// Each month's total is capped at that month's column-1 entry times the rate num3.
-				// For example, Jan1 = 2 and num3 = 100 gives a cap of 200.
-				if ( this.DblGreater ( row.Line10, row.Jan1 * num3 ) )
+				// Each month's total is capped at that month's column-1 entry times the rate monthlyCapRate.
+				// For example, Jan1 = 2 and monthlyCapRate = 100 gives a cap of 200.
+				if ( this.DblGreater ( row.Line10, row.Jan1 * monthlyCapRate ) )
 				{
-					row.Line10 = row.Jan1 * num3;
+					row.Line10 = row.Jan1 * monthlyCapRate;
 				}
 				bool flag5 = this.NzeroDol ( row.Line10 );
 				if ( flag5 )
@@ -86,9 +86,9 @@ namespace ZenleRex.TaxEngine
 					num4 = 1;
 				}
 				row.Line11 = ( ( ( (row.Feb2 + row.Feb3) + row.Feb4) + row.Feb5) + row.Feb6) + row.Feb7;
-				if ( this.DblGreater ( row.Line11, row.Feb1 * num3 ) )
+				if ( this.DblGreater ( row.Line11, row.Feb1 * monthlyCapRate ) )
 				{
-					row.Line11 = row.Feb1 * num3;
+					row.Line11 = row.Feb1 * monthlyCapRate;
 				}
 				// A month matching January is counted in num4 and never in num6, even if it also
 				// equals num5. Once flag4 is false it never resets, so num5 keeps the first
@@ -104,9 +104,9 @@ namespace ZenleRex.TaxEngine
 					num6 = 1;
 				}
 				row.Line12 = ( ( ( (row.Mar2 + row.Mar3) + row.Mar4) + row.Mar5) + row.Mar6) + row.Mar7;
-				if ( this.DblGreater ( row.Line12, row.Mar1 * num3 ) )
+				if ( this.DblGreater ( row.Line12, row.Mar1 * monthlyCapRate ) )
 				{
-					row.Line12 = row.Mar1 * num3;
+					row.Line12 = row.Mar1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line12 ) )
 				{
@@ -123,9 +123,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line13 = ( ( ( (row.Apr2 + row.Apr3) + row.Apr4) + row.Apr5) + row.Apr6) + row.Apr7;
-				if ( this.DblGreater ( row.Line13, row.Apr1 * num3 ) )
+				if ( this.DblGreater ( row.Line13, row.Apr1 * monthlyCapRate ) )
 				{
-					row.Line13 = row.Apr1 * num3;
+					row.Line13 = row.Apr1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line13 ) )
 				{
@@ -142,9 +142,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line14 = ( ( ( (row.May2 + row.May3) + row.May4) + row.May5) + row.May6) + row.May7;
-				if ( this.DblGreater ( row.Line14, row.May1 * num3 ) )
+				if ( this.DblGreater ( row.Line14, row.May1 * monthlyCapRate ) )
 				{
-					row.Line14 = row.May1 * num3;
+					row.Line14 = row.May1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line14 ) )
 				{
@@ -161,9 +161,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line15 = ( ( ( (row.Jun2 + row.Jun3) + row.Jun4) + row.Jun5) + row.Jun6) + row.Jun7;
-				if ( this.DblGreater ( row.Line15, row.Jun1 * num3 ) )
+				if ( this.DblGreater ( row.Line15, row.Jun1 * monthlyCapRate ) )
 				{
-					row.Line15 = row.Jun1 * num3;
+					row.Line15 = row.Jun1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line15 ) )
 				{
@@ -180,9 +180,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line16 = ( ( ( (row.Jul2 + row.Jul3) + row.Jul4) + row.Jul5) + row.Jul6) + row.Jul7;
-				if ( this.DblGreater ( row.Line16, row.Jul1 * num3 ) )
+				if ( this.DblGreater ( row.Line16, row.Jul1 * monthlyCapRate ) )
 				{
-					row.Line16 = row.Jul1 * num3;
+					row.Line16 = row.Jul1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line16 ) )
 				{
@@ -199,9 +199,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line17 = ( ( ( (row.Aug2 + row.Aug3) + row.Aug4) + row.Aug5) + row.Aug6) + row.Aug7;
-				if ( this.DblGreater ( row.Line17, row.Aug1 * num3 ) )
+				if ( this.DblGreater ( row.Line17, row.Aug1 * monthlyCapRate ) )
 				{
-					row.Line17 = row.Aug1 * num3;
+					row.Line17 = row.Aug1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line17 ) )
 				{
@@ -218,9 +218,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line18 = ( ( ( (row.Sep2 + row.Sep3) + row.Sep4) + row.Sep5) + row.Sep6) + row.Sep7;
-				if ( this.DblGreater ( row.Line18, row.Sep1 * num3 ) )
+				if ( this.DblGreater ( row.Line18, row.Sep1 * monthlyCapRate ) )
 				{
-					row.Line18 = row.Sep1 * num3;
+					row.Line18 = row.Sep1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line18 ) )
 				{
@@ -237,9 +237,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line19 = ( ( ( (row.Oct2 + row.Oct3) + row.Oct4) + row.Oct5) + row.Oct6) + row.Oct7;
-				if ( this.DblGreater ( row.Line19, row.Oct1 * num3 ) )
+				if ( this.DblGreater ( row.Line19, row.Oct1 * monthlyCapRate ) )
 				{
-					row.Line19 = row.Oct1 * num3;
+					row.Line19 = row.Oct1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line19 ) )
 				{
@@ -256,9 +256,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line20 = ( ( ( (row.Nov2 + row.Nov3) + row.Nov4) + row.Nov5) + row.Nov6) + row.Nov7;
-				if ( this.DblGreater ( row.Line20, row.Nov1 * num3 ) )
+				if ( this.DblGreater ( row.Line20, row.Nov1 * monthlyCapRate ) )
 				{
-					row.Line20 = row.Nov1 * num3;
+					row.Line20 = row.Nov1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line20 ) )
 				{
@@ -275,9 +275,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line21 = ( ( ( (row.Dec2 + row.Dec3) + row.Dec4) + row.Dec5) + row.Dec6) + row.Dec7;
-				if ( this.DblGreater ( row.Line21, row.Dec1 * num3 ) )
+				if ( this.DblGreater ( row.Line21, row.Dec1 * monthlyCapRate ) )
 				{
-					row.Line21 = row.Dec1 * num3;
+					row.Line21 = row.Dec1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line21 ) )
 				{

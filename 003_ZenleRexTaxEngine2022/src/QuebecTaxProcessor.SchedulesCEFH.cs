@@ -267,9 +267,9 @@ namespace ZenleRex.TaxEngine
             tP_FRow.Line81B = scheduleFLine81BAmount;
             tP_FRow.Line81A = 0.0;
             tP_FRow.Line77B = scheduleFLine77BAmount;
-            // Income not above qcAmount50 means no contribution: rowTP_D.Line446 is set to 0 and the result
+            // Income not above scheduleFContributionThreshold means no contribution: rowTP_D.Line446 is set to 0 and the result
             // lines are cleared.
-            if (!DblGreater(tP_FRow.Line36, qcAmount50))
+            if (!DblGreater(tP_FRow.Line36, scheduleFContributionThreshold))
             {
                 rowTP_D.Line446 = 0;
                 ClearScheduleF(tP_FRow);
@@ -284,13 +284,13 @@ namespace ZenleRex.TaxEngine
             tP_FRow.Line58 = rowTP_D.Line234;
             tP_FRow.Line68 = tP_FRow.Line41 + tP_FRow.Line42 + tP_FRow.Line43 + tP_FRow.Line43_1 + tP_FRow.Line44 + tP_FRow.Line45 + tP_FRow.Line46 + tP_FRow.Line54 + tP_FRow.Line56 + tP_FRow.Line58 + tP_FRow.Line60 + tP_FRow.Line62;
             tP_FRow.Line70 = Sub(tP_FRow.Line36, tP_FRow.Line68);
-            if (DblGreater(tP_FRow.Line70, qcAmount50))
+            if (DblGreater(tP_FRow.Line70, scheduleFContributionThreshold))
             {
-                // Above qcAmount51 the B column applies: 1% of income over Line77B plus Line81B, capped at
+                // Above scheduleFColumnBThreshold the B column applies: 1% of income over Line77B plus Line81B, capped at
                 // scheduleFLine82BMax. Otherwise the A column: 1% over Line77A, capped at scheduleFLine80AAnd82AMax before and after
                 // adding Line81A. Each branch zeroes the other column's lines, so only one set is
                 // filed.
-                if (DblGreater(tP_FRow.Line70, qcAmount51))
+                if (DblGreater(tP_FRow.Line70, scheduleFColumnBThreshold))
                 {
                     tP_FRow.Line76B = tP_FRow.Line70;
                     tP_FRow.Line78B = Sub(tP_FRow.Line76B, tP_FRow.Line77B);

@@ -16,7 +16,7 @@ namespace ZenleRex.TaxEngine
 			{
 				rowTP_R.Line10 = 0.0;
 			}
-			if (rowTP_R.Line10 > 0.0 && rowTP_R.Line10 < qcAmount116)
+			if (rowTP_R.Line10 > 0.0 && rowTP_R.Line10 < scheduleRMinimumEarnings)
 			{
 				rowTP_R.L4391 = StringTable.Get(466);
 			}
@@ -81,9 +81,9 @@ namespace ZenleRex.TaxEngine
 			{
 				rowTP_R.Line36 = rowTP_R.Line35;
 			}
-			// The credit applies only when contributions plus employment amounts reach qcAmount116; below
+			// The credit applies only when contributions plus employment amounts reach scheduleRMinimumEarnings; below
 			// that threshold Line 37 is forced to 0.
-			if (rowTP_R.Line32 + rowTP_R.Line34 >= qcAmount116)
+			if (rowTP_R.Line32 + rowTP_R.Line34 >= scheduleRMinimumEarnings)
 			{
 				rowTP_R.Line37 = DolMultiply(rowTP_R.Line36, scheduleRLine37Rate);
 			}
@@ -122,7 +122,7 @@ namespace ZenleRex.TaxEngine
 					flag2 = true;
 				}
 			}
-			if (rowTP_R.Line12 + rowTP_R.Line18 >= qcAmount116)
+			if (rowTP_R.Line12 + rowTP_R.Line18 >= scheduleRMinimumEarnings)
 			{
 				rowTP_R.Line24 = DolMultiply(rowTP_R.Line22, scheduleRLine24Rate);
 			}

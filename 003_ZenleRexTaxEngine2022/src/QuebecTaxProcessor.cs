@@ -234,14 +234,14 @@ namespace ZenleRex.TaxEngine
         private static double scheduleBLine48Rate = 0.05;
         private static double scheduleBLine62Amount = 250.0;
         private static int[,] childCareCreditRateTable = new int[,] { { 21555, 78 }, { 38010, 75 }, { 39415, 74 }, { 40830, 73 }, { 42220, 72 }, { 43635, 71 }, { 104170, 70 } };
-        private static double qcAmount50 = 15765.0;
-        private static double qcAmount51 = 54820.0;
+        private static double scheduleFContributionThreshold = 15765.0;
+        private static double scheduleFColumnBThreshold = 54820.0;
         /// <summary>
-        /// These take the values qcAmount50 and qcAmount51 hold at type initialisation. Later
+        /// These take the values scheduleFContributionThreshold and scheduleFColumnBThreshold hold at type initialisation. Later
         /// changes to those two fields do not carry over.
         /// </summary>
-        private static double scheduleFLine77AAmount = qcAmount50;
-        private static double scheduleFLine77BAmount = qcAmount51;
+        private static double scheduleFLine77AAmount = scheduleFContributionThreshold;
+        private static double scheduleFLine77BAmount = scheduleFColumnBThreshold;
         private static double scheduleFLine80AAnd82AMax = 150.0;
         private static double scheduleFLine81BAmount = 150.0;
         private static double scheduleFLine82BMax = 1000.0;
@@ -254,10 +254,10 @@ namespace ZenleRex.TaxEngine
         private static double scheduleHLine136Rate = 0.16;
         private static double scheduleHLine266MaxPerSection = 5200.0;
         private static double scheduleHLine451Amount = 1299.0;
-        private static double qcRate28 = 0.65;
-        private static double qcRate29 = 0.75;
-        private static double qcRate30 = 0.7;
-        private static double qcRate31 = 0.8;
+        private static double scheduleJMonthlyCapRate = 0.65;
+        private static double scheduleJAssistedMonthlyCapRate = 0.75;
+        private static double scheduleJCouple70MonthlyCapRate = 0.7;
+        private static double scheduleJAssistedCouple70MonthlyCapRate = 0.8;
         private static double scheduleJLine31Rate = 0.05;
         private static double scheduleJLine82ReductionThreshold = 61725.0;
         private static double scheduleJLine88Rate = 0.36;
@@ -318,7 +318,7 @@ namespace ZenleRex.TaxEngine
         private static double schedulePLine54SingleAdoptionLimit = 51893.0;
         private static double schedulePLine54CoupleLimit = 51999.0;
         private static double schedulePLine54CoupleAdoptionLimit = 69048.0;
-        private static double qcAmount116 = 2000.0;
+        private static double scheduleRMinimumEarnings = 2000.0;
         private static double scheduleRLine33Amount = 88000.0;
         private static double scheduleRLine24Rate = 0.00878;
         private static double scheduleRLine24Max = 772.64;

@@ -57,7 +57,7 @@ namespace ZenleRex.TaxEngine
                 {
                     engMgr.EnableInMemDbNotification = enableInMemDbNotification;
                 }
-                tP_D462Row.L11 = GQA();
+                tP_D462Row.L11 = TP1029_8_66_2Line20();
                 total += tP_D462Row.L11;
                 tP_D462Row.L_AE = ComputeTP1029AE();
                 ProcessChildActivitiesCredit(tP_D462Row);
@@ -286,7 +286,7 @@ namespace ZenleRex.TaxEngine
             rowTP_D.Line466 = rowTP_GR.L466_30;
         }
 
-        private bool RFA
+        private bool HasChildAtHomeAged18OrUnder
         {
             get
             {
@@ -460,7 +460,7 @@ namespace ZenleRex.TaxEngine
             }
         }
 
-        private double HFA(double amount, double rate)
+        private double DolMultiplyHalfCentDown(double amount, double rate)
         {
             // Rounds the amount to cents first. It subtracts 0.001 before the final rounding, so
             // an exact half-cent product rounds down instead of up. Example: 10.05 × 0.5 = 5.025,

@@ -381,7 +381,7 @@ namespace ZenleRex.TaxEngine
 			this.rowTP_K.Line78A2 = 0.0;
 			// Clears the A and B column lines so values from an earlier run, or from the other
 			// marital status branch, do not survive into the output.
-			this.WBA();
+			this.ClearScheduleKPremiumLines();
 			// Income up to scheduleKLine48Threshold uses column A with no fixed amount; higher income uses column B,
 			// which adds a fixed amount on line 82.
 			if (this.rowTP_K.Line48 <= QuebecTaxProcessor.scheduleKLine48Threshold)
@@ -501,7 +501,7 @@ namespace ZenleRex.TaxEngine
 				this.rowTP_K.L821 = QuebecTaxProcessor.scheduleKLine82B2Amount;
 			}
 			// The user's premium lines are filled only with no exemption code; otherwise lines 85
-			// to 89 keep their earlier values and line 90 stays zero from WBA.
+			// to 89 keep their earlier values and line 90 stays zero from ClearScheduleKPremiumLines.
 			if (this.rowTP_D.Line449 == 0)
 			{
 				// Months without coverage reduce the premium in proportion; for example a premium
@@ -764,7 +764,7 @@ namespace ZenleRex.TaxEngine
 			}
 		}
 
-		private void WBA()
+		private void ClearScheduleKPremiumLines()
 		{
 			this.rowTP_K.Line77A1 = 0.0;
 			this.rowTP_K.Line79A1 = 0.0;

@@ -732,8 +732,8 @@ Nzero(rl2.LineK2)) || (!rl2.IsLineLNull() && Nzero(rl2.LineL)) || (!rl2.IsLineON
 		}
 		#endregion
 
-		#region ZBA
-		private DataTable ZBA(QCNetfileDS.AnnexeRDataTable annexeR) {
+		#region FilterAnnexeRTable
+		private DataTable FilterAnnexeRTable(QCNetfileDS.AnnexeRDataTable annexeR) {
 			TaxQCDataRep.TP_LRow rowL = qcRep.TP_L[rowId];
 			DataTable dataTable = annexeR.Copy();
 			// && binds tighter than ||, so a zero rowTP_R.Line32 on its own is enough to enter this

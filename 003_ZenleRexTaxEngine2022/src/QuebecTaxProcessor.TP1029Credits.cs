@@ -302,7 +302,7 @@ namespace ZenleRex.TaxEngine
 			}
 		}
 
-		private double GQA () {
+		private double TP1029_8_66_2Line20 () {
 			TaxQCDataRep.TP1029_8_66_2Row row = qcRep.TP1029_8_66_2 [0];
 			
 			row.Line3 = rowTP_D.Line275 + rowTP_D.Line51;

@@ -12,25 +12,25 @@ namespace ZenleRex.TaxEngine
 	{
 		private void CalculateScheduleJ()
 		{
-			TaxQCDataRep.TP_JRow row = WO.TP_J [ 0 ];
+			TaxQCDataRep.TP_JRow row = qcRep.TP_J [ 0 ];
 			ProcessPoh20Operating( row );
 			if ( isNotApplicable )
 			{
-				XO.Line458 = 0.0;
+				rowTP_D.Line458 = 0.0;
 			}
 			else
 			{
-				double num3 = VG;
+				double monthlyCapRate = scheduleJMonthlyCapRate;
 				if ( !this.IsMaried && this.IsChecked ( row, "MaritalAssistedL" ) )
 				{
-					num3 = EG;
+					monthlyCapRate = scheduleJAssistedMonthlyCapRate;
 				}
 				else if ( this.UserAge ( ) >= 70 && this.SpouseAge ( ) >= 70 )
 				{
-					num3 = PG;
+					monthlyCapRate = scheduleJCouple70MonthlyCapRate;
 					if ( this.IsChecked ( row, "MaritalAssistedL" ) || this.IsChecked ( row, "MaritalSpouseL" ) )
 					{
-						num3 = SG;
+						monthlyCapRate = scheduleJAssistedCouple70MonthlyCapRate;
 					}
 				}
 				// num4 counts the months whose capped amount equals January's, January included.
@@ -41,30 +41,30 @@ namespace ZenleRex.TaxEngine
 				double num5 = 0.0;
 				int num6 = 0;
 				bool flag4 = true;
-				// Line30_1 above WL is cut to WL. A value over 1 but under GL is raised to GL. A
+				// Line30_1 above scheduleJLine30Max is cut to scheduleJLine30Max. A value over 1 but under scheduleJLine30Min is raised to scheduleJLine30Min. A
 				// value of 1 or less is left as entered, so zero stays zero.
-				if ( row.Line30_1 > WL )
+				if ( row.Line30_1 > scheduleJLine30Max )
 				{
-					row.Line30_1 = WL;
+					row.Line30_1 = scheduleJLine30Max;
 				}
 				else if ( row.Line30_1 > 1.0 )
 				{
-					if ( row.Line30_1 < GL )
+					if ( row.Line30_1 < scheduleJLine30Min )
 					{
-						row.Line30_1 = GL;
+						row.Line30_1 = scheduleJLine30Min;
 					}
 				}
 				// Line30_2 gets the same clamp as Line30_1. These are two separate ifs, so after
-				// the cut to WL it is still checked against GL.
-				if ( row.Line30_2 > WL )
+				// the cut to scheduleJLine30Max it is still checked against scheduleJLine30Min.
+				if ( row.Line30_2 > scheduleJLine30Max )
 				{
-					row.Line30_2 = WL;
+					row.Line30_2 = scheduleJLine30Max;
 				}
 				if ( row.Line30_2 > 1.0 )
 				{
-					if ( row.Line30_2 < GL )
+					if ( row.Line30_2 < scheduleJLine30Min )
 					{
-						row.Line30_2 = GL;
+						row.Line30_2 = scheduleJLine30Min;
 					}
 				}
 				row.Line22_2 = ( ( ( ( ( (((((row.Jan2 + row.Feb2) + row.Mar2) + row.Apr2) + row.May2) + row.Jun2) + row.Jul2) + row.Aug2) + row.Sep2) + row.Oct2) + row.Nov2) + row.Dec2;
@@ -74,11 +74,11 @@ namespace ZenleRex.TaxEngine
 				row.Line22_6 = ( ( ( ( ( (((((row.Jan6 + row.Feb6) + row.Mar6) + row.Apr6) + row.May6) + row.Jun6) + row.Jul6) + row.Aug6) + row.Sep6) + row.Oct6) + row.Nov6) + row.Dec6;
 				row.Line22_7 = ( ( ( ( ( (((((row.Jan7 + row.Feb7) + row.Mar7) + row.Apr7) + row.May7) + row.Jun7) + row.Jul7) + row.Aug7) + row.Sep7) + row.Oct7) + row.Nov7) + row.Dec7;
 				row.Line10 = ( ( ( (row.Jan2 + row.Jan3) + row.Jan4) + row.Jan5) + row.Jan6) + row.Jan7;
-				// Each month's total is capped at that month's column-1 entry times the rate num3.
-				// For example, Jan1 = 2 and num3 = 100 gives a cap of 200.
-				if ( this.DblGreater ( row.Line10, row.Jan1 * num3 ) )
+				// Each month's total is capped at that month's column-1 entry times the rate monthlyCapRate.
+				// For example, Jan1 = 2 and monthlyCapRate = 100 gives a cap of 200.
+				if ( this.DblGreater ( row.Line10, row.Jan1 * monthlyCapRate ) )
 				{
-					row.Line10 = row.Jan1 * num3;
+					row.Line10 = row.Jan1 * monthlyCapRate;
 				}
 				bool flag5 = this.NzeroDol ( row.Line10 );
 				if ( flag5 )
@@ -86,9 +86,9 @@ namespace ZenleRex.TaxEngine
 					num4 = 1;
 				}
 				row.Line11 = ( ( ( (row.Feb2 + row.Feb3) + row.Feb4) + row.Feb5) + row.Feb6) + row.Feb7;
-				if ( this.DblGreater ( row.Line11, row.Feb1 * num3 ) )
+				if ( this.DblGreater ( row.Line11, row.Feb1 * monthlyCapRate ) )
 				{
-					row.Line11 = row.Feb1 * num3;
+					row.Line11 = row.Feb1 * monthlyCapRate;
 				}
 				// A month matching January is counted in num4 and never in num6, even if it also
 				// equals num5. Once flag4 is false it never resets, so num5 keeps the first
@@ -104,9 +104,9 @@ namespace ZenleRex.TaxEngine
 					num6 = 1;
 				}
 				row.Line12 = ( ( ( (row.Mar2 + row.Mar3) + row.Mar4) + row.Mar5) + row.Mar6) + row.Mar7;
-				if ( this.DblGreater ( row.Line12, row.Mar1 * num3 ) )
+				if ( this.DblGreater ( row.Line12, row.Mar1 * monthlyCapRate ) )
 				{
-					row.Line12 = row.Mar1 * num3;
+					row.Line12 = row.Mar1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line12 ) )
 				{
@@ -123,9 +123,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line13 = ( ( ( (row.Apr2 + row.Apr3) + row.Apr4) + row.Apr5) + row.Apr6) + row.Apr7;
-				if ( this.DblGreater ( row.Line13, row.Apr1 * num3 ) )
+				if ( this.DblGreater ( row.Line13, row.Apr1 * monthlyCapRate ) )
 				{
-					row.Line13 = row.Apr1 * num3;
+					row.Line13 = row.Apr1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line13 ) )
 				{
@@ -142,9 +142,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line14 = ( ( ( (row.May2 + row.May3) + row.May4) + row.May5) + row.May6) + row.May7;
-				if ( this.DblGreater ( row.Line14, row.May1 * num3 ) )
+				if ( this.DblGreater ( row.Line14, row.May1 * monthlyCapRate ) )
 				{
-					row.Line14 = row.May1 * num3;
+					row.Line14 = row.May1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line14 ) )
 				{
@@ -161,9 +161,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line15 = ( ( ( (row.Jun2 + row.Jun3) + row.Jun4) + row.Jun5) + row.Jun6) + row.Jun7;
-				if ( this.DblGreater ( row.Line15, row.Jun1 * num3 ) )
+				if ( this.DblGreater ( row.Line15, row.Jun1 * monthlyCapRate ) )
 				{
-					row.Line15 = row.Jun1 * num3;
+					row.Line15 = row.Jun1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line15 ) )
 				{
@@ -180,9 +180,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line16 = ( ( ( (row.Jul2 + row.Jul3) + row.Jul4) + row.Jul5) + row.Jul6) + row.Jul7;
-				if ( this.DblGreater ( row.Line16, row.Jul1 * num3 ) )
+				if ( this.DblGreater ( row.Line16, row.Jul1 * monthlyCapRate ) )
 				{
-					row.Line16 = row.Jul1 * num3;
+					row.Line16 = row.Jul1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line16 ) )
 				{
@@ -199,9 +199,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line17 = ( ( ( (row.Aug2 + row.Aug3) + row.Aug4) + row.Aug5) + row.Aug6) + row.Aug7;
-				if ( this.DblGreater ( row.Line17, row.Aug1 * num3 ) )
+				if ( this.DblGreater ( row.Line17, row.Aug1 * monthlyCapRate ) )
 				{
-					row.Line17 = row.Aug1 * num3;
+					row.Line17 = row.Aug1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line17 ) )
 				{
@@ -218,9 +218,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line18 = ( ( ( (row.Sep2 + row.Sep3) + row.Sep4) + row.Sep5) + row.Sep6) + row.Sep7;
-				if ( this.DblGreater ( row.Line18, row.Sep1 * num3 ) )
+				if ( this.DblGreater ( row.Line18, row.Sep1 * monthlyCapRate ) )
 				{
-					row.Line18 = row.Sep1 * num3;
+					row.Line18 = row.Sep1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line18 ) )
 				{
@@ -237,9 +237,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line19 = ( ( ( (row.Oct2 + row.Oct3) + row.Oct4) + row.Oct5) + row.Oct6) + row.Oct7;
-				if ( this.DblGreater ( row.Line19, row.Oct1 * num3 ) )
+				if ( this.DblGreater ( row.Line19, row.Oct1 * monthlyCapRate ) )
 				{
-					row.Line19 = row.Oct1 * num3;
+					row.Line19 = row.Oct1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line19 ) )
 				{
@@ -256,9 +256,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line20 = ( ( ( (row.Nov2 + row.Nov3) + row.Nov4) + row.Nov5) + row.Nov6) + row.Nov7;
-				if ( this.DblGreater ( row.Line20, row.Nov1 * num3 ) )
+				if ( this.DblGreater ( row.Line20, row.Nov1 * monthlyCapRate ) )
 				{
-					row.Line20 = row.Nov1 * num3;
+					row.Line20 = row.Nov1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line20 ) )
 				{
@@ -275,9 +275,9 @@ namespace ZenleRex.TaxEngine
 					num6++;
 				}
 				row.Line21 = ( ( ( (row.Dec2 + row.Dec3) + row.Dec4) + row.Dec5) + row.Dec6) + row.Dec7;
-				if ( this.DblGreater ( row.Line21, row.Dec1 * num3 ) )
+				if ( this.DblGreater ( row.Line21, row.Dec1 * monthlyCapRate ) )
 				{
-					row.Line21 = row.Dec1 * num3;
+					row.Line21 = row.Dec1 * monthlyCapRate;
 				}
 				if ( flag5 && this.DblEqual ( row.Line10, row.Line21 ) )
 				{
@@ -293,10 +293,10 @@ namespace ZenleRex.TaxEngine
 				{
 					num6++;
 				}
-				// The monthly pattern counts are stored as doubles in MO for the L466 fields.
-				this.MO.L466_21 = num5;
-				this.MO.L466_10 = num4;
-				this.MO.L466_26 = num6;
+				// The monthly pattern counts are stored as doubles in rowTP_GR for the L466 fields.
+				this.rowTP_GR.L466_21 = num5;
+				this.rowTP_GR.L466_10 = num4;
+				this.rowTP_GR.L466_26 = num6;
 				row.Line22 = ( ( ( (((((((((row.Line10 + row.Line11) + row.Line12) + row.Line13) + row.Line14) + row.Line15) + row.Line16) + row.Line17) + row.Line18) + row.Line19) + row.Line20) + row.Line21));
 				// Line23 is only kept for a Quebec-married filer whose spouse is 70 or older.
 				// Otherwise it is forced to zero, whatever was entered.
@@ -309,9 +309,9 @@ namespace ZenleRex.TaxEngine
 					row.ck5 = "";
 				}
 				row.Line24 = row.Line22 + row.Line23;
-				row.Line31_1 = row.Line30_1 * JG;
+				row.Line31_1 = row.Line30_1 * scheduleJLine31Rate;
 				row.Line33_1 = row.Line31_1 * row.Line32_1;
-				row.Line31_2 = row.Line30_2 * JG;
+				row.Line31_2 = row.Line30_2 * scheduleJLine31Rate;
 				row.Line33_2 = row.Line31_2 * row.Line32_2;
 				row.Line34 = row.Line33_1 + row.Line33_2;
 				// Reading TPZ1029MD5Total also writes Line18, Line19, L8 and L9 back into every
@@ -323,7 +323,7 @@ namespace ZenleRex.TaxEngine
 				// also only taken when the filer is Quebec-married.
 				if ( this.Zero ( row.Line2 ) )
 				{
-					row.Line80 = XO.Line275;
+					row.Line80 = rowTP_D.Line275;
 				}
 				else
 				{
@@ -331,7 +331,7 @@ namespace ZenleRex.TaxEngine
 				}
 				if ( this.IsQcMaried && this.Zero ( row.Line2 ) )
 				{
-					row.Line81 = XO.Line51;
+					row.Line81 = rowTP_D.Line51;
 				}
 				else
 				{
@@ -339,67 +339,67 @@ namespace ZenleRex.TaxEngine
 				}
 				row.Line82 = row.Line80 + row.Line81;
 				row.Line87 = row.Line75;
-				row.Line88 = this.DolMultiply ( row.Line87, RL );
-				// At or below KL there is no reduction, and every L458 work field is zeroed so
+				row.Line88 = this.DolMultiply ( row.Line87, scheduleJLine88Rate );
+				// At or below scheduleJLine82ReductionThreshold there is no reduction, and every L458 work field is zeroed so
 				// stale values from an earlier run don't show.
-				if ( row.Line82 <= KL )
+				if ( row.Line82 <= scheduleJLine82ReductionThreshold )
 				{
-					this.MO.L458_16 = ( this.MO.L458_15 = ( this.MO.L458_14 = ( this.MO.L458_13 = ( this.MO.L458_12 = ( this.MO.L458_11 = ( this.MO.L458_10 = ( this.MO.L458_6 = ( this.MO.L458_5 = ( this.MO.L458_4 = ( this.MO.L458_3 = ( this.MO.L458_2 = ( this.MO.L458_1 = row.Line89 = 0.0))))))))))));
+					this.rowTP_GR.L458_16 = ( this.rowTP_GR.L458_15 = ( this.rowTP_GR.L458_14 = ( this.rowTP_GR.L458_13 = ( this.rowTP_GR.L458_12 = ( this.rowTP_GR.L458_11 = ( this.rowTP_GR.L458_10 = ( this.rowTP_GR.L458_6 = ( this.rowTP_GR.L458_5 = ( this.rowTP_GR.L458_4 = ( this.rowTP_GR.L458_3 = ( this.rowTP_GR.L458_2 = ( this.rowTP_GR.L458_1 = row.Line89 = 0.0))))))))))));
 				}
 				else
 				{
-					// Without either marital box checked, the reduction is 3% of income between KL
+					// Without either marital box checked, the reduction is 3% of income between scheduleJLine82ReductionThreshold
 					// and 100000 plus 7% of the part above 100000. For example, Line82 = 120000
-					// gives L458_14 = 20000 and L458_15 = 1400, plus 3% of (100000 - KL). The work
+					// gives L458_14 = 20000 and L458_15 = 1400, plus 3% of (100000 - scheduleJLine82ReductionThreshold). The work
 					// fields of the other branch are zeroed.
 					if ( !this.IsChecked ( row, "MaritalAssistedL" ) && !this.IsChecked ( row, "MaritalSpouseL" ) )
 					{
-						this.MO.L458_6 = ( this.MO.L458_5 = ( this.MO.L458_4 = ( this.MO.L458_3 = ( this.MO.L458_2 = ( this.MO.L458_1 = 0.0)))));
+						this.rowTP_GR.L458_6 = ( this.rowTP_GR.L458_5 = ( this.rowTP_GR.L458_4 = ( this.rowTP_GR.L458_3 = ( this.rowTP_GR.L458_2 = ( this.rowTP_GR.L458_1 = 0.0)))));
 						double num7 = 100000.0;
-						this.MO.L458_10 = row.Line82;
-						if ( this.MO.L458_10 > num7 )
+						this.rowTP_GR.L458_10 = row.Line82;
+						if ( this.rowTP_GR.L458_10 > num7 )
 						{
 							// The first bracket stops at num7, so income above 100000 only feeds
 							// the 7% part.
-							this.MO.L458_10 = num7;
+							this.rowTP_GR.L458_10 = num7;
 						}
-						this.MO.L458_11 = this.Sub ( this.MO.L458_10, KL );
-						this.MO.L458_12 = this.DolMultiplyQC ( this.MO.L458_11, 0.029999999999999999 );
-						this.MO.L458_13 = row.Line82;
-						this.MO.L458_14 = this.Sub ( this.MO.L458_13, num7 );
-						this.MO.L458_15 = this.DolMultiplyQC ( this.MO.L458_14, 0.070000000000000007 );
-						this.MO.L458_16 = this.MO.L458_12 + this.MO.L458_15;
-						row.Line89 = this.MO.L458_16;
+						this.rowTP_GR.L458_11 = this.Sub ( this.rowTP_GR.L458_10, scheduleJLine82ReductionThreshold );
+						this.rowTP_GR.L458_12 = this.DolMultiplyQC ( this.rowTP_GR.L458_11, 0.029999999999999999 );
+						this.rowTP_GR.L458_13 = row.Line82;
+						this.rowTP_GR.L458_14 = this.Sub ( this.rowTP_GR.L458_13, num7 );
+						this.rowTP_GR.L458_15 = this.DolMultiplyQC ( this.rowTP_GR.L458_14, 0.070000000000000007 );
+						this.rowTP_GR.L458_16 = this.rowTP_GR.L458_12 + this.rowTP_GR.L458_15;
+						row.Line89 = this.rowTP_GR.L458_16;
 					}
 					else
 					{
-						// With a marital box checked, the reduction is 3% of income above KL,
+						// With a marital box checked, the reduction is 3% of income above scheduleJLine82ReductionThreshold,
 						// limited to 1% of Line75. For example, Line75 = 10000 caps the reduction
 						// at 100. The work fields of the other branch are zeroed.
-						this.MO.L458_16 = ( this.MO.L458_15 = ( this.MO.L458_14 = ( this.MO.L458_13 = ( this.MO.L458_12 = ( this.MO.L458_11 = ( this.MO.L458_10 = 0.0))))));
-						this.MO.L458_1 = row.Line75;
-						this.MO.L458_2 = this.DolMultiplyQC ( this.MO.L458_1, 0.01 );
-						this.MO.L458_3 = row.Line82;
-						this.MO.L458_4 = this.Sub ( this.MO.L458_3, KL );
-						this.MO.L458_5 = this.DolMultiplyQC ( this.MO.L458_4, 0.029999999999999999 );
-						this.MO.L458_6 = this.MO.L458_5;
-						if ( this.MO.L458_6 > this.MO.L458_2 )
+						this.rowTP_GR.L458_16 = ( this.rowTP_GR.L458_15 = ( this.rowTP_GR.L458_14 = ( this.rowTP_GR.L458_13 = ( this.rowTP_GR.L458_12 = ( this.rowTP_GR.L458_11 = ( this.rowTP_GR.L458_10 = 0.0))))));
+						this.rowTP_GR.L458_1 = row.Line75;
+						this.rowTP_GR.L458_2 = this.DolMultiplyQC ( this.rowTP_GR.L458_1, 0.01 );
+						this.rowTP_GR.L458_3 = row.Line82;
+						this.rowTP_GR.L458_4 = this.Sub ( this.rowTP_GR.L458_3, scheduleJLine82ReductionThreshold );
+						this.rowTP_GR.L458_5 = this.DolMultiplyQC ( this.rowTP_GR.L458_4, 0.029999999999999999 );
+						this.rowTP_GR.L458_6 = this.rowTP_GR.L458_5;
+						if ( this.rowTP_GR.L458_6 > this.rowTP_GR.L458_2 )
 						{
-							this.MO.L458_6 = this.MO.L458_2;
+							this.rowTP_GR.L458_6 = this.rowTP_GR.L458_2;
 						}
-						row.Line89 = this.MO.L458_6;
+						row.Line89 = this.rowTP_GR.L458_6;
 					}
 				}
-				// The credit is Line88 minus the reduction, then capped at FL.
+				// The credit is Line88 minus the reduction, then capped at scheduleJLine90Max.
 				row.Line90 = this.Sub ( row.Line88, row.Line89 );
-				if ( row.Line90 > FL )
+				if ( row.Line90 > scheduleJLine90Max )
 				{
-					row.Line90 = FL;
+					row.Line90 = scheduleJLine90Max;
 				}
-				XO.Line458 = row.Line90;
+				rowTP_D.Line458 = row.Line90;
 				// The RL19 amount replaces a zero computed credit only when ck1, ck2 and ck3 are
-				// all non-null and equal to "0". If any of them is null, XO.Line458 stays zero.
-				double value = this.GetMultiValue ( WO.RL19, "Rl19_3" );
+				// all non-null and equal to "0". If any of them is null, rowTP_D.Line458 stays zero.
+				double value = this.GetMultiValue ( qcRep.RL19, "Rl19_3" );
 				if ( this.Nzero ( value ) )
 				{
 					if ( this.Zero ( row.Line90 ) )
@@ -416,7 +416,7 @@ namespace ZenleRex.TaxEngine
 										{
 											if ( row.ck3.Equals ( "0" ) )
 											{
-												XO.Line458 = value;
+												rowTP_D.Line458 = value;
 											}
 										}
 									}
@@ -434,7 +434,7 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		public bool RequireTP1029_61_MD
 		{
-			get { return Nzero ( WO.TP_J [ 0 ].Line36 ); }
+			get { return Nzero ( qcRep.TP_J [ 0 ].Line36 ); }
 		}
 
 		private double TPZ1029MD5Total
@@ -442,9 +442,9 @@ namespace ZenleRex.TaxEngine
 			get
 			{
 				double num = 0.0;
-				for ( int i = 0 ; i < WO.TPZ1029MD5.Rows.Count ; i++ )
+				for ( int i = 0 ; i < qcRep.TPZ1029MD5.Rows.Count ; i++ )
 				{
-					TaxQCDataRep.TPZ1029MD5Row tPZ1029MD5Row = WO.TPZ1029MD5.Rows [ i ] as TaxQCDataRep.TPZ1029MD5Row;
+					TaxQCDataRep.TPZ1029MD5Row tPZ1029MD5Row = qcRep.TPZ1029MD5.Rows [ i ] as TaxQCDataRep.TPZ1029MD5Row;
 					// A Line17 at or below 0.001 gives a zero percentage, which avoids dividing by
 					// zero.
 					if ( tPZ1029MD5Row.Line17 > 0.0010)
@@ -512,14 +512,14 @@ namespace ZenleRex.TaxEngine
 		}
 		private void ValidateScheduleJ( StringCollection messages )
 		{
-			TaxQCDataRep.TP_JRow row = WO.TP_J [ 0 ];
+			TaxQCDataRep.TP_JRow row = qcRep.TP_J [ 0 ];
 			// A null ck4 or ck5 is read as "", so that box counts as unchecked in the StartsWith
 			// tests below.
 			string left = ( row.Isck4Null ( ) == false ) ? row.ck4 : "";
 			string left2 = ( row.Isck5Null ( ) == false ) ? row.ck5 : "";
 			// The age check only applies when the credit is above 1, so tiny rounding amounts
 			// don't raise it.
-			if ( XO.Line458 > 1.0 )
+			if ( rowTP_D.Line458 > 1.0 )
 			{
 				if ( this.UserAge ( ) < 70 )
 				{
@@ -621,10 +621,10 @@ namespace ZenleRex.TaxEngine
 			};
 			for ( int i = 0 ; i < 12 ; i++ )
 			{
-				double value2 = this.GetValue ( WO.TP_J, array [ i ] + "_d12" );
+				double value2 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d12" );
 				value += value2 * num13;
 				string fieldName = ( flag ? array2 [ i ] : array [ i ] );
-				double value3 = this.GetValue ( WO.TP_J, array [ i ] + "_d13" );
+				double value3 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d13" );
 				// A range check fires only when both the month's _d12 amount and the checked field
 				// are nonzero, so empty months and blank fields never raise TPJ_ERR1.
 				if ( this.Nzero ( value2 ) )
@@ -637,7 +637,7 @@ namespace ZenleRex.TaxEngine
 						}
 					}
 				}
-				value3 = this.GetValue ( WO.TP_J, array [ i ] + "_d16" );
+				value3 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d16" );
 				if ( this.Nzero ( value2 ) )
 				{
 					if ( this.Nzero ( value3 ) )
@@ -648,7 +648,7 @@ namespace ZenleRex.TaxEngine
 						}
 					}
 				}
-				value3 = this.GetValue ( WO.TP_J, array [ i ] + "_d17" );
+				value3 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d17" );
 				if ( this.Nzero ( value2 ) )
 				{
 					if ( this.Nzero ( value3 ) )
@@ -659,7 +659,7 @@ namespace ZenleRex.TaxEngine
 						}
 					}
 				}
-				value3 = this.GetValue ( WO.TP_J, array [ i ] + "_d18" );
+				value3 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d18" );
 				if ( this.Nzero ( value2 ) )
 				{
 					if ( this.Nzero ( value3 ) )
@@ -670,7 +670,7 @@ namespace ZenleRex.TaxEngine
 						}
 					}
 				}
-				value3 = this.GetValue ( WO.TP_J, array [ i ] + "_d19" );
+				value3 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d19" );
 				if ( this.Nzero ( value2 ) )
 				{
 					if ( this.Nzero ( value3 ) )
@@ -681,7 +681,7 @@ namespace ZenleRex.TaxEngine
 						}
 					}
 				}
-				value3 = this.GetValue ( WO.TP_J, array [ i ] + "_d20" );
+				value3 = this.GetValue ( qcRep.TP_J, array [ i ] + "_d20" );
 				if ( this.Nzero ( value2 ) )
 				{
 					if ( this.Nzero ( value3 ) )
@@ -694,7 +694,7 @@ namespace ZenleRex.TaxEngine
 				}
 				// Any month whose field is above 80% of its _d12 amount is reported. For example,
 				// _d12 = 500 allows up to 400.
-				if ( this.GetValue ( WO.TP_J, array3 [ i ] ) > value2 * 0.8)
+				if ( this.GetValue ( qcRep.TP_J, array3 [ i ] ) > value2 * 0.8)
 				{
 					// The message number is 10 for January through 21 for December, matching
 					// Line10 to Line21.
@@ -706,13 +706,13 @@ namespace ZenleRex.TaxEngine
 		{
 			get
 			{
-				if ( this.Nzero ( this.JO.Line98 ) )
+				if ( this.Nzero ( this.rowTP_K.Line98 ) )
 				{
 					return true;
 				}
 				// The exact == 0.0 test on Line449 is stricter than Zero on Line447. When Line98
 				// is nonzero, this always returns true.
-				return this.XO.Line449 == 0.0 && this.Zero ( this.XO.Line447 );
+				return this.rowTP_D.Line449 == 0.0 && this.Zero ( this.rowTP_D.Line447 );
 			}
 		}
 	}

@@ -13,7 +13,7 @@ namespace ZenleRex.TaxEngine
         /// start the user-info pass a second time.
         /// </summary>
         private bool need_processUserInfo;
-        private bool qcStateFlag1;
+        private bool processingP428;
 
         private const double QuebecCreditRefundableBase = 456815.0;
         private const double QuebecConstAmount1 = 500000.0;
@@ -35,237 +35,12 @@ namespace ZenleRex.TaxEngine
         TaxQCDataRep.TP_HRow rowTP_H;
         TaxQCDataRep.TP776_42Row rowTP776_42;
 
-        // The partial files name the cached set and rows above by short names.
-        TaxQCDataRep WO { get { return qcRep; } }
-        TaxQCDataRep TO { get { return qcRepSp; } set { qcRepSp = value; } }
-        TaxQCDataRep.TP_DRow YO { get { return qcRowTP_DSP; } set { qcRowTP_DSP = value; } }
-        bool CO { get { return isHasSpouse; } set { isHasSpouse = value; } }
-        TaxQCDataRep.TP_DRow XO { get { return rowTP_D; } }
-        TaxQCDataRep.TP_GRRow MO { get { return rowTP_GR; } }
-        TaxQCDataRep.TP_PRow VO { get { return rowTP_P; } }
-        TaxQCDataRep.TP_P1Row EO { get { return rowTP_P1; } }
-        TaxQCDataRep.TP_TRow PO { get { return rowTP_T; } }
-        TaxQCDataRep.TP_RRow ZO { get { return rowTP_R; } }
-        TaxQCDataRep.TP_BRow SO { get { return rowTP_B; } }
-        TaxQCDataRep.TP_ERow UO { get { return rowTP_E; } }
-        TaxQCDataRep.TP_KRow JO { get { return rowTP_K; } }
-        TaxQCDataRep.TP_HRow KI { get { return rowTP_H; } }
-        TaxQCDataRep.TP776_42Row AI { get { return rowTP776_42; } }
-        int KB { get { return qcStateCount; } set { qcStateCount = value; } }
-        int AG { get { return qcStateIndex; } set { qcStateIndex = value; } }
-        double ZB { get { return qcStateAmount; } set { qcStateAmount = value; } }
-        bool PF { get { return qcStateFlag1; } set { qcStateFlag1 = value; } }
-        bool QD { get { return qcStateFlag2; } set { qcStateFlag2 = value; } }
-        bool YW { get { return qcStateFlag3; } set { qcStateFlag3 = value; } }
-        DataTable II { get { return qcT4DataTable; } }
-        DataTable FI { get { return qcAllRL1DataTable; } }
-        static QCNetfileDS WD { get { return qcNetfileData; } set { qcNetfileData = value; } }
-        static int[,] KG { get { return qcIncomeTable; } }
         // The value of a ticked box, as IsChecked reads it.
         const string cstrTrue = "1";
         static readonly string year_2017 = Convert.ToString(2017);
         // Tables by name, as the processing table name is compared with them.
         const string TP_J = "TP_J";
         const string TP_J_H = "TP_J_H";
-        // The filer's net income (line 275), to which schedule K adds the spouse's (line 51).
-        double IOA { get { return rowTP_D.Line275; } }
-        // The rates, amounts and thresholds below, by the short names the partial files read them by.
-        internal static double PH { get { return qcAmount1; } }
-        internal static double ZH { get { return qcAmount2; } }
-        internal static double SH { get { return qcRate1; } }
-        internal static double UH { get { return qcAmount3; } }
-        internal static double JH { get { return qcAmount4; } }
-        internal static double KD { get { return qcAmount5; } }
-        internal static double AD { get { return qcAmount6; } }
-        internal static double RD { get { return qcAmount7; } }
-        internal static double ND { get { return qcAmount8; } }
-        internal static double HD { get { return qcAmount9; } }
-        internal static double DD { get { return qcAmount10; } }
-        internal static double OD { get { return qcAmount11; } }
-        internal static double TD { get { return qcAmount12; } }
-        internal static double CD { get { return qcAmount13; } }
-        internal static double XD { get { return qcAmount14; } }
-        internal static double YD { get { return qcAmount15; } }
-        internal static double MD { get { return qcRate2; } }
-        internal static double VD { get { return qcRate3; } }
-        internal static double PD { get { return qcRate4; } }
-        internal static double ZD { get { return qcRate5; } }
-        internal static double SD { get { return qcRate6; } }
-        internal static double ED { get { return qcRate7; } }
-        internal static double UD { get { return qcRate8; } }
-        internal static double JD { get { return qcRate9; } }
-        internal static double KO { get { return qcRate10; } }
-        internal static double AO { get { return qcRate11; } }
-        internal static double NO { get { return qcRate12; } }
-        internal static double RO { get { return qcAmount16; } }
-        internal static double QO { get { return qcAmount17; } }
-        internal static double HO { get { return qcAmount18; } }
-        internal static double DO { get { return qcAmount19; } }
-        internal static double OO { get { return qcAmount20; } }
-        internal static double IO { get { return qcAmount21; } }
-        internal static double FO { get { return qcAmount22; } }
-        internal static double BO { get { return qcAmount23; } }
-        internal static double GO { get { return qcAmount24; } }
-        internal static double BI { get { return qcAmount25; } }
-        internal static double GI { get { return qcAmount26; } }
-        internal static double WI { get { return qcRate13; } }
-        internal static double TI { get { return taxBracket1; } }
-        internal static double CI { get { return taxBracket2; } }
-        internal static double XI { get { return taxBracket3; } }
-        internal static double YI { get { return taxRate1; } }
-        internal static double MI { get { return taxRate2; } }
-        internal static double VI { get { return taxRate3; } }
-        internal static double EI { get { return taxRate4; } }
-        internal static double PI { get { return bracketTax1; } }
-        internal static double ZI { get { return bracketTax2; } }
-        internal static double UI { get { return bracketTax3; } }
-        internal static double JI { get { return qcAmount27; } }
-        internal static double KF { get { return qcAmount28; } }
-        internal static double AF { get { return qcRate14; } }
-        internal static double RF { get { return qcRate15; } }
-        internal static double QF { get { return qcAmount29; } }
-        internal static double HF { get { return qcRate16; } }
-        internal static double DF { get { return qcRate17; } }
-        internal static double OF { get { return qcAmount30; } }
-        internal static double IF { get { return qcRate18; } }
-        internal static double FF { get { return qcFactor1; } }
-        internal static double BF { get { return qcAmount31; } }
-        internal static double GF { get { return qcPensionableIncome; } }
-        internal static double WF { get { return qcAmount32; } }
-        internal static double TF { get { return qcRate19; } }
-        internal static double CF { get { return qcAmount33; } }
-        internal static double XF { get { return qcFactor2; } }
-        internal static double YF { get { return qcRate20; } }
-        internal static double MF { get { return qcRate21; } }
-        internal static double ZF { get { return qcAmount34; } }
-        internal static double SF { get { return qcAmount35; } }
-        internal static double UF { get { return qcAmount36; } }
-        internal static double JF { get { return qcAmount37; } }
-        internal static double RB { get { return qcAmount38; } }
-        internal static double QB { get { return qcAmount39; } }
-        internal static double HB { get { return qcAmount40; } }
-        internal static double DB { get { return qcAmount41; } }
-        internal static double OB { get { return qcAmount42; } }
-        internal static double IB { get { return qcAmount43; } }
-        internal static double FB { get { return qcRate22; } }
-        internal static double BB { get { return qcFactor3; } }
-        internal static double GB { get { return qcAmount44; } }
-        internal static double WB { get { return qcRate23; } }
-        internal static double TB { get { return qcAmount45; } }
-        internal static double CB { get { return qcAmount46; } }
-        internal static double XB { get { return qcRate24; } }
-        internal static double YB { get { return qcAmount47; } }
-        internal static double VB { get { return qcAmount48; } }
-        internal static double EB { get { return qcRate25; } }
-        internal static double PB { get { return qcAmount49; } }
-        internal static double NG { get { return qcAmount50; } }
-        internal static double RG { get { return qcAmount51; } }
-        internal static double QG { get { return qcAmount52; } }
-        internal static double HG { get { return qcAmount53; } }
-        internal static double OG { get { return qcAmount54; } }
-        internal static double DG { get { return qcAmount55; } }
-        internal static double IG { get { return qcAmount56; } }
-        internal static double FG { get { return qcAmount57; } }
-        internal static double BG { get { return qcAmount58; } }
-        internal static double GG { get { return qcRate26; } }
-        internal static double WG { get { return qcAmount59; } }
-        internal static double TG { get { return qcAmount60; } }
-        internal static double CG { get { return qcAmount61; } }
-        internal static double XG { get { return qcRate27; } }
-        internal static double YG { get { return qcAmount62; } }
-        internal static double MG { get { return qcAmount63; } }
-        internal static double VG { get { return qcRate28; } }
-        internal static double EG { get { return qcRate29; } }
-        internal static double PG { get { return qcRate30; } }
-        internal static double SG { get { return qcRate31; } }
-        internal static double JG { get { return qcRate32; } }
-        internal static double KL { get { return qcAmount64; } }
-        internal static double RL { get { return qcRate33; } }
-        internal static double FL { get { return qcAmount70; } }
-        internal static double GL { get { return qcAmount71; } }
-        internal static double WL { get { return qcAmount72; } }
-        internal static double XL { get { return qcAmount73; } }
-        internal static double YL { get { return qcAmount74; } }
-        internal static double ML { get { return qcAmount75; } }
-        internal static double TL { get { return qcAmount76; } }
-        internal static double VL { get { return qcAmount77; } }
-        internal static double EL { get { return qcAmount78; } }
-        internal static double PL { get { return qcAmount79; } }
-        internal static double ZL { get { return qcAmount80; } }
-        internal static double SL { get { return qcAmount81; } }
-        internal static double UL { get { return qcAmount82; } }
-        internal static double JL { get { return qcAmount83; } }
-        internal static double KW { get { return qcAmount84; } }
-        internal static double AW { get { return qcAmount85; } }
-        internal static double NW { get { return qcAmount86; } }
-        internal static double RW { get { return qcRate35; } }
-        internal static double HW { get { return qcRate36; } }
-        internal static double QW { get { return qcRate37; } }
-        internal static double DW { get { return qcRate38; } }
-        internal static double OW { get { return qcAmount87; } }
-        internal static double IW { get { return qcAmount88; } }
-        internal static double XW { get { return qcAmount89; } }
-        internal static double BW { get { return qcAmount90; } }
-        internal static double GW { get { return qcAmount91; } }
-        internal static double FW { get { return qcAmount92; } }
-        internal static double WW { get { return qcAmount93; } }
-        internal static double TW { get { return qcAmount94; } }
-        internal static double CW { get { return qcAmount95; } }
-        internal static double LW { get { return qcAmount96; } }
-        internal static double MW { get { return qcRate39; } }
-        internal static double VW { get { return qcAmount97; } }
-        internal static double EW { get { return qcAmount98; } }
-        internal static double PW { get { return qcAmount99; } }
-        internal static double ZW { get { return qcAmount100; } }
-        internal static double SW { get { return qcAmount101; } }
-        internal static double UW { get { return qcAmount102; } }
-        internal static double JW { get { return qcAmount103; } }
-        internal static double KT { get { return qcAmount104; } }
-        internal static double RT { get { return qcAmount105; } }
-        internal static double QT { get { return qcAmount106; } }
-        internal static double HT { get { return qcAmount107; } }
-        internal static double DT { get { return qcAmount108; } }
-        internal static double IT { get { return qcAmount109; } }
-        internal static double FT { get { return qcAmount110; } }
-        internal static double GT { get { return qcAmount111; } }
-        internal static double LT { get { return qcAmount112; } }
-        internal static double TT { get { return qcAmount113; } }
-        internal static double WT { get { return qcAmount114; } }
-        internal static double XT { get { return qcAmount115; } }
-        internal static double MT { get { return qcAmount116; } }
-        internal static double JT { get { return qcAmount117; } }
-        internal static double ET { get { return qcRate40; } }
-        internal static double ZT { get { return qcAmount118; } }
-        internal static double ST { get { return qcRate41; } }
-        internal static double VT { get { return qcAmount119; } }
-        internal static double KC { get { return qcRate42; } }
-        internal static double NC { get { return qcAmount120; } }
-        internal static double RC { get { return qcAmount121; } }
-        internal static double HC { get { return qcAmount122; } }
-        internal static double DC { get { return qcFactor4; } }
-        internal static double OC { get { return qcAmount123; } }
-        internal static double FC { get { return qcRate43; } }
-        internal static double GC { get { return qcRate44; } }
-        internal static double WC { get { return qcRate45; } }
-        internal static double TC { get { return qcRate46; } }
-        internal static double CC { get { return qcRate47; } }
-        internal static double XC { get { return qcAmount124; } }
-        internal static double YC { get { return qcAmount125; } }
-        internal static double MC { get { return qcAmount126; } }
-        internal static double EC { get { return qcAmount127; } }
-        internal static double VC { get { return qcAmount128; } }
-        internal static double ZC { get { return qcAmount129; } }
-        internal static double SC { get { return qcAmount130; } }
-        internal static double UC { get { return qcAmount131; } }
-        internal static double JC { get { return qcAmount132; } }
-        internal static double KX { get { return qcAmount133; } }
-        internal static double AX { get { return qcAmount134; } }
-        internal static double NX { get { return qcAmount135; } }
-        internal static double BD { get { return qcAmount31; } }
-        internal static double FD { get { return qcAmount32; } }
-        internal static double SB { get { return qcAmount132; } }
-        internal static double UB { get { return qcAmount131; } }
-        internal static double JB { get { return qcAmount126; } }
 
         DataTable qcT4DataTable;
         DataTable qcT4ADataTable;
@@ -276,16 +51,16 @@ namespace ZenleRex.TaxEngine
         DataTable qcAllRL1DataTable;
         DataTable qcRL2DataTable;
 
-        private bool qcStateFlag2;
-        private int qcStateCount;
-        private double qcStateAmount;
+        private bool creatingTP348Row;
+        private int adultDependantCount;
+        private double uncappedLine330_TP;
 
         private const double QuebecConstAmount2 = 14605.0;
         private const double QuebecConstAmount3 = 10675.0;
         private const double QuebecConstAmount4 = 5375.0;
 
-        private int qcStateIndex;
-        private bool qcStateFlag3;
+        private int minorDependantCount;
+        private bool rerunningFederalSchedules;
 
         /// <summary>
         /// Binds this processor to one return. Every TP_* row reference below is taken at the
@@ -353,53 +128,53 @@ namespace ZenleRex.TaxEngine
         private static double saLine38Threshold = 39350.0;
         private static double saLine50Amount = 2000.0;
         private static double saLine54Threshold = 24195.0;
-        private static double qcAmount1 = 4000.0;
-        private static double qcAmount2 = 4000.0;
-        private static double qcRate1 = 0.75;
-        private static double qcAmount3 = 17398.0;
-        private static double qcAmount4 = 23816.0;
-        private static double qcAmount5 = 11238.0;
-        private static double qcAmount6 = 15714.0;
-        private static double qcAmount7 = 300.0;
-        private static double qcAmount8 = 600.0;
-        private static double qcAmount9 = 1245.0;
-        private static double qcAmount10 = 500.0;
-        private static double qcAmount11 = 1745.0;
+        private static double tp1029BFLine65Max = 4000.0;
+        private static double tp1029BFLine66Max = 4000.0;
+        private static double tp1029BFLine69Rate = 0.75;
+        private static double tp1029BFLine73_1_1Amount = 17398.0;
+        private static double tp1029BFLine73_1_2Amount = 23816.0;
+        private static double tp1029BFLine73_2_1Amount = 11238.0;
+        private static double tp1029BFLine73_2_2Amount = 15714.0;
+        private static double tp1029BFLine81CoupleMax = 300.0;
+        private static double tp1029BFLine81SingleMax = 600.0;
+        private static double tp75_2Line4Amount = 1245.0;
+        private static double tp75_2Line6Max = 500.0;
+        private static double tp75_2Line29Min = 1745.0;
         private static int qcCounter = 0;
         private static string qcText = "";
         private static char carriageReturn = Convert.ToChar(13);
         private static QCNetfileDS qcNetfileData = null;
         public static string QC_PrintCode = "";
         public static string QC_PrintBarCodeHeader = global::A.QH.A(28605);
-        private static double qcAmount12 = 434.72;
-        private static double qcAmount13 = 1235.0;
-        private static double qcAmount14 = 14528.7;
-        private static double qcAmount15 = 16143.0;
-        private static double qcRate2 = 0.0495;
-        private static double qcRate3 = 0.054;
-        private static double qcRate4 = 0.108;
-        private static double qcRate5 = 0.131579;
-        private static double qcRate6 = 0.057;
-        private static double qcRate7 = 0.0615;
-        private static double qcRate8 = 0.015;
+        private static double ppipMaxEmployeePremium = 434.72;
+        private static double l201_9Max = 1235.0;
+        private static double line358Max = 14528.7;
+        private static double line350BasicAmount = 16143.0;
+        private static double le35Line19Rate = 0.0495;
+        private static double le35Line46Rate = 0.054;
+        private static double le35Line61Rate = 0.108;
+        private static double le35Line84Divisor = 0.131579;
+        private static double le35Line88Divisor = 0.057;
+        private static double le35Line105Rate = 0.0615;
+        private static double le35Line107Rate = 0.015;
         private static double qcRate9 = 0.121951;
         private static double qcRate10 = 0.0075;
         public static double dividDeterm = 1.38;
         public static double dividOrdin = 1.15;
-        private static double qcRate11 = 0.16146;
-        private static double qcRate12 = 0.03933;
-        private static double qcAmount16 = 3584.0;
-        private static double qcAmount17 = 450.0;
-        private static double qcAmount18 = 146450.0;
-        private static double qcAmount19 = 500.0;
-        private static double qcAmount20 = 1000.0;
+        private static double eligibleDividendCreditRate = 0.16146;
+        private static double ordinaryDividendCreditRate = 0.03933;
+        private static double line376Amount = 3584.0;
+        private static double line390Max = 450.0;
+        private static double line462FamilyIncomeLimit = 146450.0;
+        private static double line462ActivityLimit = 500.0;
+        private static double line462InfirmLimit = 1000.0;
         private static double qcAmount21 = 125.0;
-        private static double qcAmount22 = 44630.0;
-        private static double qcAmount23 = 40.0;
-        private static double qcAmount24 = 38.0;
-        private static double qcAmount25 = 15000.0;
-        private static double qcAmount26 = 30000.0;
-        private static double qcRate13 = 0.5;
+        private static double line462L28IncomeLimit = 44630.0;
+        private static double line462L28Max = 40.0;
+        private static double line438Amount = 38.0;
+        private static double l297_1Amount = 15000.0;
+        private static double l297_3Amount = 30000.0;
+        private static double l297_5Rate = 0.5;
         /// <summary>
         /// Bracket tops, their rates and the cumulative tax at each top must stay consistent.
         /// bracketTax1 = 46,295 × 0.15 = 6,944.25.
@@ -418,160 +193,160 @@ namespace ZenleRex.TaxEngine
         private static double bracketTax1 = 6944.25;
         private static double bracketTax2 = 16201.25;
         private static double bracketTax3 = 21019.25;
-        private static double qcAmount27 = 200.0;
-        private static double qcAmount28 = 50.0;
-        private static double qcRate14 = 0.85;
-        private static double qcRate15 = 0.75;
-        private static double qcAmount29 = 155.0;
-        private static double qcRate16 = 0.6;
-        private static double qcRate17 = 0.6;
-        private static double qcAmount30 = 40000.0;
-        private static double qcRate18 = 0.15;
-        private static double qcFactor1 = 16.260163;
+        private static double l414_1Max = 200.0;
+        private static double l414_2Max = 50.0;
+        private static double l414_10Rate = 0.85;
+        private static double l414_11Rate = 0.75;
+        private static double l414_14Max = 155.0;
+        private static double l432_2Rate = 0.6;
+        private static double l432_17Rate = 0.6;
+        private static double l432_19Amount = 40000.0;
+        private static double l432_24Rate = 0.15;
+        private static double l445_5Factor = 16.260163;
         private static double qcAmount31 = 3500.0;
         private static double qcPensionableIncome = TaxProcessor.CppPensionableInc;
         private static double qcAmount32 = 3500.0;
-        private static double qcRate19 = 0.123;
-        private static double qcAmount33 = 7552.2;
-        private static double qcFactor2 = 2.0;
-        private static double qcRate20 = 0.439024;
-        private static double qcRate21 = 0.03;
+        private static double l445_19Rate = 0.123;
+        private static double l445_19Max = 7552.2;
+        private static double l445_20Factor = 2.0;
+        private static double l445_37Rate = 0.439024;
+        private static double l445_21Threshold = 0.03;
         private static StringCollection qcMessages = null;
-        private static double qcAmount34 = 6202.0;
-        private static double qcAmount35 = 3101.0;
-        private static double qcAmount36 = 4519.0;
-        private static double qcAmount37 = 376.58;
-        private static double qcAmount38 = 36590.0;
-        private static double qcAmount39 = 1850.0;
-        private static double qcAmount40 = 2284.0;
-        private static double qcAmount41 = 190.33;
-        private static double qcAmount42 = 3395.0;
-        private static double qcAmount43 = 3395.0;
-        private static double qcRate22 = 0.1875;
-        private static double qcFactor3 = 1.25;
-        private static double qcAmount44 = 3017.0;
-        private static double qcRate23 = 0.03;
-        private static double qcAmount45 = 50115.0;
-        private static double qcAmount46 = 3260.0;
-        private static double qcRate24 = 0.25;
-        private static double qcAmount47 = 1274.0;
-        private static double qcAmount48 = 24635.0;
-        private static double qcRate25 = 0.05;
-        private static double qcAmount49 = 250.0;
-        private static int[,] qcIncomeTable = new int[,] { { 21555, 78 }, { 38010, 75 }, { 39415, 74 }, { 40830, 73 }, { 42220, 72 }, { 43635, 71 }, { 104170, 70 } };
-        private static double qcAmount50 = 15765.0;
-        private static double qcAmount51 = 54820.0;
+        private static double scheduleALine7Max = 6202.0;
+        private static double scheduleALine7HalfAmount = 3101.0;
+        private static double scheduleALine37Amount = 4519.0;
+        private static double scheduleALine40MonthlyAmount = 376.58;
+        private static double scheduleBLine16Amount = 36590.0;
+        private static double scheduleBLine20Amount = 1850.0;
+        private static double scheduleBLine21Amount = 2284.0;
+        private static double scheduleBLine21Reduction = 190.33;
+        private static double scheduleBLine22Amount = 3395.0;
+        private static double scheduleBLine23Amount = 3395.0;
+        private static double scheduleBLine31Rate = 0.1875;
+        private static double scheduleBLine1_9And2_9Factor = 1.25;
+        private static double scheduleBLine1_9And2_9Max = 3017.0;
+        private static double scheduleBLine39Rate = 0.03;
+        private static double scheduleBLine14WorkPremiumLimit = 50115.0;
+        private static double scheduleBWorkIncomeThreshold = 3260.0;
+        private static double scheduleBLine44Rate = 0.25;
+        private static double scheduleBLine44Max = 1274.0;
+        private static double scheduleBLine46Amount = 24635.0;
+        private static double scheduleBLine48Rate = 0.05;
+        private static double scheduleBLine62Amount = 250.0;
+        private static int[,] childCareCreditRateTable = new int[,] { { 21555, 78 }, { 38010, 75 }, { 39415, 74 }, { 40830, 73 }, { 42220, 72 }, { 43635, 71 }, { 104170, 70 } };
+        private static double scheduleFContributionThreshold = 15765.0;
+        private static double scheduleFColumnBThreshold = 54820.0;
         /// <summary>
-        /// These take the values qcAmount50 and qcAmount51 hold at type initialisation. Later
+        /// These take the values scheduleFContributionThreshold and scheduleFColumnBThreshold hold at type initialisation. Later
         /// changes to those two fields do not carry over.
         /// </summary>
-        private static double qcAmount52 = qcAmount50;
-        private static double qcAmount53 = qcAmount51;
-        private static double qcAmount54 = 150.0;
-        private static double qcAmount55 = 150.0;
-        private static double qcAmount56 = 1000.0;
-        private static double qcAmount57 = 2598.0;
-        private static double qcAmount58 = 23055.0;
-        private static double qcRate26 = 0.16;
-        private static double qcAmount59 = 1299.0;
-        private static double qcAmount60 = 1299.0;
-        private static double qcAmount61 = 23055.0;
-        private static double qcRate27 = 0.16;
-        private static double qcAmount62 = 5200.0;
-        private static double qcAmount63 = 1299.0;
-        private static double qcRate28 = 0.65;
-        private static double qcRate29 = 0.75;
-        private static double qcRate30 = 0.7;
-        private static double qcRate31 = 0.8;
-        private static double qcRate32 = 0.05;
-        private static double qcAmount64 = 61725.0;
-        private static double qcRate33 = 0.36;
+        private static double scheduleFLine77AAmount = scheduleFContributionThreshold;
+        private static double scheduleFLine77BAmount = scheduleFColumnBThreshold;
+        private static double scheduleFLine80AAnd82AMax = 150.0;
+        private static double scheduleFLine81BAmount = 150.0;
+        private static double scheduleFLine82BMax = 1000.0;
+        private static double scheduleHLine41Amount = 2598.0;
+        private static double scheduleHLine43Amount = 23055.0;
+        private static double scheduleHLine46Rate = 0.16;
+        private static double scheduleHLine47And137Max = 1299.0;
+        private static double scheduleHLine131Amount = 1299.0;
+        private static double scheduleHLine133Amount = 23055.0;
+        private static double scheduleHLine136Rate = 0.16;
+        private static double scheduleHLine266MaxPerSection = 5200.0;
+        private static double scheduleHLine451Amount = 1299.0;
+        private static double scheduleJMonthlyCapRate = 0.65;
+        private static double scheduleJAssistedMonthlyCapRate = 0.75;
+        private static double scheduleJCouple70MonthlyCapRate = 0.7;
+        private static double scheduleJAssistedCouple70MonthlyCapRate = 0.8;
+        private static double scheduleJLine31Rate = 0.05;
+        private static double scheduleJLine82ReductionThreshold = 61725.0;
+        private static double scheduleJLine88Rate = 0.36;
         private static double qcAmount65 = 7020.0;
         private static double qcAmount66 = 9180.0;
         private static double qcAmount67 = 14040.0;
         private static double qcAmount68 = 16200.0;
         private static double qcAmount69 = 18360.0;
-        private static double qcAmount70 = 18360.0;
+        private static double scheduleJLine90Max = 18360.0;
         private static double qcRate34 = 0.03;
-        private static double qcAmount71 = 600.0;
-        private static double qcAmount72 = 1200.0;
-        private static double qcAmount73 = 11249.0;
-        private static double qcAmount74 = 6736.0;
-        private static double qcAmount75 = 6216.0;
-        private static double qcAmount76 = 10457.0;
-        private static double qcAmount77 = 17940.0;
-        private static double qcAmount78 = 29080.0;
-        private static double qcAmount79 = 29080.0;
-        private static double qcAmount80 = 17940.0;
-        private static double qcAmount81 = 3670.0;
-        private static double qcAmount82 = 7055.0;
-        private static double qcAmount83 = 11140.0;
-        private static double qcAmount84 = 14810.0;
-        private static double qcAmount85 = 5000.0;
-        private static double qcAmount86 = 5000.0;
-        private static double qcRate35 = 0.0736;
-        private static double qcRate36 = 0.1105;
-        private static double qcRate37 = 0.0369;
-        private static double qcRate38 = 0.0553;
-        private static double qcAmount87 = 368.0;
-        private static double qcAmount88 = 184.5;
-        private static double qcAmount89 = 710.0;
-        private static double qcAmount90 = 59.17;
-        private static double qcAmount91 = 59.17;
-        private static double qcAmount92 = 710.0;
-        private static double qcAmount93 = 59.17;
-        private static double qcAmount94 = 59.17;
-        private static double qcAmount95 = 5000.0;
-        private static double qcAmount96 = 710.0;
-        private static double qcRate39 = 0.5;
-        private static double qcAmount97 = 200.0;
-        private static double qcAmount98 = 17398.0;
-        private static double qcAmount99 = 23816.0;
-        private static double qcAmount100 = 11238.0;
-        private static double qcAmount101 = 15714.0;
-        private static double qcAmount102 = 3600.0;
-        private static double qcAmount103 = 1200.0;
-        private static double qcAmount104 = 2400.0;
-        private static double qcAmount105 = 1200.0;
-        private static double qcAmount106 = 17398.0;
-        private static double qcAmount107 = 23816.0;
-        private static double qcAmount108 = 11238.0;
-        private static double qcAmount109 = 15714.0;
-        private static double qcAmount110 = 2400.0;
-        private static double qcAmount111 = 3600.0;
-        private static double qcAmount112 = 37752.0;
-        private static double qcAmount113 = 51893.0;
-        private static double qcAmount114 = 51999.0;
-        private static double qcAmount115 = 69048.0;
-        private static double qcAmount116 = 2000.0;
-        private static double qcAmount117 = 88000.0;
-        private static double qcRate40 = 0.00878;
-        private static double qcAmount118 = 772.64;
-        private static double qcRate41 = 0.43736;
-        private static double qcAmount119 = 88000.0;
-        private static double qcRate42 = 0.00494;
-        private static double qcAmount120 = 4879.0;
-        private static double qcAmount121 = 6202.0;
-        private static double qcAmount122 = 3101.0;
-        private static double qcFactor4 = 6.66;
-        private static double qcAmount123 = 406.58;
-        private static double qcRate43 = 0.08;
-        private static double qcRate44 = 0.2;
-        private static double qcRate45 = 0.15;
-        private static double qcRate46 = 0.05;
-        private static double qcRate47 = 0.15;
-        private static double qcAmount124 = 5000.0;
-        private static double qcAmount125 = 5000.0;
+        private static double scheduleJLine30Min = 600.0;
+        private static double scheduleJLine30Max = 1200.0;
+        private static double line449Code28Threshold = 11249.0;
+        private static double line449Code29Threshold = 6736.0;
+        private static double line449Code31Threshold = 6216.0;
+        private static double line449Code27Threshold = 10457.0;
+        private static double line449Code32IncomeLimit = 17940.0;
+        private static double line449Code34IncomeLimit = 29080.0;
+        private static double scheduleKLine41CoupleAmount = 29080.0;
+        private static double scheduleKLine41SingleAmount = 17940.0;
+        private static double scheduleKLine42OneChildAmount = 3670.0;
+        private static double scheduleKLine42ChildrenAmount = 7055.0;
+        private static double scheduleKLine44OneChildAmount = 11140.0;
+        private static double scheduleKLine44ChildrenAmount = 14810.0;
+        private static double scheduleKLine78B1Amount = 5000.0;
+        private static double scheduleKLine78B2Amount = 5000.0;
+        private static double scheduleKLine81A1Rate = 0.0736;
+        private static double scheduleKLine81A2Rate = 0.1105;
+        private static double scheduleKLine81B1Rate = 0.0369;
+        private static double scheduleKLine81B2Rate = 0.0553;
+        private static double scheduleKLine82B1Amount = 368.0;
+        private static double scheduleKLine82B2Amount = 184.5;
+        private static double scheduleKLine83Max = 710.0;
+        private static double scheduleKLine88_1Factor = 59.17;
+        private static double scheduleKLine88_2Factor = 59.17;
+        private static double scheduleKLine87Amount = 710.0;
+        private static double scheduleKLine95_1Factor = 59.17;
+        private static double scheduleKLine95_2Factor = 59.17;
+        private static double scheduleKLine48Threshold = 5000.0;
+        private static double scheduleKLine94Amount = 710.0;
+        private static double scheduleNLine28Rate = 0.5;
+        private static double schedulePLine56Amount = 200.0;
+        private static double scheduleP1Line66_1_1Amount = 17398.0;
+        private static double scheduleP1Line66_1_2Amount = 23816.0;
+        private static double scheduleP1Line66_2_1Amount = 11238.0;
+        private static double scheduleP1Line66_2_2Amount = 15714.0;
+        private static double scheduleP1Line70_1_1Amount = 3600.0;
+        private static double scheduleP1Line70_1_2Amount = 1200.0;
+        private static double scheduleP1Line70_2_1Amount = 2400.0;
+        private static double scheduleP1Line70_2_2Amount = 1200.0;
+        private static double scheduleP1Line80_1_1Amount = 17398.0;
+        private static double scheduleP1Line80_1_2Amount = 23816.0;
+        private static double scheduleP1Line80_2_1Amount = 11238.0;
+        private static double scheduleP1Line80_2_2Amount = 15714.0;
+        private static double schedulePLine27SingleThreshold = 2400.0;
+        private static double schedulePLine27CoupleThreshold = 3600.0;
+        private static double schedulePLine54SingleLimit = 37752.0;
+        private static double schedulePLine54SingleAdoptionLimit = 51893.0;
+        private static double schedulePLine54CoupleLimit = 51999.0;
+        private static double schedulePLine54CoupleAdoptionLimit = 69048.0;
+        private static double scheduleRMinimumEarnings = 2000.0;
+        private static double scheduleRLine33Amount = 88000.0;
+        private static double scheduleRLine24Rate = 0.00878;
+        private static double scheduleRLine24Max = 772.64;
+        private static double scheduleRLine26Rate = 0.43736;
+        private static double scheduleRLine13Amount = 88000.0;
+        private static double scheduleRLine37Rate = 0.00494;
+        private static double scheduleSLine2Amount = 4879.0;
+        private static double scheduleSLine4Max = 6202.0;
+        private static double scheduleSLine4Min = 3101.0;
+        private static double scheduleSLine10Factor = 6.66;
+        private static double scheduleSLine1_1Amount = 406.58;
+        private static double scheduleTLine52Rate = 0.08;
+        private static double scheduleTLine37And56Rate = 0.2;
+        private static double l391_25Rate = 0.15;
+        private static double l391_29Rate = 0.05;
+        private static double l391_38Rate = 0.15;
+        private static double l391_6Amount = 5000.0;
+        private static double l391_13Amount = 5000.0;
         private static double qcAmount126 = 5000.0;
-        private static double qcAmount127 = 66590.0;
-        private static double qcAmount128 = 69590.0;
-        private static double qcAmount129 = 11000.0;
-        private static double qcAmount130 = 10000.0;
+        private static double l391_3LimitFrom65 = 66590.0;
+        private static double l391_3LimitUnder65 = 69590.0;
+        private static double l391_7MaxFrom66 = 11000.0;
+        private static double l391_7MaxFrom60To65 = 10000.0;
         private static double qcAmount131 = 10000.0;
         private static double qcAmount132 = 11000.0;
-        private static double qcAmount133 = 600.0;
-        private static double qcAmount134 = 36590.0;
-        private static double qcAmount135 = 1650.0;
+        private static double l391_35Min = 600.0;
+        private static double l391_27Amount = 36590.0;
+        private static double l391_40Max = 1650.0;
 
 #region private methods    
         /// <summary>

@@ -7,7 +7,7 @@ namespace ZenleRex.TaxEngine
         public void EndLoadingCallBack(object sender)
         {
 			
-			if (RQ == false)
+			if (isActive == false)
 				return;
 			
 			TaxEngineManager engMgr2 = sender as TaxEngineManager;
@@ -35,7 +35,7 @@ namespace ZenleRex.TaxEngine
 
 		private void T1VersionNotification(object sender, string newVal, int rowId)
 		{
-			if (RQ == false)
+			if (isActive == false)
 				return;
 			
 			ProcessTable(newVal, "version", rowId);

@@ -314,7 +314,7 @@ namespace ZenleRex.TaxEngine
 
         /// <summary>
         /// When no individual fields were recorded, a single general change event is raised, and
-        /// only if RQ is set. Otherwise one event is fired for each recorded column, with -1 as the
+        /// only if isActive is set. Otherwise one event is fired for each recorded column, with -1 as the
         /// last argument.
         /// </summary>
         private void TaxProcessor_MethodFired(object sender)
@@ -323,7 +323,7 @@ namespace ZenleRex.TaxEngine
 
             if (changedColumns.Count == 0)
             {
-                if (RQ)
+                if (isActive)
                     RaiseDataInputChangeEvent();
             }
             else

@@ -23,7 +23,7 @@ namespace ZenleRex.TaxEngine
 		/// <summary>A value of the return changed: the table's own pass, then the return's.</summary>
 		private void CNA(object sender, TaxEngineManager.ProcessColumnChangedEventArgs e)
 		{
-			if (!RQ || sender != engMgr) return;
+			if (!isActive || sender != engMgr) return;
 			processColumnChanged(sender, e);
 			ProcessTable(e.tableName, e.columnName, e.row);
 		}
@@ -31,7 +31,7 @@ namespace ZenleRex.TaxEngine
 		/// <summary>A whole table was refreshed.</summary>
 		private void UNA(object sender, string tableName)
 		{
-			if (!RQ) return;
+			if (!isActive) return;
 			ProcessTable(tableName, "", -1);
 		}
 
@@ -48,7 +48,7 @@ namespace ZenleRex.TaxEngine
 		/// <summary>Before the return is saved: the summary and the filing snapshot are brought up to date.</summary>
 		private void SRA(object sender)
 		{
-			if (!RQ) return;
+			if (!isActive) return;
 			UpdateSummary();
 			UpdateResults();
 		}
@@ -56,7 +56,7 @@ namespace ZenleRex.TaxEngine
 		/// <summary>The spouse's return was linked or unlinked: everything that reads it is recomputed.</summary>
 		private void OJ(object sender)
 		{
-			if (!RQ) return;
+			if (!isActive) return;
 			RecalculateFederalTax();
 		}
 

@@ -417,7 +417,7 @@
 
 			private void processColumnChanged(object sender, TaxEngineManager.ProcessColumnChangedEventArgs e)
 			{
-				if (RQ)
+				if (isActive)
 				{
 					processForeignAddress(e.tableName, e.columnName, e.row);
 				}

@@ -107,7 +107,7 @@ namespace ZenleRex.TaxEngine
         /// True while the processor serves its return; Deactivate clears it and the handlers then
         /// ignore what they still receive.
         /// </summary>
-        private bool RQ = true;
+        private bool isActive = true;
 
         /// <summary>
         /// Detaches the same handlers with the same delegates. An event is unhooked only if these
@@ -119,7 +119,7 @@ namespace ZenleRex.TaxEngine
             TaxApplication.ProcessEndLoading-= endLoadingHandler;
             this.engMgr.ProcessTableRefresh -= tableRefreshHandler;
             this.engMgr.ProcessBeforeSave -= beforeSaveHandler;
-            RQ = false;
+            isActive = false;
         }
 
         public bool SinChanged

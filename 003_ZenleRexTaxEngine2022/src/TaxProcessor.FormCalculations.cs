@@ -303,12 +303,12 @@ namespace ZenleRex.TaxEngine
 
 
         /// <summary>
-        /// Starts collecting changed fields: IH marks that a method is running, and changedColumns gets a new
+        /// Starts collecting changed fields: refreshingReturn marks that the return is being refreshed, and changedColumns gets a new
         /// collection for this pass.
         /// </summary>
         private void TaxProcessor_MethodWillFireEvent(object sender)
         {
-            IH = true;
+            refreshingReturn = true;
             changedColumns = new StringCollection();
         }
 
@@ -319,7 +319,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private void TaxProcessor_MethodFired(object sender)
         {
-            IH = false;
+            refreshingReturn = false;
 
             if (changedColumns.Count == 0)
             {

@@ -207,11 +207,11 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// IH marks that income was already processed, so calling this again does no work.
+        /// While the whole return is being refreshed, calling this does no work.
         /// </summary>
         private void EnsureIncomeProcessed()
         {
-            if (IH)
+            if (refreshingReturn)
                 return;
             ProcessIncome(true);
         }

@@ -17,7 +17,7 @@ namespace ZenleRex.TaxEngine
 		private bool sinChanged;
 		private int oldSin;
 		private bool newReturn;
-		private bool IH;                 // income is being processed
+		private bool refreshingReturn;                 // the whole return is being refreshed (StartRefreshReturn to EndRefreshReturn)
 		private bool updatingSpouse;                 // the spouse's return is being updated
 		private bool recursivePassRunning;                 // the recursive net income pass runs
 		private bool VQ;                 // only a departure date is set

@@ -70,7 +70,7 @@ namespace ZenleRex.TaxEngine
             TaxDataRep.UserNetIncomeRow userNetIncomeRow = DataCache.UserNetIncome.Rows[rowId] as TaxDataRep.UserNetIncomeRow;
             if (userNetIncomeRow == null)
                 return;
-            if (IH)
+            if (refreshingReturn)
                 return;
 
             double revenu = 0;

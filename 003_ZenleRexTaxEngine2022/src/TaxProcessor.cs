@@ -495,9 +495,9 @@ namespace ZenleRex.TaxEngine
             TaxDataRep.UserSchedule3Row s3 = this.engMgr.DataCache.UserSchedule3.Rows[0] as TaxDataRep.UserSchedule3Row;
             int[] rows = null;
             int rowCount = 0;
-            // When a single T2091 row is being processed and IH is false, only that row is
+            // When a single T2091 row is being processed and refreshingReturn is false, only that row is
             // recomputed. Otherwise all rows are.
-            if (!IH && ProcessingRowId != -1 && ProcessingTableName == this.engMgr.DataCache.T2091.TableName)
+            if (!refreshingReturn && ProcessingRowId != -1 && ProcessingTableName == this.engMgr.DataCache.T2091.TableName)
             {
                 rowCount = 1;
                 rows = new int[1];

@@ -21,7 +21,7 @@ namespace ZenleRex.TaxEngine
 		#region Handlers
 
 		/// <summary>A value of the return changed: the table's own pass, then the return's.</summary>
-		private void CNA(object sender, TaxEngineManager.ProcessColumnChangedEventArgs e)
+		private void OnColumnChanged(object sender, TaxEngineManager.ProcessColumnChangedEventArgs e)
 		{
 			if (!isActive || sender != engMgr) return;
 			processColumnChanged(sender, e);
@@ -29,24 +29,14 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>A whole table was refreshed.</summary>
-		private void UNA(object sender, string tableName)
+		private void OnTableRefresh(object sender, string tableName)
 		{
 			if (!isActive) return;
 			ProcessTable(tableName, "", -1);
 		}
 
-		private void PNA(object sender)
-		{
-			TaxProcessor_MethodWillFireEvent(sender);
-		}
-
-		private void ZNA(object sender)
-		{
-			TaxProcessor_MethodFired(sender);
-		}
-
 		/// <summary>Before the return is saved: the summary and the filing snapshot are brought up to date.</summary>
-		private void SRA(object sender)
+		private void OnBeforeSave(object sender)
 		{
 			if (!isActive) return;
 			UpdateSummary();
@@ -54,7 +44,7 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>The spouse's return was linked or unlinked: everything that reads it is recomputed.</summary>
-		private void OJ(object sender)
+		private void OnLinkChanged(object sender)
 		{
 			if (!isActive) return;
 			RecalculateFederalTax();

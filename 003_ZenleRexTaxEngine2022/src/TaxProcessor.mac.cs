@@ -340,13 +340,13 @@ namespace ZenleRex.TaxEngine
                 SetLinkOption();
                 // Each handler delegate is kept in a field, so the same instance can later be
                 // removed from the event it was added to.
-                engMgr.ProcessLinkChanged += new TaxEngineManager.ProcessLinkChangedHandler(OJ);
-                columnChangedHandler = new TaxEngineManager.ProcessColumnChangedEventHandler(CNA);
+                engMgr.ProcessLinkChanged += new TaxEngineManager.ProcessLinkChangedHandler(OnLinkChanged);
+                columnChangedHandler = new TaxEngineManager.ProcessColumnChangedEventHandler(OnColumnChanged);
                 endLoadingHandler = EndLoadingCallBack;
-                tableRefreshHandler = new TaxEngineManager.ProcessTableRefreshEventHandler(UNA);
-                startRefreshHandler = new TaxEngineManager.StartRefreshReturnEventHandler(PNA);
-                endRefreshHandler = new TaxEngineManager.EndRefreshReturnEventHandler(ZNA);
-                beforeSaveHandler = new TaxEngineManager.ProcessBeforeSaveHandler(SRA);
+                tableRefreshHandler = new TaxEngineManager.ProcessTableRefreshEventHandler(OnTableRefresh);
+                startRefreshHandler = new TaxEngineManager.StartRefreshReturnEventHandler(TaxProcessor_MethodWillFireEvent);
+                endRefreshHandler = new TaxEngineManager.EndRefreshReturnEventHandler(TaxProcessor_MethodFired);
+                beforeSaveHandler = new TaxEngineManager.ProcessBeforeSaveHandler(OnBeforeSave);
                 engMgr.StartRefreshReturn += startRefreshHandler;
                 engMgr.EndRefreshReturn += endRefreshHandler;
                 engMgr.ProcessColumnChanged += columnChangedHandler;

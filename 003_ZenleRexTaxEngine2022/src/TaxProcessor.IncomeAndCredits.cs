@@ -119,7 +119,7 @@ namespace ZenleRex.TaxEngine
                 {
                     // T4A amounts are offered for splitting only when they sum to something
                     // nonzero.
-                    ZQ += JJ(isT4aRepOrSub);
+                    ZQ += GetT4ATaxWithheldAmount(isT4aRepOrSub);
                 }
             }
             // add line31 of t3 if filed
@@ -164,7 +164,7 @@ namespace ZenleRex.TaxEngine
             v += r.Line06;
             v += r.Line07;
           
-            // The RRSP and RCA split amounts count only at age 65 or older. ARA runs whenever
+            // The RRSP and RCA split amounts count only at age 65 or older. PreProcessT1032 runs whenever
             // splitting is on, after ZQ and SQ are final.
             if (isSplit)
             {
@@ -174,7 +174,7 @@ namespace ZenleRex.TaxEngine
                     ZQ += SplitT4RSPAmount;
                     SQ = SplitT4ARCAAmount;
                 }
-                ARA();
+                PreProcessT1032();
             }      
             return v;
         }
@@ -190,7 +190,7 @@ namespace ZenleRex.TaxEngine
             double v = 0.0;
             double w = 0.0;
 
-            v += PJ();
+            v += ComputeT4AOtherAmounts();
             w = GetDetailedAmount(engMgr.DataCache.L104Items);
             r.Line05 = w;
             v += w;
@@ -569,7 +569,7 @@ namespace ZenleRex.TaxEngine
 
             if (!OptimizerIsOn)
             {
-                VNA();
+                InitReLeve1Slips();
                 ProcessT1212();
                 // need to do this before MJ call
                 r.Line101 = GetMultiValue(Data.T4, Data.T4.Line14Column) + t12.Line4 - GetMultiValue(engMgr.DataCache.UserT1Line104, engMgr.DataCache.UserT1Line104.Line06Column);
@@ -602,7 +602,7 @@ namespace ZenleRex.TaxEngine
                 r.Line121 = neat.Line121;
                 r.Line122 = engMgr.DataCache.T5013.GetMultiValue(engMgr.DataCache.T5013.Line22Column);
                 r.Line125 = engMgr.DataCache.UserT4A.GetMultiValue(engMgr.DataCache.UserT4A.Line131Column);
-                RAA();
+                ProcessT2042Forms();
 
                 r.Line129_1 = 0.0;
                 foreach (TaxDataRep.UserT4RSPRow rsp in engMgr.DataCache.UserT4RSP.Rows)
@@ -618,7 +618,7 @@ namespace ZenleRex.TaxEngine
                 }
 
                 r.Line129 = r.Line129_1 + r.Line129_2 + r.Line129_3 + r.Line129_4;
-                r.Line130 = ZJ();
+                r.Line130 = ComputeOtherPensionIncome();
                 double dl1 = engMgr.DataCache.UserT4AP.GetMultiValue(engMgr.DataCache.UserT4AP.Line18Column);
                 // Adds box 18 to line 130 and takes it off line 114. This is skipped for a
                 // deceased filer.
@@ -695,7 +695,7 @@ namespace ZenleRex.TaxEngine
             if (S3 != null)
             {
                 S3.ProcessForm(true);
-                EAA();
+                ComputeT2091();
             }
 
             if (!OptimizerIsOn)
@@ -745,7 +745,7 @@ namespace ZenleRex.TaxEngine
             if (!K.IsLSplitNull())
             {
                 if (IsChecked(K.LSplit))
-                    ARA();
+                    PreProcessT1032();
             }
             userIncome.Line141 = GetMultiValue(engMgr.DataCache.T2042P2, engMgr.DataCache.T2042P2.L9946_1Column)
                 +
@@ -821,17 +821,17 @@ namespace ZenleRex.TaxEngine
             JA += X;
             r.LineSE = r.Line135 + r.Line137 + r.Line139 + r.Line141 + r.Line143;
             r.Line147 = X;
-            // XJ runs only when total income changes from the stored value. It is called before
+            // RefreshT1AOnTaxableIncomeChange runs only when total income changes from the stored value. It is called before
             // the new total is stored.
             if (!DblEqual(r.Line150, JA))
             {
-                XJ();
+                RefreshT1AOnTaxableIncomeChange();
             }
             r.Line150 = JA;
             // now net schedule A and recalc schedule A
             if (processAll)
             {
-                INA();
+                TaxProcessor_T2209();
                 X = userNetIncome.Line232_2_1;
                 if (engMgr.DataCache.DependExp.Rows.Count > 0)
                     MJ(true);

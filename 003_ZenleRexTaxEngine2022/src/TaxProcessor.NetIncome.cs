@@ -59,7 +59,7 @@ namespace ZenleRex.TaxEngine
         /// <summary>
         /// Recomputes the net-income lines (20600 through 23600) and, for linked returns, pushes
         /// the result to the spouse's return. The order matters: the foreign-plan caps feed line
-        /// 206 and 207, schedules 8, RC359 and T777S must run before line 229 reads them, and VAA()
+        /// 206 and 207, schedules 8, RC359 and T777S must run before line 229 reads them, and CalculateSchedule9()
         /// runs before line 215 is folded in. When process_password is true, the method stops
         /// before any spouse data is touched.
         /// </summary>
@@ -196,7 +196,7 @@ namespace ZenleRex.TaxEngine
             //Union Dues  ln 212
             userNetIncomeRow.Line212_3 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line44Column);
             userNetIncomeRow.Line212 = userNetIncomeRow.Line212_3 + userNetIncomeRow.Line212_1;
-            HNA();
+            ComputeT4APTotals();
             ProcessSchedule8();
             ProcessRC359();
             ProcessT777S();
@@ -320,9 +320,9 @@ namespace ZenleRex.TaxEngine
             netIncome = userNetIncomeRow.Line234 - userNetIncomeRow.Line235;
             userNetIncomeRow.Line236 = (netIncome < 0) ? 0.0 : netIncome;
 
-            VAA();
+            CalculateSchedule9();
 
-            // Line 215 is added only after the first pass and after VAA(), so VAA() sees lines
+            // Line 215 is added only after the first pass and after CalculateSchedule9(), so CalculateSchedule9() sees lines
             // 233, 234 and 236 without it. When line 215 is non-zero, those three lines are
             // rebuilt with it included.
             if (Nzero(userNetIncomeRow.Line215))
@@ -418,7 +418,7 @@ namespace ZenleRex.TaxEngine
                 spouseEngMgr.SetData(spouseEngMgr.DataCache.UserInfo, Data.UserInfo.SpouseNoIncColumn, lineno);
             }
 
-            TJ();
+            recalcAndMoveToFed();
         }
 
         private bool IsSeniorOrBankrupt()
@@ -727,9 +727,9 @@ namespace ZenleRex.TaxEngine
             amount = GetDetailedAmount(engMgr.DataCache.L130Items);
             line130Row.Line04 = amount;
             total += amount;
-            // EAA() runs only when the line 130 detail on 6811 or 6810 has an amount.
+            // ComputeT2091() runs only when the line 130 detail on 6811 or 6810 has an amount.
             if (hasLine130Detail)
-                EAA();
+                ComputeT2091();
             return total;
         }
 

@@ -268,30 +268,7 @@ namespace ZenleRex.TaxEngine
 
 		#region Joined under the names the files call them by
 
-		private void NJ(int countUnder6, int count6To17, int countDisabled) { ComputeCCB(countUnder6, count6To17, countDisabled); }
-		private void UU(int familyCount) { ComputeGSTC(familyCount); }
-		private void DKA(TaxDataRep.UserFedWorkSheetRow sheet) { ProcessFederalDisabilityTransfer(sheet); }
-		private void OKA() { ProcessBasicAndAgeAmounts(); }
-		private void FKA() { ProcessPensionAmount(); }
-		private void BKA() { ProcessInfirmDependantAmount(); }
-		private double PJ() { return ComputeT4AOtherAmounts(); }
-		private double ZJ() { return ComputeOtherPensionIncome(); }
-		private double JJ(bool includeOtherIncome) { return GetT4ATaxWithheldAmount(includeOtherIncome); }
-		private void INA() { TaxProcessor_T2209(); }
-		private void VAA() { CalculateSchedule9(); }
-		private void TJ() { recalcAndMoveToFed(); }
-		private void XJ() { RefreshT1AOnTaxableIncomeChange(); }
-		private void RAA() { ProcessT2042Forms(); }
-		private void VNA() { InitReLeve1Slips(); }
-		private void ARA() { PreProcessT1032(); }
-		private void EAA() { ComputeT2091(); }
-		private void HNA() { ComputeT4APTotals(); }
-		private void ERA() { InitCPT20Pen(); }
 		private double PRA(double pensionable, double months, bool deceased) { return CalculateAdvisorPasteIn(pensionable, (int)months, deceased); }
-		private int ZRA(bool forT2Carryback, bool forT4A, out bool doesQualify, out double maxPensionForYear, out int monthsApplied, out bool forUpdateAgeDate, out int monthsForT4A)
-		{
-			return ProcessMonths(forT2Carryback, forT4A, out doesQualify, out maxPensionForYear, out monthsApplied, out forUpdateAgeDate, out monthsForT4A);
-		}
 		private void fGovernmentTransfers() { UpdateSummary(); }
 		private void SetDefaultCPP() { ProcessSchedule8(); }
 

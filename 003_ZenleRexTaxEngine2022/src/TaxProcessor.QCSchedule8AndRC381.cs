@@ -312,9 +312,9 @@ namespace ZenleRex.TaxEngine
             int LineB = 12;
             bool FlagCur = false;
             int rowIndex = -1;
-            int LineA = ZRA(false, K, out RraLimited, out Line2_tmp1, out LineB, out FlagCur, out rowIndex);
+            int LineA = ProcessMonths(false, K, out RraLimited, out Line2_tmp1, out LineB, out FlagCur, out rowIndex);
 
-            // Both month counts default to 12. A nonzero LineA or an RRA limit from ZRA replaces
+            // Both month counts default to 12. A nonzero LineA or an RRA limit from ProcessMonths replaces
             // them, and rowIndex is used only for employees with CPP earnings who also have
             // self-employment.
             RC381.LineA = RC381.LineB = 12;
@@ -436,14 +436,14 @@ namespace ZenleRex.TaxEngine
                 if (Netfile.L5030 == 5)
                 {
                     // When Netfile.L5030 is 5, Line3_3 comes from PRA using summed boxes 14 and
-                    // 81; otherwise ERA runs, and this must happen before FS8.L373 is copied to
+                    // 81; otherwise InitCPT20Pen runs, and this must happen before FS8.L373 is copied to
                     // Netfile.
                     RC381.Line3_3 = PRA(l38, RC381.LineA, IsDeceased1);
                 }
                 else
                 {
                     RC381.Line3_3 = 0;
-                    ERA();
+                    InitCPT20Pen();
                 }
                 Netfile.L373 = FS8.L373;
                 Netfile.L399 = RC381.Line3_3;

@@ -695,7 +695,7 @@ namespace ZenleRex.TaxEngine
                 }
                 if ((isPensioner))
                 {
-                    FKA();
+                    ProcessPensionAmount();
                     row.L6802 = GetValue(engMgr.DataCache.UserFedWorkSheet, "Line150Income");
                     if (userAge >= 65)
                     {

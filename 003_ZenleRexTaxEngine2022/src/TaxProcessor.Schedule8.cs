@@ -342,11 +342,11 @@ namespace ZenleRex.TaxEngine
                 int overrideMonth = -1;
                 bool useMonths = false;
                 int lineBBase = 12; 
-                int computedMonth = ZRA(false, gov, out forcedT2200, out dolT2204,
+                int computedMonth = ProcessMonths(false, gov, out forcedT2200, out dolT2204,
                     out lineBBase, out useMonths, out overrideMonth); 
                 rowFS8.LineA = rowFS8Q.LineA = 12;
                 // Month proration applies only when months were computed or the form was forced.
-                // Otherwise LineA stays at 12 and dolT2204 keeps the value from ZRA.
+                // Otherwise LineA stays at 12 and dolT2204 keeps the value from ProcessMonths.
                 if (computedMonth != 0 || forcedT2200)
                 {
                     if (!deceased)
@@ -394,7 +394,7 @@ namespace ZenleRex.TaxEngine
                         rowFS8.Line3_3 = rowFS8.Line3_2;
 
                     // The exemption is prorated by months only when it still equals the full
-                    // maximum. A value already reduced by ZRA is used as is.
+                    // maximum. A value already reduced by ProcessMonths is used as is.
                     rowFS8.Line3_4 = DblEqual(dolT2204, T2204MaxLine2) ? 
                             DolMultiply(dolT2204, rowFS8.LineA / 12.0) : 
                             dolT2204;
@@ -508,7 +508,7 @@ namespace ZenleRex.TaxEngine
                         int LOMonth = month;
                         rowFS8.Line5_1 = DolMultiply(totIncForPension, (deceased && !useMonths ? 12.0 : LOMonth) / 12.0);
                         Netfile.L373 = rowFS8.L373;
-                        // L399 is computed only when L5030 is 5. Otherwise it is zeroed and ERA
+                        // L399 is computed only when L5030 is 5. Otherwise it is zeroed and InitCPT20Pen
                         // runs instead.
                         if (Netfile.L5030 == 5)
                         {
@@ -518,7 +518,7 @@ namespace ZenleRex.TaxEngine
                         else
                         {
                             Netfile.L399 = rowFS8.L399 = 0.0;
-                            ERA();
+                            InitCPT20Pen();
                         }
                         rowFS8.Line5_4 = rowFS8.Line5_1 + rowFS8.L373 + rowFS8.L399;
                         if (rowFS8.Line5_4 < 0)

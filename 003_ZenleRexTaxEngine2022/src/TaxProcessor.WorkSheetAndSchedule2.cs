@@ -281,10 +281,10 @@ namespace ZenleRex.TaxEngine
             // These calls run in this order. WKA reads Line236TOSI and line 215, and GKA reads
             // Line409, as they stand at this point.
             TKA();
-            OKA();
-            FKA();
-            DKA(sheet);
-            BKA();
+            ProcessBasicAndAgeAmounts();
+            ProcessPensionAmount();
+            ProcessFederalDisabilityTransfer(sheet);
+            ProcessInfirmDependantAmount();
             GKA();
             WKA();
         }

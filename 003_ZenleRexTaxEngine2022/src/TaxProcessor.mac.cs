@@ -485,7 +485,7 @@ namespace ZenleRex.TaxEngine
                 }
                 else
                 {
-                    UU(childCount);
+                    ComputeGSTC(childCount);
                 }
             }
             bool receivesBenefit = MyIncMoreSpInc;
@@ -498,7 +498,7 @@ namespace ZenleRex.TaxEngine
             }
             if ((!isLinkedReturns || !receivesBenefit) && (Netfile.IsClrCCBNull() || !IsChecked(Netfile.ClrCCB)))
             {
-                NJ(youngChildren, olderChildren, infirmChildren);
+                ComputeCCB(youngChildren, olderChildren, infirmChildren);
                 summeryRow.LCCTBS = 0.0;
                 summeryRow.LROVS = 0.0;
                 if (ProvSymbol.Equals(StringTable.A(3525)))
@@ -517,7 +517,7 @@ namespace ZenleRex.TaxEngine
                 // in.
                 TaxDataRep.CCBRow ccbRow = engMgr.DataCache.CCB.Rows[rowId] as TaxDataRep.CCBRow;
                 ccbRow.Line4 = ccbRow.Line6 = ccbRow.Line7 = ccbRow.Line8 = ccbRow.Line10 = ccbRow.Line11 = ccbRow.Line12 = ccbRow.Line13 = 0.0;
-                NJ(0, 0, 0);
+                ComputeCCB(0, 0, 0);
                 summeryRow.LCCTB = 0.0;
                 summeryRow.LROV = 0.0;
                 if (isLinkedReturns)

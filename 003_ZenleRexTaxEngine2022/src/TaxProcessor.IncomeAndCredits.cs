@@ -571,7 +571,7 @@ namespace ZenleRex.TaxEngine
             {
                 InitReLeve1Slips();
                 ProcessT1212();
-                // need to do this before MJ call
+                // need to do this before ProcessNetIncome call
                 r.Line101 = GetMultiValue(Data.T4, Data.T4.Line14Column) + t12.Line4 - GetMultiValue(engMgr.DataCache.UserT1Line104, engMgr.DataCache.UserT1Line104.Line06Column);
                 r.L10105 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line87Column);
                 // When line 362 or 395 is positive, box 87 moves into line 101 and L10105 is
@@ -834,12 +834,12 @@ namespace ZenleRex.TaxEngine
                 TaxProcessor_T2209();
                 X = userNetIncome.Line232_2_1;
                 if (engMgr.DataCache.DependExp.Rows.Count > 0)
-                    MJ(true);
-                // MJ runs a second time when line 232_2_1 changed, because the deduction depends
+                    ProcessNetIncome(true);
+                // ProcessNetIncome runs a second time when line 232_2_1 changed, because the deduction depends
                 // on net income.
-                MJ(false);
+                ProcessNetIncome(false);
                 if (!DblEqual(X, userNetIncome.Line232_2_1))
-                    MJ(false);
+                    ProcessNetIncome(false);
                 double line4 = GetMultiValue(engMgr.DataCache.T4, Data.T4.Line71Column);
                 double line22 = 0;
                 X = 0.0;

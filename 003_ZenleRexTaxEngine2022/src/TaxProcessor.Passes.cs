@@ -50,6 +50,16 @@ namespace ZenleRex.TaxEngine
 			RecalculateFederalTax();
 		}
 
+		private void RecalculateNetIncome(bool processPassword)
+		{
+			ProcessNetIncome(processPassword);
+		}
+
+		private void UpdateNetIncome(bool processPassword)
+		{
+			ProcessNetIncome(processPassword);
+		}
+
 		private void RaiseDataInputChangeEvent()
 		{
 			RecalculateFederalTax();
@@ -131,21 +141,6 @@ namespace ZenleRex.TaxEngine
 		{
 			ProcessSchedule6(row);
 			RecalculateFederalTax();
-		}
-
-		private void RecalculateNetIncome(bool processPassword)
-		{
-			ProcessNetIncome(processPassword);
-		}
-
-		private void UpdateNetIncome(bool processPassword)
-		{
-			ProcessNetIncome(processPassword);
-		}
-
-		private void MJ(bool processPassword)
-		{
-			ProcessNetIncome(processPassword);
 		}
 
 		/// <summary>Taxable income (line 26000): net income less the deductions of lines 24400 to 25600.</summary>

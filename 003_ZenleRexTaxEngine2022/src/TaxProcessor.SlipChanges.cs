@@ -21,9 +21,9 @@ namespace ZenleRex.TaxEngine {
             t1206Row.Line46_1 = T1206LineCol7;
             t1206Row.Line48 = T1206LineCol8;
             t1206Row.L6836 = t1206Row.Line1 + t1206Row.Line3;
-            // MJ runs before Line5 is read, so Line5 takes whatever userNetIncome.Line236 holds
+            // ProcessNetIncome runs before Line5 is read, so Line5 takes whatever userNetIncome.Line236 holds
             // after that call.
-            MJ(true);
+            ProcessNetIncome(true);
             t1206Row.Line5 = userNetIncome.Line236;
             t1206Row.Line6 = t1206Row.L6836 + t1206Row.Line5;
             userNetIncome.Line236TOSI = t1206Row.Line6;

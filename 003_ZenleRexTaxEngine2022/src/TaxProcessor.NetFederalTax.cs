@@ -51,9 +51,9 @@ namespace ZenleRex.TaxEngine
 			r.Line428 = val;
 			r.Line429 = Sub(r.Line424_1, r.Line428);
 			r.Tot1 = r.Line429;
-			WAA();
-			// Line405 is the smaller of Line431 and Line433_2. It is read after WAA() runs, so
-			// WAA() must not be moved below this line.
+			TaxProcessor_T2209();
+			// Line405 is the smaller of Line431 and Line433_2. It is read after TaxProcessor_T2209() runs, so
+			// TaxProcessor_T2209() must not be moved below this line.
 			r.Line405 = r.Line431 < r.Line433_2 ? r.Line431 : r.Line433_2;
 			r.Tot2 = Sub(r.Line429, r.Line405);
 
@@ -66,7 +66,7 @@ namespace ZenleRex.TaxEngine
 			{
 				GKA();
 			}
-			MAA();
+			SetInvestmentTaxCredit();
 			r.Tot3 = r.Tot2 + r.L2038;
 
 			if (!IsQuebecResident && !ProvSymbol.Equals(global::A.QH.A(862)))

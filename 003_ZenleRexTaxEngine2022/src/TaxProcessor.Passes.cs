@@ -247,14 +247,8 @@ namespace ZenleRex.TaxEngine
 			userFederalTax.Line363 = Math.Min(CanadaEmploymentAmount, userIncome.Line101 + userIncome.Line104);
 		}
 
-		/// <summary>The foreign tax credit (T2209) again, now that basic federal tax (line 42900) is known.</summary>
-		private void WAA()
-		{
-			TaxProcessor_T2209();
-		}
-
 		/// <summary>The investment tax credit (line 41200) from T2038.</summary>
-		private void MAA()
+		private void SetInvestmentTaxCredit()
 		{
 			userNetFederalTax.Line412 = NonRefundableTaxCredits;
 		}

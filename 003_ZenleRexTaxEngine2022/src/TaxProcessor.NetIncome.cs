@@ -337,14 +337,14 @@ namespace ZenleRex.TaxEngine
 
             if (process_password) return;
 
-            // updatingSpouse guards HKA() against re-entering here, and recursivePassRunning skips this while the recursive pass
-            // is running. HKA() only runs when storedNetIncome differs from the new line 236.
+            // updatingSpouse guards RefreshSpouseNetIncome() against re-entering here, and recursivePassRunning skips this while the recursive pass
+            // is running. RefreshSpouseNetIncome() only runs when storedNetIncome differs from the new line 236.
             if ((!updatingSpouse && !recursivePassRunning) && engMgr.IsLinkedReturns)
             {
                 if (!DblEqual(storedNetIncome, userNetIncomeRow.Line236))
                 {
                     updatingSpouse = true;
-                    HKA();
+                    RefreshSpouseNetIncome();
                     updatingSpouse = false;
                 }
             }

@@ -266,14 +266,14 @@ namespace ZenleRex.TaxEngine
 		#region Written from their callers
 
 		/// <summary>The linked spouse's return changed net income: the spouse's amounts that read this one are recomputed.</summary>
-		private void HKA()
+		private void RefreshSpouseNetIncome()
 		{
 			TaxEngineManager spouse = engMgr.SpouseEngineMgr;
 			if (spouse != null) spouse.RefreshTable(spouse.DataCache.UserNetIncome.TableName);
 		}
 
 		/// <summary>The spouse's side of schedule 6 from the linked return, as the filer's side is filled.</summary>
-		private void JKA(TaxDataRep.FS6Row row)
+		private void FillSpouseSchedule6(TaxDataRep.FS6Row row)
 		{
 			TaxEngineManager spouse = engMgr.SpouseEngineMgr;
 			if (spouse == null) return;

@@ -167,7 +167,7 @@ namespace ZenleRex.TaxEngine
                 {
                     if ((engMgr.IsLinkedReturns))
                     {
-                        JKA(row);
+                        FillSpouseSchedule6(row);
                     }
                     else
                     {

@@ -93,7 +93,7 @@ namespace ZenleRex.TaxEngine
 
             // The result decides whether T4A boxes 24 and 133, T4RIF boxes 16 and 20, and T5 box
             // 19 join the total.
-            bool isT4aRepOrSub = VJ();
+            bool isT4aRepOrSub = HasT4AReplacementOrSupplementIncome();
 
             // sum line16, 24_1, 133_1
             foreach (TaxDataRep.UserT4ARow t4a in engMgr.DataCache.UserT4A.Rows)
@@ -127,9 +127,9 @@ namespace ZenleRex.TaxEngine
             r.Line04 = w;
             v += w;
             double line19_1 = GetT5Value(engMgr.DataCache.T5.Line19_1Column);
-            // Whatever SJ returns starts the line 02 amount in both branches. The T4RIF boxes are
+            // Whatever RrspAnnuityPensionIncome returns starts the line 02 amount in both branches. The T4RIF boxes are
             // added to it only in the first branch.
-            w = SJ(true);
+            w = RrspAnnuityPensionIncome(true);
             if (isT4aRepOrSub)
             {
                 w += GetMultiValue(engMgr.DataCache.UserT4RIF, engMgr.DataCache.UserT4RIF.Line16Column);

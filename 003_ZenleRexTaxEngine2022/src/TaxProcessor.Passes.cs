@@ -285,29 +285,29 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>T4A slips that replace or supplement income (boxes 24 and 133) are filed.</summary>
-		private bool VJ()
+		private bool HasT4AReplacementOrSupplementIncome()
 		{
 			return GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line24Column) != 0
 				|| GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line133Column) != 0;
 		}
 
 		/// <summary>RRSP annuity payments (T4RSP box 16), which count as pension income from age 65.</summary>
-		private double SJ(bool atAge65)
+		private double RrspAnnuityPensionIncome(bool atAge65)
 		{
 			return atAge65 && UserAge() >= 65 ? GetMultiValue(engMgr.DataCache.UserT4RSP, engMgr.DataCache.UserT4RSP.Line16Column) : 0;
 		}
 
 		/// <summary>The part of an amount that is pensionable: at most the year's maximum pensionable earnings.</summary>
-		private double XAA(double amount)
+		private double PensionablePart(double amount)
 		{
 			return Math.Min(amount, CppPensionableInc);
 		}
 
 		/// <summary>The pensionable earnings of the CPP and of the QPP slips, each at most the year's maximum.</summary>
-		private void VRA(double cppEarnings, double qppEarnings, out double cppPensionable, out double qppPensionable)
+		private void PensionableEarnings(double cppEarnings, double qppEarnings, out double cppPensionable, out double qppPensionable)
 		{
-			cppPensionable = XAA(cppEarnings);
-			qppPensionable = XAA(qppEarnings);
+			cppPensionable = PensionablePart(cppEarnings);
+			qppPensionable = PensionablePart(qppEarnings);
 		}
 
 		/// <summary>The GST/HST credit lines, emptied before they are computed again.</summary>

@@ -336,7 +336,7 @@ namespace ZenleRex.TaxEngine
             RC381.Line1_2 = DolMultiply(CppPensionableInc, RC381.LineB / 12.0);
 
             double Line3_pm1 = 0.0, Line3_pm2 = 0.0;
-            VRA(L120cpp, L120qpp, out Line3_pm1, out Line3_pm2);
+            PensionableEarnings(L120cpp, L120qpp, out Line3_pm1, out Line3_pm2);
             RC381.Line1_3 = Line3_pm1;
             RC381.Line1_4 = Line3_pm2;
 

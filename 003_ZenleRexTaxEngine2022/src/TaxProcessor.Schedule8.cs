@@ -323,7 +323,7 @@ namespace ZenleRex.TaxEngine
                         dolT2204Base += RC381_L16_Base;
 
                     if (rowT4.Line81 > 0.0)
-                        PensionableEmpIncomeTFSA += XAA(rowT4.Line81);
+                        PensionableEmpIncomeTFSA += PensionablePart(rowT4.Line81);
                 }
 
                 bool gov = IsQuebecResident;
@@ -375,7 +375,7 @@ namespace ZenleRex.TaxEngine
                     rowFS8.Line3_1 = DolMultiply(CppPensionableInc, rowFS8.LineA / 12.0);
 
                 double temp18 = 0, temp23 = 0;
-                VRA(dolT2204Base, LCPP2Inc, out temp18, out temp23);
+                PensionableEarnings(dolT2204Base, LCPP2Inc, out temp18, out temp23);
                 rowFS8.Line3_2 = temp18;
                 rowFS8Q.Line2_2 = temp23;
                 if (LCPP2Inc > CppPensionableInc)

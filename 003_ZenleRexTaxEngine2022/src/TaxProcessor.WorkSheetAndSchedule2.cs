@@ -572,8 +572,8 @@ namespace ZenleRex.TaxEngine
             Netfile.L9919 += Sub(tTotal2 + GetMultiValue(engMgr.DataCache.T5, engMgr.DataCache.T5.Line14Column) + GetMultiValue(engMgr.DataCache.T5, engMgr.DataCache.T5.Line15Column), tTotal);
             K.Line121_1 = GetT3Value(engMgr.DataCache.UserT3.Line25_1Column) + Netfile.L9911;
             K.Line121_2 = tTotal;
-            // T5 box 19 is added only when VJ is false.
-            if (!this.VJ())
+            // T5 box 19 is added only when HasT4AReplacementOrSupplementIncome is false.
+            if (!this.HasT4AReplacementOrSupplementIncome())
                 K.Line121_2 += GetT5Value(engMgr.DataCache.T5.Line19Column);
 
             K.Line121_3 = 0.0;

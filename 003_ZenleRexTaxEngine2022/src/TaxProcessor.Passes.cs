@@ -311,13 +311,13 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>The GST/HST credit lines, emptied before they are computed again.</summary>
-		private void VU()
+		private void ClearGSTCLines6To14()
 		{
 			TaxDataRep.GSTC3Row gst = engMgr.DataCache.GSTC3.Rows[rowId] as TaxDataRep.GSTC3Row;
 			gst.Line6 = gst.Line7 = gst.Line8 = gst.Line9 = gst.Line11 = gst.Line13 = gst.Line14 = 0;
 		}
 
-		private void EU()
+		private void ClearGSTCLines1To5()
 		{
 			TaxDataRep.GSTC3Row gst = engMgr.DataCache.GSTC3.Rows[rowId] as TaxDataRep.GSTC3Row;
 			gst.Line1 = 0;

@@ -235,8 +235,8 @@ namespace ZenleRex.TaxEngine
         {
             TaxDataRep.GSTC3Row gst = this.engMgr.DataCache.GSTC3.Rows[rowId] as TaxDataRep.GSTC3Row;
             if (gst == null) return;
-            VU();
-            EU();
+            ClearGSTCLines6To14();
+            ClearGSTCLines1To5();
             gst.Line1 = 306;
             gst.Line2 = 306;
             gst.Line3_1 = familyCount - 1;

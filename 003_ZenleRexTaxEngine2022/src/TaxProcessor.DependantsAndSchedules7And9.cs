@@ -104,7 +104,7 @@ namespace ZenleRex.TaxEngine
                     int idx = FindT778Index(row.L305FN, row.L305LN);
                     if (idx != -1)
                     {
-                        if (ANA(row.L305FN))
+                        if (IsOnDependantList(row.L305FN))
                         {
                             if (EligibleDepend(engMgr, row.L305FN))
                             {

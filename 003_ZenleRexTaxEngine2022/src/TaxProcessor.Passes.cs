@@ -425,11 +425,11 @@ namespace ZenleRex.TaxEngine
 		protected int DependAge(string firstName)
 		{
 			int id;
-			return DependLiveWithTaxPayer(firstName, out id) ? EKA(id + 1) : 0;
+			return DependLiveWithTaxPayer(firstName, out id) ? DependantAgeAt(id + 1) : 0;
 		}
 
 		/// <summary>A dependant of that first name is on the dependant list.</summary>
-		private bool ANA(string firstName)
+		private bool IsOnDependantList(string firstName)
 		{
 			int id;
 			return DependLiveWithTaxPayer(firstName, out id);

@@ -598,7 +598,7 @@ namespace ZenleRex.TaxEngine
             K.Line221 = K.Line221_1 + K.Line221_2 + K.Line221_3;
             this.userNetIncome.Line221 = K.Line221;
         }
-        private int EKA(int K)
+        private int DependantAgeAt(int K)
         {
             // K is a 1-based position in the dependant list. Zero or a negative value gives 0.
             if (K < 1)

@@ -20,7 +20,7 @@ namespace ZenleRex.TaxEngine
 		private bool refreshingReturn;                 // the whole return is being refreshed (StartRefreshReturn to EndRefreshReturn)
 		private bool updatingSpouse;                 // the spouse's return is being updated
 		private bool recursivePassRunning;                 // the recursive net income pass runs
-		private bool VQ;                 // only a departure date is set
+		private bool newImmigrant;                 // IsNewImmigrant: a newcomer with under 90% of income from Canada, or only a departure date is set
 		private bool copyingT1032;                 // T1032 is being copied to the spouse
 		private bool NH;                 // an eligible dependant is claimed
 		private bool AH;

@@ -472,7 +472,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                return VQ;
+                return newImmigrant;
             }
         }
 
@@ -484,7 +484,7 @@ namespace ZenleRex.TaxEngine
 				string txtDepartureDate = "";
 				bool IsPartyWho = false;
 
-                VQ = false;
+                newImmigrant = false;
 
 				DateTime beginDay = new DateTime(TaxYear, 1, 1);
 				
@@ -515,7 +515,7 @@ namespace ZenleRex.TaxEngine
                                 {
                                     // The percentage is the share of l7031n within l7031n plus
                                     // l7032n. For example, 90 and 10 give 90 percent. At 90
-                                    // percent or more the filer is not treated as a newcomer (VQ
+                                    // percent or more the filer is not treated as a newcomer (newImmigrant
                                     // stays false), and the full-year factor is returned below.
                                     percent = l7031n * 100 / (l7031n + l7032n);
                                 }
@@ -527,7 +527,7 @@ namespace ZenleRex.TaxEngine
                                 }
                                 else
                                 {
-                                    VQ = true;
+                                    newImmigrant = true;
                                 }
 
                                 if (IsMaried)
@@ -585,7 +585,7 @@ namespace ZenleRex.TaxEngine
 				}
 
 				string txtBankruptDate = GetString(userInfo, Data.UserInfo.DateOfBankruptColumn);
-				if (txtDepartureDate.Length > 0 && txtEntryDate.Length == 0 && txtBankruptDate.Length == 0) VQ = true;
+				if (txtDepartureDate.Length > 0 && txtEntryDate.Length == 0 && txtBankruptDate.Length == 0) newImmigrant = true;
 
                 // The cached factor residencyFactor is reused only when the entry, departure and bankruptcy
                 // date strings all equal the ones it was computed from. Any change to one of them
@@ -646,7 +646,7 @@ namespace ZenleRex.TaxEngine
                 {
                     if (residencyBankruptDate.Length == 0)
                     {
-                        VQ = true;
+                        newImmigrant = true;
                     }
                 }
 

@@ -46,7 +46,7 @@ namespace ZenleRex.TaxEngine
             {
                 claimedDependants[n] = -1;
             }
-            NH = false;
+            eligibleDependantClaimed = false;
             // The calculation stops without changes if either the schedule row or the worksheet
             // row is missing.
             TaxDataRep.FS5Row row = engMgr.DataCache.FS5.Rows[rowId] as TaxDataRep.FS5Row;
@@ -109,7 +109,7 @@ namespace ZenleRex.TaxEngine
                             if (EligibleDepend(engMgr, row.L305FN))
                             {
                                 PKA("L6019", 0, idx);
-                                NH = true;
+                                eligibleDependantClaimed = true;
                                 TaxDataRep.DependantRow eligDependRow = null;
                                 foreach (DataRow dbrow in dependantTable.Rows)
                                 {
@@ -198,7 +198,7 @@ namespace ZenleRex.TaxEngine
                 row.L305name = row.L305AD1 = row.L305AD2 = "";
                 row.L305RL = row.L305IF = row.L305year = row.L305sin = "";
                 row.L305CL = row.L305L4 = row.L5110 = row.L5106 = row.L305L3 = 0;
-                NH = false;
+                eligibleDependantClaimed = false;
 
             }
             flag = false;
@@ -474,13 +474,13 @@ namespace ZenleRex.TaxEngine
                     row.L307T = caregiverClm;
                 engMgr.EnableInMemDbNotification = f;
             }
-            if ( NH || IsMaried )
+            if ( eligibleDependantClaimed || IsMaried )
             {
                 if ((Nzero(row.L5109) || Nzero(row.L5110)))
                 {
                     // basicP keeps 10000 only if neither branch below assigns it.
                     double basicP = 10000;
-                    if (NH)
+                    if (eligibleDependantClaimed)
                     {
                         if ( !IsMaried || row.L305CL > userFederalTax.Line303)
                         {

@@ -22,8 +22,8 @@ namespace ZenleRex.TaxEngine
 		private bool recursivePassRunning;                 // the recursive net income pass runs
 		private bool newImmigrant;                 // IsNewImmigrant: a newcomer with under 90% of income from Canada, or only a departure date is set
 		private bool copyingT1032;                 // T1032 is being copied to the spouse
-		private bool NH;                 // an eligible dependant is claimed
-		private bool AH;
+		private bool eligibleDependantClaimed;                 // an eligible dependant is claimed
+		private bool canClaimEligibleDependant;
 		private bool usingRC381;                 // RC381 applies
 		private double JA;               // total income (line 15000) as last computed
 		private double storedNetIncome;               // net income (line 23600) as last stored

@@ -677,7 +677,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                return this.AH;
+                return this.canClaimEligibleDependant;
             }
         }
 
@@ -687,10 +687,10 @@ namespace ZenleRex.TaxEngine
             // The && operators bind before ||. Also, dob must have at least 4 characters when
             // L5529 is 1, or Substring throws.
             bool flag = this.Netfile.L5529 == 1 && !dob.Substring(0, 4).Equals("1987") || this.Netfile.L5527 == 1 && !this.userFederalTax.IsLine303OverNull() && this.IsChecked(this.userFederalTax.Line303Over);
-            // Claiming needs NH and either the flag, or marital status other than "3" and "6". The
-            // result is stored in AH, which CanClainEligibleDependant returns.
-            this.AH = this.NH && (flag || !this.userInfo.MaritalStatus.Equals("3") && !this.userInfo.MaritalStatus.Equals("6"));
-            return this.AH;
+            // Claiming needs eligibleDependantClaimed and either the flag, or marital status other than "3" and "6". The
+            // result is stored in canClaimEligibleDependant, which CanClainEligibleDependant returns.
+            this.canClaimEligibleDependant = this.eligibleDependantClaimed && (flag || !this.userInfo.MaritalStatus.Equals("3") && !this.userInfo.MaritalStatus.Equals("6"));
+            return this.canClaimEligibleDependant;
         }
         /// <summary>
         /// This is a linear membership test. An empty array gives false.

@@ -76,7 +76,7 @@ namespace ZenleRex.TaxEngine
 
         /// <summary>
         /// Builds the pension line total and fills the T1 line 115 detail row along the way. It
-        /// also recomputes ZQ and SQ, the amounts offered for splitting with a spouse. Both are
+        /// also recomputes splitPensionAmount and splitRcaAmount, the amounts offered for splitting with a spouse. Both are
         /// reset at the start, so a call without splitting leaves them at zero.
         /// </summary>
         private double CalculatePensionIncome()
@@ -84,8 +84,8 @@ namespace ZenleRex.TaxEngine
             TaxDataRep.UserT1Line115Row r = engMgr.DataCache.UserT1Line115.Rows[rowId] as TaxDataRep.UserT1Line115Row;
             double v = 0.0;
             double w = 0.0;
-            ZQ = 0.0;
-            SQ = 0.0;
+            splitPensionAmount = 0.0;
+            splitRcaAmount = 0.0;
             // Splitting applies only when the split box on T1032 is checked and the spouse box is
             // not.
             bool isSplit = IsChecked(engMgr.DataCache.T1032, engMgr.DataCache.T1032.LSplitColumn)
@@ -119,7 +119,7 @@ namespace ZenleRex.TaxEngine
                 {
                     // T4A amounts are offered for splitting only when they sum to something
                     // nonzero.
-                    ZQ += GetT4ATaxWithheldAmount(isT4aRepOrSub);
+                    splitPensionAmount += GetT4ATaxWithheldAmount(isT4aRepOrSub);
                 }
             }
             // add line31 of t3 if filed
@@ -142,7 +142,7 @@ namespace ZenleRex.TaxEngine
                     {
                         // The whole T4RIF split amount is added, not w, so the split total can
                         // differ from the line 02 amount.
-                        ZQ += SplitT4RIFAmount;
+                        splitPensionAmount += SplitT4RIFAmount;
                     }
                 }
                 // T5 box 19 is added to box 19_1 here, so line 03 holds both in this branch and
@@ -165,14 +165,14 @@ namespace ZenleRex.TaxEngine
             v += r.Line07;
           
             // The RRSP and RCA split amounts count only at age 65 or older. PreProcessT1032 runs whenever
-            // splitting is on, after ZQ and SQ are final.
+            // splitting is on, after splitPensionAmount and splitRcaAmount are final.
             if (isSplit)
             {
                 // sum of above for spouse if checked
                 if (UserAge() >= 65)
                 {
-                    ZQ += SplitT4RSPAmount;
-                    SQ = SplitT4ARCAAmount;
+                    splitPensionAmount += SplitT4RSPAmount;
+                    splitRcaAmount = SplitT4ARCAAmount;
                 }
                 PreProcessT1032();
             }      

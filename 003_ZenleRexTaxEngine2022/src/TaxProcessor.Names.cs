@@ -28,8 +28,8 @@ namespace ZenleRex.TaxEngine
 		private double JA;               // total income (line 15000) as last computed
 		private double storedNetIncome;               // net income (line 23600) as last stored
 		private double disabilityTransferred;               // disability amounts transferred from dependants
-		private double ZQ;               // pension amounts eligible for splitting
-		private double SQ;
+		private double splitPensionAmount;               // pension amounts eligible for splitting
+		private double splitRcaAmount;               // the T4A-RCA amount eligible for splitting
 		private double residencyFactor;               // the residency proration factor, cached
 		private string residencyEntryDate = "";          // the entry, departure and bankruptcy dates residencyFactor was computed from
 		private string residencyDepartureDate = "";

@@ -756,15 +756,15 @@ namespace ZenleRex.TaxEngine
                         {
                             // When line 8 is capped, the pensioner's L6804_1 is prorated by the
                             // share of L6806 that was kept; for example 6000 of 8000 adds 75% of
-                            // SQ.
+                            // splitRcaAmount.
                             double pensionRatio = row.Line8 / row.L6806;
-                            row.L6804_1 = ZQ + (SQ * pensionRatio);
+                            row.L6804_1 = splitPensionAmount + (splitRcaAmount * pensionRatio);
                         }
                     }
                 }
                 else if ((isPensioner))
                 {
-                    row.L6804_1 = ZQ + SQ;
+                    row.L6804_1 = splitPensionAmount + splitRcaAmount;
                 }
                 row.L6804 = Sub(row.L6804_1, row.L6804_2) + row.L6804_3;
                 // Line 16 is taken only when L6807 is positive, and is limited to the room line 13

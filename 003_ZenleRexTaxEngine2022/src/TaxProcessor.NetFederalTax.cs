@@ -64,7 +64,7 @@ namespace ZenleRex.TaxEngine
 
 			if (Nzero(userNetFederalTax.Line409) || Nzero(userNetFederalTax.Line410))
 			{
-				GKA();
+				ComputePoliticalContributionCredit();
 			}
 			SetInvestmentTaxCredit();
 			r.Tot3 = r.Tot2 + r.L2038;

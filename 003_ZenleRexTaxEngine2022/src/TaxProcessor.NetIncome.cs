@@ -310,7 +310,7 @@ namespace ZenleRex.TaxEngine
             income = userIncome.Line150 - revenu;
             userNetIncomeRow.Line234 = (income < 0) ? 0.0 : income;
 
-            TKA();
+            ComputeSocialBenefitsRepayment();
 
             //ln 235
             userNetIncomeRow.Line235 = GetValue(

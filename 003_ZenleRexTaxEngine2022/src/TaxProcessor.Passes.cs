@@ -232,7 +232,7 @@ namespace ZenleRex.TaxEngine
 		/// <summary>The credits' worksheets, as net income now stands.</summary>
 		private void RecalculateCredits()
 		{
-			CKA();
+			ProcessFederalWorksheet();
 			ProcessSpouseAmount();
 			CalculateDependantAmounts();
 			ProcessSchedule11();

@@ -5,7 +5,7 @@ namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxProcessor : T5013ProcessorBase
     {
-        private void GKA()
+        private void ComputePoliticalContributionCredit()
         {
             // The optimizer check comes after the row cast, so a bad rowId still throws even when
             // the optimizer is on.
@@ -73,7 +73,7 @@ namespace ZenleRex.TaxEngine
             else this.userNetFederalTax.Line410 = (double)0;
 
         }
-        private void WKA()
+        private void ComputeMedicalExpenseSupplement()
         {
             TaxDataRep.UserFedWorkSheetRow sheet = (TaxDataRep.UserFedWorkSheetRow)engMgr.DataCache.UserFedWorkSheet.Rows[this.rowId];
             sheet.Line452_12 = BenefitIncomeLimit2;
@@ -179,7 +179,7 @@ namespace ZenleRex.TaxEngine
             sheet.Line452_19 = 0;
             sheet.Line452_21 = 0;
         }
-        private void TKA()
+        private void ComputeSocialBenefitsRepayment()
         {
             TaxDataRep.UserFedWorkSheetRow sheet = (TaxDataRep.UserFedWorkSheetRow)engMgr.DataCache.UserFedWorkSheet.Rows[this.rowId];
             sheet.Line235_16 = OasClawbackThreshold1;
@@ -261,7 +261,7 @@ namespace ZenleRex.TaxEngine
             sheet.Line235_20 = sheet.Line235_7;
             sheet.Line235_21 = sheet.Line235_19 + sheet.Line235_20;
         }
-        private void CKA()
+        private void ProcessFederalWorksheet()
         {
             TaxDataRep.UserFedWorkSheetRow sheet = engMgr.DataCache.UserFedWorkSheet.Rows[this.rowId] as TaxDataRep.UserFedWorkSheetRow;
             if (sheet == null)
@@ -278,15 +278,15 @@ namespace ZenleRex.TaxEngine
             dif = sheet.Line1 - sheet.Line4;
             sheet.Line5 = dif > 0 ? dif : 0;
 
-            // These calls run in this order. WKA reads Line236TOSI and line 215, and GKA reads
+            // These calls run in this order. ComputeMedicalExpenseSupplement reads Line236TOSI and line 215, and ComputePoliticalContributionCredit reads
             // Line409, as they stand at this point.
-            TKA();
+            ComputeSocialBenefitsRepayment();
             ProcessBasicAndAgeAmounts();
             ProcessPensionAmount();
             ProcessFederalDisabilityTransfer(sheet);
             ProcessInfirmDependantAmount();
-            GKA();
-            WKA();
+            ComputePoliticalContributionCredit();
+            ComputeMedicalExpenseSupplement();
         }
 
         /// <summary>

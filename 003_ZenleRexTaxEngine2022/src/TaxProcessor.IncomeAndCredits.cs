@@ -597,7 +597,7 @@ namespace ZenleRex.TaxEngine
                 // The L11905 portion is capped at line 119.
                 if (r.L11905 > r.Line119)
                     r.L11905 = r.Line119;
-                VKA();
+                ProcessSchedule4();
                 r.Line120 = neat.Line120;
                 r.Line121 = neat.Line121;
                 r.Line122 = engMgr.DataCache.T5013.GetMultiValue(engMgr.DataCache.T5013.Line22Column);

@@ -293,7 +293,7 @@ namespace ZenleRex.TaxEngine
         /// Fills Schedule 2 from the spouse's results. It uses the spouse data only when A is set
         /// and Line5336 is unchecked. Otherwise it zeroes the same lines.
         /// </summary>
-        private void XKA(TaxDataRep.UserSchedule2Row K, bool A)
+        private void FillSchedule2FromSpouse(TaxDataRep.UserSchedule2Row K, bool A)
         {
             if (A)
             {
@@ -367,15 +367,15 @@ namespace ZenleRex.TaxEngine
             }
         }
 
-        private void YKA()
+        private void ProcessSchedule2()
         {
             TaxDataRep.UserSchedule2Row K = engMgr.DataCache.UserSchedule2.Rows[this.rowId] as TaxDataRep.UserSchedule2Row;
             if (K == null)
                 return;
-            // XKA runs only for linked returns. MKA always validates whatever is in the row.
+            // FillSchedule2FromSpouse runs only for linked returns. ValidateSchedule2Transfers always validates whatever is in the row.
             if (this.engMgr.IsLinkedReturns)
-                this.XKA(K, true);
-            this.MKA(K);
+                this.FillSchedule2FromSpouse(K, true);
+            this.ValidateSchedule2Transfers(K);
         }
         protected virtual double L5864 { get { return this.GetValue(engMgr.DataCache.PS2, "Line5864"); } }
         protected bool PreventSpouseTransfers
@@ -395,7 +395,7 @@ namespace ZenleRex.TaxEngine
             }
         }
 
-        private void MKA(TaxDataRep.UserSchedule2Row K)
+        private void ValidateSchedule2Transfers(TaxDataRep.UserSchedule2Row K)
         {
             if (this.PreventSpouseTransfers)
             {
@@ -535,7 +535,7 @@ namespace ZenleRex.TaxEngine
             return dResult;
 
         }
-        private void VKA()
+        private void ProcessSchedule4()
         {
             TaxDataRep.UserSchedule4Row K = engMgr.DataCache.UserSchedule4.Rows[this.rowId] as TaxDataRep.UserSchedule4Row;
             if (K == null)

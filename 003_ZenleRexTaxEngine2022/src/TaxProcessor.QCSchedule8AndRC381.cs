@@ -196,7 +196,7 @@ namespace ZenleRex.TaxEngine
 		/// 4 path (true) and the Part 3 path (false), and the method also keeps the linked spouse's
 		/// self-employed flag in step.
 		/// </summary>
-		private void MRA(bool K)
+		private void ProcessRC381(bool K)
         {
             var RC381 = engMgr.DataCache.RC381.Rows[rowId] as TaxDataRep.RC381Row;
             var FS8 = engMgr.DataCache.FS8.Rows[rowId] as TaxDataRep.FS8Row;

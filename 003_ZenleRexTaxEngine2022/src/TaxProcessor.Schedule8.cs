@@ -177,11 +177,11 @@ namespace ZenleRex.TaxEngine
         /// <summary>
         /// Recomputed on every read, so each call walks the whole T4 table again.
         /// </summary>
-        private bool CRA { get => RequireRC381(engMgr, ProvSymbol); }
+        private bool RC381Applies { get => RequireRC381(engMgr, ProvSymbol); }
         /// <summary>
         /// clears FS8 and FS8Q when they hold amounts.
         /// </summary>
-        private void XRA()
+        private void ClearSchedule8()
         {
             // Both rows are read before the optimizer check, so a missing row at rowId throws here
             // even when the optimizer is on.
@@ -204,7 +204,7 @@ namespace ZenleRex.TaxEngine
         /// <summary>
         /// clears RC381 when it holds amounts.
         /// </summary>
-        private void YRA()
+        private void ClearRC381()
         {
             TaxDataRep.RC381Row RC = (TaxDataRep.RC381Row)engMgr.DataCache.RC381.Rows[rowId];
             // RC381 is cleared only when at least one of these four lines is positive, and
@@ -226,16 +226,16 @@ namespace ZenleRex.TaxEngine
 
             // The two branches are exclusive. When RC381 applies, schedule 8 is cleared. Otherwise
             // RC381 is cleared and schedule 8 is filled, so the two never both hold amounts.
-            if (CRA)
+            if (RC381Applies)
             {
                 usingRC381 = true;
-                MRA(IsQuebecResident);
-                XRA();
+                ProcessRC381(IsQuebecResident);
+                ClearSchedule8();
             }
             else
             {
                 usingRC381 = false;
-                YRA();
+                ClearRC381();
                 var rowFS8 = (TaxDataRep.FS8Row)engMgr.DataCache.FS8.Rows[rowId];
                 TaxDataRep.FS8QRow rowFS8Q = (TaxDataRep.FS8QRow)engMgr.DataCache.FS8Q.Rows[rowId];
                 bool isSelfEmployed = HasSelfEmployment;

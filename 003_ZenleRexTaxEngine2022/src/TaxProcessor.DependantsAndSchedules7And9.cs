@@ -108,7 +108,7 @@ namespace ZenleRex.TaxEngine
                         {
                             if (EligibleDepend(engMgr, row.L305FN))
                             {
-                                PKA("L6019", 0, idx);
+                                CopyDependantToSchedule5("L6019", 0, idx);
                                 eligibleDependantClaimed = true;
                                 TaxDataRep.DependantRow eligDependRow = null;
                                 foreach (DataRow dbrow in dependantTable.Rows)
@@ -231,10 +231,10 @@ namespace ZenleRex.TaxEngine
                                 // claimedDependants. A later list row naming the same dependant,
                                 // or one not flagged, has its names blanked and drops out of the
                                 // caregiver pass below.
-                                if (!eligDependRow.IsCaregiverClmNull() && eligDependRow.CaregiverClm.StartsWith("L") && SKA(claimedDependants, idx) == false)
+                                if (!eligDependRow.IsCaregiverClmNull() && eligDependRow.CaregiverClm.StartsWith("L") && ListContains(claimedDependants, idx) == false)
                                 {
                                     claimedDependants[ndepCount++] = idx;
-                                    ZKA(listIdx, idx);
+                                    CopyDependantToFS5List(listIdx, idx);
                                     flag = true;
                                 }
                                 else
@@ -304,7 +304,7 @@ namespace ZenleRex.TaxEngine
                             // for the caregiver amount.
                             if (!string.IsNullOrEmpty(infirm) && (infirm.Equals("P") || infirm.Equals("S")) && age >= 18)
                             {
-                                if (SKA(claimedDependants, idx))
+                                if (ListContains(claimedDependants, idx))
                                 {
                                     // A dependant is skipped here when they are the same named
                                     // person already claimed as the eligible dependant. They are

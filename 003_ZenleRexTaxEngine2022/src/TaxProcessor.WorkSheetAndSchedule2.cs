@@ -617,7 +617,7 @@ namespace ZenleRex.TaxEngine
             }
             return 0;
         }
-        private void PKA(string K, int A, int N)
+        private void CopyDependantToSchedule5(string K, int A, int N)
         {
             if (OptimizerIsOn) return;
             int index = N - 1;
@@ -647,7 +647,7 @@ namespace ZenleRex.TaxEngine
             }
             else engMgr.SetData(Data.FS5, K + "a44" + str, 0, st);
         }
-        private void ZKA(int K, int A)
+        private void CopyDependantToFS5List(int K, int A)
         {
             int index = A - 1;
             if (OptimizerIsOn) return;
@@ -660,7 +660,7 @@ namespace ZenleRex.TaxEngine
                 v1 = v1.Substring(0, 4);
             engMgr.SetData(Data.FS5List, Data.FS5List.L307yearColumn, K, v1);
             string v2 = engMgr.GetData(engMgr.DataCache.Dependant, "strMailAdd", index).ToString();
-            // Uses the same split rule as PKA. A short address goes to the first line, L307AD1.
+            // Uses the same split rule as CopyDependantToSchedule5. A short address goes to the first line, L307AD1.
             if (v2.Length > 25)
             {
                 int val = v2.IndexOf(" ", 20, v2.Length - 20);
@@ -695,7 +695,7 @@ namespace ZenleRex.TaxEngine
         /// <summary>
         /// This is a linear membership test. An empty array gives false.
         /// </summary>
-        private bool SKA(int[] K, int A)
+        private bool ListContains(int[] K, int A)
         {
             foreach (int num in K)
             {

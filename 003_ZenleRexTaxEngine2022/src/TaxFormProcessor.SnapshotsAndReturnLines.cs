@@ -31,8 +31,8 @@ namespace ZenleRex.TaxEngine {
         }
 
 
-        public TaxDataRep.FilingsTabDataTable FilingsTab { get { return RA; } }
-        public TaxDataRep.FilingsValuesDataTable FilingsValues { get { return QA; } }
+        public TaxDataRep.FilingsTabDataTable FilingsTab { get { return filingsTab; } }
+        public TaxDataRep.FilingsValuesDataTable FilingsValues { get { return filingsValues; } }
 
 
         /// <summary>
@@ -255,7 +255,7 @@ namespace ZenleRex.TaxEngine {
 
                 // The snapshot id is one more than the stored filing count. It is used for the
                 // history rows and as the stored Lnum.
-                int id = HA.Fillings + 1;
+                int id = sequenceRow.Fillings + 1;
 
                 // Saving a snapshot also makes the current totals the new baseline for
                 // RecordIfModified.
@@ -267,10 +267,10 @@ namespace ZenleRex.TaxEngine {
                 engMgr.DBDriver.CreateTable(engMgr.DataCache.HistoryValues);
 
                 //Backup tab table
-                foreach (TaxDataRep.FilingsTabRow ftrow in RA.Rows) {
+                foreach (TaxDataRep.FilingsTabRow ftrow in filingsTab.Rows) {
                     // Only tabs at or above the stored FillingsTab sequence are new since the last
                     // save, so only those are copied to HistoryTabs.
-                    if (ftrow.Seq >= HA.FillingsTab) {
+                    if (ftrow.Seq >= sequenceRow.FillingsTab) {
                         engMgr.SetData(engMgr.DataCache.HistoryTabs, "Idx", ftrow.Seq, ftrow.Idx);
                         engMgr.SetData(engMgr.DataCache.HistoryTabs, "Tname", ftrow.Seq, ftrow.Tname);
                     }
@@ -327,7 +327,7 @@ namespace ZenleRex.TaxEngine {
 
                 // The same command is reused for every row with only the values changed. A row
                 // that fails to insert is skipped, and the rest are still inserted.
-                foreach (TaxDataRep.FilingsValuesRow r in QA.Rows) {
+                foreach (TaxDataRep.FilingsValuesRow r in filingsValues.Rows) {
                     parV.Value = r.Seq;
                     parVV1.Value = r.Tid;
                     parVVV.Value = r.Fn;
@@ -343,8 +343,8 @@ namespace ZenleRex.TaxEngine {
                 engMgr.SetData(engMgr.DataCache.SequenceNumb, "Lnum", id);
                 // The stored maxima are advanced so that the next session continues numbering
                 // after this snapshot.
-                engMgr.SetData(engMgr.DataCache.SequenceNumb, "FillingsTab", DA);
-                engMgr.SetData(engMgr.DataCache.SequenceNumb, "FillingsVal", OA);
+                engMgr.SetData(engMgr.DataCache.SequenceNumb, "FillingsTab", nextTabSeq);
+                engMgr.SetData(engMgr.DataCache.SequenceNumb, "FillingsVal", nextValueSeq);
 
                 engMgr.Save();
             } catch (Exception e) {
@@ -353,9 +353,9 @@ namespace ZenleRex.TaxEngine {
         }
 
         public void DiscardSnapShot() {
-            IA = "";
-            FA = -1;
-            BA = -1;
+            lastTab = "";
+            lastTabIdx = -1;
+            lastTabId = -1;
         }
         //
         // Protected
@@ -365,38 +365,38 @@ namespace ZenleRex.TaxEngine {
             try {
                 IDbConnection cn = Connection;
 
-                // This caches the sequence row. DA and OA start from its stored maxima.
-                HA = (engMgr.DataCache.SequenceNumb.Rows[0] as TaxDataRep.SequenceNumbRow);
+                // This caches the sequence row. nextTabSeq and nextValueSeq start from its stored maxima.
+                sequenceRow = (engMgr.DataCache.SequenceNumb.Rows[0] as TaxDataRep.SequenceNumbRow);
 
-                DA = HA.FillingsTab;
-                OA = HA.FillingsVal;
+                nextTabSeq = sequenceRow.FillingsTab;
+                nextValueSeq = sequenceRow.FillingsVal;
 
-                RA = new TaxDataRep.FilingsTabDataTable();
-                QA = new TaxDataRep.FilingsValuesDataTable();
+                filingsTab = new TaxDataRep.FilingsTabDataTable();
+                filingsValues = new TaxDataRep.FilingsValuesDataTable();
 
                 //copy existing 
                 foreach (TaxDataRep.HistoryTabsRow r in engMgr.DataCache.HistoryTabs.Rows) {
 
-                    TaxDataRep.FilingsTabRow filingTabRow = RA.NewFilingsTabRow();
+                    TaxDataRep.FilingsTabRow filingTabRow = filingsTab.NewFilingsTabRow();
 
-                    // History tab rows with a null or empty name are not loaded into RA.
+                    // History tab rows with a null or empty name are not loaded into filingsTab.
                     if (!r.IsTnameNull()) {
                         if (r.Tname.Length != 0) {
                             filingTabRow.Seq = r.Seq;
                             filingTabRow.Idx = r.Idx;
                             filingTabRow.Tname = r.Tname;
 
-                            RA.Rows.Add(filingTabRow);
+                            filingsTab.Rows.Add(filingTabRow);
                         }
                     }
                 }
 
 
-                RA.AcceptChanges();
+                filingsTab.AcceptChanges();
 
                 // Stored values are read only when at least one filing exists. Otherwise
                 // FilingsValues keeps its current rows.
-                if (HA.Fillings != 0) {
+                if (sequenceRow.Fillings != 0) {
                     String sql = @"SELECT FSIN, FflId,FSeq,Ftid,Ffn,Ftv FROM FilingsHistoryValues WHERE FSIN = ?FSIN";
 
                     IDbCommand cmdV = cn.CreateCommand();
@@ -652,13 +652,13 @@ namespace ZenleRex.TaxEngine {
                 }
 
                 int tid = -1;
-                // The last tab looked up is cached in IA, FA and BA, so consecutive fields on the
-                // same tab skip the scan of RA. DiscardSnapShot sets IA to an empty string, which
+                // The last tab looked up is cached in lastTab, lastTabIdx and lastTabId, so consecutive fields on the
+                // same tab skip the scan of filingsTab. DiscardSnapShot sets lastTab to an empty string, which
                 // forces a miss, because an empty tab name returns earlier.
-                if (IA.Equals(tab) && FA == idx) {
-                    tid = BA;
+                if (lastTab.Equals(tab) && lastTabIdx == idx) {
+                    tid = lastTabId;
                 } else {
-                    foreach (TaxDataRep.FilingsTabRow ftrow in RA.Rows) {
+                    foreach (TaxDataRep.FilingsTabRow ftrow in filingsTab.Rows) {
                         if (ftrow.Tname.Equals(tab)) {
                             if (ftrow.Idx == idx) {
                                 tid = ftrow.Seq;
@@ -668,31 +668,31 @@ namespace ZenleRex.TaxEngine {
                     }
                 }
 
-                // When a tab is unseen, it gets the next sequence from DA. DA starts from the
+                // When a tab is unseen, it gets the next sequence from nextTabSeq. nextTabSeq starts from the
                 // stored FillingsTab maximum, so new tabs never reuse a saved sequence.
                 if (tid == -1) {
-                    TaxDataRep.FilingsTabRow newTabRow = RA.NewFilingsTabRow();
+                    TaxDataRep.FilingsTabRow newTabRow = filingsTab.NewFilingsTabRow();
                     newTabRow.Idx = (int)idx;
-                    newTabRow.Seq = DA++;
+                    newTabRow.Seq = nextTabSeq++;
                     tid = newTabRow.Seq;
                     newTabRow.Tname = tab;
-                    RA.Rows.Add(newTabRow);
-                    RA.AcceptChanges();
+                    filingsTab.Rows.Add(newTabRow);
+                    filingsTab.AcceptChanges();
                 }
 
-                TaxDataRep.FilingsValuesRow valueRow = QA.NewFilingsValuesRow();
-                // Each recorded value takes the next OA sequence. SaveSnapShot later stores DA and
-                // OA back as the new maxima.
-                valueRow.Seq = OA++;
+                TaxDataRep.FilingsValuesRow valueRow = filingsValues.NewFilingsValuesRow();
+                // Each recorded value takes the next nextValueSeq sequence. SaveSnapShot later stores nextTabSeq and
+                // nextValueSeq back as the new maxima.
+                valueRow.Seq = nextValueSeq++;
                 valueRow.Tid = tid;
                 valueRow.Fn = fieldNumber;
                 valueRow.Tv = val;
-                QA.Rows.Add(valueRow);
-                QA.AcceptChanges();
+                filingsValues.Rows.Add(valueRow);
+                filingsValues.AcceptChanges();
 
-                BA = tid;
-                IA = tab;
-                FA = idx;
+                lastTabId = tid;
+                lastTab = tab;
+                lastTabIdx = idx;
             } catch (Exception) {
             }
         }

@@ -192,23 +192,23 @@ namespace ZenleRex.TaxEngine
 	global::A.QH.A(14760)
 };
 
-        private static TaxDataRep.FilingsTabDataTable RA = null;
+        private static TaxDataRep.FilingsTabDataTable filingsTab = null;
 
-        private static TaxDataRep.FilingsValuesDataTable QA = null;
+        private static TaxDataRep.FilingsValuesDataTable filingsValues = null;
 
-        private static TaxDataRep.SequenceNumbRow HA = null;
+        private static TaxDataRep.SequenceNumbRow sequenceRow = null;
 
 
 
         private static System.Data.DataSet KA;
-        private static int DA = 0;
-        private static int OA = 0;
+        private static int nextTabSeq = 0;
+        private static int nextValueSeq = 0;
 
-        private static string IA = "";
+        private static string lastTab = "";
 
-        private static long FA = -1L;
+        private static long lastTabIdx = -1L;
 
-        private static int BA = -1;
+        private static int lastTabId = -1;
 
 
 

@@ -502,17 +502,17 @@ namespace ZenleRex.TaxEngine
 		public static DataTable GetNAICStable()
 		{
 			string name = "NAICS_Table";
-			// The codes DataSet is loaded once into the static KA field and shared by every
+			// The codes DataSet is loaded once into the static codesDataSet field and shared by every
 			// processor.
-			if(KA == null)
+			if(codesDataSet == null)
 			{
 				Stream xmlStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(assemblyName + "." + "codesCanada.xml");
-				KA = new DataSet();
-				KA.ReadXml(xmlStream);
+				codesDataSet = new DataSet();
+				codesDataSet.ReadXml(xmlStream);
 			}
 
-			if(KA != null)
-				return KA.Tables[name];
+			if(codesDataSet != null)
+				return codesDataSet.Tables[name];
 			else
 				return null;
 

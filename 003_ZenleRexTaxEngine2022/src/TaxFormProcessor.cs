@@ -200,7 +200,7 @@ namespace ZenleRex.TaxEngine
 
 
 
-        private static System.Data.DataSet KA;
+        private static System.Data.DataSet codesDataSet;
         private static int nextTabSeq = 0;
         private static int nextValueSeq = 0;
 

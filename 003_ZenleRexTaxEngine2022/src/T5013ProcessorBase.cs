@@ -9,7 +9,7 @@ namespace ZenleRex.TaxEngine
 {
 	public abstract class T5013ProcessorBase : TaxFormProcessor
 	{
-		private ZenleRex.TaxEngine.TaxDataRep.T5013DataTable  JV;
+		private ZenleRex.TaxEngine.TaxDataRep.T5013DataTable  t5013Table;
 		protected bool _useT1163;
 		protected bool _useT2043;
 
@@ -22,7 +22,7 @@ namespace ZenleRex.TaxEngine
 
 		public T5013ProcessorBase(TaxEngineManager currentEngineMgr) : base (currentEngineMgr)
 		{
-			JV = engMgr.DataCache.T5013;
+			t5013Table = engMgr.DataCache.T5013;
 			// A return's own processor is built before ProvincialTaxProcessor hands its symbol to the engine.
 			string pvN = this is TaxProcessor ? ProvSymbol : currentEngineMgr.ProvSymbol;
 			this._useT1163 = pvN.Equals(TaxFormProcessor.sybON) || pvN.Equals(TaxFormProcessor.sybMB) || 
@@ -45,7 +45,7 @@ namespace ZenleRex.TaxEngine
 			bool isCLearing = !_useT2043 || (!uJV.IsClearNull() && uJV.Clear.StartsWith(TaxFormProcessor.sybY));
 
 			if (_useT2043) {
-				uJV.L67077_1     = GetMultiValue(JV, JV.Line237Column);
+				uJV.L67077_1     = GetMultiValue(t5013Table, t5013Table.Line237Column);
 				uJV.L67077       = uJV.L67077_1  +   uJV.L67077_2;  // calc total
 			}
 			else {
@@ -61,7 +61,7 @@ namespace ZenleRex.TaxEngine
 			// Remaining is the T2043 total less the Line237 amounts already marked used; the T1163
 			// row and then each sibling T2042 row take from it in order, so earlier rows get first
 			// claim.
-			double remaining = uJV.L67077   -  GetMultiValue(JV, JV.Line237UsedColumn);  // user input .. 
+			double remaining = uJV.L67077   -  GetMultiValue(t5013Table, t5013Table.Line237UsedColumn);  // user input .. 
 
 			bool isZero = Zero(remaining);
 
@@ -245,12 +245,12 @@ namespace ZenleRex.TaxEngine
 		protected  override int T5013HasSFDRecords(int rowIdx)
 		{
 			
-			if (JV.Rows.Count <= rowIdx)
+			if (t5013Table.Rows.Count <= rowIdx)
 				return 0 ;
 
 			int sftCnt = 0 ;  // same T5013 , few  sub forms.  
 			  
-			TaxDataRep.T5013Row t5013 = (TaxDataRep.T5013Row) JV.Rows[rowIdx];
+			TaxDataRep.T5013Row t5013 = (TaxDataRep.T5013Row) t5013Table.Rows[rowIdx];
 
 			// Each test checks whether one column is null but reads a different column's value, so
 			// a group counts only when the named column is filled and the paired amount is
@@ -332,10 +332,10 @@ namespace ZenleRex.TaxEngine
 
 			}
 
-			for (int i = 0; i < JV.Rows.Count; ++i)
+			for (int i = 0; i < t5013Table.Rows.Count; ++i)
 			{
 				if ( T5013HasSFDRecords(i) > 0 ) {
-					TaxDataRep.T5013Row t5013 = (TaxDataRep.T5013Row) JV.Rows[i];
+					TaxDataRep.T5013Row t5013 = (TaxDataRep.T5013Row) t5013Table.Rows[i];
 
 
 					string xCheck = "T5013 " + (i+1) + " S1-3 Part III > ";
@@ -642,7 +642,7 @@ namespace ZenleRex.TaxEngine
 		protected  override  void  GenerateXMLT5013NetfileSFD( SelectedFinancialDataType selectedFinancialData , int id  , int sdfIdx  )
 		{
 
-			TaxDataRep.T5013Row  uJV  = (TaxDataRep.T5013Row) JV.Rows[id];
+			TaxDataRep.T5013Row  uJV  = (TaxDataRep.T5013Row) t5013Table.Rows[id];
 
 			double sumTotalOther = 0D;
 
@@ -1239,7 +1239,7 @@ namespace ZenleRex.TaxEngine
 		{
 			string barCodeStr =  "" ;
 
-			TaxDataRep.T5013Row  uJV  = (TaxDataRep.T5013Row) JV.Rows[id];
+			TaxDataRep.T5013Row  uJV  = (TaxDataRep.T5013Row) t5013Table.Rows[id];
 
 			double  sumValue = 0 ;
 
@@ -1717,12 +1717,12 @@ namespace ZenleRex.TaxEngine
 			double		fishingGross		=0f	;
 			double		fishingNet			=0f	;
 
-			DataRow	uJV	= JV.Rows[rowIdx];
+			DataRow	uJV	= t5013Table.Rows[rowIdx];
 			
 
 			// All slips are re-totalled on every call. rowIdx only selects uJV, which is not used
 			// afterward.
-			foreach (   TaxDataRep.T5013Row  uRow in JV.Rows )
+			foreach (   TaxDataRep.T5013Row  uRow in t5013Table.Rows )
 			{
 
 				double rowFarmingNet = 0;

@@ -315,7 +315,7 @@ namespace ZenleRex.TaxEngine
 			return count > 1;
 		}
 
-		internal static bool VS(double dbl, double val)
+		internal static bool NearlyEqual(double dbl, double val)
 		{
 			return (dbl > val - 0.001 && dbl < val + 0.001);
 		}
@@ -346,51 +346,51 @@ namespace ZenleRex.TaxEngine
 
 		internal static bool ZS(TaxDataRep.UserT4ARow r)
 		{
-			if (VS(r.Line32, 0.0))
+			if (NearlyEqual(r.Line32, 0.0))
 			{
-				if (VS(r.Line46, 0.0))
+				if (NearlyEqual(r.Line46, 0.0))
 				{
-					if (VS(r.Line197, 0.0))
+					if (NearlyEqual(r.Line197, 0.0))
 					{
-						if (VS(r.Line198, 0.0))
+						if (NearlyEqual(r.Line198, 0.0))
 						{
-							if (VS(r.Line199, 0.0))
+							if (NearlyEqual(r.Line199, 0.0))
 							{
-								if (VS(r.Line202, 0.0))
+								if (NearlyEqual(r.Line202, 0.0))
 								{
-									if (VS(r.Line203, 0.0))
+									if (NearlyEqual(r.Line203, 0.0))
 									{
-										if (VS(r.Line204, 0.0))
+										if (NearlyEqual(r.Line204, 0.0))
 										{
-											if (VS(r.Line205, 0.0))
+											if (NearlyEqual(r.Line205, 0.0))
 											{
-												if (VS(r.Line201_1, 0.0))
+												if (NearlyEqual(r.Line201_1, 0.0))
 												{
-													if (VS(r.Line201, 0.0))
+													if (NearlyEqual(r.Line201, 0.0))
 													{
-														if (VS(r.Line107, 0.0))
+														if (NearlyEqual(r.Line107, 0.0))
 														{
-															if (VS(r.Line132, 0.0))
+															if (NearlyEqual(r.Line132, 0.0))
 															{
-																if (VS(r.Line131, 0.0))
+																if (NearlyEqual(r.Line131, 0.0))
 																{
-																	if (VS(r.Line48, 0.0))
+																	if (NearlyEqual(r.Line48, 0.0))
 																	{
-																		if (VS(r.Line48P, 0.0))
+																		if (NearlyEqual(r.Line48P, 0.0))
 																		{
-																			if (VS(r.Line104, 0.0))
+																			if (NearlyEqual(r.Line104, 0.0))
 																			{
-																				if (VS(r.Line105, 0.0))
+																				if (NearlyEqual(r.Line105, 0.0))
 																				{
-																					if (VS(r.Line42, 0.0))
+																					if (NearlyEqual(r.Line42, 0.0))
 																					{
-																						if (VS(r.Line40, 0.0))
+																						if (NearlyEqual(r.Line40, 0.0))
 																						{
-																							if (VS(r.Line106, 0.0))
+																							if (NearlyEqual(r.Line106, 0.0))
 																							{
-																								if (VS(r.Line130, 0.0))
+																								if (NearlyEqual(r.Line130, 0.0))
 																								{
-																									if (VS(r.Line211, 0.0))
+																									if (NearlyEqual(r.Line211, 0.0))
 																									{
 																										return false;
 																									}
@@ -421,17 +421,17 @@ namespace ZenleRex.TaxEngine
 
 		internal static bool SS(TaxDataRep.UserT4ARow r)
 		{
-			if (VS(r.Line16, 0.0))
+			if (NearlyEqual(r.Line16, 0.0))
 			{
-				if (VS(r.Line133, 0.0))
+				if (NearlyEqual(r.Line133, 0.0))
 				{
-					if (VS(r.Line123, 0.0))
+					if (NearlyEqual(r.Line123, 0.0))
 					{
-						if (VS(r.Line24, 0.0))
+						if (NearlyEqual(r.Line24, 0.0))
 						{
-							if (VS(r.Line18, 0.0))
+							if (NearlyEqual(r.Line18, 0.0))
 							{
-								if (VS(r.Line109, 0.0))
+								if (NearlyEqual(r.Line109, 0.0))
 								{
 									return false;
 								}

@@ -826,7 +826,7 @@ namespace ZenleRex.TaxEngine {
                 return;
             }
             // Columns whose value is zero raise no message.
-            if (TaxFormProcessor.VS(engMgr.GetValue(engMgr.DataCache.UserT4A, columnName, processingRowId), 0.0))
+            if (TaxFormProcessor.NearlyEqual(engMgr.GetValue(engMgr.DataCache.UserT4A, columnName, processingRowId), 0.0))
             {
                 return;
             }

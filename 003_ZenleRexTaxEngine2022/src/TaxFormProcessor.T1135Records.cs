@@ -55,30 +55,30 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>The slot of that amount column holds an amount.</summary>
-		private bool FP(string column, int slot)
+		private bool SlotHasAmount(string column, int slot)
 		{
 			return Nzero(ToDbl(Cell(T1135Row, column + "_" + slot)));
 		}
 
 		/// <summary>The slot of that amount column's line holds a name.</summary>
-		private bool DP(string column, string slot)
+		private bool SlotHasName(string column, string slot)
 		{
 			return Text(T1135Row, column.Substring(0, column.IndexOf('_')) + "_1_" + slot).Length != 0;
 		}
 
 		/// <summary>How many of the line's four slots are written (amount or name).</summary>
-		private int VP(TaxDataRep.T1135Row row, string column, bool attached, int columns)
+		private int WrittenCount(TaxDataRep.T1135Row row, string column, bool attached, int columns)
 		{
 			int count = 0;
 			for (int slot = 1; slot <= 4; slot++)
 			{
-				if (FP(column, slot) || DP(column, slot.ToString())) count++;
+				if (SlotHasAmount(column, slot) || SlotHasName(column, slot.ToString())) count++;
 			}
 			return count;
 		}
 
 		/// <summary>How many attachment rows are written: those marked Gen 1, when the line says it is attached.</summary>
-		private int VP(int attachment, DataTable table, bool attached, int columns)
+		private int WrittenCount(int attachment, DataTable table, bool attached, int columns)
 		{
 			if (attachment != 1) return 0;
 			int count = 0;

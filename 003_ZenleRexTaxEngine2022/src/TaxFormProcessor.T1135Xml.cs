@@ -256,12 +256,12 @@ namespace ZenleRex.TaxEngine
 
                 }
 
-                // cc must equal the number of records written below: the line 1 slots that pass FP
-                // or DP, plus attachment rows with Gen == 1. If VP counts differently, the writes
+                // cc must equal the number of records written below: the line 1 slots that pass SlotHasAmount
+                // or SlotHasName, plus attachment rows with Gen == 1. If WrittenCount counts differently, the writes
                 // overflow the array or leave null entries. When cc is 0, the whole category is
                 // omitted.
                 var ischecked = IsChecked(this.engMgr.DataCache.T1135, "L1Att");
-                var cc = VP(c, "L1_3", ischecked, 5) + VP(c.L1Att, engMgr.DataCache.T1135_AT1, ischecked, 3);
+                var cc = WrittenCount(c, "L1_3", ischecked, 5) + WrittenCount(c.L1Att, engMgr.DataCache.T1135_AT1, ischecked, 3);
                 if (cc != 0)
                 {
                     csd.ForeignFunds = new T1135XML.ForeignFundsType();
@@ -270,16 +270,16 @@ namespace ZenleRex.TaxEngine
                     csd.ForeignFunds.ForeignFundsRecord = new T1135XML.ForeignFundsRecordType[cc];
                     var sc = 0;
 
-                    // The four inline slots are tested in order with the same strings VP was
+                    // The four inline slots are tested in order with the same strings WrittenCount was
                     // given. sc is shared with the attachment loop so its rows follow the inline
                     // ones. For example, 2 slots and 3 attachment rows fill indices 0 to 4.
-                    if (FP("L1_3", 1) || DP("L1_3", "1"))
+                    if (SlotHasAmount("L1_3", 1) || SlotHasName("L1_3", "1"))
                         csd.ForeignFunds.ForeignFundsRecord[sc++] = MP(c, "1");
-                    if (FP("L1_3", 2) || DP("L1_3", "2"))
+                    if (SlotHasAmount("L1_3", 2) || SlotHasName("L1_3", "2"))
                         csd.ForeignFunds.ForeignFundsRecord[sc++] = MP(c, "2");
-                    if (FP("L1_3", 3) || DP("L1_3", "3"))
+                    if (SlotHasAmount("L1_3", 3) || SlotHasName("L1_3", "3"))
                         csd.ForeignFunds.ForeignFundsRecord[sc++] = MP(c, "3");
-                    if (FP("L1_3", 4) || DP("L1_3", "4"))
+                    if (SlotHasAmount("L1_3", 4) || SlotHasName("L1_3", "4"))
                         csd.ForeignFunds.ForeignFundsRecord[sc++] = MP(c, "4");
                     // Attachment rows are added only when the attachment flag on the main row is
                     // 1. Rows with a null Gen or a Gen other than 1 are skipped.
@@ -300,8 +300,8 @@ namespace ZenleRex.TaxEngine
                 // attachment table.
                 ischecked = IsChecked(
                     engMgr.DataCache.T1135, "L2Att");
-                cc = VP(c, "L2_3", ischecked, 6) +
-                     VP(c.L2Att, engMgr.DataCache.T1135_AT2, ischecked,
+                cc = WrittenCount(c, "L2_3", ischecked, 6) +
+                     WrittenCount(c.L2Att, engMgr.DataCache.T1135_AT2, ischecked,
                          4);
                 if (cc != 0)
                 {
@@ -313,13 +313,13 @@ namespace ZenleRex.TaxEngine
                     csd.NonResidentCorporationShare.NonResidentCorporationShareRecord =
                         new T1135XML.NonResidentCorporationShareRecordType[cc];
                     var sc = 0;
-                    if (FP("L2_3", 1) || DP("L2_3", "1"))
+                    if (SlotHasAmount("L2_3", 1) || SlotHasName("L2_3", "1"))
                         csd.NonResidentCorporationShare.NonResidentCorporationShareRecord[sc++] = YP(c, "1");
-                    if (FP("L2_3", 2) || DP("L2_3", "2"))
+                    if (SlotHasAmount("L2_3", 2) || SlotHasName("L2_3", "2"))
                         csd.NonResidentCorporationShare.NonResidentCorporationShareRecord[sc++] = YP(c, "2");
-                    if (FP("L2_3", 3) || DP("L2_3", "3"))
+                    if (SlotHasAmount("L2_3", 3) || SlotHasName("L2_3", "3"))
                         csd.NonResidentCorporationShare.NonResidentCorporationShareRecord[sc++] = YP(c, "3");
-                    if (FP("L2_3", 4) || DP("L2_3", "4"))
+                    if (SlotHasAmount("L2_3", 4) || SlotHasName("L2_3", "4"))
                         csd.NonResidentCorporationShare.NonResidentCorporationShareRecord[sc++] = YP(c, "4");
 
                     if (c.L2Att == 1)
@@ -340,8 +340,8 @@ namespace ZenleRex.TaxEngine
                 // attachment table.
                 ischecked = IsChecked(
                     engMgr.DataCache.T1135, "L3Att");
-                cc = VP(c, "L3_3", ischecked, 6) +
-                     VP(c.L3Att, engMgr.DataCache.T1135_AT3, ischecked,
+                cc = WrittenCount(c, "L3_3", ischecked, 6) +
+                     WrittenCount(c.L3Att, engMgr.DataCache.T1135_AT3, ischecked,
                          4);
 
                 if (cc != 0)
@@ -356,13 +356,13 @@ namespace ZenleRex.TaxEngine
                         new T1135XML.NonResidentIndebtednessRecordType[cc];
 
                     var sc = 0;
-                    if (FP("L3_3", 1) || DP("L3_3", "1"))
+                    if (SlotHasAmount("L3_3", 1) || SlotHasName("L3_3", "1"))
                         csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = XP(c, "1");
-                    if (FP("L3_3", 2) || DP("L3_3", "2"))
+                    if (SlotHasAmount("L3_3", 2) || SlotHasName("L3_3", "2"))
                         csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = XP(c, "2");
-                    if (FP("L3_3", 3) || DP("L3_3", "3"))
+                    if (SlotHasAmount("L3_3", 3) || SlotHasName("L3_3", "3"))
                         csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = XP(c, "3");
-                    if (FP("L3_3", 4) || DP("L3_3", "4"))
+                    if (SlotHasAmount("L3_3", 4) || SlotHasName("L3_3", "4"))
                         csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = XP(c, "4");
 
                     if (c.L3Att == 1)
@@ -382,7 +382,7 @@ namespace ZenleRex.TaxEngine
                 // The same count-then-fill rule applies here. Line 4 carries one more total amount
                 // than lines 2, 3, 5, 6 and 7.
                 ischecked = IsChecked(this.engMgr.DataCache.T1135, "L4Att");
-                cc = VP(c, "L4_3", ischecked, 7) + VP(c.L4Att, engMgr.DataCache.T1135_AT4, ischecked, 5);
+                cc = WrittenCount(c, "L4_3", ischecked, 7) + WrittenCount(c.L4Att, engMgr.DataCache.T1135_AT4, ischecked, 5);
                 if (cc != 0)
                 {
                     csd.NonResidentTrustInterest = new T1135XML.NonResidentTrustInterestType();
@@ -397,13 +397,13 @@ namespace ZenleRex.TaxEngine
                     csd.NonResidentTrustInterest.NonResidentTrustInterestRecord =
                         new T1135XML.NonResidentTrustInterestRecordType[cc];
                     var sc = 0;
-                    if (FP("L4_3", 1) || DP("L4_3", "1"))
+                    if (SlotHasAmount("L4_3", 1) || SlotHasName("L4_3", "1"))
                         csd.NonResidentTrustInterest.NonResidentTrustInterestRecord[sc++] = TP(c, "1");
-                    if (FP("L4_3", 2) || DP("L4_3", "2"))
+                    if (SlotHasAmount("L4_3", 2) || SlotHasName("L4_3", "2"))
                         csd.NonResidentTrustInterest.NonResidentTrustInterestRecord[sc++] = TP(c, "2");
-                    if (FP("L4_3", 3) || DP("L4_3", "3"))
+                    if (SlotHasAmount("L4_3", 3) || SlotHasName("L4_3", "3"))
                         csd.NonResidentTrustInterest.NonResidentTrustInterestRecord[sc++] = TP(c, "3");
-                    if (FP("L4_3", 4) || DP("L4_3", "4"))
+                    if (SlotHasAmount("L4_3", 4) || SlotHasName("L4_3", "4"))
                         csd.NonResidentTrustInterest.NonResidentTrustInterestRecord[sc++] = TP(c, "4");
                     if (c.L4Att == 1)
                     {
@@ -422,7 +422,7 @@ namespace ZenleRex.TaxEngine
                 // The same count-then-fill rule applies here, with the line 5 fields and its own
                 // attachment table.
                 ischecked = IsChecked(this.engMgr.DataCache.T1135, "L5Att");
-                cc = VP(c, "L5_3", ischecked, 6) + VP(c.L5Att, engMgr.DataCache.T1135_AT5, ischecked, 4);
+                cc = WrittenCount(c, "L5_3", ischecked, 6) + WrittenCount(c.L5Att, engMgr.DataCache.T1135_AT5, ischecked, 4);
                 if (cc != 0)
                 {
                     csd.ForeignRealProperty = new T1135XML.ForeignRealPropertyType();
@@ -433,16 +433,16 @@ namespace ZenleRex.TaxEngine
                     csd.ForeignRealProperty.ForeignRealPropertyRecord =
                         new T1135XML.ForeignRealPropertyRecordType[cc];
                     var sc = 0;
-                    if (FP("L5_3", 1) || DP("L5_3", "1"))
+                    if (SlotHasAmount("L5_3", 1) || SlotHasName("L5_3", "1"))
                         csd.ForeignRealProperty.ForeignRealPropertyRecord[
                             sc++] = WP(c, "1");
-                    if (FP("L5_3", 2) || DP("L5_3", "2"))
+                    if (SlotHasAmount("L5_3", 2) || SlotHasName("L5_3", "2"))
                         csd.ForeignRealProperty.ForeignRealPropertyRecord[
                             sc++] = WP(c, "2");
-                    if (FP("L5_3", 3) || DP("L5_3", "3"))
+                    if (SlotHasAmount("L5_3", 3) || SlotHasName("L5_3", "3"))
                         csd.ForeignRealProperty.ForeignRealPropertyRecord[
                             sc++] = WP(c, "3");
-                    if (FP("L5_3", 4) || DP("L5_3", "4"))
+                    if (SlotHasAmount("L5_3", 4) || SlotHasName("L5_3", "4"))
                         csd.ForeignRealProperty.ForeignRealPropertyRecord[
                             sc++] = WP(c, "4");
 
@@ -463,7 +463,7 @@ namespace ZenleRex.TaxEngine
                 // The same count-then-fill rule applies here, with the line 6 fields and its own
                 // attachment table.
                 ischecked = IsChecked(this.engMgr.DataCache.T1135, "L6Att");
-                cc = VP(c, "L6_3", ischecked, 6) + VP(c.L6Att, engMgr.DataCache.T1135_AT6, ischecked, 4);
+                cc = WrittenCount(c, "L6_3", ischecked, 6) + WrittenCount(c.L6Att, engMgr.DataCache.T1135_AT6, ischecked, 4);
                 if (cc != 0)
                 {
                     csd.OtherForeignProperty = new T1135XML.OtherForeignPropertyType();
@@ -474,16 +474,16 @@ namespace ZenleRex.TaxEngine
                     csd.OtherForeignProperty.OtherForeignPropertyRecord =
                         new T1135XML.OtherForeignPropertyRecordType[cc];
                     var sc = 0;
-                    if (FP("L6_3", 1) || DP("L6_3", "1"))
+                    if (SlotHasAmount("L6_3", 1) || SlotHasName("L6_3", "1"))
                         csd.OtherForeignProperty.OtherForeignPropertyRecord[
                             sc++] = LP(c, "1");
-                    if (FP("L6_3", 2) || DP("L6_3", "2"))
+                    if (SlotHasAmount("L6_3", 2) || SlotHasName("L6_3", "2"))
                         csd.OtherForeignProperty.OtherForeignPropertyRecord[
                             sc++] = LP(c, "2");
-                    if (FP("L6_3", 3) || DP("L6_3", "3"))
+                    if (SlotHasAmount("L6_3", 3) || SlotHasName("L6_3", "3"))
                         csd.OtherForeignProperty.OtherForeignPropertyRecord[
                             sc++] = LP(c, "3");
-                    if (FP("L6_3", 4) || DP("L6_3", "4"))
+                    if (SlotHasAmount("L6_3", 4) || SlotHasName("L6_3", "4"))
                         csd.OtherForeignProperty.OtherForeignPropertyRecord[
                             sc++] = LP(c, "4");
                     if (c.L6Att == 1)
@@ -503,7 +503,7 @@ namespace ZenleRex.TaxEngine
                 // The same count-then-fill rule applies here. Line 7 reports a fair market value
                 // total instead of a cost total.
                 ischecked = IsChecked(this.engMgr.DataCache.T1135, "L7Att");
-                cc = VP(c, "L7_3", ischecked, 6) + VP(c.L7Att, engMgr.DataCache.T1135_AT7, ischecked, 4);
+                cc = WrittenCount(c, "L7_3", ischecked, 6) + WrittenCount(c.L7Att, engMgr.DataCache.T1135_AT7, ischecked, 4);
                 if (cc != 0)
                 {
                     csd.CanadianHeldForeignProperty = new T1135XML.CanadianHeldForeignPropertyType();
@@ -516,16 +516,16 @@ namespace ZenleRex.TaxEngine
                     csd.CanadianHeldForeignProperty.CanadianHeldForeignPropertyRecord =
                         new T1135XML.CanadianHeldForeignPropertyRecordType[cc];
                     var sc = 0;
-                    if (FP("L7_3", 1) || DP("L7_3", "1"))
+                    if (SlotHasAmount("L7_3", 1) || SlotHasName("L7_3", "1"))
                         csd.CanadianHeldForeignProperty.CanadianHeldForeignPropertyRecord[
                             sc++] = GP(c, "1");
-                    if (FP("L7_3", 2) || DP("L7_3", "2"))
+                    if (SlotHasAmount("L7_3", 2) || SlotHasName("L7_3", "2"))
                         csd.CanadianHeldForeignProperty.CanadianHeldForeignPropertyRecord[
                             sc++] = GP(c, "2");
-                    if (FP("L7_3", 3) || DP("L7_3", "3"))
+                    if (SlotHasAmount("L7_3", 3) || SlotHasName("L7_3", "3"))
                         csd.CanadianHeldForeignProperty.CanadianHeldForeignPropertyRecord[
                             sc++] = GP(c, "3");
-                    if (FP("L7_3", 4) || DP("L7_3", "4"))
+                    if (SlotHasAmount("L7_3", 4) || SlotHasName("L7_3", "4"))
                         csd.CanadianHeldForeignProperty.CanadianHeldForeignPropertyRecord[
                             sc++] = GP(c, "4");
                     if (c.L7Att == 1)

@@ -108,9 +108,9 @@ namespace ZenleRex.TaxEngine
 				Amount(row, global::A.QH.A(2131)), Amount(row, global::A.QH.A(2140)) };
 		}
 
-		private T1135XML.ForeignFundsRecordType MP(TaxDataRep.T1135Row row, string slot) { return MP(Slot(row, 1, slot)); }
-		private T1135XML.ForeignFundsRecordType MP(TaxDataRep.T1135_AT1Row row) { return MP(Attached(row)); }
-		private static T1135XML.ForeignFundsRecordType MP(string[] c)
+		private T1135XML.ForeignFundsRecordType MakeForeignFundsRecord(TaxDataRep.T1135Row row, string slot) { return MakeForeignFundsRecord(Slot(row, 1, slot)); }
+		private T1135XML.ForeignFundsRecordType MakeForeignFundsRecord(TaxDataRep.T1135_AT1Row row) { return MakeForeignFundsRecord(Attached(row)); }
+		private static T1135XML.ForeignFundsRecordType MakeForeignFundsRecord(string[] c)
 		{
 			T1135XML.ForeignFundsRecordType r = new T1135XML.ForeignFundsRecordType();
 			r.ForeignFundsBankEntityName = Name(c[0]);
@@ -121,9 +121,9 @@ namespace ZenleRex.TaxEngine
 			return r;
 		}
 
-		private T1135XML.NonResidentCorporationShareRecordType YP(TaxDataRep.T1135Row row, string slot) { return YP(Slot(row, 2, slot)); }
-		private T1135XML.NonResidentCorporationShareRecordType YP(TaxDataRep.T1135_AT2Row row) { return YP(Attached(row)); }
-		private static T1135XML.NonResidentCorporationShareRecordType YP(string[] c)
+		private T1135XML.NonResidentCorporationShareRecordType MakeNonResidentCorporationShareRecord(TaxDataRep.T1135Row row, string slot) { return MakeNonResidentCorporationShareRecord(Slot(row, 2, slot)); }
+		private T1135XML.NonResidentCorporationShareRecordType MakeNonResidentCorporationShareRecord(TaxDataRep.T1135_AT2Row row) { return MakeNonResidentCorporationShareRecord(Attached(row)); }
+		private static T1135XML.NonResidentCorporationShareRecordType MakeNonResidentCorporationShareRecord(string[] c)
 		{
 			T1135XML.NonResidentCorporationShareRecordType r = new T1135XML.NonResidentCorporationShareRecordType();
 			r.NonResidentCorporationName = Name(c[0]);
@@ -135,9 +135,9 @@ namespace ZenleRex.TaxEngine
 			return r;
 		}
 
-		private T1135XML.NonResidentIndebtednessRecordType XP(TaxDataRep.T1135Row row, string slot) { return XP(Slot(row, 3, slot)); }
-		private T1135XML.NonResidentIndebtednessRecordType XP(TaxDataRep.T1135_AT3Row row) { return XP(Attached(row)); }
-		private static T1135XML.NonResidentIndebtednessRecordType XP(string[] c)
+		private T1135XML.NonResidentIndebtednessRecordType MakeNonResidentIndebtednessRecord(TaxDataRep.T1135Row row, string slot) { return MakeNonResidentIndebtednessRecord(Slot(row, 3, slot)); }
+		private T1135XML.NonResidentIndebtednessRecordType MakeNonResidentIndebtednessRecord(TaxDataRep.T1135_AT3Row row) { return MakeNonResidentIndebtednessRecord(Attached(row)); }
+		private static T1135XML.NonResidentIndebtednessRecordType MakeNonResidentIndebtednessRecord(string[] c)
 		{
 			T1135XML.NonResidentIndebtednessRecordType r = new T1135XML.NonResidentIndebtednessRecordType();
 			r.NonResidentIndebtednessDescription = Name(c[0]);
@@ -149,9 +149,9 @@ namespace ZenleRex.TaxEngine
 			return r;
 		}
 
-		private T1135XML.NonResidentTrustInterestRecordType TP(TaxDataRep.T1135Row row, string slot) { return TP(Slot(row, 4, slot)); }
-		private T1135XML.NonResidentTrustInterestRecordType TP(TaxDataRep.T1135_AT4Row row) { return TP(Attached(row)); }
-		private static T1135XML.NonResidentTrustInterestRecordType TP(string[] c)
+		private T1135XML.NonResidentTrustInterestRecordType MakeNonResidentTrustInterestRecord(TaxDataRep.T1135Row row, string slot) { return MakeNonResidentTrustInterestRecord(Slot(row, 4, slot)); }
+		private T1135XML.NonResidentTrustInterestRecordType MakeNonResidentTrustInterestRecord(TaxDataRep.T1135_AT4Row row) { return MakeNonResidentTrustInterestRecord(Attached(row)); }
+		private static T1135XML.NonResidentTrustInterestRecordType MakeNonResidentTrustInterestRecord(string[] c)
 		{
 			T1135XML.NonResidentTrustInterestRecordType r = new T1135XML.NonResidentTrustInterestRecordType();
 			r.NonResidentTrustInterestName = Name(c[0]);
@@ -164,9 +164,9 @@ namespace ZenleRex.TaxEngine
 			return r;
 		}
 
-		private T1135XML.ForeignRealPropertyRecordType WP(TaxDataRep.T1135Row row, string slot) { return WP(Slot(row, 5, slot)); }
-		private T1135XML.ForeignRealPropertyRecordType WP(TaxDataRep.T1135_AT5Row row) { return WP(Attached(row)); }
-		private static T1135XML.ForeignRealPropertyRecordType WP(string[] c)
+		private T1135XML.ForeignRealPropertyRecordType MakeForeignRealPropertyRecord(TaxDataRep.T1135Row row, string slot) { return MakeForeignRealPropertyRecord(Slot(row, 5, slot)); }
+		private T1135XML.ForeignRealPropertyRecordType MakeForeignRealPropertyRecord(TaxDataRep.T1135_AT5Row row) { return MakeForeignRealPropertyRecord(Attached(row)); }
+		private static T1135XML.ForeignRealPropertyRecordType MakeForeignRealPropertyRecord(string[] c)
 		{
 			T1135XML.ForeignRealPropertyRecordType r = new T1135XML.ForeignRealPropertyRecordType();
 			r.ForeignRealPropertyDescription = Name(c[0]);
@@ -178,9 +178,9 @@ namespace ZenleRex.TaxEngine
 			return r;
 		}
 
-		private T1135XML.OtherForeignPropertyRecordType LP(TaxDataRep.T1135Row row, string slot) { return LP(Slot(row, 6, slot)); }
-		private T1135XML.OtherForeignPropertyRecordType LP(TaxDataRep.T1135_AT6Row row) { return LP(Attached(row)); }
-		private static T1135XML.OtherForeignPropertyRecordType LP(string[] c)
+		private T1135XML.OtherForeignPropertyRecordType MakeOtherForeignPropertyRecord(TaxDataRep.T1135Row row, string slot) { return MakeOtherForeignPropertyRecord(Slot(row, 6, slot)); }
+		private T1135XML.OtherForeignPropertyRecordType MakeOtherForeignPropertyRecord(TaxDataRep.T1135_AT6Row row) { return MakeOtherForeignPropertyRecord(Attached(row)); }
+		private static T1135XML.OtherForeignPropertyRecordType MakeOtherForeignPropertyRecord(string[] c)
 		{
 			T1135XML.OtherForeignPropertyRecordType r = new T1135XML.OtherForeignPropertyRecordType();
 			r.OtherForeignPropertyDescription = Name(c[0]);
@@ -192,9 +192,9 @@ namespace ZenleRex.TaxEngine
 			return r;
 		}
 
-		private T1135XML.CanadianHeldForeignPropertyRecordType GP(TaxDataRep.T1135Row row, string slot) { return GP(Slot(row, 7, slot)); }
-		private T1135XML.CanadianHeldForeignPropertyRecordType GP(TaxDataRep.T1135_AT7Row row) { return GP(Attached(row)); }
-		private static T1135XML.CanadianHeldForeignPropertyRecordType GP(string[] c)
+		private T1135XML.CanadianHeldForeignPropertyRecordType MakeCanadianHeldForeignPropertyRecord(TaxDataRep.T1135Row row, string slot) { return MakeCanadianHeldForeignPropertyRecord(Slot(row, 7, slot)); }
+		private T1135XML.CanadianHeldForeignPropertyRecordType MakeCanadianHeldForeignPropertyRecord(TaxDataRep.T1135_AT7Row row) { return MakeCanadianHeldForeignPropertyRecord(Attached(row)); }
+		private static T1135XML.CanadianHeldForeignPropertyRecordType MakeCanadianHeldForeignPropertyRecord(string[] c)
 		{
 			T1135XML.CanadianHeldForeignPropertyRecordType r = new T1135XML.CanadianHeldForeignPropertyRecordType();
 			r.CanadianHeldForeignPropertySecurityDealerTrustCompanyName = Name(c[0]);

@@ -274,13 +274,13 @@ namespace ZenleRex.TaxEngine
                     // given. sc is shared with the attachment loop so its rows follow the inline
                     // ones. For example, 2 slots and 3 attachment rows fill indices 0 to 4.
                     if (SlotHasAmount("L1_3", 1) || SlotHasName("L1_3", "1"))
-                        csd.ForeignFunds.ForeignFundsRecord[sc++] = MP(c, "1");
+                        csd.ForeignFunds.ForeignFundsRecord[sc++] = MakeForeignFundsRecord(c, "1");
                     if (SlotHasAmount("L1_3", 2) || SlotHasName("L1_3", "2"))
-                        csd.ForeignFunds.ForeignFundsRecord[sc++] = MP(c, "2");
+                        csd.ForeignFunds.ForeignFundsRecord[sc++] = MakeForeignFundsRecord(c, "2");
                     if (SlotHasAmount("L1_3", 3) || SlotHasName("L1_3", "3"))
-                        csd.ForeignFunds.ForeignFundsRecord[sc++] = MP(c, "3");
+                        csd.ForeignFunds.ForeignFundsRecord[sc++] = MakeForeignFundsRecord(c, "3");
                     if (SlotHasAmount("L1_3", 4) || SlotHasName("L1_3", "4"))
-                        csd.ForeignFunds.ForeignFundsRecord[sc++] = MP(c, "4");
+                        csd.ForeignFunds.ForeignFundsRecord[sc++] = MakeForeignFundsRecord(c, "4");
                     // Attachment rows are added only when the attachment flag on the main row is
                     // 1. Rows with a null Gen or a Gen other than 1 are skipped.
                     if (c.L1Att == 1)
@@ -290,7 +290,7 @@ namespace ZenleRex.TaxEngine
                             if (!c1.IsGenNull())
                             {
                                 if (c1.Gen == 1)
-                                    csd.ForeignFunds.ForeignFundsRecord[sc++] = MP(c1);
+                                    csd.ForeignFunds.ForeignFundsRecord[sc++] = MakeForeignFundsRecord(c1);
                             }
                         }
                     }
@@ -314,13 +314,13 @@ namespace ZenleRex.TaxEngine
                         new T1135XML.NonResidentCorporationShareRecordType[cc];
                     var sc = 0;
                     if (SlotHasAmount("L2_3", 1) || SlotHasName("L2_3", "1"))
-                        csd.NonResidentCorporationShare.NonResidentCorporationShareRecord[sc++] = YP(c, "1");
+                        csd.NonResidentCorporationShare.NonResidentCorporationShareRecord[sc++] = MakeNonResidentCorporationShareRecord(c, "1");
                     if (SlotHasAmount("L2_3", 2) || SlotHasName("L2_3", "2"))
-                        csd.NonResidentCorporationShare.NonResidentCorporationShareRecord[sc++] = YP(c, "2");
+                        csd.NonResidentCorporationShare.NonResidentCorporationShareRecord[sc++] = MakeNonResidentCorporationShareRecord(c, "2");
                     if (SlotHasAmount("L2_3", 3) || SlotHasName("L2_3", "3"))
-                        csd.NonResidentCorporationShare.NonResidentCorporationShareRecord[sc++] = YP(c, "3");
+                        csd.NonResidentCorporationShare.NonResidentCorporationShareRecord[sc++] = MakeNonResidentCorporationShareRecord(c, "3");
                     if (SlotHasAmount("L2_3", 4) || SlotHasName("L2_3", "4"))
-                        csd.NonResidentCorporationShare.NonResidentCorporationShareRecord[sc++] = YP(c, "4");
+                        csd.NonResidentCorporationShare.NonResidentCorporationShareRecord[sc++] = MakeNonResidentCorporationShareRecord(c, "4");
 
                     if (c.L2Att == 1)
                     {
@@ -331,7 +331,7 @@ namespace ZenleRex.TaxEngine
                             {
                                 if (c1.Gen == 1)
                                     csd.NonResidentCorporationShare.NonResidentCorporationShareRecord[
-                                        sc++] = YP(c1);
+                                        sc++] = MakeNonResidentCorporationShareRecord(c1);
                             }
                         }
                     }
@@ -357,13 +357,13 @@ namespace ZenleRex.TaxEngine
 
                     var sc = 0;
                     if (SlotHasAmount("L3_3", 1) || SlotHasName("L3_3", "1"))
-                        csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = XP(c, "1");
+                        csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = MakeNonResidentIndebtednessRecord(c, "1");
                     if (SlotHasAmount("L3_3", 2) || SlotHasName("L3_3", "2"))
-                        csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = XP(c, "2");
+                        csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = MakeNonResidentIndebtednessRecord(c, "2");
                     if (SlotHasAmount("L3_3", 3) || SlotHasName("L3_3", "3"))
-                        csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = XP(c, "3");
+                        csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = MakeNonResidentIndebtednessRecord(c, "3");
                     if (SlotHasAmount("L3_3", 4) || SlotHasName("L3_3", "4"))
-                        csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = XP(c, "4");
+                        csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = MakeNonResidentIndebtednessRecord(c, "4");
 
                     if (c.L3Att == 1)
                     {
@@ -373,7 +373,7 @@ namespace ZenleRex.TaxEngine
                             if (!c1.IsGenNull())
                             {
                                 if (c1.Gen == 1)
-                                    csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = XP(c1);
+                                    csd.NonResidentIndebtedness.NonResidentIndebtednessRecord[sc++] = MakeNonResidentIndebtednessRecord(c1);
                             }
                         }
                     }
@@ -398,13 +398,13 @@ namespace ZenleRex.TaxEngine
                         new T1135XML.NonResidentTrustInterestRecordType[cc];
                     var sc = 0;
                     if (SlotHasAmount("L4_3", 1) || SlotHasName("L4_3", "1"))
-                        csd.NonResidentTrustInterest.NonResidentTrustInterestRecord[sc++] = TP(c, "1");
+                        csd.NonResidentTrustInterest.NonResidentTrustInterestRecord[sc++] = MakeNonResidentTrustInterestRecord(c, "1");
                     if (SlotHasAmount("L4_3", 2) || SlotHasName("L4_3", "2"))
-                        csd.NonResidentTrustInterest.NonResidentTrustInterestRecord[sc++] = TP(c, "2");
+                        csd.NonResidentTrustInterest.NonResidentTrustInterestRecord[sc++] = MakeNonResidentTrustInterestRecord(c, "2");
                     if (SlotHasAmount("L4_3", 3) || SlotHasName("L4_3", "3"))
-                        csd.NonResidentTrustInterest.NonResidentTrustInterestRecord[sc++] = TP(c, "3");
+                        csd.NonResidentTrustInterest.NonResidentTrustInterestRecord[sc++] = MakeNonResidentTrustInterestRecord(c, "3");
                     if (SlotHasAmount("L4_3", 4) || SlotHasName("L4_3", "4"))
-                        csd.NonResidentTrustInterest.NonResidentTrustInterestRecord[sc++] = TP(c, "4");
+                        csd.NonResidentTrustInterest.NonResidentTrustInterestRecord[sc++] = MakeNonResidentTrustInterestRecord(c, "4");
                     if (c.L4Att == 1)
                     {
                         foreach (TaxDataRep.T1135_AT4Row c1 in
@@ -414,7 +414,7 @@ namespace ZenleRex.TaxEngine
                             {
                                 if (c1.Gen == 1)
                                     csd.NonResidentTrustInterest.NonResidentTrustInterestRecord[
-                                        sc++] = TP(c1);
+                                        sc++] = MakeNonResidentTrustInterestRecord(c1);
                             }
                         }
                     }
@@ -435,16 +435,16 @@ namespace ZenleRex.TaxEngine
                     var sc = 0;
                     if (SlotHasAmount("L5_3", 1) || SlotHasName("L5_3", "1"))
                         csd.ForeignRealProperty.ForeignRealPropertyRecord[
-                            sc++] = WP(c, "1");
+                            sc++] = MakeForeignRealPropertyRecord(c, "1");
                     if (SlotHasAmount("L5_3", 2) || SlotHasName("L5_3", "2"))
                         csd.ForeignRealProperty.ForeignRealPropertyRecord[
-                            sc++] = WP(c, "2");
+                            sc++] = MakeForeignRealPropertyRecord(c, "2");
                     if (SlotHasAmount("L5_3", 3) || SlotHasName("L5_3", "3"))
                         csd.ForeignRealProperty.ForeignRealPropertyRecord[
-                            sc++] = WP(c, "3");
+                            sc++] = MakeForeignRealPropertyRecord(c, "3");
                     if (SlotHasAmount("L5_3", 4) || SlotHasName("L5_3", "4"))
                         csd.ForeignRealProperty.ForeignRealPropertyRecord[
-                            sc++] = WP(c, "4");
+                            sc++] = MakeForeignRealPropertyRecord(c, "4");
 
                     if (c.L5Att == 1)
                     {
@@ -454,7 +454,7 @@ namespace ZenleRex.TaxEngine
                             if (!c1.IsGenNull())
                             {
                                 if (c1.Gen == 1)
-                                    csd.ForeignRealProperty.ForeignRealPropertyRecord[sc++] = WP(c1);
+                                    csd.ForeignRealProperty.ForeignRealPropertyRecord[sc++] = MakeForeignRealPropertyRecord(c1);
                             }
                         }
                     }
@@ -476,16 +476,16 @@ namespace ZenleRex.TaxEngine
                     var sc = 0;
                     if (SlotHasAmount("L6_3", 1) || SlotHasName("L6_3", "1"))
                         csd.OtherForeignProperty.OtherForeignPropertyRecord[
-                            sc++] = LP(c, "1");
+                            sc++] = MakeOtherForeignPropertyRecord(c, "1");
                     if (SlotHasAmount("L6_3", 2) || SlotHasName("L6_3", "2"))
                         csd.OtherForeignProperty.OtherForeignPropertyRecord[
-                            sc++] = LP(c, "2");
+                            sc++] = MakeOtherForeignPropertyRecord(c, "2");
                     if (SlotHasAmount("L6_3", 3) || SlotHasName("L6_3", "3"))
                         csd.OtherForeignProperty.OtherForeignPropertyRecord[
-                            sc++] = LP(c, "3");
+                            sc++] = MakeOtherForeignPropertyRecord(c, "3");
                     if (SlotHasAmount("L6_3", 4) || SlotHasName("L6_3", "4"))
                         csd.OtherForeignProperty.OtherForeignPropertyRecord[
-                            sc++] = LP(c, "4");
+                            sc++] = MakeOtherForeignPropertyRecord(c, "4");
                     if (c.L6Att == 1)
                     {
                         foreach (TaxDataRep.T1135_AT6Row c1 in
@@ -494,7 +494,7 @@ namespace ZenleRex.TaxEngine
                             if (!c1.IsGenNull())
                             {
                                 if (c1.Gen == 1)
-                                    csd.OtherForeignProperty.OtherForeignPropertyRecord[sc++] = LP(c1);
+                                    csd.OtherForeignProperty.OtherForeignPropertyRecord[sc++] = MakeOtherForeignPropertyRecord(c1);
                             }
                         }
                     }
@@ -518,16 +518,16 @@ namespace ZenleRex.TaxEngine
                     var sc = 0;
                     if (SlotHasAmount("L7_3", 1) || SlotHasName("L7_3", "1"))
                         csd.CanadianHeldForeignProperty.CanadianHeldForeignPropertyRecord[
-                            sc++] = GP(c, "1");
+                            sc++] = MakeCanadianHeldForeignPropertyRecord(c, "1");
                     if (SlotHasAmount("L7_3", 2) || SlotHasName("L7_3", "2"))
                         csd.CanadianHeldForeignProperty.CanadianHeldForeignPropertyRecord[
-                            sc++] = GP(c, "2");
+                            sc++] = MakeCanadianHeldForeignPropertyRecord(c, "2");
                     if (SlotHasAmount("L7_3", 3) || SlotHasName("L7_3", "3"))
                         csd.CanadianHeldForeignProperty.CanadianHeldForeignPropertyRecord[
-                            sc++] = GP(c, "3");
+                            sc++] = MakeCanadianHeldForeignPropertyRecord(c, "3");
                     if (SlotHasAmount("L7_3", 4) || SlotHasName("L7_3", "4"))
                         csd.CanadianHeldForeignProperty.CanadianHeldForeignPropertyRecord[
-                            sc++] = GP(c, "4");
+                            sc++] = MakeCanadianHeldForeignPropertyRecord(c, "4");
                     if (c.L7Att == 1)
                     {
                         foreach (TaxDataRep.T1135_AT7Row c1 in
@@ -537,7 +537,7 @@ namespace ZenleRex.TaxEngine
                             {
                                 if (c1.Gen == 1)
                                     csd.CanadianHeldForeignProperty.CanadianHeldForeignPropertyRecord[
-                                        sc++] = GP(c1);
+                                        sc++] = MakeCanadianHeldForeignPropertyRecord(c1);
                             }
                         }
                     }

@@ -12,7 +12,7 @@ namespace ZenleRex.TaxEngine {
 		/// validation is rethrown as a single Exception whose message starts with a user-facing
 		/// prefix. The inner exception is dropped and only its message is kept.
 		/// </summary>
-		private string TS(bool isAmended, NetfileProgress progress) {
+		private string BuildReturnXml(bool isAmended, NetfileProgress progress) {
 			InitSnapShot();
 			if (TaxApplication.ProductVersion == ProductVersionType.EFILE) {
 				// The row itself is discarded. This line only touches the EfileInfo table, so it

@@ -98,10 +98,10 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>
-		/// Both outputs come from TS; the flag selects a corrected filing (true) or a first-time
+		/// Both outputs come from BuildReturnXml; the flag selects a corrected filing (true) or a first-time
 		/// one (false).
 		/// </summary>
-		public string GenXMLRefile (NetfileProgress progress) { return TS (true, progress); }
-		public string GenXMLNetFile (NetfileProgress progress) { return TS (false, progress); }
+		public string GenXMLRefile (NetfileProgress progress) { return BuildReturnXml (true, progress); }
+		public string GenXMLNetFile (NetfileProgress progress) { return BuildReturnXml (false, progress); }
 	}
 }

@@ -293,12 +293,12 @@ namespace ZenleRex.TaxEngine
 
                 int numberOfForms = SFDBarCodeCount;
                 string formCount = "23";
-                // The form count comes from JS only when there are at most two forms and the filer
-                // is not bankrupt. In every other case it is "23". JS is left-padded to two
+                // The form count comes from SFDRecordCount only when there are at most two forms and the filer
+                // is not bankrupt. In every other case it is "23". SFDRecordCount is left-padded to two
                 // digits, so 1 becomes "01".
                 if (numberOfForms <= 2 && !engMgr.IsBankrupt)
                 {
-                    formCount = Convert.ToString(JS);
+                    formCount = Convert.ToString(SFDRecordCount);
                     formCount = formCount.PadLeft(2, '0');
                 }
 

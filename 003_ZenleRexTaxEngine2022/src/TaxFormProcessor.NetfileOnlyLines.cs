@@ -857,7 +857,7 @@ namespace ZenleRex.TaxEngine
             /// T776COUNT and 3, limit how many processors of each form are checked. A missing
             /// processor counts nothing.
             /// </summary>
-            private int JS
+            private int SFDRecordCount
             {
                 get
                 {

@@ -599,9 +599,9 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 			}
-			// The SFD array is sized once from JS. Every writer below must add no more than
+			// The SFD array is sized once from SFDRecordCount. Every writer below must add no more than
 			// sfdCount records, or the indexed writes will overflow the array.
-			int sfdCount = JS;
+			int sfdCount = SFDRecordCount;
 			if (sfdCount != 0) {
 				if (!engMgr.IsBankrupt) {
 					// The record count is zero-padded to two digits. For example 7 becomes "07"

@@ -240,7 +240,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                int count = this.JS;
+                int count = this.SFDRecordCount;
                 if (count == 0)
                 {
                     return 0;

@@ -645,7 +645,7 @@ namespace ZenleRex.TaxEngine
             }
 
             // Needed for SFD checking
-            int status = this.JS;
+            int status = this.SFDRecordCount;
             bool sfd = false;
             bool nonSfdMsgGiven = false;
             // A status above 12 is reported, but the checks still go on.

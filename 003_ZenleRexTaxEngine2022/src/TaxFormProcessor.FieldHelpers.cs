@@ -771,17 +771,17 @@ namespace ZenleRex.TaxEngine
 
 		public bool IsMaried
 		{
-			get { return S; }
+			get { return isMaried; }
 		}
 
 		public bool IsMariedNo5522
 		{
-			get { return U; }
+			get { return isMariedNo5522; }
 		}
 
 		protected void InitMarriedStatus()
 		{
-			U = !userInfo.IsMaritalStatusNull() && (userInfo.MaritalStatus.Equals("1") || userInfo.MaritalStatus.Equals("2"));
+			isMariedNo5522 = !userInfo.IsMaritalStatusNull() && (userInfo.MaritalStatus.Equals("1") || userInfo.MaritalStatus.Equals("2"));
 			bool is5522 = !(Netfile.IsL5522_1Null()) && Netfile.L5522_1.Equals("YES");
 			if (engMgr.IsLinkedReturns && !is5522 && !userInfo.IsSpouseDODNull())
 			{
@@ -806,7 +806,7 @@ namespace ZenleRex.TaxEngine
 				}
 			}
 			
-			S = (U || is5522) ? true : false;
+			isMaried = (isMariedNo5522 || is5522) ? true : false;
 		}
 		
 
@@ -815,7 +815,7 @@ namespace ZenleRex.TaxEngine
 			get
 			{
 				bool b5522 = (!(Netfile.IsL5522_1Null()) && Netfile.L5522_1.Equals("YES"));
-				if (U)
+				if (isMariedNo5522)
 				{
 					return 0;
 				}
@@ -840,7 +840,7 @@ namespace ZenleRex.TaxEngine
 
 			get
 			{
-				if (!(U))
+				if (!(isMariedNo5522))
 				{
 					if (GetString(Netfile, "L5522_1").Equals("YES"))
 					{

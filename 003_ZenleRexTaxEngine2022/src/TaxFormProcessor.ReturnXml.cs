@@ -518,7 +518,7 @@ namespace ZenleRex.TaxEngine {
 				answer = GetString(userInfo, "SPOUSELIVETOGETHER");
 				if (answer.StartsWith("Y")) {
 					if (Zero((int)userInfo.SpouceNetIncome)) {
-						if (NzeroDol(userFederalTax.Line303) || U) {
+						if (NzeroDol(userFederalTax.Line303) || isMariedNo5522) {
 							returnLines.Add(RTLineN("677", 1));
 						}
 					}

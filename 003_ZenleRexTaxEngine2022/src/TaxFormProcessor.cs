@@ -107,9 +107,9 @@ namespace ZenleRex.TaxEngine
 
         private bool[] V;
 
-        private bool S;
+        private bool isMaried;
 
-        private bool U;
+        private bool isMariedNo5522;
         internal static string[] P =
 {
 	global::A.QH.A(4218),

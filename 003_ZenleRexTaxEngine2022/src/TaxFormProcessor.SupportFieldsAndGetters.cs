@@ -430,7 +430,7 @@ namespace ZenleRex.TaxEngine
 
         protected void InitFieldsRelations()
         {
-            // If the embedded mapping resource is absent, the method returns with T, C, M and V
+            // If the embedded mapping resource is absent, the method returns with supportFileNumbers, supportSlots, supportDataNumbers and supportSlotMarked
             // left as they were.
             System.IO.Stream iostr = Assembly.GetExecutingAssembly().GetManifestResourceStream(assemblyName + ".Resources.SupportFileRelations.xml");
             if (iostr == null)
@@ -462,16 +462,16 @@ namespace ZenleRex.TaxEngine
 
                 // All four arrays are sized from the row count after the BC rows are added, so
                 // those rows get slots too.
-                T = new int[dtSup.Rows.Count];
-                C = new int[dtSup.Rows.Count];
-                M = new int[dtSup.Rows.Count];
-                V = new bool[dtSup.Rows.Count];
-                // -1 marks a free slot in M. Every V flag starts false until MarkSupportField sets
+                supportFileNumbers = new int[dtSup.Rows.Count];
+                supportSlots = new int[dtSup.Rows.Count];
+                supportDataNumbers = new int[dtSup.Rows.Count];
+                supportSlotMarked = new bool[dtSup.Rows.Count];
+                // -1 marks a free slot in supportDataNumbers. Every supportSlotMarked flag starts false until MarkSupportField sets
                 // it.
-                for (int i = 0; i < M.Length; i++)
+                for (int i = 0; i < supportDataNumbers.Length; i++)
                 {                   // set all to -1
-                    M[i] = -1;
-                    V[i] = false;
+                    supportDataNumbers[i] = -1;
+                    supportSlotMarked[i] = false;
                 }
 
                 int index = 0;
@@ -485,21 +485,21 @@ namespace ZenleRex.TaxEngine
                         continue;
                     int tmpDn = int.Parse(dr["DataNum"].ToString());
                     // Scans the distinct data numbers filled so far and stops at the first -1 slot
-                    // or at a match; j ends as the slot index of this data number. M is as long as
+                    // or at a match; j ends as the slot index of this data number. supportDataNumbers is as long as
                     // the row count, so a free slot always exists.
-                    for (; j < M.Length && M[j] != -1; j++)
+                    for (; j < supportDataNumbers.Length && supportDataNumbers[j] != -1; j++)
                     {
-                        if (M[j] == tmpDn)
+                        if (supportDataNumbers[j] == tmpDn)
                             break;
                     }
-                    // A new data number takes the first free slot, so M keeps distinct data
+                    // A new data number takes the first free slot, so supportDataNumbers keeps distinct data
                     // numbers packed at the front with -1 after them.
-                    if (M[j] == -1)
-                        M[j] = tmpDn;
-                    // T[index] keeps the row's file number and C[index] its slot in M and V, so
+                    if (supportDataNumbers[j] == -1)
+                        supportDataNumbers[j] = tmpDn;
+                    // supportFileNumbers[index] keeps the row's file number and supportSlots[index] its slot in supportDataNumbers and supportSlotMarked, so
                     // one file number can reach several slots and several rows can share one slot.
-                    T[index] = tmpFn;
-                    C[index] = j;
+                    supportFileNumbers[index] = tmpFn;
+                    supportSlots[index] = j;
                     index++;
                 }
                 Netfile.ForPrt = "S";
@@ -509,11 +509,11 @@ namespace ZenleRex.TaxEngine
 
         protected void ResetSupportFieldSet()
         {
-            // Only V is cleared. The mapping in T, C and M stays, so the fields can be marked
+            // Only supportSlotMarked is cleared. The mapping in supportFileNumbers, supportSlots and supportDataNumbers stays, so the fields can be marked
             // again without reloading the resource.
-            for (int i = 0; i < M.Length; i++)
+            for (int i = 0; i < supportDataNumbers.Length; i++)
             {
-                V[i] = false;
+                supportSlotMarked[i] = false;
             }
         }
 
@@ -631,14 +631,14 @@ namespace ZenleRex.TaxEngine
         protected bool GenIfSupportField(int field)
         {
             // The search stops at the first -1, since the slots after it are free. A field that is
-            // not in M returns true, so unmapped fields are always written.
-            for (int i = 0; i < M.Length && M[i] != -1; i++)
+            // not in supportDataNumbers returns true, so unmapped fields are always written.
+            for (int i = 0; i < supportDataNumbers.Length && supportDataNumbers[i] != -1; i++)
             {
-                if (M[i] == field)
+                if (supportDataNumbers[i] == field)
                 {
                     // A mapped field is written only if some row marked its slot. Once a match is
-                    // found the result depends only on V.
-                    if (V[i])
+                    // found the result depends only on supportSlotMarked.
+                    if (supportSlotMarked[i])
                     {
                         break;
                     }
@@ -652,11 +652,11 @@ namespace ZenleRex.TaxEngine
         {
             // All rows are scanned rather than stopping at the first hit, because one file number
             // can map to several slots.
-            for (int i = 0; i < T.Length; i++)
+            for (int i = 0; i < supportFileNumbers.Length; i++)
             {
-                if (T[i] == fieldNum)
+                if (supportFileNumbers[i] == fieldNum)
                 {
-                    V[C[i]] = true;
+                    supportSlotMarked[supportSlots[i]] = true;
                 }
             }
         }

@@ -99,13 +99,13 @@ namespace ZenleRex.TaxEngine
         private static string W = global::A.QH.A(14108);
         private static int E = 0;
 
-        private int[] T;
+        private int[] supportFileNumbers;
 
-        private int[] C;
+        private int[] supportSlots;
 
-        private int[] M;
+        private int[] supportDataNumbers;
 
-        private bool[] V;
+        private bool[] supportSlotMarked;
 
         private bool isMaried;
 

@@ -14,9 +14,9 @@ namespace ZenleRex.TaxEngine
     {
         public static void ValidationHandler(object sender, ValidationEventArgs args)
         {
-            // A and K are static, so concurrent calls to Validate share one message buffer and one
+            // validationMessages and K are static, so concurrent calls to Validate share one message buffer and one
             // counter.
-            A += args.Message + "\n";
+            validationMessages += args.Message + "\n";
             K++;
         }
 
@@ -30,7 +30,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         public static void Validate(XmlDocument xdoc, Func<XmlSchemaSet> schemas)
         {
-            A = "";
+            validationMessages = "";
             K = 0;
             // Any exception from loading the schema or running validation is swallowed. Only
             // messages collected by ValidationHandler cause the throw.
@@ -45,7 +45,7 @@ namespace ZenleRex.TaxEngine
             // All schema messages are joined into one exception, each ending with a newline.
             if (K > 0)
             {
-                throw new Exception(A);
+                throw new Exception(validationMessages);
             }
         }
 

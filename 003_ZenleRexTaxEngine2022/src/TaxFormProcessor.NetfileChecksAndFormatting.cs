@@ -721,7 +721,7 @@ namespace ZenleRex.TaxEngine
 
 		public string MakeValidName(string val)
 		{
-			if (N)
+			if (isMac)
 			{
 				// Hyphens become spaces before the filter, so hyphenated names are sent with a
 				// space in place of the hyphen.
@@ -752,7 +752,7 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		public string MakeValidAddress(string val)
 		{
-			if (N)
+			if (isMac)
 			{
 				string str = val.Replace("&amp;", "and");
 				string regexp = "[^0-9a-zéèû A-Z -]";
@@ -778,7 +778,7 @@ namespace ZenleRex.TaxEngine
 
 		public string MakeQCValidName(string val)
 		{
-			if (N)
+			if (isMac)
 			{
 				string regexp = "[^0-9a-zA-Z -]";
 				return Regex.Replace(val, regexp, string.Empty);

@@ -349,7 +349,7 @@ namespace ZenleRex.TaxEngine
         {
           promptsList.Add( new NetfilePrompt(TaxEngineNLS.ErrorMessage(MSGID.WARNING_17)) );
         }
-        if (!N)
+        if (!isMac)
         {
           if (Nzero(userIncome.Line145) && Nzero(userTaxResult.Line479) && GetString(P479, "Line14Desc").Length==0)
           {

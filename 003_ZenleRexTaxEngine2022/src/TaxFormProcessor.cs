@@ -86,7 +86,7 @@ namespace ZenleRex.TaxEngine
         protected static int K = 0;
         public static string ENCODING = global::A.QH.A(10075);
         private static string validationMessages = "";
-        private static bool N = false;
+        private static bool isMac = false;
         public static bool TESTMODE = false;
         private static string R = global::A.QH.A(14025);
         public static string BuildDate = global::A.QH.A(14042);

@@ -12,8 +12,8 @@ namespace ZenleRex.TaxEngine
 	{
 		public static bool IsMAC
 		{
-			get { return N; }
-			set { N = value; }
+			get { return isMac; }
+			set { isMac = value; }
 		}
 
 		/// <summary>

@@ -584,7 +584,7 @@ namespace ZenleRex.TaxEngine {
 							GetString("T1174","F_LineDestAccNum") + GetString("T1174","F_TransitDestAccNum")));
 					}
 				}
-				if (AU()) {
+				if (HasSA5002()) {
 					string sa5002Value = GetString("SA5002","F_31A");
 					if (sa5002Value.Length != 0) {
 						returnLines.Add(RTLine("688", sa5002Value));

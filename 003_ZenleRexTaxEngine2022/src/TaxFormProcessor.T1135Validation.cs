@@ -108,7 +108,7 @@ namespace ZenleRex.TaxEngine
 							}
 							// The error fires only when none of the three codes has exactly three
 							// characters. Once one code has three characters, each non-empty code
-							// is then checked with EP.
+							// is then checked with IsValidCountryCode.
 							if ((form.IsCnt1Null() || form.Cnt1.Length != 3)
 								&& (form.IsCnt2Null() || form.Cnt2.Length != 3)
 								&& (form.IsCnt3Null() || form.Cnt3.Length != 3))
@@ -119,21 +119,21 @@ namespace ZenleRex.TaxEngine
 							{
 								if (!form.IsCnt1Null())
 								{
-									if ((form.Cnt1.Length != 0) && !EP(form.Cnt1, true))
+									if ((form.Cnt1.Length != 0) && !IsValidCountryCode(form.Cnt1, true))
 									{
 										int i = errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.T1135_InvalidCountryCode, global::A.QH.A(1953), form.Cnt1));
 									}
 								}
 								if (!form.IsCnt2Null())
 								{
-									if ((form.Cnt2.Length != 0) && !EP(form.Cnt2, true))
+									if ((form.Cnt2.Length != 0) && !IsValidCountryCode(form.Cnt2, true))
 									{
 										errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.T1135_InvalidCountryCode, global::A.QH.A(1953), form.Cnt2));
 									}
 								}
 								if (!form.IsCnt3Null())
 								{
-									if ((form.Cnt3.Length != 0) && !EP(form.Cnt3, true))
+									if ((form.Cnt3.Length != 0) && !IsValidCountryCode(form.Cnt3, true))
 									{
 										int i = errors.Add(TaxEngineNLS.ErrorMessage2(MSGID.T1135_InvalidCountryCode, global::A.QH.A(1953), form.Cnt3));
 									}
@@ -198,7 +198,7 @@ namespace ZenleRex.TaxEngine
 					errors.Add(TaxEngineNLS.ErrorMessage1((amountMismatch == true) ? MSGID.T1135_AtBZ1_NotSet2 : MSGID.T1135_AtAmoutAndCount_NotSet, global::A.QH.A(2003)));
 				}
 				string invalidCode = "";
-				// These two categories call EP with strict false, and the rest use the default
+				// These two categories call IsValidCountryCode with strict false, and the rest use the default
 				// true.
 				if (!ValidateCountryCodes(global::A.QH.A(1959), out invalidCode, false))
 				{
@@ -322,8 +322,8 @@ namespace ZenleRex.TaxEngine
 			return true;
 		}
 		/// <summary>
-		/// The check stops at the first of rows 1 to 4 that EP rejects, and that code is returned.
-		/// Any earlier code EP accepts does not count as an error.
+		/// The check stops at the first of rows 1 to 4 that IsValidCountryCode rejects, and that code is returned.
+		/// Any earlier code IsValidCountryCode accepts does not count as an error.
 		/// </summary>
 		private bool ValidateCountryCodes(string prefix, out string invalidCode, bool strict = true)
 		{
@@ -331,7 +331,7 @@ namespace ZenleRex.TaxEngine
 			for (int row = 1; row <= 4; row++)
 			{
 				string countryCode = GetString(global::A.QH.A(2062), prefix + global::A.QH.A(2080) + System.Convert.ToString(row));
-				if (!EP(countryCode, strict))
+				if (!IsValidCountryCode(countryCode, strict))
 				{
 					invalidCode = countryCode;
 					return false;

@@ -72,7 +72,7 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>The return carries form SA5002, whose account lines go with the direct deposit.</summary>
-		private bool AU()
+		private bool HasSA5002()
 		{
 			return engMgr.RowCount("SA5002") > 0;
 		}
@@ -81,7 +81,7 @@ namespace ZenleRex.TaxEngine
 		/// A foreign property's country code: three letters, Canada's own code refused when
 		/// strict. An empty code passes only when not strict.
 		/// </summary>
-		private bool EP(string code, bool strict)
+		private bool IsValidCountryCode(string code, bool strict)
 		{
 			if (code == null || code.Length == 0) return !strict;
 			if (code.Length != 3) return false;

@@ -315,7 +315,7 @@ namespace ZenleRex.TaxEngine
 			return count > 1;
 		}
 
-		internal static bool VS(double dbl, double val)
+		internal static bool NearlyEqual(double dbl, double val)
 		{
 			return (dbl > val - 0.001 && dbl < val + 0.001);
 		}
@@ -346,51 +346,51 @@ namespace ZenleRex.TaxEngine
 
 		internal static bool ZS(TaxDataRep.UserT4ARow r)
 		{
-			if (VS(r.Line32, 0.0))
+			if (NearlyEqual(r.Line32, 0.0))
 			{
-				if (VS(r.Line46, 0.0))
+				if (NearlyEqual(r.Line46, 0.0))
 				{
-					if (VS(r.Line197, 0.0))
+					if (NearlyEqual(r.Line197, 0.0))
 					{
-						if (VS(r.Line198, 0.0))
+						if (NearlyEqual(r.Line198, 0.0))
 						{
-							if (VS(r.Line199, 0.0))
+							if (NearlyEqual(r.Line199, 0.0))
 							{
-								if (VS(r.Line202, 0.0))
+								if (NearlyEqual(r.Line202, 0.0))
 								{
-									if (VS(r.Line203, 0.0))
+									if (NearlyEqual(r.Line203, 0.0))
 									{
-										if (VS(r.Line204, 0.0))
+										if (NearlyEqual(r.Line204, 0.0))
 										{
-											if (VS(r.Line205, 0.0))
+											if (NearlyEqual(r.Line205, 0.0))
 											{
-												if (VS(r.Line201_1, 0.0))
+												if (NearlyEqual(r.Line201_1, 0.0))
 												{
-													if (VS(r.Line201, 0.0))
+													if (NearlyEqual(r.Line201, 0.0))
 													{
-														if (VS(r.Line107, 0.0))
+														if (NearlyEqual(r.Line107, 0.0))
 														{
-															if (VS(r.Line132, 0.0))
+															if (NearlyEqual(r.Line132, 0.0))
 															{
-																if (VS(r.Line131, 0.0))
+																if (NearlyEqual(r.Line131, 0.0))
 																{
-																	if (VS(r.Line48, 0.0))
+																	if (NearlyEqual(r.Line48, 0.0))
 																	{
-																		if (VS(r.Line48P, 0.0))
+																		if (NearlyEqual(r.Line48P, 0.0))
 																		{
-																			if (VS(r.Line104, 0.0))
+																			if (NearlyEqual(r.Line104, 0.0))
 																			{
-																				if (VS(r.Line105, 0.0))
+																				if (NearlyEqual(r.Line105, 0.0))
 																				{
-																					if (VS(r.Line42, 0.0))
+																					if (NearlyEqual(r.Line42, 0.0))
 																					{
-																						if (VS(r.Line40, 0.0))
+																						if (NearlyEqual(r.Line40, 0.0))
 																						{
-																							if (VS(r.Line106, 0.0))
+																							if (NearlyEqual(r.Line106, 0.0))
 																							{
-																								if (VS(r.Line130, 0.0))
+																								if (NearlyEqual(r.Line130, 0.0))
 																								{
-																									if (VS(r.Line211, 0.0))
+																									if (NearlyEqual(r.Line211, 0.0))
 																									{
 																										return false;
 																									}
@@ -421,17 +421,17 @@ namespace ZenleRex.TaxEngine
 
 		internal static bool SS(TaxDataRep.UserT4ARow r)
 		{
-			if (VS(r.Line16, 0.0))
+			if (NearlyEqual(r.Line16, 0.0))
 			{
-				if (VS(r.Line133, 0.0))
+				if (NearlyEqual(r.Line133, 0.0))
 				{
-					if (VS(r.Line123, 0.0))
+					if (NearlyEqual(r.Line123, 0.0))
 					{
-						if (VS(r.Line24, 0.0))
+						if (NearlyEqual(r.Line24, 0.0))
 						{
-							if (VS(r.Line18, 0.0))
+							if (NearlyEqual(r.Line18, 0.0))
 							{
-								if (VS(r.Line109, 0.0))
+								if (NearlyEqual(r.Line109, 0.0))
 								{
 									return false;
 								}
@@ -771,17 +771,17 @@ namespace ZenleRex.TaxEngine
 
 		public bool IsMaried
 		{
-			get { return S; }
+			get { return isMaried; }
 		}
 
 		public bool IsMariedNo5522
 		{
-			get { return U; }
+			get { return isMariedNo5522; }
 		}
 
 		protected void InitMarriedStatus()
 		{
-			U = !userInfo.IsMaritalStatusNull() && (userInfo.MaritalStatus.Equals("1") || userInfo.MaritalStatus.Equals("2"));
+			isMariedNo5522 = !userInfo.IsMaritalStatusNull() && (userInfo.MaritalStatus.Equals("1") || userInfo.MaritalStatus.Equals("2"));
 			bool is5522 = !(Netfile.IsL5522_1Null()) && Netfile.L5522_1.Equals("YES");
 			if (engMgr.IsLinkedReturns && !is5522 && !userInfo.IsSpouseDODNull())
 			{
@@ -806,7 +806,7 @@ namespace ZenleRex.TaxEngine
 				}
 			}
 			
-			S = (U || is5522) ? true : false;
+			isMaried = (isMariedNo5522 || is5522) ? true : false;
 		}
 		
 
@@ -815,7 +815,7 @@ namespace ZenleRex.TaxEngine
 			get
 			{
 				bool b5522 = (!(Netfile.IsL5522_1Null()) && Netfile.L5522_1.Equals("YES"));
-				if (U)
+				if (isMariedNo5522)
 				{
 					return 0;
 				}
@@ -840,7 +840,7 @@ namespace ZenleRex.TaxEngine
 
 			get
 			{
-				if (!(U))
+				if (!(isMariedNo5522))
 				{
 					if (GetString(Netfile, "L5522_1").Equals("YES"))
 					{

@@ -502,17 +502,17 @@ namespace ZenleRex.TaxEngine
 		public static DataTable GetNAICStable()
 		{
 			string name = "NAICS_Table";
-			// The codes DataSet is loaded once into the static KA field and shared by every
+			// The codes DataSet is loaded once into the static codesDataSet field and shared by every
 			// processor.
-			if(KA == null)
+			if(codesDataSet == null)
 			{
 				Stream xmlStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(assemblyName + "." + "codesCanada.xml");
-				KA = new DataSet();
-				KA.ReadXml(xmlStream);
+				codesDataSet = new DataSet();
+				codesDataSet.ReadXml(xmlStream);
 			}
 
-			if(KA != null)
-				return KA.Tables[name];
+			if(codesDataSet != null)
+				return codesDataSet.Tables[name];
 			else
 				return null;
 
@@ -721,7 +721,7 @@ namespace ZenleRex.TaxEngine
 
 		public string MakeValidName(string val)
 		{
-			if (N)
+			if (isMac)
 			{
 				// Hyphens become spaces before the filter, so hyphenated names are sent with a
 				// space in place of the hyphen.
@@ -752,7 +752,7 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		public string MakeValidAddress(string val)
 		{
-			if (N)
+			if (isMac)
 			{
 				string str = val.Replace("&amp;", "and");
 				string regexp = "[^0-9a-zéèû A-Z -]";
@@ -778,7 +778,7 @@ namespace ZenleRex.TaxEngine
 
 		public string MakeQCValidName(string val)
 		{
-			if (N)
+			if (isMac)
 			{
 				string regexp = "[^0-9a-zA-Z -]";
 				return Regex.Replace(val, regexp, string.Empty);

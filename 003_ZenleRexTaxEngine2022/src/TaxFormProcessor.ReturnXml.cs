@@ -12,7 +12,7 @@ namespace ZenleRex.TaxEngine {
 		/// validation is rethrown as a single Exception whose message starts with a user-facing
 		/// prefix. The inner exception is dropped and only its message is kept.
 		/// </summary>
-		private string TS(bool isAmended, NetfileProgress progress) {
+		private string BuildReturnXml(bool isAmended, NetfileProgress progress) {
 			InitSnapShot();
 			if (TaxApplication.ProductVersion == ProductVersionType.EFILE) {
 				// The row itself is discarded. This line only touches the EfileInfo table, so it
@@ -518,7 +518,7 @@ namespace ZenleRex.TaxEngine {
 				answer = GetString(userInfo, "SPOUSELIVETOGETHER");
 				if (answer.StartsWith("Y")) {
 					if (Zero((int)userInfo.SpouceNetIncome)) {
-						if (NzeroDol(userFederalTax.Line303) || U) {
+						if (NzeroDol(userFederalTax.Line303) || isMariedNo5522) {
 							returnLines.Add(RTLineN("677", 1));
 						}
 					}
@@ -584,7 +584,7 @@ namespace ZenleRex.TaxEngine {
 							GetString("T1174","F_LineDestAccNum") + GetString("T1174","F_TransitDestAccNum")));
 					}
 				}
-				if (AU()) {
+				if (HasSA5002()) {
 					string sa5002Value = GetString("SA5002","F_31A");
 					if (sa5002Value.Length != 0) {
 						returnLines.Add(RTLine("688", sa5002Value));
@@ -599,9 +599,9 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 			}
-			// The SFD array is sized once from JS. Every writer below must add no more than
+			// The SFD array is sized once from SFDRecordCount. Every writer below must add no more than
 			// sfdCount records, or the indexed writes will overflow the array.
-			int sfdCount = JS;
+			int sfdCount = SFDRecordCount;
 			if (sfdCount != 0) {
 				if (!engMgr.IsBankrupt) {
 					// The record count is zero-padded to two digits. For example 7 becomes "07"

@@ -85,8 +85,8 @@ namespace ZenleRex.TaxEngine
 
         protected static int K = 0;
         public static string ENCODING = global::A.QH.A(10075);
-        private static string A = "";
-        private static bool N = false;
+        private static string validationMessages = "";
+        private static bool isMac = false;
         public static bool TESTMODE = false;
         private static string R = global::A.QH.A(14025);
         public static string BuildDate = global::A.QH.A(14042);
@@ -99,17 +99,17 @@ namespace ZenleRex.TaxEngine
         private static string W = global::A.QH.A(14108);
         private static int E = 0;
 
-        private int[] T;
+        private int[] supportFileNumbers;
 
-        private int[] C;
+        private int[] supportSlots;
 
-        private int[] M;
+        private int[] supportDataNumbers;
 
-        private bool[] V;
+        private bool[] supportSlotMarked;
 
-        private bool S;
+        private bool isMaried;
 
-        private bool U;
+        private bool isMariedNo5522;
         internal static string[] P =
 {
 	global::A.QH.A(4218),
@@ -192,23 +192,23 @@ namespace ZenleRex.TaxEngine
 	global::A.QH.A(14760)
 };
 
-        private static TaxDataRep.FilingsTabDataTable RA = null;
+        private static TaxDataRep.FilingsTabDataTable filingsTab = null;
 
-        private static TaxDataRep.FilingsValuesDataTable QA = null;
+        private static TaxDataRep.FilingsValuesDataTable filingsValues = null;
 
-        private static TaxDataRep.SequenceNumbRow HA = null;
+        private static TaxDataRep.SequenceNumbRow sequenceRow = null;
 
 
 
-        private static System.Data.DataSet KA;
-        private static int DA = 0;
-        private static int OA = 0;
+        private static System.Data.DataSet codesDataSet;
+        private static int nextTabSeq = 0;
+        private static int nextValueSeq = 0;
 
-        private static string IA = "";
+        private static string lastTab = "";
 
-        private static long FA = -1L;
+        private static long lastTabIdx = -1L;
 
-        private static int BA = -1;
+        private static int lastTabId = -1;
 
 
 
@@ -240,7 +240,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                int count = this.JS;
+                int count = this.SFDRecordCount;
                 if (count == 0)
                 {
                     return 0;

@@ -12,8 +12,8 @@ namespace ZenleRex.TaxEngine
 	{
 		public static bool IsMAC
 		{
-			get { return N; }
-			set { N = value; }
+			get { return isMac; }
+			set { isMac = value; }
 		}
 
 		/// <summary>
@@ -98,10 +98,10 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>
-		/// Both outputs come from TS; the flag selects a corrected filing (true) or a first-time
+		/// Both outputs come from BuildReturnXml; the flag selects a corrected filing (true) or a first-time
 		/// one (false).
 		/// </summary>
-		public string GenXMLRefile (NetfileProgress progress) { return TS (true, progress); }
-		public string GenXMLNetFile (NetfileProgress progress) { return TS (false, progress); }
+		public string GenXMLRefile (NetfileProgress progress) { return BuildReturnXml (true, progress); }
+		public string GenXMLNetFile (NetfileProgress progress) { return BuildReturnXml (false, progress); }
 	}
 }

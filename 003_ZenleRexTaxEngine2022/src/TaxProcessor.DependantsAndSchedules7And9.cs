@@ -46,7 +46,7 @@ namespace ZenleRex.TaxEngine
             {
                 claimedDependants[n] = -1;
             }
-            NH = false;
+            eligibleDependantClaimed = false;
             // The calculation stops without changes if either the schedule row or the worksheet
             // row is missing.
             TaxDataRep.FS5Row row = engMgr.DataCache.FS5.Rows[rowId] as TaxDataRep.FS5Row;
@@ -104,12 +104,12 @@ namespace ZenleRex.TaxEngine
                     int idx = FindT778Index(row.L305FN, row.L305LN);
                     if (idx != -1)
                     {
-                        if (ANA(row.L305FN))
+                        if (IsOnDependantList(row.L305FN))
                         {
                             if (EligibleDepend(engMgr, row.L305FN))
                             {
-                                PKA("L6019", 0, idx);
-                                NH = true;
+                                CopyDependantToSchedule5("L6019", 0, idx);
+                                eligibleDependantClaimed = true;
                                 TaxDataRep.DependantRow eligDependRow = null;
                                 foreach (DataRow dbrow in dependantTable.Rows)
                                 {
@@ -198,7 +198,7 @@ namespace ZenleRex.TaxEngine
                 row.L305name = row.L305AD1 = row.L305AD2 = "";
                 row.L305RL = row.L305IF = row.L305year = row.L305sin = "";
                 row.L305CL = row.L305L4 = row.L5110 = row.L5106 = row.L305L3 = 0;
-                NH = false;
+                eligibleDependantClaimed = false;
 
             }
             flag = false;
@@ -231,10 +231,10 @@ namespace ZenleRex.TaxEngine
                                 // claimedDependants. A later list row naming the same dependant,
                                 // or one not flagged, has its names blanked and drops out of the
                                 // caregiver pass below.
-                                if (!eligDependRow.IsCaregiverClmNull() && eligDependRow.CaregiverClm.StartsWith("L") && SKA(claimedDependants, idx) == false)
+                                if (!eligDependRow.IsCaregiverClmNull() && eligDependRow.CaregiverClm.StartsWith("L") && ListContains(claimedDependants, idx) == false)
                                 {
                                     claimedDependants[ndepCount++] = idx;
-                                    ZKA(listIdx, idx);
+                                    CopyDependantToFS5List(listIdx, idx);
                                     flag = true;
                                 }
                                 else
@@ -304,7 +304,7 @@ namespace ZenleRex.TaxEngine
                             // for the caregiver amount.
                             if (!string.IsNullOrEmpty(infirm) && (infirm.Equals("P") || infirm.Equals("S")) && age >= 18)
                             {
-                                if (SKA(claimedDependants, idx))
+                                if (ListContains(claimedDependants, idx))
                                 {
                                     // A dependant is skipped here when they are the same named
                                     // person already claimed as the eligible dependant. They are
@@ -474,13 +474,13 @@ namespace ZenleRex.TaxEngine
                     row.L307T = caregiverClm;
                 engMgr.EnableInMemDbNotification = f;
             }
-            if ( NH || IsMaried )
+            if ( eligibleDependantClaimed || IsMaried )
             {
                 if ((Nzero(row.L5109) || Nzero(row.L5110)))
                 {
                     // basicP keeps 10000 only if neither branch below assigns it.
                     double basicP = 10000;
-                    if (NH)
+                    if (eligibleDependantClaimed)
                     {
                         if ( !IsMaried || row.L305CL > userFederalTax.Line303)
                         {

@@ -303,27 +303,27 @@ namespace ZenleRex.TaxEngine
 
 
         /// <summary>
-        /// Starts collecting changed fields: IH marks that a method is running, and changedColumns gets a new
+        /// Starts collecting changed fields: refreshingReturn marks that the return is being refreshed, and changedColumns gets a new
         /// collection for this pass.
         /// </summary>
         private void TaxProcessor_MethodWillFireEvent(object sender)
         {
-            IH = true;
+            refreshingReturn = true;
             changedColumns = new StringCollection();
         }
 
         /// <summary>
         /// When no individual fields were recorded, a single general change event is raised, and
-        /// only if RQ is set. Otherwise one event is fired for each recorded column, with -1 as the
+        /// only if isActive is set. Otherwise one event is fired for each recorded column, with -1 as the
         /// last argument.
         /// </summary>
         private void TaxProcessor_MethodFired(object sender)
         {
-            IH = false;
+            refreshingReturn = false;
 
             if (changedColumns.Count == 0)
             {
-                if (RQ)
+                if (isActive)
                     RaiseDataInputChangeEvent();
             }
             else

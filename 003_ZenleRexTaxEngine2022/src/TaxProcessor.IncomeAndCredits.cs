@@ -76,7 +76,7 @@ namespace ZenleRex.TaxEngine
 
         /// <summary>
         /// Builds the pension line total and fills the T1 line 115 detail row along the way. It
-        /// also recomputes ZQ and SQ, the amounts offered for splitting with a spouse. Both are
+        /// also recomputes splitPensionAmount and splitRcaAmount, the amounts offered for splitting with a spouse. Both are
         /// reset at the start, so a call without splitting leaves them at zero.
         /// </summary>
         private double CalculatePensionIncome()
@@ -84,8 +84,8 @@ namespace ZenleRex.TaxEngine
             TaxDataRep.UserT1Line115Row r = engMgr.DataCache.UserT1Line115.Rows[rowId] as TaxDataRep.UserT1Line115Row;
             double v = 0.0;
             double w = 0.0;
-            ZQ = 0.0;
-            SQ = 0.0;
+            splitPensionAmount = 0.0;
+            splitRcaAmount = 0.0;
             // Splitting applies only when the split box on T1032 is checked and the spouse box is
             // not.
             bool isSplit = IsChecked(engMgr.DataCache.T1032, engMgr.DataCache.T1032.LSplitColumn)
@@ -93,7 +93,7 @@ namespace ZenleRex.TaxEngine
 
             // The result decides whether T4A boxes 24 and 133, T4RIF boxes 16 and 20, and T5 box
             // 19 join the total.
-            bool isT4aRepOrSub = VJ();
+            bool isT4aRepOrSub = HasT4AReplacementOrSupplementIncome();
 
             // sum line16, 24_1, 133_1
             foreach (TaxDataRep.UserT4ARow t4a in engMgr.DataCache.UserT4A.Rows)
@@ -119,7 +119,7 @@ namespace ZenleRex.TaxEngine
                 {
                     // T4A amounts are offered for splitting only when they sum to something
                     // nonzero.
-                    ZQ += JJ(isT4aRepOrSub);
+                    splitPensionAmount += GetT4ATaxWithheldAmount(isT4aRepOrSub);
                 }
             }
             // add line31 of t3 if filed
@@ -127,9 +127,9 @@ namespace ZenleRex.TaxEngine
             r.Line04 = w;
             v += w;
             double line19_1 = GetT5Value(engMgr.DataCache.T5.Line19_1Column);
-            // Whatever SJ returns starts the line 02 amount in both branches. The T4RIF boxes are
+            // Whatever RrspAnnuityPensionIncome returns starts the line 02 amount in both branches. The T4RIF boxes are
             // added to it only in the first branch.
-            w = SJ(true);
+            w = RrspAnnuityPensionIncome(true);
             if (isT4aRepOrSub)
             {
                 w += GetMultiValue(engMgr.DataCache.UserT4RIF, engMgr.DataCache.UserT4RIF.Line16Column);
@@ -142,7 +142,7 @@ namespace ZenleRex.TaxEngine
                     {
                         // The whole T4RIF split amount is added, not w, so the split total can
                         // differ from the line 02 amount.
-                        ZQ += SplitT4RIFAmount;
+                        splitPensionAmount += SplitT4RIFAmount;
                     }
                 }
                 // T5 box 19 is added to box 19_1 here, so line 03 holds both in this branch and
@@ -164,17 +164,17 @@ namespace ZenleRex.TaxEngine
             v += r.Line06;
             v += r.Line07;
           
-            // The RRSP and RCA split amounts count only at age 65 or older. ARA runs whenever
-            // splitting is on, after ZQ and SQ are final.
+            // The RRSP and RCA split amounts count only at age 65 or older. PreProcessT1032 runs whenever
+            // splitting is on, after splitPensionAmount and splitRcaAmount are final.
             if (isSplit)
             {
                 // sum of above for spouse if checked
                 if (UserAge() >= 65)
                 {
-                    ZQ += SplitT4RSPAmount;
-                    SQ = SplitT4ARCAAmount;
+                    splitPensionAmount += SplitT4RSPAmount;
+                    splitRcaAmount = SplitT4ARCAAmount;
                 }
-                ARA();
+                PreProcessT1032();
             }      
             return v;
         }
@@ -190,7 +190,7 @@ namespace ZenleRex.TaxEngine
             double v = 0.0;
             double w = 0.0;
 
-            v += PJ();
+            v += ComputeT4AOtherAmounts();
             w = GetDetailedAmount(engMgr.DataCache.L104Items);
             r.Line05 = w;
             v += w;
@@ -207,11 +207,11 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// IH marks that income was already processed, so calling this again does no work.
+        /// While the whole return is being refreshed, calling this does no work.
         /// </summary>
         private void EnsureIncomeProcessed()
         {
-            if (IH)
+            if (refreshingReturn)
                 return;
             ProcessIncome(true);
         }
@@ -569,9 +569,9 @@ namespace ZenleRex.TaxEngine
 
             if (!OptimizerIsOn)
             {
-                VNA();
+                InitReLeve1Slips();
                 ProcessT1212();
-                // need to do this before MJ call
+                // need to do this before ProcessNetIncome call
                 r.Line101 = GetMultiValue(Data.T4, Data.T4.Line14Column) + t12.Line4 - GetMultiValue(engMgr.DataCache.UserT1Line104, engMgr.DataCache.UserT1Line104.Line06Column);
                 r.L10105 = GetMultiValue(engMgr.DataCache.T4, engMgr.DataCache.T4.Line87Column);
                 // When line 362 or 395 is positive, box 87 moves into line 101 and L10105 is
@@ -597,12 +597,12 @@ namespace ZenleRex.TaxEngine
                 // The L11905 portion is capped at line 119.
                 if (r.L11905 > r.Line119)
                     r.L11905 = r.Line119;
-                VKA();
+                ProcessSchedule4();
                 r.Line120 = neat.Line120;
                 r.Line121 = neat.Line121;
                 r.Line122 = engMgr.DataCache.T5013.GetMultiValue(engMgr.DataCache.T5013.Line22Column);
                 r.Line125 = engMgr.DataCache.UserT4A.GetMultiValue(engMgr.DataCache.UserT4A.Line131Column);
-                RAA();
+                ProcessT2042Forms();
 
                 r.Line129_1 = 0.0;
                 foreach (TaxDataRep.UserT4RSPRow rsp in engMgr.DataCache.UserT4RSP.Rows)
@@ -618,7 +618,7 @@ namespace ZenleRex.TaxEngine
                 }
 
                 r.Line129 = r.Line129_1 + r.Line129_2 + r.Line129_3 + r.Line129_4;
-                r.Line130 = ZJ();
+                r.Line130 = ComputeOtherPensionIncome();
                 double dl1 = engMgr.DataCache.UserT4AP.GetMultiValue(engMgr.DataCache.UserT4AP.Line18Column);
                 // Adds box 18 to line 130 and takes it off line 114. This is skipped for a
                 // deceased filer.
@@ -695,7 +695,7 @@ namespace ZenleRex.TaxEngine
             if (S3 != null)
             {
                 S3.ProcessForm(true);
-                EAA();
+                ComputeT2091();
             }
 
             if (!OptimizerIsOn)
@@ -745,7 +745,7 @@ namespace ZenleRex.TaxEngine
             if (!K.IsLSplitNull())
             {
                 if (IsChecked(K.LSplit))
-                    ARA();
+                    PreProcessT1032();
             }
             userIncome.Line141 = GetMultiValue(engMgr.DataCache.T2042P2, engMgr.DataCache.T2042P2.L9946_1Column)
                 +
@@ -821,25 +821,25 @@ namespace ZenleRex.TaxEngine
             JA += X;
             r.LineSE = r.Line135 + r.Line137 + r.Line139 + r.Line141 + r.Line143;
             r.Line147 = X;
-            // XJ runs only when total income changes from the stored value. It is called before
+            // RefreshT1AOnTaxableIncomeChange runs only when total income changes from the stored value. It is called before
             // the new total is stored.
             if (!DblEqual(r.Line150, JA))
             {
-                XJ();
+                RefreshT1AOnTaxableIncomeChange();
             }
             r.Line150 = JA;
             // now net schedule A and recalc schedule A
             if (processAll)
             {
-                INA();
+                TaxProcessor_T2209();
                 X = userNetIncome.Line232_2_1;
                 if (engMgr.DataCache.DependExp.Rows.Count > 0)
-                    MJ(true);
-                // MJ runs a second time when line 232_2_1 changed, because the deduction depends
+                    ProcessNetIncome(true);
+                // ProcessNetIncome runs a second time when line 232_2_1 changed, because the deduction depends
                 // on net income.
-                MJ(false);
+                ProcessNetIncome(false);
                 if (!DblEqual(X, userNetIncome.Line232_2_1))
-                    MJ(false);
+                    ProcessNetIncome(false);
                 double line4 = GetMultiValue(engMgr.DataCache.T4, Data.T4.Line71Column);
                 double line22 = 0;
                 X = 0.0;

@@ -17,19 +17,19 @@ namespace ZenleRex.TaxEngine
 		private bool sinChanged;
 		private int oldSin;
 		private bool newReturn;
-		private bool IH;                 // income is being processed
+		private bool refreshingReturn;                 // the whole return is being refreshed (StartRefreshReturn to EndRefreshReturn)
 		private bool updatingSpouse;                 // the spouse's return is being updated
 		private bool recursivePassRunning;                 // the recursive net income pass runs
-		private bool VQ;                 // only a departure date is set
+		private bool newImmigrant;                 // IsNewImmigrant: a newcomer with under 90% of income from Canada, or only a departure date is set
 		private bool copyingT1032;                 // T1032 is being copied to the spouse
-		private bool NH;                 // an eligible dependant is claimed
-		private bool AH;
+		private bool eligibleDependantClaimed;                 // an eligible dependant is claimed
+		private bool canClaimEligibleDependant;
 		private bool usingRC381;                 // RC381 applies
 		private double JA;               // total income (line 15000) as last computed
 		private double storedNetIncome;               // net income (line 23600) as last stored
 		private double disabilityTransferred;               // disability amounts transferred from dependants
-		private double ZQ;               // pension amounts eligible for splitting
-		private double SQ;
+		private double splitPensionAmount;               // pension amounts eligible for splitting
+		private double splitRcaAmount;               // the T4A-RCA amount eligible for splitting
 		private double residencyFactor;               // the residency proration factor, cached
 		private string residencyEntryDate = "";          // the entry, departure and bankruptcy dates residencyFactor was computed from
 		private string residencyDepartureDate = "";

@@ -51,9 +51,9 @@ namespace ZenleRex.TaxEngine
 			r.Line428 = val;
 			r.Line429 = Sub(r.Line424_1, r.Line428);
 			r.Tot1 = r.Line429;
-			WAA();
-			// Line405 is the smaller of Line431 and Line433_2. It is read after WAA() runs, so
-			// WAA() must not be moved below this line.
+			TaxProcessor_T2209();
+			// Line405 is the smaller of Line431 and Line433_2. It is read after TaxProcessor_T2209() runs, so
+			// TaxProcessor_T2209() must not be moved below this line.
 			r.Line405 = r.Line431 < r.Line433_2 ? r.Line431 : r.Line433_2;
 			r.Tot2 = Sub(r.Line429, r.Line405);
 
@@ -64,9 +64,9 @@ namespace ZenleRex.TaxEngine
 
 			if (Nzero(userNetFederalTax.Line409) || Nzero(userNetFederalTax.Line410))
 			{
-				GKA();
+				ComputePoliticalContributionCredit();
 			}
-			MAA();
+			SetInvestmentTaxCredit();
 			r.Tot3 = r.Tot2 + r.L2038;
 
 			if (!IsQuebecResident && !ProvSymbol.Equals(global::A.QH.A(862)))
@@ -472,7 +472,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                return VQ;
+                return newImmigrant;
             }
         }
 
@@ -484,7 +484,7 @@ namespace ZenleRex.TaxEngine
 				string txtDepartureDate = "";
 				bool IsPartyWho = false;
 
-                VQ = false;
+                newImmigrant = false;
 
 				DateTime beginDay = new DateTime(TaxYear, 1, 1);
 				
@@ -515,7 +515,7 @@ namespace ZenleRex.TaxEngine
                                 {
                                     // The percentage is the share of l7031n within l7031n plus
                                     // l7032n. For example, 90 and 10 give 90 percent. At 90
-                                    // percent or more the filer is not treated as a newcomer (VQ
+                                    // percent or more the filer is not treated as a newcomer (newImmigrant
                                     // stays false), and the full-year factor is returned below.
                                     percent = l7031n * 100 / (l7031n + l7032n);
                                 }
@@ -527,7 +527,7 @@ namespace ZenleRex.TaxEngine
                                 }
                                 else
                                 {
-                                    VQ = true;
+                                    newImmigrant = true;
                                 }
 
                                 if (IsMaried)
@@ -585,7 +585,7 @@ namespace ZenleRex.TaxEngine
 				}
 
 				string txtBankruptDate = GetString(userInfo, Data.UserInfo.DateOfBankruptColumn);
-				if (txtDepartureDate.Length > 0 && txtEntryDate.Length == 0 && txtBankruptDate.Length == 0) VQ = true;
+				if (txtDepartureDate.Length > 0 && txtEntryDate.Length == 0 && txtBankruptDate.Length == 0) newImmigrant = true;
 
                 // The cached factor residencyFactor is reused only when the entry, departure and bankruptcy
                 // date strings all equal the ones it was computed from. Any change to one of them
@@ -646,7 +646,7 @@ namespace ZenleRex.TaxEngine
                 {
                     if (residencyBankruptDate.Length == 0)
                     {
-                        VQ = true;
+                        newImmigrant = true;
                     }
                 }
 

@@ -21,43 +21,43 @@ namespace ZenleRex.TaxEngine
 		#region Handlers
 
 		/// <summary>A value of the return changed: the table's own pass, then the return's.</summary>
-		private void CNA(object sender, TaxEngineManager.ProcessColumnChangedEventArgs e)
+		private void OnColumnChanged(object sender, TaxEngineManager.ProcessColumnChangedEventArgs e)
 		{
-			if (!RQ || sender != engMgr) return;
+			if (!isActive || sender != engMgr) return;
 			processColumnChanged(sender, e);
 			ProcessTable(e.tableName, e.columnName, e.row);
 		}
 
 		/// <summary>A whole table was refreshed.</summary>
-		private void UNA(object sender, string tableName)
+		private void OnTableRefresh(object sender, string tableName)
 		{
-			if (!RQ) return;
+			if (!isActive) return;
 			ProcessTable(tableName, "", -1);
 		}
 
-		private void PNA(object sender)
-		{
-			TaxProcessor_MethodWillFireEvent(sender);
-		}
-
-		private void ZNA(object sender)
-		{
-			TaxProcessor_MethodFired(sender);
-		}
-
 		/// <summary>Before the return is saved: the summary and the filing snapshot are brought up to date.</summary>
-		private void SRA(object sender)
+		private void OnBeforeSave(object sender)
 		{
-			if (!RQ) return;
+			if (!isActive) return;
 			UpdateSummary();
 			UpdateResults();
 		}
 
 		/// <summary>The spouse's return was linked or unlinked: everything that reads it is recomputed.</summary>
-		private void OJ(object sender)
+		private void OnLinkChanged(object sender)
 		{
-			if (!RQ) return;
+			if (!isActive) return;
 			RecalculateFederalTax();
+		}
+
+		private void RecalculateNetIncome(bool processPassword)
+		{
+			ProcessNetIncome(processPassword);
+		}
+
+		private void UpdateNetIncome(bool processPassword)
+		{
+			ProcessNetIncome(processPassword);
 		}
 
 		private void RaiseDataInputChangeEvent()
@@ -141,21 +141,6 @@ namespace ZenleRex.TaxEngine
 		{
 			ProcessSchedule6(row);
 			RecalculateFederalTax();
-		}
-
-		private void RecalculateNetIncome(bool processPassword)
-		{
-			ProcessNetIncome(processPassword);
-		}
-
-		private void UpdateNetIncome(bool processPassword)
-		{
-			ProcessNetIncome(processPassword);
-		}
-
-		private void MJ(bool processPassword)
-		{
-			ProcessNetIncome(processPassword);
 		}
 
 		/// <summary>Taxable income (line 26000): net income less the deductions of lines 24400 to 25600.</summary>
@@ -247,7 +232,7 @@ namespace ZenleRex.TaxEngine
 		/// <summary>The credits' worksheets, as net income now stands.</summary>
 		private void RecalculateCredits()
 		{
-			CKA();
+			ProcessFederalWorksheet();
 			ProcessSpouseAmount();
 			CalculateDependantAmounts();
 			ProcessSchedule11();
@@ -262,14 +247,8 @@ namespace ZenleRex.TaxEngine
 			userFederalTax.Line363 = Math.Min(CanadaEmploymentAmount, userIncome.Line101 + userIncome.Line104);
 		}
 
-		/// <summary>The foreign tax credit (T2209) again, now that basic federal tax (line 42900) is known.</summary>
-		private void WAA()
-		{
-			TaxProcessor_T2209();
-		}
-
 		/// <summary>The investment tax credit (line 41200) from T2038.</summary>
-		private void MAA()
+		private void SetInvestmentTaxCredit()
 		{
 			userNetFederalTax.Line412 = NonRefundableTaxCredits;
 		}
@@ -278,30 +257,7 @@ namespace ZenleRex.TaxEngine
 
 		#region Joined under the names the files call them by
 
-		private void NJ(int countUnder6, int count6To17, int countDisabled) { ComputeCCB(countUnder6, count6To17, countDisabled); }
-		private void UU(int familyCount) { ComputeGSTC(familyCount); }
-		private void DKA(TaxDataRep.UserFedWorkSheetRow sheet) { ProcessFederalDisabilityTransfer(sheet); }
-		private void OKA() { ProcessBasicAndAgeAmounts(); }
-		private void FKA() { ProcessPensionAmount(); }
-		private void BKA() { ProcessInfirmDependantAmount(); }
-		private double PJ() { return ComputeT4AOtherAmounts(); }
-		private double ZJ() { return ComputeOtherPensionIncome(); }
-		private double JJ(bool includeOtherIncome) { return GetT4ATaxWithheldAmount(includeOtherIncome); }
-		private void INA() { TaxProcessor_T2209(); }
-		private void VAA() { CalculateSchedule9(); }
-		private void TJ() { recalcAndMoveToFed(); }
-		private void XJ() { RefreshT1AOnTaxableIncomeChange(); }
-		private void RAA() { ProcessT2042Forms(); }
-		private void VNA() { InitReLeve1Slips(); }
-		private void ARA() { PreProcessT1032(); }
-		private void EAA() { ComputeT2091(); }
-		private void HNA() { ComputeT4APTotals(); }
-		private void ERA() { InitCPT20Pen(); }
 		private double PRA(double pensionable, double months, bool deceased) { return CalculateAdvisorPasteIn(pensionable, (int)months, deceased); }
-		private int ZRA(bool forT2Carryback, bool forT4A, out bool doesQualify, out double maxPensionForYear, out int monthsApplied, out bool forUpdateAgeDate, out int monthsForT4A)
-		{
-			return ProcessMonths(forT2Carryback, forT4A, out doesQualify, out maxPensionForYear, out monthsApplied, out forUpdateAgeDate, out monthsForT4A);
-		}
 		private void fGovernmentTransfers() { UpdateSummary(); }
 		private void SetDefaultCPP() { ProcessSchedule8(); }
 
@@ -310,14 +266,14 @@ namespace ZenleRex.TaxEngine
 		#region Written from their callers
 
 		/// <summary>The linked spouse's return changed net income: the spouse's amounts that read this one are recomputed.</summary>
-		private void HKA()
+		private void RefreshSpouseNetIncome()
 		{
 			TaxEngineManager spouse = engMgr.SpouseEngineMgr;
 			if (spouse != null) spouse.RefreshTable(spouse.DataCache.UserNetIncome.TableName);
 		}
 
 		/// <summary>The spouse's side of schedule 6 from the linked return, as the filer's side is filled.</summary>
-		private void JKA(TaxDataRep.FS6Row row)
+		private void FillSpouseSchedule6(TaxDataRep.FS6Row row)
 		{
 			TaxEngineManager spouse = engMgr.SpouseEngineMgr;
 			if (spouse == null) return;
@@ -329,39 +285,39 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>T4A slips that replace or supplement income (boxes 24 and 133) are filed.</summary>
-		private bool VJ()
+		private bool HasT4AReplacementOrSupplementIncome()
 		{
 			return GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line24Column) != 0
 				|| GetMultiValue(engMgr.DataCache.UserT4A, engMgr.DataCache.UserT4A.Line133Column) != 0;
 		}
 
 		/// <summary>RRSP annuity payments (T4RSP box 16), which count as pension income from age 65.</summary>
-		private double SJ(bool atAge65)
+		private double RrspAnnuityPensionIncome(bool atAge65)
 		{
 			return atAge65 && UserAge() >= 65 ? GetMultiValue(engMgr.DataCache.UserT4RSP, engMgr.DataCache.UserT4RSP.Line16Column) : 0;
 		}
 
 		/// <summary>The part of an amount that is pensionable: at most the year's maximum pensionable earnings.</summary>
-		private double XAA(double amount)
+		private double PensionablePart(double amount)
 		{
 			return Math.Min(amount, CppPensionableInc);
 		}
 
 		/// <summary>The pensionable earnings of the CPP and of the QPP slips, each at most the year's maximum.</summary>
-		private void VRA(double cppEarnings, double qppEarnings, out double cppPensionable, out double qppPensionable)
+		private void PensionableEarnings(double cppEarnings, double qppEarnings, out double cppPensionable, out double qppPensionable)
 		{
-			cppPensionable = XAA(cppEarnings);
-			qppPensionable = XAA(qppEarnings);
+			cppPensionable = PensionablePart(cppEarnings);
+			qppPensionable = PensionablePart(qppEarnings);
 		}
 
 		/// <summary>The GST/HST credit lines, emptied before they are computed again.</summary>
-		private void VU()
+		private void ClearGSTCLines6To14()
 		{
 			TaxDataRep.GSTC3Row gst = engMgr.DataCache.GSTC3.Rows[rowId] as TaxDataRep.GSTC3Row;
 			gst.Line6 = gst.Line7 = gst.Line8 = gst.Line9 = gst.Line11 = gst.Line13 = gst.Line14 = 0;
 		}
 
-		private void EU()
+		private void ClearGSTCLines1To5()
 		{
 			TaxDataRep.GSTC3Row gst = engMgr.DataCache.GSTC3.Rows[rowId] as TaxDataRep.GSTC3Row;
 			gst.Line1 = 0;
@@ -469,11 +425,11 @@ namespace ZenleRex.TaxEngine
 		protected int DependAge(string firstName)
 		{
 			int id;
-			return DependLiveWithTaxPayer(firstName, out id) ? EKA(id + 1) : 0;
+			return DependLiveWithTaxPayer(firstName, out id) ? DependantAgeAt(id + 1) : 0;
 		}
 
 		/// <summary>A dependant of that first name is on the dependant list.</summary>
-		private bool ANA(string firstName)
+		private bool IsOnDependantList(string firstName)
 		{
 			int id;
 			return DependLiveWithTaxPayer(firstName, out id);

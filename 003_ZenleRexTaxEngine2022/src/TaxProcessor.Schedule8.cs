@@ -177,11 +177,11 @@ namespace ZenleRex.TaxEngine
         /// <summary>
         /// Recomputed on every read, so each call walks the whole T4 table again.
         /// </summary>
-        private bool CRA { get => RequireRC381(engMgr, ProvSymbol); }
+        private bool RC381Applies { get => RequireRC381(engMgr, ProvSymbol); }
         /// <summary>
         /// clears FS8 and FS8Q when they hold amounts.
         /// </summary>
-        private void XRA()
+        private void ClearSchedule8()
         {
             // Both rows are read before the optimizer check, so a missing row at rowId throws here
             // even when the optimizer is on.
@@ -204,7 +204,7 @@ namespace ZenleRex.TaxEngine
         /// <summary>
         /// clears RC381 when it holds amounts.
         /// </summary>
-        private void YRA()
+        private void ClearRC381()
         {
             TaxDataRep.RC381Row RC = (TaxDataRep.RC381Row)engMgr.DataCache.RC381.Rows[rowId];
             // RC381 is cleared only when at least one of these four lines is positive, and
@@ -226,16 +226,16 @@ namespace ZenleRex.TaxEngine
 
             // The two branches are exclusive. When RC381 applies, schedule 8 is cleared. Otherwise
             // RC381 is cleared and schedule 8 is filled, so the two never both hold amounts.
-            if (CRA)
+            if (RC381Applies)
             {
                 usingRC381 = true;
-                MRA(IsQuebecResident);
-                XRA();
+                ProcessRC381(IsQuebecResident);
+                ClearSchedule8();
             }
             else
             {
                 usingRC381 = false;
-                YRA();
+                ClearRC381();
                 var rowFS8 = (TaxDataRep.FS8Row)engMgr.DataCache.FS8.Rows[rowId];
                 TaxDataRep.FS8QRow rowFS8Q = (TaxDataRep.FS8QRow)engMgr.DataCache.FS8Q.Rows[rowId];
                 bool isSelfEmployed = HasSelfEmployment;
@@ -323,7 +323,7 @@ namespace ZenleRex.TaxEngine
                         dolT2204Base += RC381_L16_Base;
 
                     if (rowT4.Line81 > 0.0)
-                        PensionableEmpIncomeTFSA += XAA(rowT4.Line81);
+                        PensionableEmpIncomeTFSA += PensionablePart(rowT4.Line81);
                 }
 
                 bool gov = IsQuebecResident;
@@ -342,11 +342,11 @@ namespace ZenleRex.TaxEngine
                 int overrideMonth = -1;
                 bool useMonths = false;
                 int lineBBase = 12; 
-                int computedMonth = ZRA(false, gov, out forcedT2200, out dolT2204,
+                int computedMonth = ProcessMonths(false, gov, out forcedT2200, out dolT2204,
                     out lineBBase, out useMonths, out overrideMonth); 
                 rowFS8.LineA = rowFS8Q.LineA = 12;
                 // Month proration applies only when months were computed or the form was forced.
-                // Otherwise LineA stays at 12 and dolT2204 keeps the value from ZRA.
+                // Otherwise LineA stays at 12 and dolT2204 keeps the value from ProcessMonths.
                 if (computedMonth != 0 || forcedT2200)
                 {
                     if (!deceased)
@@ -375,7 +375,7 @@ namespace ZenleRex.TaxEngine
                     rowFS8.Line3_1 = DolMultiply(CppPensionableInc, rowFS8.LineA / 12.0);
 
                 double temp18 = 0, temp23 = 0;
-                VRA(dolT2204Base, LCPP2Inc, out temp18, out temp23);
+                PensionableEarnings(dolT2204Base, LCPP2Inc, out temp18, out temp23);
                 rowFS8.Line3_2 = temp18;
                 rowFS8Q.Line2_2 = temp23;
                 if (LCPP2Inc > CppPensionableInc)
@@ -394,7 +394,7 @@ namespace ZenleRex.TaxEngine
                         rowFS8.Line3_3 = rowFS8.Line3_2;
 
                     // The exemption is prorated by months only when it still equals the full
-                    // maximum. A value already reduced by ZRA is used as is.
+                    // maximum. A value already reduced by ProcessMonths is used as is.
                     rowFS8.Line3_4 = DblEqual(dolT2204, T2204MaxLine2) ? 
                             DolMultiply(dolT2204, rowFS8.LineA / 12.0) : 
                             dolT2204;
@@ -508,7 +508,7 @@ namespace ZenleRex.TaxEngine
                         int LOMonth = month;
                         rowFS8.Line5_1 = DolMultiply(totIncForPension, (deceased && !useMonths ? 12.0 : LOMonth) / 12.0);
                         Netfile.L373 = rowFS8.L373;
-                        // L399 is computed only when L5030 is 5. Otherwise it is zeroed and ERA
+                        // L399 is computed only when L5030 is 5. Otherwise it is zeroed and InitCPT20Pen
                         // runs instead.
                         if (Netfile.L5030 == 5)
                         {
@@ -518,7 +518,7 @@ namespace ZenleRex.TaxEngine
                         else
                         {
                             Netfile.L399 = rowFS8.L399 = 0.0;
-                            ERA();
+                            InitCPT20Pen();
                         }
                         rowFS8.Line5_4 = rowFS8.Line5_1 + rowFS8.L373 + rowFS8.L399;
                         if (rowFS8.Line5_4 < 0)

@@ -5,7 +5,7 @@ namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxProcessor : T5013ProcessorBase
     {
-        private void GKA()
+        private void ComputePoliticalContributionCredit()
         {
             // The optimizer check comes after the row cast, so a bad rowId still throws even when
             // the optimizer is on.
@@ -73,7 +73,7 @@ namespace ZenleRex.TaxEngine
             else this.userNetFederalTax.Line410 = (double)0;
 
         }
-        private void WKA()
+        private void ComputeMedicalExpenseSupplement()
         {
             TaxDataRep.UserFedWorkSheetRow sheet = (TaxDataRep.UserFedWorkSheetRow)engMgr.DataCache.UserFedWorkSheet.Rows[this.rowId];
             sheet.Line452_12 = BenefitIncomeLimit2;
@@ -179,7 +179,7 @@ namespace ZenleRex.TaxEngine
             sheet.Line452_19 = 0;
             sheet.Line452_21 = 0;
         }
-        private void TKA()
+        private void ComputeSocialBenefitsRepayment()
         {
             TaxDataRep.UserFedWorkSheetRow sheet = (TaxDataRep.UserFedWorkSheetRow)engMgr.DataCache.UserFedWorkSheet.Rows[this.rowId];
             sheet.Line235_16 = OasClawbackThreshold1;
@@ -261,7 +261,7 @@ namespace ZenleRex.TaxEngine
             sheet.Line235_20 = sheet.Line235_7;
             sheet.Line235_21 = sheet.Line235_19 + sheet.Line235_20;
         }
-        private void CKA()
+        private void ProcessFederalWorksheet()
         {
             TaxDataRep.UserFedWorkSheetRow sheet = engMgr.DataCache.UserFedWorkSheet.Rows[this.rowId] as TaxDataRep.UserFedWorkSheetRow;
             if (sheet == null)
@@ -278,22 +278,22 @@ namespace ZenleRex.TaxEngine
             dif = sheet.Line1 - sheet.Line4;
             sheet.Line5 = dif > 0 ? dif : 0;
 
-            // These calls run in this order. WKA reads Line236TOSI and line 215, and GKA reads
+            // These calls run in this order. ComputeMedicalExpenseSupplement reads Line236TOSI and line 215, and ComputePoliticalContributionCredit reads
             // Line409, as they stand at this point.
-            TKA();
-            OKA();
-            FKA();
-            DKA(sheet);
-            BKA();
-            GKA();
-            WKA();
+            ComputeSocialBenefitsRepayment();
+            ProcessBasicAndAgeAmounts();
+            ProcessPensionAmount();
+            ProcessFederalDisabilityTransfer(sheet);
+            ProcessInfirmDependantAmount();
+            ComputePoliticalContributionCredit();
+            ComputeMedicalExpenseSupplement();
         }
 
         /// <summary>
         /// Fills Schedule 2 from the spouse's results. It uses the spouse data only when A is set
         /// and Line5336 is unchecked. Otherwise it zeroes the same lines.
         /// </summary>
-        private void XKA(TaxDataRep.UserSchedule2Row K, bool A)
+        private void FillSchedule2FromSpouse(TaxDataRep.UserSchedule2Row K, bool A)
         {
             if (A)
             {
@@ -367,15 +367,15 @@ namespace ZenleRex.TaxEngine
             }
         }
 
-        private void YKA()
+        private void ProcessSchedule2()
         {
             TaxDataRep.UserSchedule2Row K = engMgr.DataCache.UserSchedule2.Rows[this.rowId] as TaxDataRep.UserSchedule2Row;
             if (K == null)
                 return;
-            // XKA runs only for linked returns. MKA always validates whatever is in the row.
+            // FillSchedule2FromSpouse runs only for linked returns. ValidateSchedule2Transfers always validates whatever is in the row.
             if (this.engMgr.IsLinkedReturns)
-                this.XKA(K, true);
-            this.MKA(K);
+                this.FillSchedule2FromSpouse(K, true);
+            this.ValidateSchedule2Transfers(K);
         }
         protected virtual double L5864 { get { return this.GetValue(engMgr.DataCache.PS2, "Line5864"); } }
         protected bool PreventSpouseTransfers
@@ -395,7 +395,7 @@ namespace ZenleRex.TaxEngine
             }
         }
 
-        private void MKA(TaxDataRep.UserSchedule2Row K)
+        private void ValidateSchedule2Transfers(TaxDataRep.UserSchedule2Row K)
         {
             if (this.PreventSpouseTransfers)
             {
@@ -535,7 +535,7 @@ namespace ZenleRex.TaxEngine
             return dResult;
 
         }
-        private void VKA()
+        private void ProcessSchedule4()
         {
             TaxDataRep.UserSchedule4Row K = engMgr.DataCache.UserSchedule4.Rows[this.rowId] as TaxDataRep.UserSchedule4Row;
             if (K == null)
@@ -572,8 +572,8 @@ namespace ZenleRex.TaxEngine
             Netfile.L9919 += Sub(tTotal2 + GetMultiValue(engMgr.DataCache.T5, engMgr.DataCache.T5.Line14Column) + GetMultiValue(engMgr.DataCache.T5, engMgr.DataCache.T5.Line15Column), tTotal);
             K.Line121_1 = GetT3Value(engMgr.DataCache.UserT3.Line25_1Column) + Netfile.L9911;
             K.Line121_2 = tTotal;
-            // T5 box 19 is added only when VJ is false.
-            if (!this.VJ())
+            // T5 box 19 is added only when HasT4AReplacementOrSupplementIncome is false.
+            if (!this.HasT4AReplacementOrSupplementIncome())
                 K.Line121_2 += GetT5Value(engMgr.DataCache.T5.Line19Column);
 
             K.Line121_3 = 0.0;
@@ -598,7 +598,7 @@ namespace ZenleRex.TaxEngine
             K.Line221 = K.Line221_1 + K.Line221_2 + K.Line221_3;
             this.userNetIncome.Line221 = K.Line221;
         }
-        private int EKA(int K)
+        private int DependantAgeAt(int K)
         {
             // K is a 1-based position in the dependant list. Zero or a negative value gives 0.
             if (K < 1)
@@ -617,7 +617,7 @@ namespace ZenleRex.TaxEngine
             }
             return 0;
         }
-        private void PKA(string K, int A, int N)
+        private void CopyDependantToSchedule5(string K, int A, int N)
         {
             if (OptimizerIsOn) return;
             int index = N - 1;
@@ -647,7 +647,7 @@ namespace ZenleRex.TaxEngine
             }
             else engMgr.SetData(Data.FS5, K + "a44" + str, 0, st);
         }
-        private void ZKA(int K, int A)
+        private void CopyDependantToFS5List(int K, int A)
         {
             int index = A - 1;
             if (OptimizerIsOn) return;
@@ -660,7 +660,7 @@ namespace ZenleRex.TaxEngine
                 v1 = v1.Substring(0, 4);
             engMgr.SetData(Data.FS5List, Data.FS5List.L307yearColumn, K, v1);
             string v2 = engMgr.GetData(engMgr.DataCache.Dependant, "strMailAdd", index).ToString();
-            // Uses the same split rule as PKA. A short address goes to the first line, L307AD1.
+            // Uses the same split rule as CopyDependantToSchedule5. A short address goes to the first line, L307AD1.
             if (v2.Length > 25)
             {
                 int val = v2.IndexOf(" ", 20, v2.Length - 20);
@@ -677,7 +677,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                return this.AH;
+                return this.canClaimEligibleDependant;
             }
         }
 
@@ -687,15 +687,15 @@ namespace ZenleRex.TaxEngine
             // The && operators bind before ||. Also, dob must have at least 4 characters when
             // L5529 is 1, or Substring throws.
             bool flag = this.Netfile.L5529 == 1 && !dob.Substring(0, 4).Equals("1987") || this.Netfile.L5527 == 1 && !this.userFederalTax.IsLine303OverNull() && this.IsChecked(this.userFederalTax.Line303Over);
-            // Claiming needs NH and either the flag, or marital status other than "3" and "6". The
-            // result is stored in AH, which CanClainEligibleDependant returns.
-            this.AH = this.NH && (flag || !this.userInfo.MaritalStatus.Equals("3") && !this.userInfo.MaritalStatus.Equals("6"));
-            return this.AH;
+            // Claiming needs eligibleDependantClaimed and either the flag, or marital status other than "3" and "6". The
+            // result is stored in canClaimEligibleDependant, which CanClainEligibleDependant returns.
+            this.canClaimEligibleDependant = this.eligibleDependantClaimed && (flag || !this.userInfo.MaritalStatus.Equals("3") && !this.userInfo.MaritalStatus.Equals("6"));
+            return this.canClaimEligibleDependant;
         }
         /// <summary>
         /// This is a linear membership test. An empty array gives false.
         /// </summary>
-        private bool SKA(int[] K, int A)
+        private bool ListContains(int[] K, int A)
         {
             foreach (int num in K)
             {

@@ -107,7 +107,7 @@ namespace ZenleRex.TaxEngine
         /// True while the processor serves its return; Deactivate clears it and the handlers then
         /// ignore what they still receive.
         /// </summary>
-        private bool RQ = true;
+        private bool isActive = true;
 
         /// <summary>
         /// Detaches the same handlers with the same delegates. An event is unhooked only if these
@@ -119,7 +119,7 @@ namespace ZenleRex.TaxEngine
             TaxApplication.ProcessEndLoading-= endLoadingHandler;
             this.engMgr.ProcessTableRefresh -= tableRefreshHandler;
             this.engMgr.ProcessBeforeSave -= beforeSaveHandler;
-            RQ = false;
+            isActive = false;
         }
 
         public bool SinChanged
@@ -235,8 +235,8 @@ namespace ZenleRex.TaxEngine
         {
             TaxDataRep.GSTC3Row gst = this.engMgr.DataCache.GSTC3.Rows[rowId] as TaxDataRep.GSTC3Row;
             if (gst == null) return;
-            VU();
-            EU();
+            ClearGSTCLines6To14();
+            ClearGSTCLines1To5();
             gst.Line1 = 306;
             gst.Line2 = 306;
             gst.Line3_1 = familyCount - 1;
@@ -495,9 +495,9 @@ namespace ZenleRex.TaxEngine
             TaxDataRep.UserSchedule3Row s3 = this.engMgr.DataCache.UserSchedule3.Rows[0] as TaxDataRep.UserSchedule3Row;
             int[] rows = null;
             int rowCount = 0;
-            // When a single T2091 row is being processed and IH is false, only that row is
+            // When a single T2091 row is being processed and refreshingReturn is false, only that row is
             // recomputed. Otherwise all rows are.
-            if (!IH && ProcessingRowId != -1 && ProcessingTableName == this.engMgr.DataCache.T2091.TableName)
+            if (!refreshingReturn && ProcessingRowId != -1 && ProcessingTableName == this.engMgr.DataCache.T2091.TableName)
             {
                 rowCount = 1;
                 rows = new int[1];

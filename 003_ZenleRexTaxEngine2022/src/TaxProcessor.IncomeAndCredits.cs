@@ -665,11 +665,11 @@ namespace ZenleRex.TaxEngine
             else
             {
                 // need to determine who should claim based on nett income
-                double MedicalExpenseThreshold = spouseEngMgr.GetMultiValue(spouseEngMgr.DataCache.UserT5007, Data.UserT5007.Line11Column);
+                double spouseT5007Amount = spouseEngMgr.GetMultiValue(spouseEngMgr.DataCache.UserT5007, Data.UserT5007.Line11Column);
                 // With linked returns, both spouses' amounts go to the partner with the higher
                 // adjusted net income. The other partner gets 0. On a tie, each keeps their own
                 // amount.
-                if (Nzero(C) || Nzero(MedicalExpenseThreshold))
+                if (Nzero(C) || Nzero(spouseT5007Amount))
                 {
                     JA = Sub(spouseEngMgr.GetValue(spouseEngMgr.DataCache.UserNetIncome, Data.UserNetIncome.Line214Column),
                         spouseEngMgr.GetValue(spouseEngMgr.DataCache.UserNetIncome, Data.UserNetIncome.Line235Column))
@@ -680,7 +680,7 @@ namespace ZenleRex.TaxEngine
                     double dl8 = userNetIncome.Line236 - SA;
                     double dl9 = SpouseNetIncome - JA;
                     if (dl8 > dl9)
-                        r.Line145 = C + MedicalExpenseThreshold;
+                        r.Line145 = C + spouseT5007Amount;
                     else if (dl8 < dl9)
                         r.Line145 = 0;
                     else

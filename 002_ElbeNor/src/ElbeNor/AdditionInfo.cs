@@ -124,6 +124,15 @@ namespace ElbeNor
         #endregion
 
         #region Private Methods
+        /// <summary>
+        /// The engine row of info-table row i: the row given to Initialize, or else the row's own
+        /// column 5.
+        /// </summary>
+        private int EngineRow(int i)
+        {
+            return _rowCount == -1 ? Convert.ToInt32(_infoList[i, 5]) : _rowCount;
+        }
+
         private void InitWindow()
         {
             int vPos = 25;
@@ -185,7 +194,7 @@ namespace ElbeNor
                         // The tag holds the info-table row, so the handler does not depend on the
                         // loop variable.
                         var k = (int)(((NSButton)parameter).Tag);
-                        var ii = _rowCount == -1 ? Convert.ToInt32(_infoList[k, 5]) : _rowCount;
+                        var ii = EngineRow(k);
                         if (button.State == NSCellStateValue.On)
                         {
                             TaxEngine.SetData(_infoList[k, 2], _infoList[k, 3], ii, "Y");
@@ -197,7 +206,7 @@ namespace ElbeNor
                     };
 
                     // Any stored value starting with "Y" counts as checked.
-                    if (TaxEngine.GetData(_infoList[i, 2], _infoList[i, 3], _rowCount == -1 ? Convert.ToInt32(_infoList[i, 5]) : _rowCount).ToString().StartsWith("Y"))
+                    if (TaxEngine.GetData(_infoList[i, 2], _infoList[i, 3], EngineRow(i)).ToString().StartsWith("Y"))
                     {
                         button.State = NSCellStateValue.On;
                     }
@@ -444,7 +453,7 @@ namespace ElbeNor
                             else if (_infoList[i, 4].Equals("NAME"))
                             {
                                 // The name is stored at the row it was read from.
-                                TaxEngine.SetData(_infoList[i, 2], _infoList[i, 3], _rowCount == -1 ? Convert.ToInt32(_infoList[i, 5]) : _rowCount, _InputList[i].StringValue);
+                                TaxEngine.SetData(_infoList[i, 2], _infoList[i, 3], EngineRow(i), _InputList[i].StringValue);
                             }
                         }
                     }

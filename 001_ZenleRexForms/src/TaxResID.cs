@@ -63,6 +63,7 @@ namespace ZenleRex.Forms
         public const string FORM_428BC = "FORM_428BC";
         public const string FORM_T1 = "FORM_T1";
         public const string F_AB = "F_AB";
+        public const string F_BC = "F_BC";
         public const string NB_SCHEDULE_11_TAX_DEDUCT = "NB_SCHEDULE_11_TAX_DEDUCT";
         public const string NB_SCHEDULE_2_DISABILITY = "NB_SCHEDULE_2_DISABILITY";
         public const string NB_WORKSHEET = "NB_WORKSHEET";

@@ -24,9 +24,9 @@ namespace ZenleRex.Forms
 
         #region data tables
         /// <summary>
-        /// Uses the BC provincial ID string as the folder name for every BC page file below.
+        /// The BC forms folder, the folder of every BC page file below.
         /// </summary>
-        private static String formsDir = TaxApplication.ResString(TaxResID.STR_BCGENIDPROV) + System.IO.Path.DirectorySeparatorChar;
+        private static String formsDir = TaxApplication.ResString(TaxResID.F_BC) + System.IO.Path.DirectorySeparatorChar;
 
         private static String[] form428Files = { formsDir + TaxApplication.ResString(TaxResID.F428BC1), formsDir + TaxApplication.ResString(TaxResID.F428BCPT), formsDir + TaxApplication.ResString(TaxResID.F428BCPT2) };
 

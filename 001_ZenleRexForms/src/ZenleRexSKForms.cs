@@ -167,8 +167,9 @@ public class ZenleRexTP80Form : ZenleRexForm {
 		col.Add(TP80[count++]);
 		int idx2 = col.Add(TP80[count++]);
 		int idx3 = col.Add(TP80[count++]);
+		col.Add(TP80[count++]);
 			
-		// count is 5 here, one for each base page added above.
+		// count is 6 here, one for each base page added above.
 		int no = count;
 		if(ZenleRex.TaxEngine.TP80Processor.HasTP130_D(row)){
 			// Each "no" increment must match the number of col.Add calls in its branch, or the row
@@ -194,7 +195,7 @@ public class ZenleRexTP80Form : ZenleRexForm {
 			int c3 = col.Add(TP80_1 [0]);
 			int d3 = col.Add(TP80_1 [1]);
 		}
-		// With every condition true, 5 + 4 + 2 + 1 + 2 = 14 entries. With none true, 5 entries.
+		// With every condition true, 6 + 4 + 2 + 1 + 2 = 15 entries. With none true, 6 entries.
 		int [] ret = new int[no];
 		
 		for(int i0 = 0 ; i0 < no; i0++){

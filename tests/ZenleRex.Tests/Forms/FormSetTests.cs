@@ -168,5 +168,21 @@ namespace ZenleRex.Tests.Forms
 			Assert.Contains("QCForms.COMMON_AE", printList.Cast<string>());
 			Assert.Contains(qc.AllForms, f => f.name == "QCForms.COMMON_AE");
 		}
+
+		[Fact]
+		public void BusinessStatementTP80PrintsItsSixBasePages()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			engine.ProvSymbol = "QC";
+			engine.AddQuebecDB();
+			ZenleRexQCForms qc = new ZenleRexQCForms(engine, new Tabs(), 850, 1100);
+
+			// A TP-80 with no TP-130, TP-1086 or TP-80.1 amounts prints its six base pages.
+			ZenleRexForm tp80 = qc.AllForms.First(f => f is ZenleRexTP80Form);
+			StringCollection printList = new StringCollection();
+			int[] rows = tp80.AddPrintForms(printList);
+			Assert.Equal(tp80.TaxForms.Take(6), printList.Cast<string>());
+			Assert.Equal(Enumerable.Repeat(tp80.row, 6), rows);
+		}
 	}
 }

@@ -93,7 +93,7 @@ namespace ZenleRex.Graphics
 					if (s.Length == 8) {
 						var s1 = s;
 						s1 = s1.Substring (0, 4) + "/" + s1.Substring (4, 2) + "/" + s1.Substring (6, 2);
-						s = s1.Substring (s1.Length - this.maxLength);
+						s = s1.Substring (Math.Max (0, s1.Length - this.maxLength));
 						break ;
 					}
 				}
@@ -120,9 +120,10 @@ namespace ZenleRex.Graphics
 				}
         
 				var st = s;
-				// Text longer than maxLength is trimmed, then cut to maxLength.
+				// Text longer than maxLength is trimmed, then cut to maxLength if still longer.
 				if (st.Length > this.maxLength) {
-					s = st.Trim ().Substring (0, this.maxLength);
+					s = st.Trim ();
+					s = s.Substring (0, Math.Min (s.Length, this.maxLength));
 				}
 
 				// Long text drops to size 16: with maxLength 20, an 18-character value qualifies.

@@ -324,6 +324,38 @@ namespace ZenleRex.Tests.Graphics
 			Assert.Equal("046-454-286", ((NSTextField)sin.WinForm).StringValue);
 		}
 			[Fact]
+		public void TpfTextKeepsTextThatFitsItsMaxLength()
+		{
+			TaxDataRep rep = new TaxDataRep();
+			DataTable table = new DataTable("TpfTest");
+			table.Columns.Add("City", typeof(string));
+			table.Columns.Add("Born", typeof(string));
+			rep.Tables.Add(table);
+			TaxEngineManager engine = new TaxEngineManager(rep);
+			engine.IsOpen = true;
+			TaxApplication.CurrentEngineManager = engine;
+			TaxComponentWinCollection layout = new TaxComponentWinCollection(true, 850, 1100);
+			TaxFormTPFText city = new TaxFormTPFText(new STPoint(100, 100), new STPoint(300, 100), TaxFormTPFText.TEXT);
+			city.TableName = "TpfTest";
+			city.ColumnName = "City";
+			city.MaxLength = 8;
+			layout.Add(city);
+			TaxFormTPFText born = new TaxFormTPFText(new STPoint(100, 200), new STPoint(300, 200), TaxFormTPFText.TEXT);
+			born.TableName = "TpfTest";
+			born.ColumnName = "Born";
+			born.FunctionName = "DATEA";
+			born.MaxLength = 12;
+			layout.Add(born);
+			TaxFormPage page = new TaxFormPage(engine, 0, 850, 1100, 0, layout, true);
+
+			engine.SetData("TpfTest", "City", "Laval       ");
+			engine.SetData("TpfTest", "Born", "19800203");
+			page.Reload();
+
+			Assert.Equal("LAVAL", ((NSTextField)city.WinForm).StringValue);
+			Assert.Equal("1980/02/03", ((NSTextField)born.WinForm).StringValue);
+		}
+			[Fact]
 		public void EndOfProcessingReloadsTheActiveCanvasOrEveryCanvasByPolicy()
 		{
 			TaxDataRep rep = new TaxDataRep();

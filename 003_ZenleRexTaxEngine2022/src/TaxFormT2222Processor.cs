@@ -312,7 +312,7 @@ namespace ZenleRex.TaxEngine
 			////////////////////////////////////////////////////////////////////////////////////////////
 			////////////////////////////////////////////////////////////////////////////////////////////
 
-			String t = GetString ("0.0", "Zone1");
+			String t = GetString (cRow, "Zn1");
 			if (t.Length > 0)
 				t = t.ToUpper();
 			if (!t.Equals ("A"))
@@ -331,7 +331,7 @@ namespace ZenleRex.TaxEngine
 
 
 
-			t = GetString ("0.0", "Zone2");
+			t = GetString (cRow, "Zn2");
 			if (t.Length > 0)
 				t = t.ToUpper();
 			if (!t.Equals ("A"))

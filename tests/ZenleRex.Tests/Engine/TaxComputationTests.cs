@@ -255,6 +255,32 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// T2222: living in zone A (its first period) all of 2022 counts 365 days, 11 a day: a
+		/// residency deduction of 4015, under 20% of the net income of 60000, is line 25500.
+		/// </summary>
+		[Fact]
+		public void T2222ZoneAResidenceAllYearGivesTheResidencyDeduction()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			TaxProcessor processor = OpenReturn(engine, "ON");
+			try
+			{
+				engine.SetData("T4", "Line14", 60000.0);
+				engine.SetData("T2222", "FDate1", 0, "20220101");
+				engine.SetData("T2222", "TDate1", 0, "20221231");
+				engine.GetProcessor("T2222", 0).ProcessForm();
+
+				Assert.Equal(365.0, engine.GetValue("T2222", "NdAT"), 2);
+				Assert.Equal(4015.0, engine.GetValue("UserTaxableIncome", "Line255"), 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
 		/// An Ontario return may not be sent by NETFILE without the organ donor answer; once it is
 		/// answered the error is gone.
 		/// </summary>

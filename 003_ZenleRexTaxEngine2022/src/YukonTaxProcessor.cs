@@ -848,8 +848,8 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// Found is true whenever a First Nation id is present, even when that id is not in the
-        /// list and the rate stays 0. Only the listed ids get 95.
+        /// Found is true only for the listed ids, which get 95. Any other id, or none, leaves
+        /// Found false and the rate 0.
         /// </summary>
         private double GetFirstNationRecord(out bool Found)
         {
@@ -859,7 +859,6 @@ namespace ZenleRex.TaxEngine
 			{
 				if (!userInfo.IsFirstNationIdNull() && userInfo.FirstNationId.ToString().Length > 0)
 				{
-					Found = true;
 					switch (userInfo.FirstNationId)
 					{
 						case "0001000067":
@@ -873,6 +872,7 @@ namespace ZenleRex.TaxEngine
 						case "0001010743":
 						case "0001010784":
 						case "0001020964":
+							Found = true;
 							rate = 95.0;
 							break;
 					}

@@ -338,6 +338,31 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// A Yukon filer whose First Nation id is not one of the self-governing Yukon First Nations
+		/// gets no First Nation share of the territorial tax: line 428 is the 3001.04 of a filer
+		/// with no id (60000 of employment income, 1000 of union dues).
+		/// </summary>
+		[Fact]
+		public void YukonFirstNationIdThatIsNotListedLeavesTheTerritorialTax()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			TaxProcessor processor = OpenReturn(engine, "YT");
+			try
+			{
+				engine.SetData(engine.DataCache.UserInfo, engine.DataCache.UserInfo.FirstNationIdColumn, 0, "12345");
+				engine.SetData("T4", "Line14", 60000.0);
+				engine.SetData("T4", "Line44", 1000.0);
+
+				Assert.Equal(3001.04, engine.GetValue("UserTaxResult", "Line428"), 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
 		/// Linked spouses, both Ontario, each with employment income: 800 of donations (T4 box 46)
 		/// on the filer's return, 300 of them sent to the spouse. The filer claims 500: 15% of 200
 		/// + 29% of 300 = 117; the spouse's return receives the 300 and claims 15% of 200 + 29% of

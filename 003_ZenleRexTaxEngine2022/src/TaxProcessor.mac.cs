@@ -648,11 +648,10 @@ namespace ZenleRex.TaxEngine
             }
             else
             {
-                // Otherwise the base is split 25% / 75% / 25% across MA, SE2 and DE2. For example,
-                // a base of 4000 gives 1000, 3000 and 1000. These shares add up to 125% of the
-                // base.
+                // Otherwise each of MA, SE2 and DE2 is a quarterly payment of 25% of the base. For
+                // example, a base of 4000 gives 1000 in each.
                 instlmntRow.MA = DolMultiply(instalmentBase, 0.25);
-                instlmntRow.SE2 = DolMultiply(instalmentBase, 0.75);
+                instlmntRow.SE2 = DolMultiply(instalmentBase, 0.25);
                 instlmntRow.DE2 = DolMultiply(instalmentBase, 0.25);
                 instlmntRow.DE3 = 0.0;
             }

@@ -363,6 +363,37 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// An Ontario filer with 60000 of employment income, 1000 of union dues and no tax deducted
+		/// owes 6981.41 + 3540.61 = 10522.02, over the 3000 threshold, and has no farming or fishing
+		/// income: each instalment scheduled when the return is saved is a quarter of it, 2630.51.
+		/// </summary>
+		[Fact]
+		public void InstalmentsWithoutFarmingOrFishingIncomeAreEachAQuarterOfTheBase()
+		{
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			TaxProcessor processor = OpenReturn(engine, "ON");
+			try
+			{
+				engine.SetData("T4", "Line14", 60000.0);
+				engine.SetData("T4", "Line44", 1000.0);
+				engine.SaveAs(file);
+
+				TaxDataRep.InstlmntRow instalments = engine.DataCache.Instlmnt[0];
+				Assert.Equal(10522.02, instalments.Line22, 2);
+				Assert.Equal(2630.51, instalments.MA, 2);
+				Assert.Equal(2630.51, instalments.SE2, 2);
+				Assert.Equal(2630.51, instalments.DE2, 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+				System.IO.File.Delete(file);
+			}
+		}
+
+		/// <summary>
 		/// Linked spouses, both Ontario, each with employment income: 800 of donations (T4 box 46)
 		/// on the filer's return, 300 of them sent to the spouse. The filer claims 500: 15% of 200
 		/// + 29% of 300 = 117; the spouse's return receives the 300 and claims 15% of 200 + 29% of

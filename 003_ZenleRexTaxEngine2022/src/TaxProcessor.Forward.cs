@@ -256,9 +256,6 @@ namespace ZenleRex.TaxEngine
                     }
                 }
 
-                // This runs after the claimant is chosen, so the added Line235 affects only the
-                // later two-thirds limit in LineD21, not who claims.
-                t778.LineD21_1 += userNetIncome.Line235;
                 // Any one of the six boxes being checked sends the calculation down the Part C
                 // path below.
                 bool Surrender = IsChecked(t778, ZenleRexStringResource.GetString("f921_wbox131")) 
@@ -535,8 +532,8 @@ namespace ZenleRex.TaxEngine
                             t778.LineD20 = Sub(t778.LineB5, t778.LineB9);
                         }
 
-                        // Two-thirds of LineD21_1, which at this point includes the second Line235
-                        // addition. For example, 45000 gives 30000.
+                        // Two-thirds of LineD21_1 (lines 236, 214 and 235). For example, 45000
+                        // gives 30000.
                         t778.LineD21 = DolMultiply(t778.LineD21_1, .6666666666666666);
 
                         if (activate)

@@ -640,10 +640,10 @@ namespace ZenleRex.TaxEngine
                 instalmentBase = 0.0;
             }
             // If any of these four income lines is positive, the whole schedule is one payment of
-            // 66% of the base in DE3. For example, a base of 5000 gives 3300.
+            // two-thirds of the base in DE3. For example, a base of 5000 gives 3333.33.
             if (userIncome.Line168 > 0.0 || userIncome.Line170 > 0.0 || userIncome.Line141 > 0.0 || userIncome.Line143 > 0.0)
             {
-                instlmntRow.DE3 = DolMultiply(instalmentBase, 0.66);
+                instlmntRow.DE3 = DolMultiply(instalmentBase, 2.0 / 3.0);
                 instlmntRow.MA = (instlmntRow.SE2 = (instlmntRow.DE2 = 0.0));
             }
             else

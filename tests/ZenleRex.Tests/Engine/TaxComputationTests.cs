@@ -394,6 +394,35 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// The same filer with 1000 of farming income (T2042, line 141) besides: net income 60000,
+		/// federal tax 7186.41 and Ontario tax 3632.11 give a base of 10818.52, paid as one
+		/// instalment of two-thirds of it, 7212.35.
+		/// </summary>
+		[Fact]
+		public void InstalmentOfAFarmerIsTwoThirdsOfTheBase()
+		{
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			TaxProcessor processor = OpenReturn(engine, "ON");
+			try
+			{
+				engine.SetData("T4", "Line14", 60000.0);
+				engine.SetData("T4", "Line44", 1000.0);
+				engine.SetData(engine.DataCache.T2042P2, engine.DataCache.T2042P2.L9946_1Column, 0, 1000.0);
+				engine.SaveAs(file);
+
+				Assert.Equal(10818.52, engine.DataCache.Instlmnt[0].Line22, 2);
+				Assert.Equal(7212.35, engine.DataCache.Instlmnt[0].DE3, 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+				System.IO.File.Delete(file);
+			}
+		}
+
+		/// <summary>
 		/// Linked spouses, both Ontario, each with employment income: 800 of donations (T4 box 46)
 		/// on the filer's return, 300 of them sent to the spouse. The filer claims 500: 15% of 200
 		/// + 29% of 300 = 117; the spouse's return receives the 300 and claims 15% of 200 + 29% of

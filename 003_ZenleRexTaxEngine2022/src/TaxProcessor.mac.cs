@@ -640,19 +640,18 @@ namespace ZenleRex.TaxEngine
                 instalmentBase = 0.0;
             }
             // If any of these four income lines is positive, the whole schedule is one payment of
-            // 66% of the base in DE3. For example, a base of 5000 gives 3300.
+            // two-thirds of the base in DE3. For example, a base of 5000 gives 3333.33.
             if (userIncome.Line168 > 0.0 || userIncome.Line170 > 0.0 || userIncome.Line141 > 0.0 || userIncome.Line143 > 0.0)
             {
-                instlmntRow.DE3 = DolMultiply(instalmentBase, 0.66);
+                instlmntRow.DE3 = DolMultiply(instalmentBase, 2.0 / 3.0);
                 instlmntRow.MA = (instlmntRow.SE2 = (instlmntRow.DE2 = 0.0));
             }
             else
             {
-                // Otherwise the base is split 25% / 75% / 25% across MA, SE2 and DE2. For example,
-                // a base of 4000 gives 1000, 3000 and 1000. These shares add up to 125% of the
-                // base.
+                // Otherwise each of MA, SE2 and DE2 is a quarterly payment of 25% of the base. For
+                // example, a base of 4000 gives 1000 in each.
                 instlmntRow.MA = DolMultiply(instalmentBase, 0.25);
-                instlmntRow.SE2 = DolMultiply(instalmentBase, 0.75);
+                instlmntRow.SE2 = DolMultiply(instalmentBase, 0.25);
                 instlmntRow.DE2 = DolMultiply(instalmentBase, 0.25);
                 instlmntRow.DE3 = 0.0;
             }

@@ -72,7 +72,7 @@ namespace ElbeNor
 		private void SetInitialValues ()
 		{
 			((NSMutableArray)_dependArrayControler.Content).RemoveAllObjects ();
-			DataTable dt = taxMgr.FindTable ("778");
+			DataTable dt = taxMgr.FindTable (ZenleRex.TaxDef.Dependant);
 
 			var theFirst = true;
 

@@ -76,16 +76,15 @@ namespace ElbeNor
 
 			var theFirst = true;
 
-			// Only rows typed as dependant rows with a non-empty child value are listed, and a
-			// name is added only when both first and last names are non-empty.
+			// Only rows typed as dependant rows with a non-empty child value and both first and
+			// last names are listed.
 			foreach (DataRow r in dt.Rows) {
 				ZenleRex.TaxEngine.TaxDataRep.DependantRow dtRow = r as ZenleRex.TaxEngine.TaxDataRep.DependantRow;
 				if (dtRow != null) {
 					if (!dtRow.IschildNull ()) {
-						if (dtRow.child.Length > 0) {
-							// A row with a child value but a missing first or last name is skipped
-							// by AddNameToList and still clears theFirst, so DependantName can
-							// hold a name that is not in the list.
+						// A row with a child value but a missing first or last name is not listed,
+						// so it neither names DependantName nor clears theFirst.
+						if (dtRow.child.Length > 0 && dtRow.fname.Length > 0 && dtRow.lname.Length > 0) {
 							AddNameToList (dtRow.fname, dtRow.lname);
 							// DependantName holds the first listed child so a caller that never
 							// sees a selection change still gets a name.

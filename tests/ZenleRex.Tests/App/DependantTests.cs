@@ -124,5 +124,29 @@ namespace ZenleRex.Tests.App
 
             Assert.Equal(new[] { "Ann Doe", "Ben Doe" }, listed);
         }
+
+        /// <summary>
+        /// The dependant picker (the driver's PickDependantName, as a form link asks it) over a
+        /// row without a first name and then Ann Doe, OK pressed at once: the name given is the
+        /// one the list holds, Ann Doe.
+        /// </summary>
+        [Fact]
+        public void DependantPickerGivesTheListedDependantNotANamelessRow()
+        {
+            string picked = null;
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544") + "#\nokClicked:\n");
+            script.Steps.Enqueue(() =>
+            {
+                ChildInfoCollection entered = new ChildInfoCollection();
+                ChildInfo.Init(entered);
+                ChildInfo.AddChild(entered, "", "Nameless");
+                ChildInfo.AddChild(entered, "Ann", "Doe");
+                ChildInfo.CommitChanges(entered);
+                picked = MainWindowTests.Window().PickDependantName();
+            });
+            MainWindowTests.Run(script);
+
+            Assert.Equal("Ann Doe", picked);
+        }
     }
 }

@@ -120,6 +120,11 @@ namespace ElbeNor
 		{
 			//the selected index
 			T778Index = (int)_dependArrayControler.SelectionIndex;
+			// No selection (NSNotFound, -1 as an int) picks no dependant.
+			if (T778Index < 0) {
+				DependantName = "";
+				return;
+			}
 
 			//the displayed data
 			NSDictionary ndict = _dependArrayControler.ArrangedObjects ()[(int)_dependArrayControler.SelectionIndex] as NSDictionary;

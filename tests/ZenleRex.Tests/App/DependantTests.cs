@@ -148,5 +148,20 @@ namespace ZenleRex.Tests.App
 
             Assert.Equal("Ann Doe", picked);
         }
+
+        /// <summary>
+        /// The dependant picker of a return without dependants, its empty list clicked (the
+        /// selection is empty) and OK pressed: no dependant is picked.
+        /// </summary>
+        [Fact]
+        public void DependantPickerClickedWithNoSelectionPicksNoDependant()
+        {
+            string picked = null;
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544") + "#\nNamSltion:\nokClicked:\n");
+            script.Steps.Enqueue(() => picked = MainWindowTests.Window().PickDependantName());
+            MainWindowTests.Run(script);
+
+            Assert.Equal("", picked);
+        }
     }
 }

@@ -109,6 +109,9 @@ namespace ElbeNor
 		[Action ("cancelClicked:")]
 		void CancelButtonPressed (NSObject selector)
 		{
+			// A cancelled pick picks no dependant.
+			T778Index = -1;
+			DependantName = "";
 			NSApplication.SharedApplication.StopModal (); //stop running this modal window
 			NSApplication.SharedApplication.EndSheet (Window); //end the sheet
 			Window.OrderOut (selector); //close the sheet

@@ -163,5 +163,26 @@ namespace ZenleRex.Tests.App
 
             Assert.Equal("", picked);
         }
+
+        /// <summary>
+        /// The dependant picker over Ann Doe, cancelled: no dependant is picked.
+        /// </summary>
+        [Fact]
+        public void DependantPickerCancelledPicksNoDependant()
+        {
+            string picked = null;
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544") + "#\ncancelClicked:\n");
+            script.Steps.Enqueue(() =>
+            {
+                ChildInfoCollection entered = new ChildInfoCollection();
+                ChildInfo.Init(entered);
+                ChildInfo.AddChild(entered, "Ann", "Doe");
+                ChildInfo.CommitChanges(entered);
+                picked = MainWindowTests.Window().PickDependantName();
+            });
+            MainWindowTests.Run(script);
+
+            Assert.Equal("", picked);
+        }
     }
 }

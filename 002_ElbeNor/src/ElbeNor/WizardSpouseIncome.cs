@@ -76,11 +76,13 @@ namespace ElbeNor
 			/********************************Check for any empty box*********************************/
 			double value = EnginMgnr.GetValue(Form1040Info.TableName, Form1040Info.Line32);
 			_incomeTxt.StringValue = AdditionInfo.AmountToString(value);
-			// Zero or any amount below 0.0001, negatives included, shows an empty box; only then
-			// is the stored "none" flag consulted.
+			// Zero or any amount below 0.0001, negatives included, consults the stored "none"
+			// flag; a loss (below 0) stays shown, so PageLeave writes it back, the others show an
+			// empty box.
 			if ((value == 0) || (value < 0.0001))
 			{
-				_incomeTxt.StringValue = "";
+				if (value >= 0)
+					_incomeTxt.StringValue = "";
 				string strTemp = EnginMgnr.GetData(Form1040Info.TableName, DependantWizardInfo.Line32_None).ToString();
 
 				if (strTemp.Length > 0)

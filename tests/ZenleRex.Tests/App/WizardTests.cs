@@ -52,5 +52,25 @@ namespace ZenleRex.Tests.App
             Assert.Equal("046454286", sin1.StringValue + sin2.StringValue + sin3.StringValue);
             TaxApplication.CurrentEngineManager.Close();
         }
+
+        /// <summary>
+        /// The interview's spouse income page over a stored loss (net income -2500): the page
+        /// shows it, and entering and leaving the page keeps it.
+        /// </summary>
+        [Fact]
+        public void SpouseIncomePageKeepsAStoredLoss()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn();
+            engine.SetData(Form1040Info.TableName, Form1040Info.Line32, 0, -2500.0);
+            WizardSpouseIncome page = new WizardSpouseIncome();
+            page.LoadView();
+            page.Initialize();
+            page.PageEnter();
+            page.PageLeave();
+
+            Assert.Equal("-2500", Outlet<NSTextField>(page, "_incomeTxt").StringValue);
+            Assert.Equal(-2500, engine.GetValue(Form1040Info.TableName, Form1040Info.Line32));
+            engine.Close();
+        }
     }
 }

@@ -72,20 +72,19 @@ namespace ElbeNor
 		private void SetInitialValues ()
 		{
 			((NSMutableArray)_dependArrayControler.Content).RemoveAllObjects ();
-			DataTable dt = taxMgr.FindTable ("778");
+			DataTable dt = taxMgr.FindTable (ZenleRex.TaxDef.Dependant);
 
 			var theFirst = true;
 
-			// Only rows typed as dependant rows with a non-empty child value are listed, and a
-			// name is added only when both first and last names are non-empty.
+			// Only rows typed as dependant rows with a non-empty child value and both first and
+			// last names are listed.
 			foreach (DataRow r in dt.Rows) {
 				ZenleRex.TaxEngine.TaxDataRep.DependantRow dtRow = r as ZenleRex.TaxEngine.TaxDataRep.DependantRow;
 				if (dtRow != null) {
 					if (!dtRow.IschildNull ()) {
-						if (dtRow.child.Length > 0) {
-							// A row with a child value but a missing first or last name is skipped
-							// by AddNameToList and still clears theFirst, so DependantName can
-							// hold a name that is not in the list.
+						// A row with a child value but a missing first or last name is not listed,
+						// so it neither names DependantName nor clears theFirst.
+						if (dtRow.child.Length > 0 && dtRow.fname.Length > 0 && dtRow.lname.Length > 0) {
 							AddNameToList (dtRow.fname, dtRow.lname);
 							// DependantName holds the first listed child so a caller that never
 							// sees a selection change still gets a name.
@@ -110,6 +109,9 @@ namespace ElbeNor
 		[Action ("cancelClicked:")]
 		void CancelButtonPressed (NSObject selector)
 		{
+			// A cancelled pick picks no dependant.
+			T778Index = -1;
+			DependantName = "";
 			NSApplication.SharedApplication.StopModal (); //stop running this modal window
 			NSApplication.SharedApplication.EndSheet (Window); //end the sheet
 			Window.OrderOut (selector); //close the sheet
@@ -121,6 +123,11 @@ namespace ElbeNor
 		{
 			//the selected index
 			T778Index = (int)_dependArrayControler.SelectionIndex;
+			// No selection (NSNotFound, -1 as an int) picks no dependant.
+			if (T778Index < 0) {
+				DependantName = "";
+				return;
+			}
 
 			//the displayed data
 			NSDictionary ndict = _dependArrayControler.ArrangedObjects ()[(int)_dependArrayControler.SelectionIndex] as NSDictionary;

@@ -124,5 +124,65 @@ namespace ZenleRex.Tests.App
 
             Assert.Equal(new[] { "Ann Doe", "Ben Doe" }, listed);
         }
+
+        /// <summary>
+        /// The dependant picker (the driver's PickDependantName, as a form link asks it) over a
+        /// row without a first name and then Ann Doe, OK pressed at once: the name given is the
+        /// one the list holds, Ann Doe.
+        /// </summary>
+        [Fact]
+        public void DependantPickerGivesTheListedDependantNotANamelessRow()
+        {
+            string picked = null;
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544") + "#\nokClicked:\n");
+            script.Steps.Enqueue(() =>
+            {
+                ChildInfoCollection entered = new ChildInfoCollection();
+                ChildInfo.Init(entered);
+                ChildInfo.AddChild(entered, "", "Nameless");
+                ChildInfo.AddChild(entered, "Ann", "Doe");
+                ChildInfo.CommitChanges(entered);
+                picked = MainWindowTests.Window().PickDependantName();
+            });
+            MainWindowTests.Run(script);
+
+            Assert.Equal("Ann Doe", picked);
+        }
+
+        /// <summary>
+        /// The dependant picker of a return without dependants, its empty list clicked (the
+        /// selection is empty) and OK pressed: no dependant is picked.
+        /// </summary>
+        [Fact]
+        public void DependantPickerClickedWithNoSelectionPicksNoDependant()
+        {
+            string picked = null;
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544") + "#\nNamSltion:\nokClicked:\n");
+            script.Steps.Enqueue(() => picked = MainWindowTests.Window().PickDependantName());
+            MainWindowTests.Run(script);
+
+            Assert.Equal("", picked);
+        }
+
+        /// <summary>
+        /// The dependant picker over Ann Doe, cancelled: no dependant is picked.
+        /// </summary>
+        [Fact]
+        public void DependantPickerCancelledPicksNoDependant()
+        {
+            string picked = null;
+            MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544") + "#\ncancelClicked:\n");
+            script.Steps.Enqueue(() =>
+            {
+                ChildInfoCollection entered = new ChildInfoCollection();
+                ChildInfo.Init(entered);
+                ChildInfo.AddChild(entered, "Ann", "Doe");
+                ChildInfo.CommitChanges(entered);
+                picked = MainWindowTests.Window().PickDependantName();
+            });
+            MainWindowTests.Run(script);
+
+            Assert.Equal("", picked);
+        }
     }
 }

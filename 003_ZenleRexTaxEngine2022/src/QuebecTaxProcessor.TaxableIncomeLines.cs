@@ -403,12 +403,12 @@ namespace ZenleRex.TaxEngine {
                 TaxQCDataRep.TP_D276Row form = qcRep.TP_D276.Rows[0] as TaxQCDataRep.TP_D276Row;
                 TaxQCDataRep.TP_D250Row i250 = qcRep.TP_D250.Rows[0] as TaxQCDataRep.TP_D250Row;
                 TaxQCDataRep.TP_D246Row i246 = qcRep.TP_D246.Rows[0] as TaxQCDataRep.TP_D246Row;
-                double retVal = form.Line1 + form.Line2 + form.Line3 + form.Line4 + form.Line5 + form.Line6 + form.Line7 + form.Line8 + form.Line9;
                 form.Line1 = GetMultiValue(qcRep.RL5, "H");
                 form.Line2 = i246.L014 + i246.L0113;
                 form.Line3 = i246.L017;
                 form.Line4 = i250.L12_1;
                 form.Line9 = GetValue(qcRep.TP_N, "LO26a");
+                double retVal = form.Line1 + form.Line2 + form.Line3 + form.Line4 + form.Line5 + form.Line6 + form.Line7 + form.Line8 + form.Line9;
                 // The code is 0, a single line number, or 28 when more than one of the nine lines
                 // is non-zero.
                 int i276_info1 = 0;

@@ -403,7 +403,7 @@ namespace ZenleRex.TaxEngine {
                 TaxQCDataRep.TP_D276Row form = qcRep.TP_D276.Rows[0] as TaxQCDataRep.TP_D276Row;
                 TaxQCDataRep.TP_D250Row i250 = qcRep.TP_D250.Rows[0] as TaxQCDataRep.TP_D250Row;
                 TaxQCDataRep.TP_D246Row i246 = qcRep.TP_D246.Rows[0] as TaxQCDataRep.TP_D246Row;
-                form.Line1 = GetMultiValue(qcRep.RL5, "H");
+                form.Line1 = GetMultiValue(qcRep.RL5, qcRep.RL5.LineHColumn);
                 form.Line2 = i246.L014 + i246.L0113;
                 form.Line3 = i246.L017;
                 form.Line4 = i250.L12_1;

@@ -179,5 +179,27 @@ namespace ZenleRex.Tests.Engine
 				engine.Close();
 			}
 		}
+
+		/// <summary>
+		/// An RL-5 slip with 800 on box H: deducted on line 246, it is the first of the adjustments
+		/// of line 276 (its line 1), so line 276 is 800.
+		/// </summary>
+		[Fact]
+		public void RL5BoxHIsAnAdjustmentOnLine276()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			QuebecTaxProcessor processor = OpenReturn(engine);
+			try
+			{
+				engine.SetData(((TaxQCDataRep)engine.WA).RL5, ((TaxQCDataRep)engine.WA).RL5.LineHColumn, 0, 800.0);
+
+				Assert.Equal(800.0, ((TaxQCDataRep)engine.WA).TP_D[0].Line276, 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
 	}
 }

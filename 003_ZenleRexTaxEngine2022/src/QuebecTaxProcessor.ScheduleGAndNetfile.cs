@@ -321,13 +321,18 @@ namespace ZenleRex.TaxEngine
 				{
 					int num = 111111;
 					int num2 = 0;
+					// The base is stored alone: the reads below add the id number to what is stored.
+					ApplicationStorage.SetProperty(QH.A(22599), Convert.ToString(num));
 					// The value parsed is the computer id with a suffix appended, not the id
 					// alone.
 					if (int.TryParse(this.ComputerId + QH.A(105), out num2))
 					{
 						num += num2;
 					}
-					ApplicationStorage.SetProperty(QH.A(22599), Convert.ToString(num));
+					else
+					{
+						num += 11000000;
+					}
 					return num;
 				}
 				int num3;

@@ -201,5 +201,29 @@ namespace ZenleRex.Tests.Engine
 				engine.Close();
 			}
 		}
+
+		/// <summary>
+		/// With no document control number stored yet, the first read stores one: a second read
+		/// gives the same number.
+		/// </summary>
+		[Fact]
+		public void DocumentControlNumberIsTheSameOnTheSecondRead()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			QuebecTaxProcessor processor = OpenReturn(engine);
+			string before = ApplicationStorage.GetProperty(global::A.QH.A(22599));
+			try
+			{
+				ApplicationStorage.SetProperty(global::A.QH.A(22599), "");
+
+				Assert.Equal(processor.DCN_Number, processor.DCN_Number);
+			}
+			finally
+			{
+				ApplicationStorage.SetProperty(global::A.QH.A(22599), before);
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
 	}
 }

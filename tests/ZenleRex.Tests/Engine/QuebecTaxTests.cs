@@ -179,5 +179,51 @@ namespace ZenleRex.Tests.Engine
 				engine.Close();
 			}
 		}
+
+		/// <summary>
+		/// An RL-5 slip with 800 on box H: deducted on line 246, it is the first of the adjustments
+		/// of line 276 (its line 1), so line 276 is 800.
+		/// </summary>
+		[Fact]
+		public void RL5BoxHIsAnAdjustmentOnLine276()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			QuebecTaxProcessor processor = OpenReturn(engine);
+			try
+			{
+				engine.SetData(((TaxQCDataRep)engine.WA).RL5, ((TaxQCDataRep)engine.WA).RL5.LineHColumn, 0, 800.0);
+
+				Assert.Equal(800.0, ((TaxQCDataRep)engine.WA).TP_D[0].Line276, 2);
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
+		/// With no document control number stored yet, the first read stores one: a second read
+		/// gives the same number.
+		/// </summary>
+		[Fact]
+		public void DocumentControlNumberIsTheSameOnTheSecondRead()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			QuebecTaxProcessor processor = OpenReturn(engine);
+			string before = ApplicationStorage.GetProperty(global::A.QH.A(22599));
+			try
+			{
+				ApplicationStorage.SetProperty(global::A.QH.A(22599), "");
+
+				Assert.Equal(processor.DCN_Number, processor.DCN_Number);
+			}
+			finally
+			{
+				ApplicationStorage.SetProperty(global::A.QH.A(22599), before);
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
 	}
 }

@@ -244,9 +244,9 @@ namespace ZenleRex.TaxEngine
             {
                 T657P2.Line56 = 412088;
                 T657P2.Line57 = T657P3.Lk;
-                // Unlike the other bands, this one subtracts the running finalEstateAmount from
-                // the limit instead of subtracting Lk.
-                T657P2.Line58 = Sub(T657P2.Line56, finalEstateAmount);
+                // Like the next band, this one subtracts both Lk and the running finalEstateAmount
+                // from the limit.
+                T657P2.Line58 = Sub(T657P2.Line56, T657P2.Line57 + finalEstateAmount);
 
                 T657P2.Line59 = T2017.Tot2;
                 T657P2.Line60 = T2017.L_F;

@@ -485,5 +485,50 @@ namespace ZenleRex.Tests.Engine
 				spouse.Close();
 			}
 		}
+
+		/// <summary>
+		/// The capital gains deduction (T657, line 254) of an Ontario return with a gain on farm
+		/// property (schedule 3 line 110 and its total, and T2017's), deductions of earlier years
+		/// (T657 line a) and every one of T657's seventeen questions marked but the ones given;
+		/// with markAfter, once more after that question is marked too.
+		/// </summary>
+		private static double CapitalGainsDeduction(double gain, double earlierDeductions, int[] unmarked, int markAfter = 0)
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			TaxProcessor processor = OpenReturn(engine, "ON");
+			try
+			{
+				TaxDataRep d = engine.DataCache;
+				for (int q = 1; q <= 17; q++)
+				{
+					if (!unmarked.Contains(q))
+						engine.SetData(d.T657P1, (System.Data.DataColumn)typeof(TaxDataRep.T657P1DataTable).GetProperty("Q" + q + "Column").GetValue(d.T657P1), 0, "X");
+				}
+				engine.SetData(d.T657P3, d.T657P3.LaColumn, 0, earlierDeductions);
+				engine.SetData(d.T2017, d.T2017.Tot2Column, 0, gain);
+				engine.SetData(d.UserSchedule3, d.UserSchedule3.Line110Column, 0, gain);
+				engine.SetData(d.UserSchedule3, d.UserSchedule3.LineBColumn, 0, gain);
+				if (markAfter > 0)
+					engine.SetData(d.T657P1, (System.Data.DataColumn)typeof(TaxDataRep.T657P1DataTable).GetProperty("Q" + markAfter + "Column").GetValue(d.T657P1), 0, "X");
+				return engine.GetValue("UserTaxableIncome", "Line254");
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
+		/// A gain of 400000 (200000 taxable) after 400000 of earlier deductions, the questions of
+		/// the 412088 band (Q5) and of the 456815 band (Q17) open: the first leaves 12088, the
+		/// second 44727 more, and the farm band (500000) the rest of its room: 100000, 500000 less
+		/// the earlier deductions.
+		/// </summary>
+		[Fact]
+		public void EarlierDeductionsLowerTheRoomOfTheCapitalGainsBandOfQuestion5()
+		{
+			Assert.Equal(100000.0, CapitalGainsDeduction(400000.0, 400000.0, new[] { 5, 17 }), 2);
+		}
 	}
 }

@@ -334,7 +334,7 @@ namespace ZenleRex.TaxEngine
             }
             else
             {
-                T657P2_1.Line88 = 0;
+                T657P2_1.Line84 = T657P2_1.Line88 = 0;
                 T657P2_1.Line89 = finalEstateAmount;
 
                 T657P2_1.Line90 = T657P2_1.Line88 + T657P2_1.Line89;
@@ -373,8 +373,8 @@ namespace ZenleRex.TaxEngine
             }
 
             // From Q9 on, a marked question has no else branch, so that band's lines keep their
-            // previous values and finalEstateAmount passes through unchanged. Line 378 reads line
-            // 107 directly and so can pick up a stale line 107 when Q9 is marked.
+            // previous values and finalEstateAmount passes through unchanged; the farm bands after
+            // Q9 and Q11 read the running finalEstateAmount, not the marked band's stale last line.
             if (T657P1.IsQ9Null() || !T657P1.Q9.StartsWith("X"))
             {
                 T657P2_1.Line99 = 424126;
@@ -406,7 +406,7 @@ namespace ZenleRex.TaxEngine
                 T657P2_1.Line112 = T657P2_1.Line110;
                 if (T657P2_1.Line112 > T657P2_1.Line111)
                     T657P2_1.Line112 = T657P2_1.Line111;
-                T657P2_1.Line113 = T657P2_1.Line107;
+                T657P2_1.Line113 = finalEstateAmount;
 
                 T657P2_1.Line114 = T657P2_1.Line112 + T657P2_1.Line113;
 
@@ -447,7 +447,7 @@ namespace ZenleRex.TaxEngine
                 T657P2_1.Line129 = T657P2_1.Line127;
                 if (T657P2_1.Line129 > T657P2_1.Line128)
                     T657P2_1.Line129 = T657P2_1.Line128;
-                T657P2_1.Line130 = T657P2_1.Line124;
+                T657P2_1.Line130 = finalEstateAmount;
 
                 T657P2_1.Line131 = T657P2_1.Line129 + T657P2_1.Line130;
 
@@ -571,7 +571,7 @@ namespace ZenleRex.TaxEngine
             }
             else
             {
-                T657P2.Line79 = 0;
+                T657P2.Line75 = T657P2.Line79 = 0;
                 T657P2.Line80 = finalEstateAmount;
 
                 T657P2.Line81 = T657P2.Line79 + T657P2.Line80;

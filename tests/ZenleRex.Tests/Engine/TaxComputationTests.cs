@@ -530,5 +530,17 @@ namespace ZenleRex.Tests.Engine
 		{
 			Assert.Equal(100000.0, CapitalGainsDeduction(400000.0, 400000.0, new[] { 5, 17 }), 2);
 		}
+
+		/// <summary>
+		/// A gain of 200000 (100000 taxable) after 420000 of earlier deductions, the questions of
+		/// the 424126 band (Q9) and of the farm band after it (Q10) open: 4126 and 80000, 84126.
+		/// Once Q9 is marked as well, only the farm band's 80000 is left.
+		/// </summary>
+		[Fact]
+		public void MarkingABandQuestionTakesItsAmountOutOfTheCapitalGainsDeduction()
+		{
+			Assert.Equal(84126.0, CapitalGainsDeduction(200000.0, 420000.0, new[] { 9, 10 }), 2);
+			Assert.Equal(80000.0, CapitalGainsDeduction(200000.0, 420000.0, new[] { 9, 10 }, 9), 2);
+		}
 	}
 }

@@ -226,7 +226,7 @@ namespace ZenleRex.TaxEngine
             rowDb.LV2 = rowDb.L6648 + rowDb.L6649 + rowDb.L6650;
             rowDb.LV = Sub(rowDb.LV1, rowDb.LV2);
 
-            return TaxEngineConst.ErrNoData;
+            return TaxEngineConst.InfoOK;
         }
     }
 }

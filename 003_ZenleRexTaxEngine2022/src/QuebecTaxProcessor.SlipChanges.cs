@@ -483,9 +483,8 @@ namespace ZenleRex.TaxEngine
                     engMgr.SetData(qcRep.RL18, qcRep.RL18.Line21Column, id, DolMultiply(T3Row.Line21, percPartic));
                     engMgr.SetData(qcRep.RL18, qcRep.RL18.Line21_1Column, id, DolMultiply(T3Row.Line21_1, percPartic));
                     engMgr.SetData(qcRep.RL18, qcRep.RL18.DescColumn, id, (!T3Row.IsDescNull()) ? T3Row.Desc : "");
-                    // Both line 14 and line 17 are written to Line17Column. Because the second
-                    // write wins, the result is line 17, or blank when line 17 is null.
-                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line17Column, id, (!T3Row.IsLine14Null()) ? T3Row.Line14 : "");
+                    // Line 14 and line 17 go to their own columns, each blank when null.
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line14Column, id, (!T3Row.IsLine14Null()) ? T3Row.Line14 : "");
                     engMgr.SetData(qcRep.RL18, qcRep.RL18.Line17Column, id, (!T3Row.IsLine17Null()) ? T3Row.Line17 : "");
                     engMgr.SetData(qcRep.RL18, qcRep.RL18.CapGColumn, id, (!T3Row.IsCapGNull()) ? T3Row.CapG : "");
                 }
@@ -501,7 +500,7 @@ namespace ZenleRex.TaxEngine
                     engMgr.SetData(qcRep.RL18, qcRep.RL18.Line21Column, id, 0.00);
                     engMgr.SetData(qcRep.RL18, qcRep.RL18.Line21_1Column, id, 0.00);
                     engMgr.SetData(qcRep.RL18, qcRep.RL18.DescColumn, id, "");
-                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line17Column, id, "");
+                    engMgr.SetData(qcRep.RL18, qcRep.RL18.Line14Column, id, "");
                     engMgr.SetData(qcRep.RL18, qcRep.RL18.Line17Column, id, "");
                     engMgr.SetData(qcRep.RL18, qcRep.RL18.CapGColumn, id, "");
                 }

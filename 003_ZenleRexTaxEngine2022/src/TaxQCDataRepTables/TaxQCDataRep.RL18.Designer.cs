@@ -17,6 +17,7 @@ namespace ZenleRex.TaxEngine
 			private DataColumn columnSIN;
 			private DataColumn columnCapG;
 			private DataColumn columnDesc;
+			private DataColumn columnLine14;
 			private DataColumn columnLine16;
 			private DataColumn columnLine17;
 			private DataColumn columnLine20;
@@ -36,6 +37,9 @@ namespace ZenleRex.TaxEngine
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn DescColumn { get { return this.columnDesc; } }
+
+			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+			public DataColumn Line14Column { get { return this.columnLine14; } }
 
 			[DebuggerNonUserCode, GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
 			public DataColumn Line16Column { get { return this.columnLine16; } }
@@ -74,6 +78,7 @@ namespace ZenleRex.TaxEngine
 				this.columnSIN = base.Columns["SIN"];
 				this.columnCapG = base.Columns["CapG"];
 				this.columnDesc = base.Columns["Desc"];
+				this.columnLine14 = base.Columns["Line14"];
 				this.columnLine16 = base.Columns["Line16"];
 				this.columnLine17 = base.Columns["Line17"];
 				this.columnLine20 = base.Columns["Line20"];
@@ -85,13 +90,15 @@ namespace ZenleRex.TaxEngine
 			private void InitClass() {
 				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnCapG = new DataColumn("CapG", typeof(double), null, MappingType.Element);
+				this.columnCapG = new DataColumn("CapG", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnCapG);
 				this.columnDesc = new DataColumn("Desc", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnDesc);
+				this.columnLine14 = new DataColumn("Line14", typeof(string), null, MappingType.Element);
+				base.Columns.Add(this.columnLine14);
 				this.columnLine16 = new DataColumn("Line16", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine16);
-				this.columnLine17 = new DataColumn("Line17", typeof(double), null, MappingType.Element);
+				this.columnLine17 = new DataColumn("Line17", typeof(string), null, MappingType.Element);
 				base.Columns.Add(this.columnLine17);
 				this.columnLine20 = new DataColumn("Line20", typeof(double), null, MappingType.Element);
 				base.Columns.Add(this.columnLine20);

@@ -203,6 +203,37 @@ namespace ZenleRex.Tests.Engine
 		}
 
 		/// <summary>
+		/// A T5008 slip (linked to RL-18 slip 1, as a saved return links them) with a type code on
+		/// box 14, the securities on box 17, a capital gain code and 1500 of proceeds: the RL-18
+		/// gets boxes 14 and 17, each in its own column, and the code, all as entered.
+		/// </summary>
+		[Fact]
+		public void T5008Boxes14And17BothReachTheRL18()
+		{
+			TaxEngineManager engine = TaxApplication.NewReturn();
+			QuebecTaxProcessor processor = OpenReturn(engine);
+			try
+			{
+				engine.SetData("T5008", "RLId", 0, 1);
+				engine.SetData("T5008", "Line14", 0, "SHS");
+				engine.SetData("T5008", "Line17", 0, "ABC Corp");
+				engine.SetData("T5008", "CapG", 0, "B");
+				engine.SetData("T5008", "Line20", 0, 1500.0);
+
+				TaxQCDataRep.RL18DataTable rl18 = ((TaxQCDataRep)engine.WA).RL18;
+				Assert.Equal(1500.0, engine.GetValue(rl18, rl18.Line20Column, 0), 2);
+				Assert.Equal("SHS", engine.GetString(rl18, rl18.Line14Column, 0));
+				Assert.Equal("ABC Corp", engine.GetString(rl18, rl18.Line17Column, 0));
+				Assert.Equal("B", engine.GetString(rl18, rl18.CapGColumn, 0));
+			}
+			finally
+			{
+				processor.Deactivate();
+				engine.Close();
+			}
+		}
+
+		/// <summary>
 		/// With no document control number stored yet, the first read stores one: a second read
 		/// gives the same number.
 		/// </summary>

@@ -632,9 +632,10 @@ namespace ElbeNor {
         }
         [Action("DisTrsfOK:")]
         void DisTrsfOK(NSObject sender) {
-            // The federal line 2 value is stored for both federal and provincial line 2. The
-            // provincial line 2 field is not read.
-            curTransfer.fedLine2 = curTransfer.provLine2 = _trsfFedLine2.StringValue.Length != 0 ? AdditionInfo.ConvertToDouble(_trsfFedLine2.StringValue) : 0;
+            // Each line is read from its own field: federal line 2 from the federal field and
+            // provincial line 2 from the provincial field.
+            curTransfer.fedLine2 = _trsfFedLine2.StringValue.Length != 0 ? AdditionInfo.ConvertToDouble(_trsfFedLine2.StringValue) : 0;
+            curTransfer.provLine2 = _trsfProvLine2.StringValue.Length != 0 ? AdditionInfo.ConvertToDouble(_trsfProvLine2.StringValue) : 0;
             
             curTransfer.fedLine4 = _trsfFedLine4.StringValue.Length != 0 ? AdditionInfo.ConvertToDouble(_trsfFedLine4.StringValue) : 0;
             curTransfer.fedLine6 = _trsfFedLine6.StringValue.Length != 0 ? AdditionInfo.ConvertToDouble(_trsfFedLine6.StringValue) : 0;
@@ -1781,6 +1782,7 @@ namespace ElbeNor {
             {
                 _trsfTab.Remove(_trsfProvTabView);
             }
+            _trsfProvLine2.StringValue = string.Format("{0:c}", curTransfer.provLine2);
             _trsfProvLine4.StringValue = string.Format("{0:c}", curTransfer.provLine4);
             
             _trsfProvCheckLine4.State =  curTransfer.provLine4Over ? NSCellStateValue.On : NSCellStateValue.Off;

@@ -25,9 +25,11 @@ namespace ElbeNor
                 // directory; the handle is not checked, so a failed load only shows up later when
                 // the engine is used.
                 IntPtr framwork_dir = Dlfcn.dlopen(System.IO.Directory.GetParent(System.IO.Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory).ToString())?.ToString() + "/ZenleRex.dylib", 0);
-                // A fixed "." decimal separator, no grouping and two decimals keep amounts parsing
-                // the same whatever the user's locale.
+                // A fixed "." decimal separator, no grouping, two decimals and the "$" that
+                // AdditionInfo.ConvertToDouble strips keep amounts parsing the same whatever the
+                // user's locale.
                 NumberFormatInfo decInfo = new NumberFormatInfo();
+                decInfo.CurrencySymbol = "$";
                 decInfo.NumberDecimalSeparator = ".";
                 decInfo.NumberGroupSeparator = "";
                 decInfo.NumberDecimalDigits = 2;

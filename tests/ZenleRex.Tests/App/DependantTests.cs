@@ -127,8 +127,9 @@ namespace ZenleRex.Tests.App
 
         /// <summary>
         /// The dependants dialog of a new return: a disabled dependant's transfer sheet with the
-        /// provincial line 2 override checked and 750 entered, OK and the dialog's OK: the return
-        /// stores 750 as the provincial line 2 (the federal line 2 is left at 0) and loads it back.
+        /// provincial line 2 override checked and 750 entered, OK, the sheet opened again (it shows
+        /// the stored amounts), OK and the dialog's OK: the return stores 750 as the provincial
+        /// line 2 (the federal line 2 is left at 0) and loads it back.
         /// </summary>
         [Fact]
         public void DisabilityTransferKeepsTheProvincialLine2Override()
@@ -136,7 +137,8 @@ namespace ZenleRex.Tests.App
             double stored = -1;
             MainWindowTests.ScriptReader script = new MainWindowTests.ScriptReader(MainWindowTests.NewReturnScript("ON", "130692544") +
                 "#T1Line21400\nAddBnt:\n_depFirstName = Ann\n_depLastName = Doe\nDepOKBnt:\n_radioDisabled = on\n_claimDisability = on\n" +
-                "DisabilityTrsfPressed: _disabilityTransferBnt\n_trsfProvCheckLine2 = on\nTrsfProvCheckLine2:\n_trsfProvLine2 = 750\nDisTrsfOK:\nOKPressed:\n#\n");
+                "DisabilityTrsfPressed: _disabilityTransferBnt\n_trsfProvCheckLine2 = on\nTrsfProvCheckLine2:\n_trsfProvLine2 = 750\nDisTrsfOK:\n" +
+                "DisabilityTrsfPressed: _disabilityTransferBnt\nDisTrsfOK:\nOKPressed:\n#\n");
             script.Steps.Enqueue(() =>
             {
                 ChildInfoCollection loaded = new ChildInfoCollection();

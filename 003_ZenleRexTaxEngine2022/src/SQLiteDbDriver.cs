@@ -442,8 +442,8 @@ namespace ZenleRex.TaxEngine
                         command2.Dispose();
                     }
                 }
-            } catch (Exception) {
-                
+            } catch (Exception ex) {
+                throw (new System.Exception(ex.Message.Replace("SQLite error", "GalrovanData: error")));
             }
 
             return users;

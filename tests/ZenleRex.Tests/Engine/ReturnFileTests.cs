@@ -40,5 +40,28 @@ namespace ZenleRex.Tests.Engine
 				File.Delete(other);
 			}
 		}
+
+		[Fact]
+		public void ListingTheUsersOfASavedReturnReportsTheReadErrorRatherThanAnEmptyList()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "ret" + Guid.NewGuid().ToString("N") + ".tax");
+			try
+			{
+				TaxEngineManager engine = TaxApplication.NewReturn();
+				engine.SIN = 46454286;
+				engine.SaveAs(file);
+				engine.CloseDb();
+
+				SQLiteDbDriver driver = new SQLiteDbDriver(file);
+				driver.Open();
+				Exception read = Assert.ThrowsAny<Exception>(() => driver.ListUsers(null));
+				driver.Close();
+				Assert.Contains("no such table: UserId", read.Message);
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
 	}
 }

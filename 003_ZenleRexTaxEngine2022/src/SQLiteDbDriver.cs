@@ -246,7 +246,8 @@ namespace ZenleRex.TaxEngine
                     this.sqlDb.Open();
                     tempOpen = true;
                 }
-                this.sqlDb.ChangeDatabase(newPassword);
+                this.sqlDb.ChangePassword(newPassword);
+                this.password = newPassword;
                 if (tempOpen)
                 {
                     this.sqlDb.Close();

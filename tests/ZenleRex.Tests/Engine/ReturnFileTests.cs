@@ -63,5 +63,31 @@ namespace ZenleRex.Tests.Engine
 				File.Delete(file);
 			}
 		}
+
+		[Fact]
+		public void ChangedPasswordReopensTheReturnFileAndTheOldOneNoLonger()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "ret" + Guid.NewGuid().ToString("N") + ".tax");
+			try
+			{
+				SQLiteDbDriver driver = new SQLiteDbDriver(file, "old");
+				driver.CreateNewDb(ProductVersionType.Year2022v1);
+				driver.ChangePassword("new");
+				driver.Close();
+				driver.Open();
+				driver.Close();
+
+				SQLiteDbDriver reopened = new SQLiteDbDriver(file, "new");
+				reopened.Open();
+				Assert.Equal(SchemaVersion.MajorVersion, reopened.MajorVersion);
+				reopened.Close();
+				Exception old = Assert.ThrowsAny<Exception>(() => new SQLiteDbDriver(file, "old").Open());
+				Assert.Equal("The file is not a ZenleRex database.", old.Message);
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
 	}
 }

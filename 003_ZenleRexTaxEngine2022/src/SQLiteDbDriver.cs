@@ -745,7 +745,7 @@ namespace ZenleRex.TaxEngine
                 paramList = paramList.TrimEnd(new char[] { ',', ' ' });
                 commandText = commandText.TrimEnd(new char[] { ',', ' ' });
 
-                commandText += paramList;
+                commandText += ")" + paramList;
 
                 commandText += ")";
 

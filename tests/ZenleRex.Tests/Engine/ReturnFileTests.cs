@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using Xunit;
 using ZenleRex.TaxEngine;
@@ -83,6 +84,31 @@ namespace ZenleRex.Tests.Engine
 				reopened.Close();
 				Exception old = Assert.ThrowsAny<Exception>(() => new SQLiteDbDriver(file, "old").Open());
 				Assert.Equal("The file is not a ZenleRex database.", old.Message);
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
+		public void RowInsertedIntoATableOfTheFileLoadsBack()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "ret" + Guid.NewGuid().ToString("N") + ".tax");
+			try
+			{
+				SQLiteDbDriver driver = new SQLiteDbDriver(file);
+				driver.CreateNewDb(ProductVersionType.Year2022v1);
+				DataTable table = new DataTable("Notes");
+				table.Columns.Add("sinNumber", typeof(int));
+				table.Columns.Add("Note", typeof(string));
+				table.Rows.Add(46454286, "call back");
+				driver.CreateTable(table);
+				driver.InsertRow(table.Rows[0]);
+				DataTable read = table.Clone();
+				driver.Load(read, 46454286);
+				driver.Close();
+				Assert.Equal("call back", read.Rows[0]["Note"]);
 			}
 			finally
 			{

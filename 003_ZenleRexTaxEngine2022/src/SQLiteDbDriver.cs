@@ -478,6 +478,7 @@ namespace ZenleRex.TaxEngine
                         commandText += "real, ";
                         break;
                     default:
+                        commandText += "nvarchar(100), ";
                         break;
 
                 }

@@ -115,5 +115,32 @@ namespace ZenleRex.Tests.Engine
 				File.Delete(file);
 			}
 		}
+
+		[Fact]
+		public void TableWithADateColumnIsCreatedWithEveryColumn()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "ret" + Guid.NewGuid().ToString("N") + ".tax");
+			try
+			{
+				SQLiteDbDriver driver = new SQLiteDbDriver(file);
+				driver.CreateNewDb(ProductVersionType.Year2022v1);
+				DataTable table = new DataTable("Filings");
+				table.Columns.Add("sinNumber", typeof(int));
+				table.Columns.Add("Filed", typeof(DateTime));
+				table.Columns.Add("Note", typeof(string));
+				table.Rows.Add(46454286, new DateTime(2023, 4, 30), "sent");
+				driver.CreateTable(table);
+				driver.InsertRow(table.Rows[0]);
+				DataTable read = table.Clone();
+				driver.Load(read, 46454286);
+				driver.Close();
+				Assert.Equal(new DateTime(2023, 4, 30), read.Rows[0]["Filed"]);
+				Assert.Equal("sent", read.Rows[0]["Note"]);
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
 	}
 }

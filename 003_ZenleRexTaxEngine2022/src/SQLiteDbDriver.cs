@@ -246,7 +246,8 @@ namespace ZenleRex.TaxEngine
                     this.sqlDb.Open();
                     tempOpen = true;
                 }
-                this.sqlDb.ChangeDatabase(newPassword);
+                this.sqlDb.ChangePassword(newPassword);
+                this.password = newPassword;
                 if (tempOpen)
                 {
                     this.sqlDb.Close();
@@ -442,8 +443,8 @@ namespace ZenleRex.TaxEngine
                         command2.Dispose();
                     }
                 }
-            } catch (Exception) {
-                
+            } catch (Exception ex) {
+                throw (new System.Exception(ex.Message.Replace("SQLite error", "GalrovanData: error")));
             }
 
             return users;
@@ -477,6 +478,7 @@ namespace ZenleRex.TaxEngine
                         commandText += "real, ";
                         break;
                     default:
+                        commandText += "nvarchar(100), ";
                         break;
 
                 }
@@ -744,7 +746,7 @@ namespace ZenleRex.TaxEngine
                 paramList = paramList.TrimEnd(new char[] { ',', ' ' });
                 commandText = commandText.TrimEnd(new char[] { ',', ' ' });
 
-                commandText += paramList;
+                commandText += ")" + paramList;
 
                 commandText += ")";
 

@@ -499,17 +499,18 @@ namespace ZenleRex.Tests.Engine
 			try
 			{
 				TaxDataRep d = engine.DataCache;
+				void Mark(int q) => engine.SetData(d.T657P1, (System.Data.DataColumn)typeof(TaxDataRep.T657P1DataTable).GetProperty("Q" + q + "Column").GetValue(d.T657P1), 0, "X");
 				for (int q = 1; q <= 17; q++)
 				{
 					if (!unmarked.Contains(q))
-						engine.SetData(d.T657P1, (System.Data.DataColumn)typeof(TaxDataRep.T657P1DataTable).GetProperty("Q" + q + "Column").GetValue(d.T657P1), 0, "X");
+						Mark(q);
 				}
 				engine.SetData(d.T657P3, d.T657P3.LaColumn, 0, earlierDeductions);
 				engine.SetData(d.T2017, d.T2017.Tot2Column, 0, gain);
 				engine.SetData(d.UserSchedule3, d.UserSchedule3.Line110Column, 0, gain);
 				engine.SetData(d.UserSchedule3, d.UserSchedule3.LineBColumn, 0, gain);
 				if (markAfter > 0)
-					engine.SetData(d.T657P1, (System.Data.DataColumn)typeof(TaxDataRep.T657P1DataTable).GetProperty("Q" + markAfter + "Column").GetValue(d.T657P1), 0, "X");
+					Mark(markAfter);
 				return engine.GetValue("UserTaxableIncome", "Line254");
 			}
 			finally
